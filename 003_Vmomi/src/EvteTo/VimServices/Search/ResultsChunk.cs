@@ -1,0 +1,10 @@
+namespace EvteTo.VimServices.Search
+{
+   /// <summary>
+   /// One chunk of a chunked retrieval.
+   /// </summary>
+   public interface ResultsChunk : ResultsBatch
+   {
+      bool Last { get; }
+   }
+}

@@ -1,0 +1,10 @@
+namespace EvteTo.VimServices.Search
+{
+   /// <summary>
+   /// Kinds of events raised by the search service.
+   /// </summary>
+   public enum ServiceEventType
+   {
+      SessionCookieUpdated
+   }
+}

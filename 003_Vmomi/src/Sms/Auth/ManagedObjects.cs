@@ -1,0 +1,9 @@
+namespace Sms.Auth
+{
+}
+namespace Sms.Provider
+{
+}
+namespace Sms.Storage
+{
+}

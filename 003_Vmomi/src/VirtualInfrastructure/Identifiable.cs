@@ -1,0 +1,10 @@
+namespace VirtualInfrastructure
+{
+   /// <summary>
+   /// Anything with a string key.
+   /// </summary>
+   public interface Identifiable
+   {
+      string Key {get;}
+   }
+}

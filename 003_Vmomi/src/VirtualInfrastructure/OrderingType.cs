@@ -1,0 +1,11 @@
+namespace VirtualInfrastructure
+{
+   /// <summary>
+   /// Sort direction.
+   /// </summary>
+   public enum OrderingType
+   {
+      Ascending,
+      Descending
+   }
+}

@@ -1,0 +1,43 @@
+namespace Vmomi.Event
+{
+   using System;
+   using System.ComponentModel;
+   using System.Security.Cryptography.X509Certificates;
+   using VmomiSupport=VI.VmomiSupport;
+   using VirtualInfrastructure=VI;
+   using IagentInvoke=IAgent.Invoke;
+
+   /// The vSphere Event package.
+   /// Defines all events related to host, network, and VM.
+   [Serializable]
+   [VmodlVersionAttribute("vim.version.version1")]
+   public class AccountUpdatedEvent : Vmomi.Event.HostEvent
+   {
+      /// <summary>
+      /// Account specification as applied by the update.
+      /// </summary>
+      protected Vmomi.Host.LocalAccountManager.AccountSpecification mSpec;
+
+      [FilteredAs("spec")]
+      public Vmomi.Host.LocalAccountManager.AccountSpecification Spec {
+         get { return this.mSpec; }
+         set { this.mSpec = value; }
+      }
+
+      /// <summary>
+      /// True when the updated account is a group rather than a user.
+      /// </summary>
+      protected System.Boolean mGroup;
+
+      [FilteredAs("group")]
+      public System.Boolean Group {
+         get { return this.mGroup; }
+         set { this.mGroup = value; }
+      }
+
+      public static new AccountUpdatedEvent NewInstance()
+      {
+         return (AccountUpdatedEvent) VirtualInfrastructure.DataObject.New(typeof(AccountUpdatedEvent));
+      }
+   }
+}

@@ -1,0 +1,24 @@
+using VirtualInfrastructure;
+
+namespace Vmomi.Event
+{
+    /// <summary>
+    /// Event record with no fields beyond VmEvent.
+    /// </summary>
+    [System.Serializable]
+    [VmodlVersionAttribute("vim.version.version1")]
+    public class VmResettingEvent : VmEvent
+    {
+        /// <summary>
+        /// Hides the base factory; the cast relies on DataObject.New returning this type.
+        /// </summary>
+        public static new VmResettingEvent NewInstance()
+        {
+            return (VmResettingEvent) DataObject.New(typeof(VmResettingEvent));
+        }
+
+        public VmResettingEvent()
+        {
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using VirtualInfrastructure;
+using System;
+using Vmomi;
+using VmomiSupport = Vmomi.VmomiSupport;
+using InvalidOperationException = System.InvalidOperationException;
+using ManagedObject = VirtualInfrastructure.ManagedObject;
+
+namespace Vmomi.Vm.Device
+{
+
+/// <summary>
+/// Adds no properties to VirtualSCSIController. The type itself marks the controller kind, and it
+/// exists only from version4 on.
+/// </summary>
+[Serializable]
+[VmodlVersion("vim.version.version4")]
+
+public class ParaVirtualSCSIController : VirtualSCSIController
+{
+   #region Properties
+
+   #endregion
+
+   /// <summary>
+   /// The new modifier hides the base factory, so this one returns the subtype.
+   /// </summary>
+   public static new ParaVirtualSCSIController NewInstance()
+   {
+      return (ParaVirtualSCSIController)DataObject.New(typeof(ParaVirtualSCSIController));
+   }}
+
+}

@@ -1,0 +1,31 @@
+using VirtualInfrastructure;
+using System;
+using Vmomi;
+using VmomiSupport = Vmomi.VmomiSupport;
+using InvalidOperationException = System.InvalidOperationException;
+using ManagedObject = VirtualInfrastructure.ManagedObject;
+
+namespace Vmomi.Vm.Device
+{
+
+/// <summary>
+/// Adds no properties to VirtualSCSIController. The type itself marks the controller kind.
+/// </summary>
+[Serializable]
+[VmodlVersion("vim.version.version1")]
+
+public class VirtualBusLogicController : VirtualSCSIController
+{
+   #region Properties
+
+   #endregion
+
+   /// <summary>
+   /// The new modifier hides the base factory, so this one returns the subtype.
+   /// </summary>
+   public static new VirtualBusLogicController NewInstance()
+   {
+      return (VirtualBusLogicController)DataObject.New(typeof(VirtualBusLogicController));
+   }}
+
+}

@@ -1,0 +1,36 @@
+namespace VmomiSupport.MetaTypes.Vmomi.Event {
+    /// <summary>
+    /// Descriptor for AlarmEmailCompletedEvent; it adds Entity and To paths to the inherited Alarm
+    /// path.
+    /// </summary>
+    public class AlarmEmailCompletedEvent : VmomiSupport.MetaTypes.Vmomi.Event.AlarmEvent {
+        public AlarmEmailCompletedEvent(System.Type pt, string pp) : base(pt, pp) { }
+        protected override System.Type GetMyType() { return MirroredType; }
+        private static System.Type MirroredType = typeof(global::Vmomi.Event.AlarmEmailCompletedEvent);
+        /// <summary>
+        /// Root with an empty path; it hides the base root so GetMyType reports this mirrored type.
+        /// </summary>
+        public new static VmomiSupport.MetaTypes.Vmomi.Event.AlarmEmailCompletedEvent PropertyPath { 
+            get {
+                return new VmomiSupport.MetaTypes.Vmomi.Event.AlarmEmailCompletedEvent(MirroredType, "");
+            }
+        }
+        /// <summary>
+        /// Yields a ManagedEntityEventArgument descriptor, so the path can continue into that
+        /// argument's fields.
+        /// </summary>
+        public VmomiSupport.MetaTypes.Vmomi.Event.ManagedEntityEventArgument Entity {
+            get { 
+                return new VmomiSupport.MetaTypes.Vmomi.Event.ManagedEntityEventArgument(_Provider, _Path + _Resolver + "entity");
+            }
+        }
+        /// <summary>
+        /// A leaf path typed as System.String; it offers no further members.
+        /// </summary>
+        public VirtualInfrastructure.PropertyPath To {
+            get { 
+                return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "to", typeof(System.String));
+            }
+        }
+    }
+}

@@ -1,0 +1,20 @@
+namespace VmomiSupport.MetaTypes.Vmomi.Event {
+    /// <summary>
+    /// Path descriptor for an array of AlarmScriptFailedEvent values; it names elements by key and
+    /// the array's length.
+    /// </summary>
+    public class AlarmScriptFailedEventArray : PropertyContainer {
+        public AlarmScriptFailedEventArray(System.Type pt, string pp) : base(pt, pp) { }
+        public VmomiSupport.MetaTypes.Vmomi.Event.AlarmScriptFailedEvent this[global::Vmomi.Event.AlarmScriptFailedEvent key] {
+            get {
+                // The element path joins QK of the key's Key to the array path; a null key throws.
+                return new VmomiSupport.MetaTypes.Vmomi.Event.AlarmScriptFailedEvent(_Provider, _Path + PropertyContainer.QK(key.Key));
+            }
+        }
+        public VirtualInfrastructure.PropertyPath Length {
+            get { 
+                return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "length");
+            }
+        }
+    }
+}

@@ -1,0 +1,26 @@
+namespace VmomiSupport.MetaTypes.Vmomi.Event {
+
+    /// <summary>
+    /// Property path helper for an array of upgrade rejected events. Elements are addressed by the
+    /// key of a sample event.
+    /// </summary>
+    public class DvsUpgradeRejectedEventArray : PropertyContainer {
+
+        public DvsUpgradeRejectedEventArray(System.Type pt, string pp) : base(pt, pp) {}
+
+        public DvsUpgradeRejectedEvent this[global::Vmomi.Event.DvsUpgradeRejectedEvent key] {
+            // A null key throws when Key is read. The element path is this array's path plus the
+            // QK form of the key.
+            get { return new DvsUpgradeRejectedEvent(_Provider, _Path + PropertyContainer.QK(key.Key)); }
+        }
+        /// <summary>
+        /// Reflects the array length for a Array object
+        /// </summary>
+        public VirtualInfrastructure.PropertyPath Length {
+            // The element count is addressed by joining "length" to this array's path.
+            get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "length"); }
+        }
+
+    }
+
+}

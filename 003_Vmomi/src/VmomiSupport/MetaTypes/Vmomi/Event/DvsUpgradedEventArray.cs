@@ -1,0 +1,26 @@
+namespace VmomiSupport.MetaTypes.Vmomi.Event {
+
+    /// <summary>
+    /// Property path helper for an array of switch upgraded events. Elements are addressed by the
+    /// key of a sample event.
+    /// </summary>
+    public class DvsUpgradedEventArray : PropertyContainer {
+
+        public DvsUpgradedEventArray(System.Type pt, string pp) : base(pt, pp) {}
+
+        public DvsUpgradedEvent this[global::Vmomi.Event.DvsUpgradedEvent key] {
+            // A null key throws when Key is read. The element path is this array's path plus the
+            // QK form of the key.
+            get { return new DvsUpgradedEvent(_Provider, _Path + PropertyContainer.QK(key.Key)); }
+        }
+        /// <summary>
+        /// Reflects the array length for a Array object
+        /// </summary>
+        public VirtualInfrastructure.PropertyPath Length {
+            // The element count is addressed by joining "length" to this array's path.
+            get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "length"); }
+        }
+
+    }
+
+}

@@ -1,0 +1,26 @@
+namespace VmomiSupport.MetaTypes.Vmomi.Event {
+
+    /// <summary>
+    /// Property path helper for the host in audit mode event. It adds nothing beyond HostEvent.
+    /// </summary>
+    public class HostInAuditModeEvent : HostEvent {
+
+        private static System.Type MirroredType = typeof(global::Vmomi.Event.HostInAuditModeEvent);
+
+        public HostInAuditModeEvent(System.Type pt, string pp) : base(pt, pp) {}
+
+        /// <summary>
+        /// Returns the mirrored type, so inherited members report this type and not the base type.
+        /// </summary>
+        protected override System.Type GetMyType() { return MirroredType; }
+
+        /// <summary>
+        /// Each read builds a new root with an empty path.
+        /// </summary>
+        public static new HostInAuditModeEvent PropertyPath {
+            get { return new HostInAuditModeEvent(MirroredType, ""); }
+        }
+
+    }
+
+}

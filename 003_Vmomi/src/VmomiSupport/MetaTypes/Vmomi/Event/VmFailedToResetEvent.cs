@@ -1,0 +1,62 @@
+namespace VmomiSupport.MetaTypes.Vmomi.Event
+{
+	using VirtualInfrastructure;
+
+	using VmomiSupport.MetaTypes.Vmomi.Fault;
+
+	/// <summary>
+	/// The VmFailedToResetEvent data object type.
+	/// </summary>
+	public class VmFailedToResetEvent : VmEvent
+	{
+		/// <summary>
+		/// This type object is shared by all instances and reported by GetMyType.
+		/// </summary>
+		private static System.Type _managedType = typeof(global::Vmomi.Event.VmFailedToResetEvent);
+
+		/// <summary>
+		/// Initializes an instance of this class.
+		/// </summary>
+		/// <param name="pt">The type of this instance..</param>
+		/// <param name="pp">The prefix for all properties in this instance.</param>
+		public VmFailedToResetEvent(System.Type pt, string pp) : base(pt, pp)
+		{
+		}
+
+		/// <summary>
+		/// Templates of this class report the reset-failure type rather than VmEvent.
+		/// </summary>
+		protected override System.Type GetMyType()
+		{
+			return _managedType;
+		}
+
+		/// <summary>
+		/// Returns a static template of this object.
+		/// </summary>
+		public new static VmFailedToResetEvent PropertyPath
+		{
+			// Each read gives a new root template with an empty prefix.
+			get
+			{
+				return new VmFailedToResetEvent(_managedType, "");
+			}
+		}
+
+		/// <summary>
+        /// The fault object.
+		/// </summary>
+		/// <summary>
+		/// Access to the 'reason' property.
+		/// </summary>
+		public MethodFault Reason
+		{
+			get
+			{
+				// Returns a fault template, so fields of the fault can be chained. The literal
+				// must match the server's field name.
+				return new MethodFault(this._Provider, this._Path + this._Resolver + "reason");
+			}
+		}
+	}
+}

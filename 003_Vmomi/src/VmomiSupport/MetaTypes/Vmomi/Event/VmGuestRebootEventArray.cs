@@ -1,0 +1,48 @@
+namespace VmomiSupport.MetaTypes.Vmomi.Event
+{
+	using VirtualInfrastructure;
+
+	/// <summary>
+	/// The VmGuestRebootEvent data object type.
+	/// </summary>
+	public class VmGuestRebootEventArray : PropertyContainer
+	{
+		/// <summary>
+		/// Initializes an instance of this class.
+		/// </summary>
+		/// <param name="pt">The type of this instance..</param>
+		/// <param name="pp">The prefix for all properties in this instance.</param>
+		public VmGuestRebootEventArray(System.Type pt, string pp) : base(pt, pp)
+		{
+		}
+
+		/// <summary>
+		/// Indexed property access.
+		/// </summary>
+		/// <param name="key">The key of the indexed element.</param>
+		/// <returns></returns>
+		public VmGuestRebootEvent this[global::Vmomi.Event.VmGuestRebootEvent key]
+		{
+			// Returns a new element template. A null key throws NullReferenceException when Key is
+			// read.
+			get
+			{
+				// QK of the key is appended right after this path, with no resolver.
+				return new VmGuestRebootEvent(this._Provider, this._Path + QK(key.Key));
+			}
+		}
+
+		/// <summary>
+		/// The length of the array.
+		/// </summary>
+		public PropertyPath Length
+		{
+			// Each read creates a new PropertyPath object.
+			get
+			{
+				// "length" is joined with the resolver like a field name.
+				return new PropertyPath(this._Provider, this._Path + this._Resolver + "length");
+			}
+		}
+	}
+}

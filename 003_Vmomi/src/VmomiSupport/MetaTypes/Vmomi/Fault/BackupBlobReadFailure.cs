@@ -1,0 +1,47 @@
+namespace VmomiSupport.MetaTypes.Vmomi.Fault
+{
+   using System;
+   using VirtualInfrastructure;
+
+   /// <summary>
+   /// Read-failure fault path; its Fault member yields a MethodFault descriptor, so the inner fault
+   /// can be walked further.
+   /// </summary>
+   public class BackupBlobReadFailure : DvsFault
+   {
+      public BackupBlobReadFailure(Type pt, string pp) : base(pt, pp) {}
+      protected override Type GetMyType()
+      {
+         return MirroredType;
+      }
+      public static BackupBlobReadFailure PropertyPath
+      {
+         get
+         {
+            return new BackupBlobReadFailure(MirroredType, "");
+         }
+      }
+      public PropertyPath EntityName
+      {
+         get
+         {
+            return new PropertyPath(_Provider, _Path + _Resolver + "entityName", typeof(string));
+         }
+      }
+      public PropertyPath EntityType
+      {
+         get
+         {
+            return new PropertyPath(_Provider, _Path + _Resolver + "entityType", typeof(string));
+         }
+      }
+      public MethodFault Fault
+      {
+         get
+         {
+            return new MethodFault(_Provider, _Path + _Resolver + "fault");
+         }
+      }
+      private static Type MirroredType = typeof(global::Vmomi.Fault.BackupBlobReadFailure);
+   }
+}

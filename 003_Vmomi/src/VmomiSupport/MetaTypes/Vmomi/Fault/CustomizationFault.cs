@@ -1,0 +1,38 @@
+using System;
+using VmomiSupport;
+using VirtualInfrastructure;
+
+namespace VmomiSupport.MetaTypes.Vmomi.Fault {
+   /// <summary>
+   /// Descriptor for CustomizationFault. CustomizationPending derives from it, and it declares no
+   /// fields itself.
+   /// </summary>
+   public class CustomizationFault : VmomiSupport.MetaTypes.Vmomi.Fault.VimFault {
+      #region Constructors
+      /// <summary>
+      /// Forwards the type and the path unchanged.
+      /// </summary>
+      public CustomizationFault(Type pt, string pp) : base(pt, pp) { }
+      #endregion
+
+      #region Implementation of BaseFullDyn
+      /// <summary>
+      /// Reports this fault's mirrored type.
+      /// </summary>
+      protected override Type GetMyType() { return MirroredType; }
+      #endregion
+      #region Static Helpers
+      /// <summary>
+      /// Each read returns a new root descriptor with an empty path.
+      /// </summary>
+      public static VmomiSupport.MetaTypes.Vmomi.Fault.CustomizationFault PropertyPath {  get { return new VmomiSupport.MetaTypes.Vmomi.Fault.CustomizationFault(MirroredType, ""); } }
+      /// <summary>
+      /// Hides the inherited MirroredType.
+      /// </summary>
+      private static new Type MirroredType = typeof(global::Vmomi.Fault.CustomizationFault);
+      #endregion
+
+      #region Properties
+      #endregion
+   }
+}

@@ -1,0 +1,46 @@
+using System;
+using VmomiSupport;
+using VirtualInfrastructure;
+
+namespace VmomiSupport.MetaTypes.Vmomi.Fault {
+   /// <summary>
+   /// Descriptor for the EVCUnsupportedByHostSoftware fault. It mirrors the hardware variant field
+   /// for field.
+   /// </summary>
+   public class EVCUnsupportedByHostSoftware : VmomiSupport.MetaTypes.Vmomi.Fault.EVCConfigFault {
+      #region Constructors
+      /// <summary>
+      /// Forwards the type and the path prefix to the base.
+      /// </summary>
+      public EVCUnsupportedByHostSoftware(Type pt, string pp) : base(pt, pp) { }
+      #endregion
+
+      #region Implementation of BaseFullDyn
+      /// <summary>
+      /// Reports this fault's own mirrored type.
+      /// </summary>
+      protected override Type GetMyType() { return MirroredType; }
+      #endregion
+      #region Static Helpers
+      /// <summary>
+      /// Each read returns a new root descriptor with an empty path.
+      /// </summary>
+      public static VmomiSupport.MetaTypes.Vmomi.Fault.EVCUnsupportedByHostSoftware PropertyPath {  get { return new VmomiSupport.MetaTypes.Vmomi.Fault.EVCUnsupportedByHostSoftware(MirroredType, ""); } }
+      /// <summary>
+      /// Hides EVCConfigFault's MirroredType.
+      /// </summary>
+      private static new Type MirroredType = typeof(global::Vmomi.Fault.EVCUnsupportedByHostSoftware);
+      #endregion
+
+      #region Properties
+      /// <summary>
+      /// A HostSystemArray descriptor over "host". The hostName array is a separate path.
+      /// </summary>
+      public VmomiSupport.MetaTypes.Vmomi.VirtualInfrastructure.ServerObjects.HostSystemArray Host { get { return new VmomiSupport.MetaTypes.Vmomi.VirtualInfrastructure.ServerObjects.HostSystemArray(_Provider, _Path + _Resolver + "host"); } }
+      /// <summary>
+      /// A StringArray descriptor for "hostName".
+      /// </summary>
+      public VmomiSupport.MetaTypes.System.StringArray HostName { get { return new VmomiSupport.MetaTypes.System.StringArray(_Provider, _Path + _Resolver + "hostName"); } }
+      #endregion
+   }
+}

@@ -1,0 +1,47 @@
+using System;
+using VmomiSupport;
+using VirtualInfrastructure;
+
+namespace VmomiSupport.MetaTypes.Vmomi.Fault
+{
+   /// <summary>
+   /// Query-side mirror of OvfHostResourceConstraint. It adds a value to the Name inherited from
+   /// OvfConstraint.
+   /// </summary>
+   public class OvfHostResourceConstraint : OvfConstraint
+   {
+      public OvfHostResourceConstraint(Type pt, string pp) : base(pt, pp) {}
+
+      /// <summary>
+      /// Reports the mirrored fault type that these paths describe.
+      /// </summary>
+      protected override Type GetMyType()
+      {
+         return MirroredType;
+      }
+
+      /// <summary>
+      /// Root path with an empty path string.
+      /// </summary>
+      public static OvfHostResourceConstraint PropertyPath
+      {
+         get
+         {
+            return new OvfHostResourceConstraint(MirroredType, "");
+         }
+      }
+
+      /// <summary>
+      /// String field "value".
+      /// </summary>
+      public PropertyPath Value
+      {
+         get
+         {
+            return new PropertyPath(_Provider, _Path + _Resolver + "value", typeof(System.String));
+         }
+      }
+      
+      private static Type MirroredType = typeof(global::Vmomi.Fault.OvfHostResourceConstraint);
+   }
+}

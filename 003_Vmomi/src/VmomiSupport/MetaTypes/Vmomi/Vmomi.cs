@@ -1,0 +1,870 @@
+namespace VmomiSupport.MetaTypes.Vmomi
+{
+    using System;
+    using System.ComponentModel;
+    
+    using VmomiSupport;
+    using VirtualInfrastructure;
+    using Vmomi;
+    using VmomiSupport.MetaTypes.Vmomi.Option;
+	
+	
+	/// <summary>
+	/// Builds typed property paths and holds the server method names for the storage resource
+	/// manager. The nested classes mirror its data types.
+	/// </summary>
+	public class StorageResourceManager : PropertyContainer
+	{
+		public StorageResourceManager(global::System.Type pt, string pp) : base(pt, pp)
+		{
+		}
+		
+		/// <summary>
+		/// This is the runtime type this container mirrors. GetMyType returns it, so every property
+		/// type lookup on this container resolves against StorageResourceManager.
+		/// </summary>
+		private static global::System.Type MirroredType = typeof(global::Vmomi.StorageResourceManager);
+		
+		public static readonly MethodName ConfigureDatastoreIORM;
+		public static readonly MethodName ConfigureDatastoreIORMOnHost;
+		public static readonly MethodName QueryIORMConfigOption;
+		public static readonly MethodName ApplyRecommendationToPod;
+		public static readonly MethodName ApplyRecommendation;
+		public static readonly MethodName CancelRecommendation;
+		public static readonly MethodName RefreshRecommendation;
+		public static readonly MethodName ConfigureStorageDrsForPod;
+		public static readonly MethodName RecommendDatastores;
+		
+		static StorageResourceManager()
+		{
+			// MirroredType is initialized before this static constructor body runs because field
+			// initializers come first. Moving this code into a field initializer placed above
+			// MirroredType would pass a null type to the provider.
+			MethodNameProvider c = new MethodNameProvider(MirroredType);
+			// Each entry pairs two spellings of the same method. For the recommendation and
+			// storage DRS methods, the second spelling starts with a lowercase letter, so the two
+			// strings are not interchangeable and must be kept exactly as written.
+			ConfigureDatastoreIORM = c["ConfigureDatastoreIORM", "ConfigureDatastoreIORM"];
+			ConfigureDatastoreIORMOnHost = c["ConfigureDatastoreIORMOnHost", "ConfigureDatastoreIORMOnHost"];
+			QueryIORMConfigOption = c["QueryIORMConfigOption", "QueryIORMConfigOption"];
+			// These lowercase second names are the same as the first apart from the initial
+			// letter. Copying the first spelling here would make the lookup use a differently
+			// cased name.
+			ApplyRecommendationToPod = c["ApplyRecommendationToPod", "applyRecommendationToPod"];
+			ApplyRecommendation = c["ApplyRecommendation", "applyRecommendation"];
+			CancelRecommendation = c["CancelRecommendation", "cancelRecommendation"];
+			RefreshRecommendation = c["RefreshRecommendation", "refreshRecommendation"];
+			ConfigureStorageDrsForPod = c["ConfigureStorageDrsForPod", "configureStorageDrsForPod"];
+			RecommendDatastores = c["RecommendDatastores", "recommendDatastores"];
+		}
+		
+		protected override global::System.Type GetMyType()
+		{
+			return MirroredType;
+		}
+		
+		
+		/// <summary>
+		/// This hides the base PropertyPath with a root of the same type that starts from an empty
+		/// path. Each access builds a new instance, so callers can chain member paths without
+		/// sharing state.
+		/// </summary>
+		public static new StorageResourceManager PropertyPath
+		{
+			get
+			{
+				return new StorageResourceManager(MirroredType, "");
+			}
+		}
+		
+		
+	    /// <summary>
+	    /// Path builder for I/O allocation settings, meaning the limit and the shares.
+	    /// </summary>
+	    public class IOAllocationInfo : DynamicData
+	    {
+	        public IOAllocationInfo(global::System.Type pt, string pp) : base(pt, pp)
+	        {
+	        }
+	        
+	        private static global::System.Type MirroredType = typeof(global::Vmomi.StorageResourceManager.IOAllocationInfo);
+	        
+	        protected override global::System.Type GetMyType()
+	        {
+	            return MirroredType;
+	        }
+	        
+	        
+	        public static new StorageResourceManager.IOAllocationInfo PropertyPath
+	        {
+	            get
+	            {
+	                return new StorageResourceManager.IOAllocationInfo(MirroredType, "");
+	            }
+	        }
+	        
+	        public PropertyPath Limit
+	        {
+	            get
+	            {
+	                // The path is the parent path, then the resolver, then the member name. From
+	                // the root this is "" + _Resolver + "limit". The declared type is
+	                // Nullable<long>, so an unset limit is representable.
+	                return new PropertyPath(_Provider, _Path + _Resolver + "limit", typeof(System.Nullable<long>));
+	            }
+	        }
+	        
+	        public SharesInfo Shares
+	        {
+	            get
+	            {
+	                // This returns a nested container instead of a leaf, so the path can continue
+	                // into the shares members.
+	                return new SharesInfo(_Provider, _Path + _Resolver + "shares");
+	            }
+	        }
+	    }
+		
+		
+	    /// <summary>
+	    /// Path builder for the allowed ranges of the I/O allocation settings.
+	    /// </summary>
+	    public class IOAllocationOption : DynamicData
+	    {
+	        public IOAllocationOption(global::System.Type pt, string pp) : base(pt, pp)
+	        {
+	        }
+	        
+	        private static global::System.Type MirroredType = typeof(global::Vmomi.StorageResourceManager.IOAllocationOption);
+	        
+	        protected override global::System.Type GetMyType()
+	        {
+	            return MirroredType;
+	        }
+	        
+	        
+	        public static new StorageResourceManager.IOAllocationOption PropertyPath
+	        {
+	            get
+	            {
+	                return new StorageResourceManager.IOAllocationOption(MirroredType, "");
+	            }
+	        }
+	        
+	        public VmomiSupport.MetaTypes.Vmomi.Option.LongOption LimitOption
+	        {
+	            get
+	            {
+	                return new VmomiSupport.MetaTypes.Vmomi.Option.LongOption(_Provider, _Path + _Resolver + "limitOption");
+	            }
+	        }
+	        
+	        public SharesOption SharesOption
+	        {
+	            get
+	            {
+	                return new SharesOption(_Provider, _Path + _Resolver + "sharesOption");
+	            }
+	        }
+	    }
+		
+		
+	    /// <summary>
+	    /// Path builder for the reported I/O control configuration of a datastore.
+	    /// </summary>
+	    public class IORMConfigInfo : DynamicData
+	    {
+	        public IORMConfigInfo(global::System.Type pt, string pp) : base(pt, pp)
+	        {
+	        }
+	        
+	        private static global::System.Type MirroredType = typeof(global::Vmomi.StorageResourceManager.IORMConfigInfo);
+	        
+	        protected override global::System.Type GetMyType()
+	        {
+	            return MirroredType;
+	        }
+	        
+	        
+	        public static new StorageResourceManager.IORMConfigInfo PropertyPath
+	        {
+	            get
+	            {
+	                return new StorageResourceManager.IORMConfigInfo(MirroredType, "");
+	            }
+	        }
+	        
+	        /// <summary>
+	        /// In the config info this flag is a plain Boolean. In IORMConfigSpec the same member
+	        /// is Nullable&lt;bool&gt;, so the declared type must follow the class it is in and
+	        /// cannot be copied between them.
+	        /// </summary>
+	        public PropertyPath Enabled
+	        {
+	            get
+	            {
+	                // The declared type must match the mirrored property. Changing it to Nullable
+	                // here would misdescribe a field that this info type reports as non-nullable.
+	                return new PropertyPath(_Provider, _Path + _Resolver + "enabled", typeof(System.Boolean));
+	            }
+	        }
+	        
+	        public PropertyPath CongestionThreshold
+	        {
+	            get
+	            {
+	                return new PropertyPath(_Provider, _Path + _Resolver + "congestionThreshold", typeof(System.Int32));
+	            }
+	        }
+	        
+	        public PropertyPath StatsCollectionEnabled
+	        {
+	            get
+	            {
+	                return new PropertyPath(_Provider, _Path + _Resolver + "statsCollectionEnabled", typeof(System.Boolean));
+	            }
+	        }
+	        
+	        public PropertyPath StatsAggregationDisabled
+	        {
+	            get
+	            {
+	                // This is the only IORMConfigInfo member that is declared nullable.
+	                return new PropertyPath(_Provider, _Path + _Resolver + "statsAggregationDisabled", typeof(System.Nullable<bool>));
+	            }
+	        }
+	    }
+		
+		
+	    /// <summary>
+	    /// Path builder for an I/O control configuration change. All members here are nullable.
+	    /// </summary>
+	    public class IORMConfigSpec : DynamicData
+	    {
+	        public IORMConfigSpec(global::System.Type pt, string pp) : base(pt, pp)
+	        {
+	        }
+	        
+	        private static global::System.Type MirroredType = typeof(global::Vmomi.StorageResourceManager.IORMConfigSpec);
+	        
+	        protected override global::System.Type GetMyType()
+	        {
+	            return MirroredType;
+	        }
+	        
+	        
+	        public static new StorageResourceManager.IORMConfigSpec PropertyPath
+	        {
+	            get
+	            {
+	                return new StorageResourceManager.IORMConfigSpec(MirroredType, "");
+	            }
+	        }
+	        
+	        public PropertyPath Enabled
+	        {
+	            get
+	            {
+	                // Spec members are declared nullable, so an unset value is distinct from false
+	                // or zero. Keep these types nullable when editing.
+	                return new PropertyPath(_Provider, _Path + _Resolver + "enabled", typeof(System.Nullable<bool>));
+	            }
+	        }
+	        
+	        public PropertyPath CongestionThreshold
+	        {
+	            get
+	            {
+	                // The threshold is Nullable<int> here but plain Int32 in IORMConfigInfo.
+	                return new PropertyPath(_Provider, _Path + _Resolver + "congestionThreshold", typeof(System.Nullable<int>));
+	            }
+	        }
+	        
+	        public PropertyPath StatsCollectionEnabled
+	        {
+	            get
+	            {
+	                return new PropertyPath(_Provider, _Path + _Resolver + "statsCollectionEnabled", typeof(System.Nullable<bool>));
+	            }
+	        }
+	        
+	        public PropertyPath StatsAggregationDisabled
+	        {
+	            get
+	            {
+	                return new PropertyPath(_Provider, _Path + _Resolver + "statsAggregationDisabled", typeof(System.Nullable<bool>));
+	            }
+	        }
+	    }
+		
+		
+	    /// <summary>
+	    /// Path builder for the allowed values of each I/O control setting.
+	    /// </summary>
+	    public class IORMConfigOption : DynamicData
+	    {
+	        public IORMConfigOption(global::System.Type pt, string pp) : base(pt, pp)
+	        {
+	        }
+	        
+	        private static global::System.Type MirroredType = typeof(global::Vmomi.StorageResourceManager.IORMConfigOption);
+	        
+	        protected override global::System.Type GetMyType()
+	        {
+	            return MirroredType;
+	        }
+	        
+	        
+	        public static new StorageResourceManager.IORMConfigOption PropertyPath
+	        {
+	            get
+	            {
+	                return new StorageResourceManager.IORMConfigOption(MirroredType, "");
+	            }
+	        }
+	        
+	        public VmomiSupport.MetaTypes.Vmomi.Option.BoolOption EnabledOption
+	        {
+	            get
+	            {
+	                return new VmomiSupport.MetaTypes.Vmomi.Option.BoolOption(_Provider, _Path + _Resolver + "enabledOption");
+	            }
+	        }
+	        
+	        public VmomiSupport.MetaTypes.Vmomi.Option.IntOption CongestionThresholdOption
+	        {
+	            get
+	            {
+	                // Option members return typed option containers, so paths can continue into
+	                // their own members.
+	                return new VmomiSupport.MetaTypes.Vmomi.Option.IntOption(_Provider, _Path + _Resolver + "congestionThresholdOption");
+	            }
+	        }
+	        
+	        public VmomiSupport.MetaTypes.Vmomi.Option.BoolOption StatsCollectionEnabledOption
+	        {
+	            get
+	            {
+	                return new VmomiSupport.MetaTypes.Vmomi.Option.BoolOption(_Provider, _Path + _Resolver + "statsCollectionEnabledOption");
+	            }
+	        }
+	    }
+		
+		
+	    /// <summary>
+	    /// Path builder for one storage DRS pod entry: its configuration, recommendations, faults
+	    /// and action history.
+	    /// </summary>
+	    public class PodStorageDrsEntry : DynamicData
+	    {
+	        public PodStorageDrsEntry(global::System.Type pt, string pp) : base(pt, pp)
+	        {
+	        }
+	        
+	        private static global::System.Type MirroredType = typeof(global::Vmomi.StorageResourceManager.PodStorageDrsEntry);
+	        
+	        protected override global::System.Type GetMyType()
+	        {
+	            return MirroredType;
+	        }
+	        
+	        
+	        public static new StorageResourceManager.PodStorageDrsEntry PropertyPath
+	        {
+	            get
+	            {
+	                return new StorageResourceManager.PodStorageDrsEntry(MirroredType, "");
+	            }
+	        }
+	        
+	        public VmomiSupport.MetaTypes.Vmomi.StorageDrs.ConfigInfo StorageDrsConfig
+	        {
+	            get
+	            {
+	                return new VmomiSupport.MetaTypes.Vmomi.StorageDrs.ConfigInfo(_Provider, _Path + _Resolver + "storageDrsConfig");
+	            }
+	        }
+	        
+	        public VmomiSupport.MetaTypes.Vmomi.Cluster.RecommendationArray Recommendation
+	        {
+	            get
+	            {
+	                // This returns an array container, so single recommendations can be selected
+	                // through its indexer.
+	                return new VmomiSupport.MetaTypes.Vmomi.Cluster.RecommendationArray(_Provider, _Path + _Resolver + "recommendation");
+	            }
+	        }
+	        
+	        public PropertyPath DrsFault
+	        {
+	            get
+	            {
+	                // The fault list is a leaf typed as an array. Unlike Recommendation, it offers
+	                // no indexer for selecting single entries.
+	                return new PropertyPath(_Provider, _Path + _Resolver + "drsFault", typeof(global::Vmomi.Cluster.DrsFaultsArray));
+	            }
+	        }
+	        
+	        public PropertyPath ActionHistory
+	        {
+	            get
+	            {
+	                return new PropertyPath(_Provider, _Path + _Resolver + "actionHistory", typeof(global::Vmomi.Cluster.ActionHistoryArray));
+	            }
+	        }
+	    }
+	}
+	
+	
+	/// <summary>
+	/// Array container whose elements are indexed by managed-object reference.
+	/// </summary>
+	public class StorageResourceManagerArray : PropertyContainer
+	{
+		public StorageResourceManagerArray(global::System.Type pt, string pp) : base(pt, pp)
+		{
+		}
+		
+		
+		
+		public StorageResourceManager this[global::Vmomi.StorageResourceManager key]
+		{
+			get
+			{
+				// Managed objects have no key property, so the reference is passed to QK as is to
+				// form the index segment. The index is appended to _Path without a resolver.
+				return new StorageResourceManager(_Provider, _Path + QK(key));
+			}
+		}
+		
+		public PropertyPath Length
+		{
+			get
+			{
+				// Length is built with no type argument, unlike the typed member paths, so the
+				// base constructor decides its type.
+				return new PropertyPath(_Provider, _Path + _Resolver + "length");
+			}
+		}
+	}
+	
+	
+	public class StringPolicy : InheritablePolicy
+	{
+		public StringPolicy(global::System.Type pt, string pp) : base(pt, pp)
+		{
+		}
+		
+		private static global::System.Type MirroredType = typeof(global::Vmomi.StringPolicy);
+		
+		protected override global::System.Type GetMyType()
+		{
+			return MirroredType;
+		}
+		
+		
+		public static new StringPolicy PropertyPath
+		{
+			get
+			{
+				// The root path of the policy starts empty. Value is appended under it with the
+				// resolver.
+				return new StringPolicy(MirroredType, "");
+			}
+		}
+		
+		public PropertyPath Value
+		{
+			get
+			{
+				// Value is declared as String. Any inherited policy members come from
+				// InheritablePolicy.
+				return new PropertyPath(_Provider, _Path + _Resolver + "value", typeof(System.String));
+			}
+		}
+	}
+	
+	
+	public class Tag : DynamicData
+	{
+		public Tag(global::System.Type pt, string pp) : base(pt, pp)
+		{
+		}
+		
+		private static global::System.Type MirroredType = typeof(global::Vmomi.Tag);
+		
+		protected override global::System.Type GetMyType()
+		{
+			return MirroredType;
+		}
+		
+		
+		public static new Tag PropertyPath
+		{
+			get
+			{
+				return new Tag(MirroredType, "");
+			}
+		}
+		
+		public PropertyPath Key
+		{
+			get
+			{
+				// This Key is the same string that TagArray uses to index tags.
+				return new PropertyPath(_Provider, _Path + _Resolver + "key", typeof(System.String));
+			}
+		}
+	}
+	
+	
+	/// <summary>
+	/// Array container whose elements are indexed by the tag key string.
+	/// </summary>
+	public class TagArray : PropertyContainer
+	{
+		public TagArray(global::System.Type pt, string pp) : base(pt, pp)
+		{
+		}
+		
+		
+		
+		public Tag this[global::Vmomi.Tag key]
+		{
+			get
+			{
+				// Tags are data objects, so the element is addressed by its Key string rather than
+				// by the object itself. A null key throws NullReferenceException here, before any
+				// path is built.
+				return new Tag(_Provider, _Path + QK(key.Key));
+			}
+		}
+		
+		public PropertyPath Length
+		{
+			get
+			{
+				return new PropertyPath(_Provider, _Path + _Resolver + "length");
+			}
+		}
+	}
+	
+	
+	public class TaskHistoryCollectorArray : PropertyContainer
+	{
+		public TaskHistoryCollectorArray(global::System.Type pt, string pp) : base(pt, pp)
+		{
+		}
+		
+		
+		
+		public TaskHistoryCollector this[global::Vmomi.TaskHistoryCollector key]
+		{
+			get
+			{
+				// History collectors are managed objects, so the reference itself forms the index.
+				return new TaskHistoryCollector(_Provider, _Path + QK(key));
+			}
+		}
+		
+		public PropertyPath Length
+		{
+			get
+			{
+				return new PropertyPath(_Provider, _Path + _Resolver + "length");
+			}
+		}
+	}
+	
+	
+	public class TaskInfoArray : PropertyContainer
+	{
+		public TaskInfoArray(global::System.Type pt, string pp) : base(pt, pp)
+		{
+		}
+		
+		
+		
+		public TaskInfo this[global::Vmomi.TaskInfo key]
+		{
+			get
+			{
+				// Task infos are indexed by their Key property, like tags. The managed-object
+				// arrays in this file quote the reference itself instead.
+				return new TaskInfo(_Provider, _Path + QK(key.Key));
+			}
+		}
+		
+		public PropertyPath Length
+		{
+			get
+			{
+				return new PropertyPath(_Provider, _Path + _Resolver + "length");
+			}
+		}
+	}
+	
+	
+	public class TaskManagerArray : PropertyContainer
+	{
+		public TaskManagerArray(global::System.Type pt, string pp) : base(pt, pp)
+		{
+		}
+		
+		
+		
+		public TaskManager this[global::Vmomi.TaskManager key]
+		{
+			get
+			{
+				// The reference is quoted directly, the same as in the other managed-object
+				// arrays.
+				return new TaskManager(_Provider, _Path + QK(key));
+			}
+		}
+		
+		public PropertyPath Length
+		{
+			get
+			{
+				return new PropertyPath(_Provider, _Path + _Resolver + "length");
+			}
+		}
+	}
+	
+	
+	public class TaskReason : DynamicData
+	{
+		public TaskReason(global::System.Type pt, string pp) : base(pt, pp)
+		{
+		}
+		
+		private static global::System.Type MirroredType = typeof(global::Vmomi.TaskReason);
+		
+		protected override global::System.Type GetMyType()
+		{
+			return MirroredType;
+		}
+		
+		
+		/// <summary>
+		/// The base reason type has no members of its own. The subclasses below add only what they
+		/// declare.
+		/// </summary>
+		public static new TaskReason PropertyPath
+		{
+			get
+			{
+				return new TaskReason(MirroredType, "");
+			}
+		}
+	}
+	
+	
+	/// <summary>
+	/// This type declares no members of its own. It only exposes TaskReason paths under a different
+	/// mirrored type.
+	/// </summary>
+	public class TaskReasonSystem : TaskReason
+	{
+		public TaskReasonSystem(global::System.Type pt, string pp) : base(pt, pp)
+		{
+		}
+		
+		private static global::System.Type MirroredType = typeof(global::Vmomi.TaskReasonSystem);
+		
+		protected override global::System.Type GetMyType()
+		{
+			return MirroredType;
+		}
+		
+		
+		public static new TaskReasonSystem PropertyPath
+		{
+			get
+			{
+				return new TaskReasonSystem(MirroredType, "");
+			}
+		}
+	}
+	
+	
+	public class TaskReasonUser : TaskReason
+	{
+		public TaskReasonUser(global::System.Type pt, string pp) : base(pt, pp)
+		{
+		}
+		
+		private static global::System.Type MirroredType = typeof(global::Vmomi.TaskReasonUser);
+		
+		protected override global::System.Type GetMyType()
+		{
+			return MirroredType;
+		}
+		
+		
+		public static new TaskReasonUser PropertyPath
+		{
+			get
+			{
+				return new TaskReasonUser(MirroredType, "");
+			}
+		}
+		
+		public PropertyPath UserName
+		{
+			get
+			{
+				// UserName is the only member that this reason subclass adds.
+				return new PropertyPath(_Provider, _Path + _Resolver + "userName", typeof(System.String));
+			}
+		}
+	}
+	
+	
+	public class TypeDescription : Description
+	{
+		public TypeDescription(global::System.Type pt, string pp) : base(pt, pp)
+		{
+		}
+		
+		private static global::System.Type MirroredType = typeof(global::Vmomi.TypeDescription);
+		
+		protected override global::System.Type GetMyType()
+		{
+			return MirroredType;
+		}
+		
+		
+		public static new TypeDescription PropertyPath
+		{
+			get
+			{
+				return new TypeDescription(MirroredType, "");
+			}
+		}
+		
+		public PropertyPath Key
+		{
+			get
+			{
+				// The key is declared as System.Type rather than a string.
+				return new PropertyPath(_Provider, _Path + _Resolver + "key", typeof(System.Type));
+			}
+		}
+	}
+	
+	
+	/// <summary>
+	/// Path builder for the result of updating virtual machine files, which lists the files that
+	/// failed.
+	/// </summary>
+	public class UpdateVirtualMachineFilesResult : DynamicData
+	{
+		public UpdateVirtualMachineFilesResult(global::System.Type pt, string pp) : base(pt, pp)
+		{
+		}
+		
+		private static global::System.Type MirroredType = typeof(global::Vmomi.UpdateVirtualMachineFilesResult);
+		
+		protected override global::System.Type GetMyType()
+		{
+			return MirroredType;
+		}
+		
+		
+		public static new UpdateVirtualMachineFilesResult PropertyPath
+		{
+			get
+			{
+				return new UpdateVirtualMachineFilesResult(MirroredType, "");
+			}
+		}
+		
+		public PropertyPath FailedVmFile
+		{
+			get
+			{
+				// The failed files are exposed as one leaf typed as an array, so single entries
+				// cannot be indexed through this path.
+				return new PropertyPath(_Provider, _Path + _Resolver + "failedVmFile", typeof(global::Vmomi.UpdateVirtualMachineFilesResult.FailedVmFileInfoArray));
+			}
+		}
+		
+		
+	    /// <summary>
+	    /// The nested class mirrors the nested runtime type, so it shares the outer class name as a
+	    /// prefix in its static PropertyPath.
+	    /// </summary>
+	    public class FailedVmFileInfo : DynamicData
+	    {
+	        public FailedVmFileInfo(global::System.Type pt, string pp) : base(pt, pp)
+	        {
+	        }
+	        
+	        private static global::System.Type MirroredType = typeof(global::Vmomi.UpdateVirtualMachineFilesResult.FailedVmFileInfo);
+	        
+	        protected override global::System.Type GetMyType()
+	        {
+	            return MirroredType;
+	        }
+	        
+	        
+	        public static new UpdateVirtualMachineFilesResult.FailedVmFileInfo PropertyPath
+	        {
+	            get
+	            {
+	                return new UpdateVirtualMachineFilesResult.FailedVmFileInfo(MirroredType, "");
+	            }
+	        }
+	        
+	        public PropertyPath VmFile
+	        {
+	            get
+	            {
+	                return new PropertyPath(_Provider, _Path + _Resolver + "vmFile", typeof(System.String));
+	            }
+	        }
+	        
+	        /// <summary>
+	        /// This returns a fault container, so the path can continue into the members of the
+	        /// fault.
+	        /// </summary>
+	        public MethodFault Fault
+	        {
+	            get
+	            {
+	                return new MethodFault(_Provider, _Path + _Resolver + "fault");
+	            }
+	        }
+	    };
+	}
+	
+	
+	public class UserDirectoryArray : PropertyContainer
+	{
+		public UserDirectoryArray(global::System.Type pt, string pp) : base(pt, pp)
+		{
+		}
+		
+		
+		
+		public UserDirectory this[global::Vmomi.UserDirectory key]
+		{
+			get
+			{
+				// The user directory reference is passed to QK directly, as with the other
+				// managed-object arrays.
+				return new UserDirectory(_Provider, _Path + QK(key));
+			}
+		}
+		
+		public PropertyPath Length
+		{
+			get
+			{
+				return new PropertyPath(_Provider, _Path + _Resolver + "length");
+			}
+		}
+	}
+}

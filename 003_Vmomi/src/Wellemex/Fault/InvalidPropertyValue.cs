@@ -1,0 +1,34 @@
+namespace Wellemex.Fault
+{
+   /// <summary>
+   /// Fault with no fields of its own; its details come from VAppPropertyFault.
+   /// </summary>
+   [System.Serializable]
+   [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version5")]
+   public class InvalidPropertyValue
+      : VAppPropertyFault
+   {
+      protected internal InvalidPropertyValue()
+         : base()
+      {
+      }
+
+      public InvalidPropertyValue(string message)
+         : base(message)
+      {
+      }
+
+      protected InvalidPropertyValue(string message, System.Exception inner)
+         : base(message, inner)
+      {
+      }
+
+      /// <summary>
+      /// Deserialization constructor, needed to rebuild the fault from serialized data.
+      /// </summary>
+      protected InvalidPropertyValue(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+         : base(info, context)
+      {
+      }
+   }
+}

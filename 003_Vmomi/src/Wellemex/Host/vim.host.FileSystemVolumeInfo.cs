@@ -1,0 +1,90 @@
+namespace Wellemex.Host {
+   using Wellemex.Vim;
+   using Wellemex.Host;
+   using VirtualInfrastructure;
+
+   /// <summary>
+   /// Volume types a server supports and what it has mounted; both lists are optional and may be
+   /// null.
+   /// </summary>
+   [System.SerializableAttribute()]
+   [VmodlVersionAttribute("vim.version.version1")]
+   public class FileSystemVolumeInfo : DynamicData {
+
+      [OptionalAttribute()]
+      [FilteredAsAttribute("volumeTypeList")]
+      public VirtualInfrastructure.StringArray VolumeTypeList  {
+         get {
+            return this.mVolumeTypeList;
+         }
+         set {
+            this.mVolumeTypeList = value;
+         }
+      }
+      /// <summary>
+      /// Null rather than empty when the server sends no list, so check before use.
+      /// </summary>
+      protected VirtualInfrastructure.StringArray mVolumeTypeList;
+
+      [FilteredAsAttribute("mountInfo")]
+      [OptionalAttribute()]
+      public Wellemex.Host.FileSystemMountInfoArray MountInfo  {
+         get {
+            return this.mMountInfo;
+         }
+         set {
+            this.mMountInfo = value;
+         }
+      }
+      protected Wellemex.Host.FileSystemMountInfoArray mMountInfo;
+
+      public new static FileSystemVolumeInfo NewInstance() {
+         return ((FileSystemVolumeInfo)(FileSystemVolumeInfo)DataObject.New(typeof(FileSystemVolumeInfo)));
+      }
+      public FileSystemVolumeInfo() : 
+            base() { 
+      }
+   }
+
+
+   [System.SerializableAttribute()]
+   public class FileSystemVolumeInfoArray : ArrayObject {
+
+      public FileSystemVolumeInfoArray() : 
+            base() {
+      }
+
+      public FileSystemVolumeInfoArray(int capacity) : 
+            base(capacity) {
+      }
+
+      public FileSystemVolumeInfoArray(
+                  Wellemex.Host.FileSystemVolumeInfo[] c) : 
+            base(c) {
+      }
+
+      public static implicit operator Wellemex.Host.FileSystemVolumeInfoArray(
+                  Wellemex.Host.FileSystemVolumeInfo[] rhs) {
+         return (new Wellemex.Host.FileSystemVolumeInfoArray(rhs));
+      }
+
+      public new Wellemex.Host.FileSystemVolumeInfo this[int index]  { 
+         get { 
+            return ((Wellemex.Host.FileSystemVolumeInfo)this.GetElement(index)); 
+         }
+      }
+
+      public void Append(Wellemex.Host.FileSystemVolumeInfo item) {
+         base.Append (item);
+      }
+
+      public void Insert(int index, Wellemex.Host.FileSystemVolumeInfo val) {
+         base.Insert(index, val);
+      }
+
+      public void Remove(Wellemex.Host.FileSystemVolumeInfo item) {
+         base.Remove (item);
+      }
+
+   }
+}

@@ -1,0 +1,39 @@
+namespace Wellemex.Vm.Device {
+    using System;
+    using VirtualInfrastructure;
+    [Serializable]
+    [VmodlVersionAttribute("vim.version.version1")]
+    public class VirtualUSBController : VirtualController {
+        public static VirtualUSBController NewInstance () {
+            return (VirtualUSBController) DataObject.New(typeof (VirtualUSBController));
+        }
+        /// <summary>
+        /// Both flags start null, meaning no value has been set. OptionalAttribute marks them as
+        /// optional.
+        /// </summary>
+        protected Nullable<bool> mAutoConnectDevices = null;
+        protected Nullable<bool> mEhciEnabled = null;
+        [FilteredAsAttribute("autoConnectDevices")][OptionalAttribute()]
+        public Nullable<bool> AutoConnectDevices {
+            get {
+                return mAutoConnectDevices;
+            }
+            set {
+                mAutoConnectDevices = value;
+            }
+        }
+        /// <summary>
+        /// Tagged version2 while the class is tagged version1, so this flag is newer than the rest
+        /// of the type.
+        /// </summary>
+        [FilteredAsAttribute("ehciEnabled")][VmodlVersionAttribute("vim.version.version2")][OptionalAttribute()]
+        public Nullable<bool> EhciEnabled {
+            get {
+                return mEhciEnabled;
+            }
+            set {
+                mEhciEnabled = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace PluginClientGC.Controls
+{
+    /// <summary>
+    /// Delegate is used to handle GC ShowProgressDialog.
+    /// </summary>
+    public delegate void ShowProgressDialogHandler(bool show);
+}

@@ -1,0 +1,26 @@
+using Vim = EvteTo.Vim;
+using EvteTo.Vim.Ui.Framework;
+using EvteTo.Vim.Ui;
+using PluginClientGC.ServerFacade;
+using VCD = PluginClientGC.DomainModel;
+using EvteTo.Controls;
+using PluginClientGC.Tasks;
+
+namespace PluginClientGC.Tasks
+{
+    /// <summary>
+    /// Enumerates types of tasks.
+    /// </summary>
+    public enum TaskType
+    {
+        /// <summary>
+        /// Any type Task.
+        /// </summary>
+        Any = 0,
+
+        /// <summary>
+        /// Recent tasks.
+        /// </summary>
+        Recent
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+using EvteTo.Controls;
+
+namespace PluginClientGC.Tasks
+{
+    /// <summary>
+    /// Delegate is used to handle GCTaskView HeaderLabelClosed event.
+    /// </summary>
+    public delegate void HeaderLabelClosedEventHandler();
+}
