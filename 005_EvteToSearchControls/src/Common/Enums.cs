@@ -4,7 +4,9 @@
 namespace EvteTo.SearchControls.Common{
    public enum SearchMode{
       Searching,
-      Stopped
+      Stopped,
+      Suspended = Searching,
+      Normal = Stopped
    }
 
    public enum VisualMode{

@@ -9,11 +9,14 @@ namespace EvteTo.SearchControls.Configuration
       /// Virtual Machine type
       /// </summary>
       VM,
+      Vm = VM,
+      VirtualMachine = VM,
 
       /// <summary>
       /// Host type
       /// </summary>
       Host,
+      HostSystem = Host,
    
       /// <summary>
       /// Datastore type
@@ -58,6 +61,23 @@ namespace EvteTo.SearchControls.Configuration
       /// <summary>
       /// Search in every known type.
       /// </summary>
-      Everything
+      Everything,
+      Any = Everything,
+      ManagedEntity = Everything,
+
+      /// <summary>
+      /// Folder of any kind.
+      /// </summary>
+      Folder,
+
+      /// <summary>
+      /// Properties of the supported types, grouped by type.
+      /// </summary>
+      Customized,
+
+      /// <summary>
+      /// A type that is none of the above.
+      /// </summary>
+      Unknown
    }
 }

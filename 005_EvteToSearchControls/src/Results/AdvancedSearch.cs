@@ -13,7 +13,9 @@ namespace EvteTo.SearchControls.Results{
       /// <summary>
       /// Use SQL OR between each single expression.
       /// </summary>
-      OrExpression
+      OrExpression,
+      ExpressionAND = AndExpression,
+      ExpressionOR = OrExpression
    }
 
    /// <summary>
