@@ -544,9 +544,13 @@ namespace AxConverterAxWrapperLib
                 // this instance.
                 eventMulticaster = new AxConverterClientGuiAxWrapperAxDialogWrapperEventMulticaster(this);
                 // The connection point is opened on ocx, so this relies on AttachInterfaces having
-                // set it first. If ocx is null or the control does not offer the event interface,
-                // the exception is swallowed and none of the four events is ever raised.
-                cookie = new AxHost.ConnectionPointCookie(ocx, eventMulticaster, typeof(IConverterClientGuiAxWrapperAxDialogWrapperEvents));
+                // set it first. Only a COM object has one: where COM is absent (ocx null or a
+                // managed object) no cookie is made, because a cookie whose constructor fails still
+                // runs a finalizer, and under Mono that finalizer throws and ends the process. If the
+                // control does not offer the event interface, the exception is swallowed and none
+                // of the four events is ever raised.
+                if (ocx != null && Marshal.IsComObject(ocx))
+                    cookie = new AxHost.ConnectionPointCookie(ocx, eventMulticaster, typeof(IConverterClientGuiAxWrapperAxDialogWrapperEvents));
             }
             catch (Exception)
             {
@@ -581,6 +585,9 @@ namespace AxConverterAxWrapperLib
         }
 
 
+        // Left out for good: a second copy of the event multicaster, whose handler-style methods do
+        // not fit the event interface. The top-level class of the same name is built instead.
+#if false
         #region Event Multicaster Class
 
         /// <summary>
@@ -648,6 +655,7 @@ namespace AxConverterAxWrapperLib
 
         }
         #endregion
+#endif
 
 
         /// <summary>

@@ -114,7 +114,7 @@ namespace ConverterAxWrapperLib
     
     public void Dispose()
     {
-      this.Finalize();
+      typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
       System.GC.SuppressFinalize(this);
     }
   }

@@ -67,13 +67,16 @@ namespace AxEvteToRemoteConsoleTypeLib{
 		private AxHost.ConnectionPointCookie cookie;
 
 		/// <summary>
-		/// Reads ocx, so it depends on AttachInterfaces having run first; if ocx is null or the
-		/// control lacks the event interface, the exception is swallowed and no events ever arrive.
+		/// Reads ocx, so it depends on AttachInterfaces having run first. Where COM is absent (ocx null
+		/// or a managed object) no cookie is made: a cookie whose constructor fails still runs a
+		/// finalizer, which under Mono throws and ends the process. If the control lacks the event
+		/// interface, the exception is swallowed and no events ever arrive.
 		/// </summary>
 		protected override void CreateSink() {
 			try {
 				eventMulticaster = new AxEvteToRemoteConsoleEventMulticaster(this);
-				cookie = new AxHost.ConnectionPointCookie(ocx, eventMulticaster, typeof(EvteToRemoteConsoleTypeLib._IVMwareRemoteConsoleEvents));
+				if (ocx != null && Marshal.IsComObject(ocx))
+					cookie = new AxHost.ConnectionPointCookie(ocx, eventMulticaster, typeof(EvteToRemoteConsoleTypeLib._IVMwareRemoteConsoleEvents));
 			} catch(Exception) {}
 
 		}
@@ -344,7 +347,8 @@ namespace AxEvteToRemoteConsoleTypeLib{
 		protected override void CreateSink() {
 			try {
 				eventMulticaster = new AxEvteToEmbeddedRemoteConsoleEventMulticaster(this);
-				cookie = new AxHost.ConnectionPointCookie(ocx, eventMulticaster, typeof(EvteToRemoteConsoleTypeLib._IVMwareEmbeddedRemoteConsoleEvents));
+				if (ocx != null && Marshal.IsComObject(ocx))
+					cookie = new AxHost.ConnectionPointCookie(ocx, eventMulticaster, typeof(EvteToRemoteConsoleTypeLib._IVMwareEmbeddedRemoteConsoleEvents));
 			} catch(Exception) {}
 
 		}

@@ -1290,5 +1290,28 @@ namespace EvteToRemoteConsoleTypeLib
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(110)]
         bool isInputGrabbed();
+        
+        /// <summary>
+        /// The control's version text.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(111)]
+        string Version
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(111)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
+        
+        /// <summary>
+        /// The state of the connection to the VM.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(112)]
+        EvteToRemoteConsoleTypeLib.ConnectionState ConnectionState
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(112)]
+            get;
+        }
     }
 }
