@@ -20,7 +20,7 @@ using PluginClientGC.Configuration;
 using PluginClientGC.ServerFacade;
 using EvteTo.Vim.Ui.Framework;
 using VmomiSupport;
-using GCLogger;
+using static PluginClientGC.GCLogger;
 
 namespace PluginClientGC
 {

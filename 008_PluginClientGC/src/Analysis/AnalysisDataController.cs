@@ -15,7 +15,7 @@ using Gcs.Data;
 using Gcs.Fault;
 using System.Threading;
 using PluginClientGC.ServerFacade;
-using GCLogger;
+using static PluginClientGC.GCLogger;
 
 namespace PluginClientGC.Analysis
 {

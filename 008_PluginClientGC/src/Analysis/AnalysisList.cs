@@ -14,9 +14,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using EvteTo.CustomControls;
 
-using Gcs = Vmacore.Gcs;
-using GCLogger = PluginClientGC.Helpers.GCLogger;
-using Vmacore.Gcs.Data.Capacityplanning;
 using VpxClientCommon;
 
 namespace PluginClientGC.Analysis

@@ -15,7 +15,6 @@ namespace PluginClientGC.Analysis {
    using System.Drawing;
 
    using VpxClientCommon;
-   using VimClient;
    using EvteTo.CustomControls;
    using PluginClientGC.Controls;
    using PluginClientGC.ServerFacade;

@@ -10,9 +10,7 @@ using System;
 using System.Windows.Forms;
 using PluginClientGC.ServerFacade;
 using VpxClientCommon.Util;
-using VpxClientCommon.controls;
 using VpxClientCommon;
-using VpxClientCommon.Interfaces;
 using PluginClientGC.Analysis;
 using VirtualInfrastructure;
 

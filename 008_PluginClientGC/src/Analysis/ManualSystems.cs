@@ -12,9 +12,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.IO;
 using VpxClientCommon.Util;
-using GCLogger;
+using static PluginClientGC.GCLogger;
 using EvteTo.CustomControls;
-using GCTypes;
 
 namespace PluginClientGC.Analysis
 {

@@ -17,6 +17,7 @@ using EvteTo.CustomControls;
 using VpxClientCommon;
 using VpxClientCommon.Util;
 using PluginClientGC.Analysis;
+using Helper = PluginClientGC.Analysis.Helper;
 using PluginClientGC.ServerFacade;
 
 namespace PluginClientGC.Configuration

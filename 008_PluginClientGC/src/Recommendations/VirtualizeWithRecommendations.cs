@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using PluginClientGC.Controls;
-using PluginClientGC.LogFile;
 using PluginClientGC.ServerFacade;
 
 using Gcs.Data;

@@ -14,8 +14,6 @@ using Gcs.Data;
 using VirtualInfrastructure;
 
 using PluginClientGC.ServerFacade;
-using PluginClientGC.Wizard;
-using PluginClientGC.LogFile;
 
 using VpxClientCommon.Util;
 using VpxClientCommon.WizardFramework;

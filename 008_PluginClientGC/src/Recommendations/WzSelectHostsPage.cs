@@ -15,7 +15,7 @@ using System.Windows.Forms;
 using VpxClientCommon.WizardFramework;
 using VirtualInfrastructure;
 using Gcs.Data;
-using GCLogger;
+using static PluginClientGC.GCLogger;
 using VpxClientCommon;
 
 namespace PluginClientGC.Recommendations

@@ -3,7 +3,6 @@
  * fills its table-of-contents entry, title, subtitle and intro text from localized resources.
  */
 using System.Windows.Forms;
-using PluginClientGC.Wizard;
 using VpxClientCommon.WizardFramework;
 
 namespace PluginClientGC.Recommendations

@@ -12,7 +12,7 @@ using System;
 using System.Collections.Generic;
 using EvteTo.VIClient.Plugins2;
 using VirtualInfrastructure;
-using GCLogger;
+using static PluginClientGC.GCLogger;
 using VmomiSupport;
 using VIGC;
 

@@ -10,18 +10,15 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using PluginClientGC.Images;
 using EvteTo.CustomControls;
 using VpxClientCommon;
 using VpxClientCommon.Util;
 using VirtualInfrastructure.Utils;
 using System.Collections;
 using System.Collections.Generic;
-using VimUiFramework;
 using Vmomi;
 using VmomiSupport;
 using VI = Vmomi.Core;
-using VIContext = VirtualInfrastructure.Context;
 using VIUtil = VpxClientCommon.Util;
 using VirtualInfrastructure;
 
@@ -171,12 +168,12 @@ namespace PluginClientGC.Tasks
       {
          switch (status)
          {
-            case TaskInfo.State.error:
+            case TaskInfo.State.Error:
                return 3;
-            case TaskInfo.State.queued:
-            case TaskInfo.State.running:
+            case TaskInfo.State.Queued:
+            case TaskInfo.State.Running:
                return 2;
-            case TaskInfo.State.success:
+            case TaskInfo.State.Success:
                return 1;
             default:
                return 0;
@@ -191,13 +188,13 @@ namespace PluginClientGC.Tasks
       {
          switch (status)
          {
-            case TaskInfo.State.error:
+            case TaskInfo.State.Error:
                return GCPluginResources.StatusTaskList_TaskError;
-            case TaskInfo.State.success:
+            case TaskInfo.State.Success:
                return GCPluginResources.StatusTaskList_TaskSuccess;
-            case TaskInfo.State.running:
+            case TaskInfo.State.Running:
                return GCPluginResources.StatusTaskList_TaskRunning;
-            case TaskInfo.State.queued:
+            case TaskInfo.State.Queued:
                return GCPluginResources.StatusTaskList_TaskQueued;
             default:
                return "";
@@ -243,7 +240,7 @@ namespace PluginClientGC.Tasks
 
             // For errors the server's message replaces the generic text, with newlines turned into
             // spaces so it fits one cell.
-            if (ti.State_ == TaskInfo.State.error && ti.Error != null)
+            if (ti.State_ == TaskInfo.State.Error && ti.Error != null)
             {
                status = ((Exception)ti.Error).Message;
                Helper.ReplaceNewLine(ref status, ' ');
@@ -263,7 +260,7 @@ namespace PluginClientGC.Tasks
          {
             p.TextList[0] = GCPluginResources.StatusTaskList_TaskCanceled;
             subItem.Text = p.TextList[0];
-            p.ImageIndex = GetTaskStatusImageIndex(TaskInfo.State.error);
+            p.ImageIndex = GetTaskStatusImageIndex(TaskInfo.State.Error);
          }
 
          // Level -1 marks the cell as showing status instead of a progress bar;
@@ -315,7 +312,7 @@ namespace PluginClientGC.Tasks
          ProgressObject p2 = GetObject(item.SubItems[2]) as ProgressObject;
          // A running task with known progress shows only a bar: text and icon are cleared and the
          // level is set. Any other state goes through UpdateTaskStatus.
-         if (ti.State_ == TaskInfo.State.running && ti.Progress != null)
+         if (ti.State_ == TaskInfo.State.Running && ti.Progress != null)
          {
             if (p2.Level != ti.Progress)
             {
@@ -482,7 +479,7 @@ namespace PluginClientGC.Tasks
             ProgressObject p = AddProgressSubItem(item, "", 2);
             // This matches UpdateItem: a progress bar while running with known progress, otherwise
             // status text and icon.
-            if (ti.Progress != null && ti.State_ == TaskInfo.State.running)
+            if (ti.Progress != null && ti.State_ == TaskInfo.State.Running)
             {
                p.Level = (int)ti.Progress;
             }
@@ -490,7 +487,7 @@ namespace PluginClientGC.Tasks
             {
                status = GetTaskStatusText(ti.State_);
                p.ImageIndex = GetTaskStatusImageIndex(ti.State_);
-               if (ti.State_ == TaskInfo.State.error && ti.Error != null)
+               if (ti.State_ == TaskInfo.State.Error && ti.Error != null)
                {
                   status = ((Exception)ti.Error).Message;
                   Helper.ReplaceNewLine(ref status, ' ');
@@ -606,7 +603,7 @@ namespace PluginClientGC.Tasks
          // The cancel privilege is checked on the inventory root, not on each task's entity.
          ManagedEntity mo = (ManagedEntity)VimContext.Service.Inventory.Root.ManagedObject;
 
-         if (CheckPrivilegeOnEntity(mo, PrivilegeIds.Global.CancelTask))
+         if (CheckPrivilegeOnEntity(mo, VmomiSupport.PrivilegeIds.Global.CancelTask))
          {
             TaskInfo ti;
             // The list is rebuilt from the current selection each time, so it holds only
@@ -617,8 +614,8 @@ namespace PluginClientGC.Tasks
                ti = ((TaskItemInfo)itm.Tag).TaskInfo;
                if (ti != null && ti.Cancelable && ti.Cancelled == false)
                {
-                  if (ti.State_ == TaskInfo.State.queued ||
-                     ti.State_ == TaskInfo.State.running)
+                  if (ti.State_ == TaskInfo.State.Queued ||
+                     ti.State_ == TaskInfo.State.Running)
                   {
                      itemCancelTask.Enabled = true;
                      m_cancelledTask.Add(ti);
@@ -803,10 +800,10 @@ namespace PluginClientGC.Tasks
                filter.Entity = new TaskFilterSpec.ByEntity();
                filter.Entity.Entity = (ManagedEntity)ManagedObject;
                filter.Entity.Recursion = this.TaskRecursionOption;
-               filter.State.Append(TaskInfo.State.error);
-               filter.State.Append(TaskInfo.State.success);
-               filter.State.Append(TaskInfo.State.queued);
-               filter.State.Append(TaskInfo.State.running);
+               filter.State.Append(TaskInfo.State.Error);
+               filter.State.Append(TaskInfo.State.Success);
+               filter.State.Append(TaskInfo.State.Queued);
+               filter.State.Append(TaskInfo.State.Running);
 
                TaskManager tm = VIService.ServiceInstanceContent.TaskManager;
                CreateHistoryCollector(tm, filter);
@@ -859,7 +856,7 @@ namespace PluginClientGC.Tasks
             foreach (ListViewItem item in Items)
             {
                TaskInfo ti = ((TaskItemInfo)item.Tag).TaskInfo;
-               if (ti.State_ == TaskInfo.State.running || ti.State_ == TaskInfo.State.queued)
+               if (ti.State_ == TaskInfo.State.Running || ti.State_ == TaskInfo.State.Queued)
                {
                   mCountRunningTasks++;
                }

@@ -16,11 +16,7 @@ namespace PluginClientGC.Tasks {
    using EvteTo.Vim.Ui.Framework;
    using VpxClientCommon;
    using VpxClientCommon.Util;
-   using VpxClientCommon.Util.Connection;
-   using VpxClientCommon.Util.Connection.VcConnection;
-   using VpxClientCommon.Util.Connection.HostConnection;
 
-   using Vmomi = EvteTo.Vim;
 
    // NOTE: The constructor signature MUST BE THIS and MUST BE PUBLIC.
 

@@ -2,8 +2,6 @@ using Vim = EvteTo.Vim;
 using EvteTo.Vim.Ui.Framework;
 using EvteTo.Vim.Ui;
 using PluginClientGC.ServerFacade;
-using VCD = PluginClientGC.DomainModel;
-using EvteTo.Controls;
 using PluginClientGC.Tasks;
 
 namespace PluginClientGC.Tasks

@@ -7,7 +7,6 @@
  */
 using System.Collections.Generic;
 using System.Windows.Forms;
-using EvteTo.Controls;
 using EvteTo.Vim.Ui;
 using System.ComponentModel;
 using PluginClientGC.ServerFacade;

@@ -1,5 +1,4 @@
 using System;
-using EvteTo.Controls;
 
 namespace PluginClientGC.Tasks
 {

@@ -97,6 +97,7 @@ namespace Gcs.Data {
 		HostNotConnected,
 		FailedCheckCompatibilityWithVC,
 		UnsupportedGuestOS,
+		notEnoughResource,
 		}
 
 

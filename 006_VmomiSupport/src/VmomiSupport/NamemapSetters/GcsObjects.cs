@@ -100,7 +100,7 @@ PopulateCsToVmodlMaps(
    // Placement and virtualization error lists start with the same six names but then differ, so a
    // code found in one list does not appear in the other automatically.
    enums [ "Gcs.Data.PlacementData+ErrorCodes" ] 
-      = new String [] { "unrecognizedSystemId", "noConnectionToVC", "invalidSessionKey", "invalidUser", "invalidLocale", "failedAuthenticationWithConverter", "notAValidHost", "noSuitableDatastore", "unableToResolveHost", "incompatibleHost", "missingInventoryData", "noNetworkAvailableOnHost", "hostNotConnected", "failedCheckCompatibilityWithVC", "unsupportedGuestOS" };
+      = new String [] { "unrecognizedSystemId", "noConnectionToVC", "invalidSessionKey", "invalidUser", "invalidLocale", "failedAuthenticationWithConverter", "notAValidHost", "noSuitableDatastore", "unableToResolveHost", "incompatibleHost", "missingInventoryData", "noNetworkAvailableOnHost", "hostNotConnected", "failedCheckCompatibilityWithVC", "unsupportedGuestOS", "notEnoughResource" };
    types [ "Gcs.Data.PlacementData+WarningCodes" ]     = "gcs.data.PlacementData.WarningCodes";
    enums [ "Gcs.Data.PlacementData+WarningCodes" ] 
       = new String [] { "hostHasLessNetworksThanNeeded", "untestedGuestOS", "insufficientDataToComputeRating" };

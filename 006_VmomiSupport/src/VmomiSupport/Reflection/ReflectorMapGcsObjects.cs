@@ -2,7 +2,6 @@ namespace VmomiSupport.Reflection {
    using System;
    using System.Collections.Generic;
    using VirtualInfrastructure;
-   using VirtualInfrastructure.Utilities;
    using VmomiSupport;
 
    /// <summary>
