@@ -115,7 +115,7 @@ namespace VirtualInfrastructure
       {
          mArray.Remove(elem);
       }
-      protected void Append(object elem)
+      public void Append(object elem)
       {
          mArray.Add( elem );
       }

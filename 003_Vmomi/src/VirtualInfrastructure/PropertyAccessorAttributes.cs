@@ -6,7 +6,8 @@ namespace VirtualInfrastructure {
    /// </summary>
    [AttributeUsage(AttributeTargets.Method, Inherited=true)]
    public class PropertyAccessorAttribute : Attribute {
-      public readonly string Name;
+      public string Name;
+      public string PropertyName { get { return Name; } set { Name = value; } }
       public PropertyAccessorAttribute() {}
       public PropertyAccessorAttribute(string name) {
          Name = name;
@@ -15,7 +16,10 @@ namespace VirtualInfrastructure {
 
    [AttributeUsage(AttributeTargets.Property)]
    public class FilteredAsAttribute : Attribute {
-      public readonly string Name;
+      public string Name;
+      public string Literal { get { return Name; } set { Name = value; } }
+      public string name { get { return Name; } set { Name = value; } }
+      public FilteredAsAttribute() {}
       public FilteredAsAttribute(string name) {
          Name = name;
       }
@@ -36,7 +40,15 @@ namespace VirtualInfrastructure {
    /// </summary>
    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Parameter)]
    public class RequiresPrivilegeAttribute : Attribute {
-      public readonly string Name;
+      public string Name;
+      public readonly string[] Names;
+      public string Privilege { get { return Name; } set { Name = value; } }
+      public string privilegeName { get { return Name; } set { Name = value; } }
+      public string name { get { return Name; } set { Name = value; } }
+      public RequiresPrivilegeAttribute() {}
+      public RequiresPrivilegeAttribute(string[] names) {
+         Names = names;
+      }
       public RequiresPrivilegeAttribute(string name) {
          Name = name;
       }
@@ -55,7 +67,10 @@ namespace VirtualInfrastructure {
    /// </summary>
    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method | AttributeTargets.Property)]
    public class VmodlVersionAttribute : Attribute {
-      public readonly string Name;
+      public string Name;
+      public string Version { get { return Name; } set { Name = value; } }
+      public string version { get { return Name; } set { Name = value; } }
+      public VmodlVersionAttribute() {}
 
       public VmodlVersionAttribute(string name) {
          Name = name;

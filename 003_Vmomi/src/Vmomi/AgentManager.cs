@@ -25,7 +25,7 @@ namespace Vmomi
         {
             // The remote method takes no arguments, so an empty array is sent.
             object[] _args = new object [0];
-            object _retval = this.InvokeMethod(MetaTypes.Vmomi.AgentManager.PrepareToUpgrade, _args);
+            object _retval = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.AgentManager.PrepareToUpgrade, _args);
             return (string) _retval;
         }
         /// <summary>
@@ -37,7 +37,7 @@ namespace Vmomi
         public MethodInvocation PrepareToUpgrade(MethodInvocationReturnHandler h)
         {
             object[] _args = new object [0];
-            return this.InvokeMethod(h, MetaTypes.Vmomi.AgentManager.PrepareToUpgrade, _args);
+            return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.AgentManager.PrepareToUpgrade, _args);
         }
 
         [RequiresPrivilege("Host.Local.InstallAgent")]
@@ -52,7 +52,7 @@ namespace Vmomi
             // The array keeps the parameter order, executable then signatureFile; either may be
             // null.
             object[] _args = new object [2] { executable, signatureFile };
-            this.InvokeMethod(MetaTypes.Vmomi.AgentManager.Upgrade, _args);
+            this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.AgentManager.Upgrade, _args);
         }
         [Async()]
         [RequiresPrivilege("Host.Local.InstallAgent")]
@@ -65,7 +65,7 @@ namespace Vmomi
         public MethodInvocation Upgrade([Optional()] string executable, [Optional()] string signatureFile, MethodInvocationReturnHandler h)
         {
             object[] _args = new object [2] { executable, signatureFile };
-            return this.InvokeMethod(h, MetaTypes.Vmomi.AgentManager.Upgrade, _args);
+            return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.AgentManager.Upgrade, _args);
         }
     }
 }

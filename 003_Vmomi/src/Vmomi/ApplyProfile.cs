@@ -215,17 +215,6 @@ namespace Vmomi {
                 }
             }
             /// <summary>
-            /// Static route profile with no own fields, so all of its data comes from ApplyProfile.
-            /// </summary>
-            [System.Serializable()]
-            [VmodlVersion("vim.version.version5")]                                                                              
-            public class StaticRouteProfile: ApplyProfile {
-                public static StaticRouteProfile NewInstance() {
-                    return (StaticRouteProfile) DataObject.New(typeof(StaticRouteProfile));
-                }
-                public StaticRouteProfile() {}
-            }
-            /// <summary>
             /// Typed list of StaticRouteProfile, used by IpRouteProfile.StaticRoute.
             /// </summary>
             [System.Serializable()]

@@ -36,7 +36,7 @@ namespace Vmomi
       [RequiresPrivilege("System.View")]
       public AuthorizationManager.PrivilegeArray GetPrivilegeList()
       {
-         return (AuthorizationManager.PrivilegeArray)InvokePropertyGet(MetaTypes.Vmomi.AuthorizationManager.PropertyPath.PrivilegeList);
+         return (AuthorizationManager.PrivilegeArray)InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.PropertyPath.PrivilegeList);
       }
 
       /// <summary>
@@ -50,7 +50,7 @@ namespace Vmomi
       [AsyncAttribute]
       public PropertyInvocation GetPrivilegeList(PropertyInvocationReturnHandler h)
       {
-         return InvokePropertyGet((PropertyInvocationReturnHandler)h, MetaTypes.Vmomi.AuthorizationManager.PropertyPath.PrivilegeList);
+         return InvokePropertyGet((PropertyInvocationReturnHandler)h, VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.PropertyPath.PrivilegeList);
       }
 
       /// <summary>
@@ -62,7 +62,7 @@ namespace Vmomi
       [RequiresPrivilege("System.View")]
       public AuthorizationManager.RoleArray GetRoleList()
       {
-         return (AuthorizationManager.RoleArray)InvokePropertyGet(MetaTypes.Vmomi.AuthorizationManager.PropertyPath.RoleList);
+         return (AuthorizationManager.RoleArray)InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.PropertyPath.RoleList);
       }
 
       [OptionalAttribute]
@@ -71,7 +71,7 @@ namespace Vmomi
       [AsyncAttribute]
       public PropertyInvocation GetRoleList(PropertyInvocationReturnHandler h)
       {
-         return InvokePropertyGet((PropertyInvocationReturnHandler)h, MetaTypes.Vmomi.AuthorizationManager.PropertyPath.RoleList);
+         return InvokePropertyGet((PropertyInvocationReturnHandler)h, VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.PropertyPath.RoleList);
       }
 
       /// <summary>
@@ -84,7 +84,7 @@ namespace Vmomi
       {
          // The path is converted explicitly to PropertyContainer and then to PropertyPath before
          // the call. The other property paths in this class are passed without these conversions.
-         return (AuthorizationDescription)InvokePropertyGet((PropertyPath)(PropertyContainer)MetaTypes.Vmomi.AuthorizationManager.PropertyPath.Description);
+         return (AuthorizationDescription)InvokePropertyGet((PropertyPath)(PropertyContainer)VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.PropertyPath.Description);
       }
 
       [PropertyAccessorAttribute("description")]
@@ -92,7 +92,7 @@ namespace Vmomi
       [AsyncAttribute]
       public PropertyInvocation GetDescription(PropertyInvocationReturnHandler h)
       {
-         return InvokePropertyGet((PropertyInvocationReturnHandler)h, (PropertyPath)(PropertyContainer)MetaTypes.Vmomi.AuthorizationManager.PropertyPath.Description);
+         return InvokePropertyGet((PropertyInvocationReturnHandler)h, (PropertyPath)(PropertyContainer)VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.PropertyPath.Description);
       }
 
       /// <summary>
@@ -107,7 +107,7 @@ namespace Vmomi
          // The array carries no parameter names, so values are matched by position. Keep name
          // first and privIds second, in the same order as the descriptor's parameters.
          object[] args = new object[] {name,privIds};
-         return (int)InvokeMethod(MetaTypes.Vmomi.AuthorizationManager.AddRole, args);
+         return (int)InvokeMethod(VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.AddRole, args);
       }
 
       /// <summary>
@@ -119,7 +119,7 @@ namespace Vmomi
       public MethodInvocation AddRole(String name, [OptionalAttribute] StringArray privIds, MethodInvocationReturnHandler h)
       {
          object[] args = new object[] {name,privIds};
-         return InvokeMethod((MethodInvocationReturnHandler)h, MetaTypes.Vmomi.AuthorizationManager.AddRole, args);
+         return InvokeMethod((MethodInvocationReturnHandler)h, VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.AddRole, args);
       }
 
       /// <summary>
@@ -130,7 +130,7 @@ namespace Vmomi
       public void RemoveRole(int roleId, bool failIfUsed)
       {
          object[] args = new object[] {roleId,failIfUsed};
-         InvokeMethod(MetaTypes.Vmomi.AuthorizationManager.RemoveRole, args);
+         InvokeMethod(VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.RemoveRole, args);
       }
 
       [RequiresPrivilege("Authorization.ModifyRoles")]
@@ -138,7 +138,7 @@ namespace Vmomi
       public MethodInvocation RemoveRole(int roleId, bool failIfUsed, MethodInvocationReturnHandler h)
       {
          object[] args = new object[] {roleId,failIfUsed};
-         return InvokeMethod((MethodInvocationReturnHandler)h, MetaTypes.Vmomi.AuthorizationManager.RemoveRole, args);
+         return InvokeMethod((MethodInvocationReturnHandler)h, VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.RemoveRole, args);
       }
 
       /// <summary>
@@ -150,7 +150,7 @@ namespace Vmomi
       public void UpdateRole(int roleId, String newName, [OptionalAttribute] StringArray privIds)
       {
          object[] args = new object[] {roleId,newName,privIds};
-         InvokeMethod(MetaTypes.Vmomi.AuthorizationManager.UpdateRole, args);
+         InvokeMethod(VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.UpdateRole, args);
       }
 
       [RequiresPrivilege("Authorization.ModifyRoles")]
@@ -158,7 +158,7 @@ namespace Vmomi
       public MethodInvocation UpdateRole(int roleId, String newName, [OptionalAttribute] StringArray privIds, MethodInvocationReturnHandler h)
       {
          object[] args = new object[] {roleId,newName,privIds};
-         return InvokeMethod((MethodInvocationReturnHandler)h, MetaTypes.Vmomi.AuthorizationManager.UpdateRole, args);
+         return InvokeMethod((MethodInvocationReturnHandler)h, VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.UpdateRole, args);
       }
 
       /// <summary>
@@ -170,7 +170,7 @@ namespace Vmomi
       public void MergePermissions(int srcRoleId, int dstRoleId)
       {
          object[] args = new object[] {srcRoleId,dstRoleId};
-         InvokeMethod(MetaTypes.Vmomi.AuthorizationManager.MergePermissions, args);
+         InvokeMethod(VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.MergePermissions, args);
       }
 
       [RequiresPrivilege("Authorization.ReassignRolePermissions")]
@@ -178,7 +178,7 @@ namespace Vmomi
       public MethodInvocation MergePermissions(int srcRoleId, int dstRoleId, MethodInvocationReturnHandler h)
       {
          object[] args = new object[] {srcRoleId,dstRoleId};
-         return InvokeMethod((MethodInvocationReturnHandler)h, MetaTypes.Vmomi.AuthorizationManager.MergePermissions, args);
+         return InvokeMethod((MethodInvocationReturnHandler)h, VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.MergePermissions, args);
       }
 
       /// <summary>
@@ -189,7 +189,7 @@ namespace Vmomi
       public AuthorizationManager.PermissionArray RetrieveRolePermissions(int roleId)
       {
          object[] args = new object[] {roleId};
-         return (AuthorizationManager.PermissionArray)InvokeMethod(MetaTypes.Vmomi.AuthorizationManager.RetrieveRolePermissions, args);
+         return (AuthorizationManager.PermissionArray)InvokeMethod(VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.RetrieveRolePermissions, args);
       }
 
       [RequiresPrivilege("System.View")]
@@ -197,7 +197,7 @@ namespace Vmomi
       public MethodInvocation RetrieveRolePermissions(int roleId, MethodInvocationReturnHandler h)
       {
          object[] args = new object[] {roleId};
-         return InvokeMethod((MethodInvocationReturnHandler)h, MetaTypes.Vmomi.AuthorizationManager.RetrieveRolePermissions, args);
+         return InvokeMethod((MethodInvocationReturnHandler)h, VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.RetrieveRolePermissions, args);
       }
 
       /// <summary>
@@ -208,14 +208,14 @@ namespace Vmomi
       public AuthorizationManager.PermissionArray RetrieveEntityPermissions([RequiresPrivilege("System.Read")] ManagedEntity entity, bool inherited)
       {
          object[] args = new object[] {entity,inherited};
-         return (AuthorizationManager.PermissionArray)InvokeMethod(MetaTypes.Vmomi.AuthorizationManager.RetrieveEntityPermissions, args);
+         return (AuthorizationManager.PermissionArray)InvokeMethod(VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.RetrieveEntityPermissions, args);
       }
 
       [AsyncAttribute]
       public MethodInvocation RetrieveEntityPermissions([RequiresPrivilege("System.Read")] ManagedEntity entity, bool inherited, MethodInvocationReturnHandler h)
       {
          object[] args = new object[] {entity,inherited};
-         return InvokeMethod((MethodInvocationReturnHandler)h, MetaTypes.Vmomi.AuthorizationManager.RetrieveEntityPermissions, args);
+         return InvokeMethod((MethodInvocationReturnHandler)h, VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.RetrieveEntityPermissions, args);
       }
 
       /// <summary>
@@ -226,7 +226,7 @@ namespace Vmomi
       public AuthorizationManager.PermissionArray RetrieveAllPermissions()
       {
          object[] args = new object[] {};
-         return (AuthorizationManager.PermissionArray)InvokeMethod(MetaTypes.Vmomi.AuthorizationManager.RetrieveAllPermissions, args);
+         return (AuthorizationManager.PermissionArray)InvokeMethod(VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.RetrieveAllPermissions, args);
       }
 
       [RequiresPrivilege("System.View")]
@@ -234,7 +234,7 @@ namespace Vmomi
       public MethodInvocation RetrieveAllPermissions(MethodInvocationReturnHandler h)
       {
          object[] args = new object[] {};
-         return InvokeMethod((MethodInvocationReturnHandler)h, MetaTypes.Vmomi.AuthorizationManager.RetrieveAllPermissions, args);
+         return InvokeMethod((MethodInvocationReturnHandler)h, VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.RetrieveAllPermissions, args);
       }
 
       /// <summary>
@@ -244,14 +244,14 @@ namespace Vmomi
       public void SetEntityPermissions([RequiresPrivilege("Authorization.ModifyPermissions")] ManagedEntity entity, [OptionalAttribute] AuthorizationManager.PermissionArray permission)
       {
          object[] args = new object[] {entity,permission};
-         InvokeMethod(MetaTypes.Vmomi.AuthorizationManager.SetEntityPermissions, args);
+         InvokeMethod(VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.SetEntityPermissions, args);
       }
 
       [AsyncAttribute]
       public MethodInvocation SetEntityPermissions([RequiresPrivilege("Authorization.ModifyPermissions")] ManagedEntity entity, [OptionalAttribute] AuthorizationManager.PermissionArray permission, MethodInvocationReturnHandler h)
       {
          object[] args = new object[] {entity,permission};
-         return InvokeMethod((MethodInvocationReturnHandler)h, MetaTypes.Vmomi.AuthorizationManager.SetEntityPermissions, args);
+         return InvokeMethod((MethodInvocationReturnHandler)h, VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.SetEntityPermissions, args);
       }
 
       /// <summary>
@@ -262,14 +262,14 @@ namespace Vmomi
       public void ResetEntityPermissions([RequiresPrivilege("Authorization.ModifyPermissions")] ManagedEntity entity, [OptionalAttribute] AuthorizationManager.PermissionArray permission)
       {
          object[] args = new object[] {entity,permission};
-         InvokeMethod(MetaTypes.Vmomi.AuthorizationManager.ResetEntityPermissions, args);
+         InvokeMethod(VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.ResetEntityPermissions, args);
       }
 
       [AsyncAttribute]
       public MethodInvocation ResetEntityPermissions([RequiresPrivilege("Authorization.ModifyPermissions")] ManagedEntity entity, [OptionalAttribute] AuthorizationManager.PermissionArray permission, MethodInvocationReturnHandler h)
       {
          object[] args = new object[] {entity,permission};
-         return InvokeMethod((MethodInvocationReturnHandler)h, MetaTypes.Vmomi.AuthorizationManager.ResetEntityPermissions, args);
+         return InvokeMethod((MethodInvocationReturnHandler)h, VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.ResetEntityPermissions, args);
       }
 
       /// <summary>
@@ -279,14 +279,14 @@ namespace Vmomi
       public void RemoveEntityPermission([RequiresPrivilege("Authorization.ModifyPermissions")] ManagedEntity entity, String user, bool isGroup)
       {
          object[] args = new object[] {entity,user,isGroup};
-         InvokeMethod(MetaTypes.Vmomi.AuthorizationManager.RemoveEntityPermission, args);
+         InvokeMethod(VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.RemoveEntityPermission, args);
       }
 
       [AsyncAttribute]
       public MethodInvocation RemoveEntityPermission([RequiresPrivilege("Authorization.ModifyPermissions")] ManagedEntity entity, String user, bool isGroup, MethodInvocationReturnHandler h)
       {
          object[] args = new object[] {entity,user,isGroup};
-         return InvokeMethod((MethodInvocationReturnHandler)h, MetaTypes.Vmomi.AuthorizationManager.RemoveEntityPermission, args);
+         return InvokeMethod((MethodInvocationReturnHandler)h, VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.RemoveEntityPermission, args);
       }
 
       /// <summary>
@@ -298,7 +298,7 @@ namespace Vmomi
       public AuthorizationManager.DisabledMethodInfoArray QueryDisabledMethods(ManagedEntity entity)
       {
          object[] args = new object[] {entity};
-         return (AuthorizationManager.DisabledMethodInfoArray)InvokeMethod(MetaTypes.Vmomi.AuthorizationManager.QueryDisabledMethods, args);
+         return (AuthorizationManager.DisabledMethodInfoArray)InvokeMethod(VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.QueryDisabledMethods, args);
       }
 
       [VmodlVersionAttribute("vim.version.version2")]
@@ -307,7 +307,7 @@ namespace Vmomi
       public MethodInvocation QueryDisabledMethods(ManagedEntity entity, MethodInvocationReturnHandler h)
       {
          object[] args = new object[] {entity};
-         return InvokeMethod((MethodInvocationReturnHandler)h, MetaTypes.Vmomi.AuthorizationManager.QueryDisabledMethods, args);
+         return InvokeMethod((MethodInvocationReturnHandler)h, VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.QueryDisabledMethods, args);
       }
 
       /// <summary>
@@ -330,7 +330,7 @@ namespace Vmomi
       public void DisableMethods(ManagedEntityArray entity, AuthorizationManager.DisabledMethodRequestArray method, String sourceId, [OptionalAttribute] bool? sessionScope)
       {
          object[] args = new object[] {entity,method,sourceId,sessionScope};
-         InvokeMethod(MetaTypes.Vmomi.AuthorizationManager.DisableMethods, args);
+         InvokeMethod(VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.DisableMethods, args);
       }
 
       /// <summary>
@@ -355,7 +355,7 @@ namespace Vmomi
       public MethodInvocation DisableMethods(ManagedEntityArray entity, AuthorizationManager.DisabledMethodRequestArray method, String sourceId, [OptionalAttribute] bool? sessionScope, MethodInvocationReturnHandler h)
       {
          object[] args = new object[] {entity,method,sourceId,sessionScope};
-         return InvokeMethod((MethodInvocationReturnHandler)h, MetaTypes.Vmomi.AuthorizationManager.DisableMethods, args);
+         return InvokeMethod((MethodInvocationReturnHandler)h, VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.DisableMethods, args);
       }
 
       /// <summary>
@@ -368,7 +368,7 @@ namespace Vmomi
       public AuthorizationManager.EntityDisabledMethodInfoArray EnableMethods(ManagedEntityArray entity, MethodNameArray method, [OptionalAttribute] String sourceId)
       {
          object[] args = new object[] {entity,method,sourceId};
-         return (AuthorizationManager.EntityDisabledMethodInfoArray)InvokeMethod(MetaTypes.Vmomi.AuthorizationManager.EnableMethods, args);
+         return (AuthorizationManager.EntityDisabledMethodInfoArray)InvokeMethod(VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.EnableMethods, args);
       }
 
       [VmodlVersionAttribute("vim.version.version2")]
@@ -377,7 +377,7 @@ namespace Vmomi
       public MethodInvocation EnableMethods(ManagedEntityArray entity, MethodNameArray method, [OptionalAttribute] String sourceId, MethodInvocationReturnHandler h)
       {
          object[] args = new object[] {entity,method,sourceId};
-         return InvokeMethod((MethodInvocationReturnHandler)h, MetaTypes.Vmomi.AuthorizationManager.EnableMethods, args);
+         return InvokeMethod((MethodInvocationReturnHandler)h, VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.EnableMethods, args);
       }
 
       /// <summary>
@@ -390,7 +390,7 @@ namespace Vmomi
       public BoolArray HasPrivilegeOnEntity([RequiresPrivilege("System.Read")] ManagedEntity entity, String sessionId, [OptionalAttribute] StringArray privId)
       {
          object[] args = new object[] {entity,sessionId,privId};
-         return (BoolArray)InvokeMethod(MetaTypes.Vmomi.AuthorizationManager.HasPrivilegeOnEntity, args);
+         return (BoolArray)InvokeMethod(VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.HasPrivilegeOnEntity, args);
       }
 
       [VmodlVersionAttribute("vim.version.version7")]
@@ -399,7 +399,7 @@ namespace Vmomi
       public MethodInvocation HasPrivilegeOnEntity([RequiresPrivilege("System.Read")] ManagedEntity entity, String sessionId, [OptionalAttribute] StringArray privId, MethodInvocationReturnHandler h)
       {
          object[] args = new object[] {entity,sessionId,privId};
-         return InvokeMethod((MethodInvocationReturnHandler)h, MetaTypes.Vmomi.AuthorizationManager.HasPrivilegeOnEntity, args);
+         return InvokeMethod((MethodInvocationReturnHandler)h, VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.HasPrivilegeOnEntity, args);
       }
 
       /// <summary>
@@ -412,7 +412,7 @@ namespace Vmomi
       public AuthorizationManager.EntityPrivilegeArray HasPrivilegeOnEntities([RequiresPrivilege("System.Read")] ManagedEntityArray entity, String sessionId, [OptionalAttribute] StringArray privId)
       {
          object[] args = new object[] {entity,sessionId,privId};
-         return (AuthorizationManager.EntityPrivilegeArray)InvokeMethod(MetaTypes.Vmomi.AuthorizationManager.HasPrivilegeOnEntities, args);
+         return (AuthorizationManager.EntityPrivilegeArray)InvokeMethod(VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.HasPrivilegeOnEntities, args);
       }
 
       [VmodlVersionAttribute("vim.version.version9")]
@@ -421,7 +421,7 @@ namespace Vmomi
       public MethodInvocation HasPrivilegeOnEntities([RequiresPrivilege("System.Read")] ManagedEntityArray entity, String sessionId, [OptionalAttribute] StringArray privId, MethodInvocationReturnHandler h)
       {
          object[] args = new object[] {entity,sessionId,privId};
-         return InvokeMethod((MethodInvocationReturnHandler)h, MetaTypes.Vmomi.AuthorizationManager.HasPrivilegeOnEntities, args);
+         return InvokeMethod((MethodInvocationReturnHandler)h, VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.HasPrivilegeOnEntities, args);
       }
 
       /// <summary>
@@ -433,7 +433,7 @@ namespace Vmomi
       public AuthorizationManager.RequiredPermissionArray QueryPermissions(SessionManager.ServiceRequestSpec spec)
       {
          object[] args = new object[] {spec};
-         return (AuthorizationManager.RequiredPermissionArray)InvokeMethod(MetaTypes.Vmomi.AuthorizationManager.QueryPermissions, args);
+         return (AuthorizationManager.RequiredPermissionArray)InvokeMethod(VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.QueryPermissions, args);
       }
 
       [VmodlVersionAttribute("vim.version.version7")]
@@ -442,7 +442,7 @@ namespace Vmomi
       public MethodInvocation QueryPermissions(SessionManager.ServiceRequestSpec spec, MethodInvocationReturnHandler h)
       {
          object[] args = new object[] {spec};
-         return InvokeMethod((MethodInvocationReturnHandler)h, MetaTypes.Vmomi.AuthorizationManager.QueryPermissions, args);
+         return InvokeMethod((MethodInvocationReturnHandler)h, VmomiSupport.MetaTypes.Vmomi.AuthorizationManager.QueryPermissions, args);
       }
 
       /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using VirtualInfrastructure;
-using VirtualInfrastructure.Serializers;
 using Vmomi.Host;
 
 namespace Vmomi

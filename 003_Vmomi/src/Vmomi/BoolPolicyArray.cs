@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using VirtualInfrastructure;
-using VirtualInfrastructure.Serializers;
 
 namespace Vmomi
 {

@@ -844,7 +844,7 @@ namespace Vmomi
       /// sender leaves it out. The other string members start as "" and never read null unless null
       /// is assigned.
       /// </summary>
-      [OptionalAttribute]
+      [VirtualInfrastructure.OptionalAttribute]
       [FilteredAs("device")]
       public Vm.Device.VirtualDevice Device
       {

@@ -30,7 +30,7 @@ namespace Vmomi {
           // The value arrives typed as object. The cast on the next line is where the ConfigInfo
           // contract is enforced, so an object of another type fails there with
           // InvalidCastException instead of failing later in the caller.
-          object ret = InvokePropertyGet(MetaTypes.Vmomi.ClusterComputeResource.PropertyPath.Configuration);
+          object ret = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.PropertyPath.Configuration);
           // A null result passes through a reference cast unchanged, so callers still need their
           // own null check on the configuration.
           return (Vmomi.Cluster.ConfigInfo) ret;
@@ -47,7 +47,7 @@ namespace Vmomi {
           // Must name the same PropertyPath constant as the synchronous getter above. If the two
           // drifted apart, the two forms of GetConfiguration would read different properties
           // without any compile error.
-          return InvokePropertyGet(h, MetaTypes.Vmomi.ClusterComputeResource.PropertyPath.Configuration);
+          return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.PropertyPath.Configuration);
       }
       #endregion
       #region "property accessor method recommendation"
@@ -58,7 +58,7 @@ namespace Vmomi {
       {
           // The property is marked Optional, so an unset recommendation list is a normal outcome.
           // Code that iterates the result has to allow for null.
-          object ret = InvokePropertyGet(MetaTypes.Vmomi.ClusterComputeResource.PropertyPath.Recommendation);
+          object ret = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.PropertyPath.Recommendation);
           // Any non-null object of another type throws InvalidCastException here, while null stays
           // null.
           return (Vmomi.Cluster.RecommendationArray) ret;
@@ -75,7 +75,7 @@ namespace Vmomi {
       {
           // The handler receives the value. The PropertyInvocation returned here is the only thing
           // this method produces itself.
-          return InvokePropertyGet(h, MetaTypes.Vmomi.ClusterComputeResource.PropertyPath.Recommendation);
+          return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.PropertyPath.Recommendation);
       }
       #endregion
       #region "property accessor method drsRecommendation"
@@ -86,7 +86,7 @@ namespace Vmomi {
           // Reads drsRecommendation, a property separate from recommendation above. Each getter is
           // tied only to its own PropertyPath constant, so swapping the constants would silently
           // swap the data returned.
-          object ret = InvokePropertyGet(MetaTypes.Vmomi.ClusterComputeResource.PropertyPath.DrsRecommendation);
+          object ret = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.PropertyPath.DrsRecommendation);
           // Optional, so null is an expected result and the cast lets it through.
           return (Vmomi.Cluster.DrsRecommendationArray) ret;
       }
@@ -101,7 +101,7 @@ namespace Vmomi {
       {
           // Returns the invocation object immediately, and the DrsRecommendationArray is delivered
           // to h.
-          return InvokePropertyGet(h, MetaTypes.Vmomi.ClusterComputeResource.PropertyPath.DrsRecommendation);
+          return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.PropertyPath.DrsRecommendation);
       }
       #endregion
       #region "property accessor method migrationHistory"
@@ -111,7 +111,7 @@ namespace Vmomi {
       {
           // Reads the migration history list, which is Optional and so may come back null when
           // nothing has been recorded.
-          object ret = InvokePropertyGet(MetaTypes.Vmomi.ClusterComputeResource.PropertyPath.MigrationHistory);
+          object ret = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.PropertyPath.MigrationHistory);
           // The cast is the only type check on the history list. A null passes through it as null.
           return (Vmomi.Cluster.DrsMigrationArray) ret;
       }
@@ -127,7 +127,7 @@ namespace Vmomi {
           // Passes h ahead of the path constant, which is the reverse of the order of the
           // synchronous getter's single argument. That order is fixed by the two overloads of
           // InvokePropertyGet.
-          return InvokePropertyGet(h, MetaTypes.Vmomi.ClusterComputeResource.PropertyPath.MigrationHistory);
+          return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.PropertyPath.MigrationHistory);
       }
       #endregion
       #region "property accessor method actionHistory"
@@ -137,7 +137,7 @@ namespace Vmomi {
       {
           // Action history is a separate property from migration history, with its own constant
           // and result type, though it follows the same read-and-cast pattern.
-          object ret = InvokePropertyGet(MetaTypes.Vmomi.ClusterComputeResource.PropertyPath.ActionHistory);
+          object ret = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.PropertyPath.ActionHistory);
           // Null passes through for an unset history, and any other unexpected type throws
           // InvalidCastException.
           return (Vmomi.Cluster.ActionHistoryArray) ret;
@@ -151,7 +151,7 @@ namespace Vmomi {
       public PropertyInvocation GetActionHistory(PropertyInvocationReturnHandler h)
       {
           // The ActionHistoryArray reaches h, and only the PropertyInvocation is returned.
-          return InvokePropertyGet(h, MetaTypes.Vmomi.ClusterComputeResource.PropertyPath.ActionHistory);
+          return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.PropertyPath.ActionHistory);
       }
       #endregion
       #region "property accessor method drsFault"
@@ -162,7 +162,7 @@ namespace Vmomi {
       {
           // Reads the drsFault list. It is both Optional and tagged with the System.Read
           // privilege, like the recommendation getter.
-          object ret = InvokePropertyGet(MetaTypes.Vmomi.ClusterComputeResource.PropertyPath.DrsFault);
+          object ret = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.PropertyPath.DrsFault);
           // Casting here gives callers a DrsFaultsArray directly, and a null result stays null.
           return (Vmomi.Cluster.DrsFaultsArray) ret;
       }
@@ -178,7 +178,7 @@ namespace Vmomi {
       {
           // The last property accessor. Every getter in this region follows the same pairing of a
           // synchronous cast and a callback with a handler.
-          return InvokePropertyGet(h, MetaTypes.Vmomi.ClusterComputeResource.PropertyPath.DrsFault);
+          return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.PropertyPath.DrsFault);
       }
       #endregion
       #endregion
@@ -208,7 +208,7 @@ namespace Vmomi {
          Object[] _args = new Object[]{ spec, modify };
          // The descriptor selects the operation. The callback overload below uses the same
          // descriptor, so both forms call the same operation.
-         Object _ret = InvokeMethod(MetaTypes.Vmomi.ClusterComputeResource.Reconfigure, _args);
+         Object _ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.Reconfigure, _args);
          // The caller gets a Task rather than a ConfigInfo. The configuration itself is read back
          // through GetConfiguration.
          return (Task)_ret;
@@ -238,7 +238,7 @@ namespace Vmomi {
          // identical arguments.
          Object[] _args = new Object[]{ spec, modify };
          // The MethodInvocation is returned uncast, because the typed outcome reaches h instead.
-         return InvokeMethod(h, MetaTypes.Vmomi.ClusterComputeResource.Reconfigure, _args);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.Reconfigure, _args);
       }
 
       /// <summary>
@@ -254,7 +254,7 @@ namespace Vmomi {
          // this method.
          Object[] _args = new Object[]{ key };
          // The result of InvokeMethod is discarded because the operation is declared void.
-         InvokeMethod(MetaTypes.Vmomi.ClusterComputeResource.ApplyRecommendation, _args);
+         InvokeMethod(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.ApplyRecommendation, _args);
          // The explicit return does nothing that falling off the end of the method would not also
          // do.
          return;
@@ -274,7 +274,7 @@ namespace Vmomi {
          // One-element array, matching the synchronous ApplyRecommendation slot for slot.
          Object[] _args = new Object[]{ key };
          // The handler is the caller's only way to learn whether the recommendation was applied.
-         return InvokeMethod(h, MetaTypes.Vmomi.ClusterComputeResource.ApplyRecommendation, _args);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.ApplyRecommendation, _args);
       }
 
       /// <summary>
@@ -294,7 +294,7 @@ namespace Vmomi {
          // decides whether it is applied or cancelled.
          Object[] _args = new Object[]{ key };
          // Void operation, so the result of InvokeMethod is ignored.
-         InvokeMethod(MetaTypes.Vmomi.ClusterComputeResource.CancelRecommendation, _args);
+         InvokeMethod(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.CancelRecommendation, _args);
          // Control leaves here in every case, and nothing runs after the invocation.
          return;
       }
@@ -316,7 +316,7 @@ namespace Vmomi {
          // Same argument layout as the synchronous CancelRecommendation.
          Object[] _args = new Object[]{ key };
          // Shares the CancelRecommendation descriptor with the synchronous form above.
-         return InvokeMethod(h, MetaTypes.Vmomi.ClusterComputeResource.CancelRecommendation, _args);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.CancelRecommendation, _args);
       }
 
       /// <summary>
@@ -340,7 +340,7 @@ namespace Vmomi {
          Object[] _args = new Object[]{ vm, pool };
          // Returns a value computed for vm and pool, and nothing in this method changes either
          // argument.
-         Object _ret = InvokeMethod(MetaTypes.Vmomi.ClusterComputeResource.RecommendHostsForVm, _args);
+         Object _ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.RecommendHostsForVm, _args);
          // Cast to HostRecommendationArray. A null result stays null, and any other type throws
          // InvalidCastException.
          return (Vmomi.Cluster.HostRecommendationArray)_ret;
@@ -367,7 +367,7 @@ namespace Vmomi {
          // Same two-slot layout as the synchronous form, with a null pool kept in place.
          Object[] _args = new Object[]{ vm, pool };
          // The recommendations reach h, and the MethodInvocation is handed straight back.
-         return InvokeMethod(h, MetaTypes.Vmomi.ClusterComputeResource.RecommendHostsForVm, _args);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.RecommendHostsForVm, _args);
       }
 
       /// <summary>
@@ -389,7 +389,7 @@ namespace Vmomi {
       {
          // Shorthand with no license argument. It passes its three values on with null as the
          // fourth argument and returns that call's Task unchanged.
-         return AddHost(spec, asConnected, resourcePool, null);
+         return AddHost(spec, asConnected, resourcePool, (string) null);
       }
 
       /// <summary>
@@ -417,7 +417,7 @@ namespace Vmomi {
          Object[] _args = new Object[]{ spec, asConnected, resourcePool, license };
          // resourcePool carries its own RequiresPrivilege attribute, separate from the attribute
          // on the method, so the parameter and the operation are tagged independently.
-         Object _ret = InvokeMethod(MetaTypes.Vmomi.ClusterComputeResource.AddHost, _args);
+         Object _ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.AddHost, _args);
          // Returns the Task for adding the host, not the added host itself.
          return (Task)_ret;
       }
@@ -472,7 +472,7 @@ namespace Vmomi {
          Object[] _args = new Object[]{ spec, asConnected, resourcePool, license };
          // The handler is passed alongside the array and is never placed in it, so it does not
          // count as one of the four operation arguments.
-         return InvokeMethod(h, MetaTypes.Vmomi.ClusterComputeResource.AddHost, _args);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.AddHost, _args);
       }
 
       /// <summary>
@@ -494,7 +494,7 @@ namespace Vmomi {
       {
          // Shorthand that adds null as the license argument, in the same way as the three-argument
          // AddHost.
-         return AddHostWithAdminDisabled(spec, asConnected, resourcePool, null);
+         return AddHostWithAdminDisabled(spec, asConnected, resourcePool, (string) null);
       }
 
       /// <summary>
@@ -523,7 +523,7 @@ namespace Vmomi {
          Object[] _args = new Object[]{ spec, asConnected, resourcePool, license };
          // This descriptor is what makes the call add the host with admin disabled rather than as
          // a plain AddHost.
-         Object _ret = InvokeMethod(MetaTypes.Vmomi.ClusterComputeResource.AddHostWithAdminDisabled, _args);
+         Object _ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.AddHostWithAdminDisabled, _args);
          // The result is cast to Task, the same return type as AddHost.
          return (Task)_ret;
       }
@@ -578,7 +578,7 @@ namespace Vmomi {
          Object[] _args = new Object[]{ spec, asConnected, resourcePool, license };
          // Must use the AddHostWithAdminDisabled descriptor and not the AddHost one, even though
          // the argument arrays are the same.
-         return InvokeMethod(h, MetaTypes.Vmomi.ClusterComputeResource.AddHostWithAdminDisabled, _args);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.AddHostWithAdminDisabled, _args);
       }
 
       /// <summary>
@@ -598,7 +598,7 @@ namespace Vmomi {
          Object[] _args = new Object[]{ host };
          // Uses MoveInto, not MoveHostInto. The two differ in taking several hosts or one host
          // with a pool.
-         Object _ret = InvokeMethod(MetaTypes.Vmomi.ClusterComputeResource.MoveInto, _args);
+         Object _ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.MoveInto, _args);
          // A single Task is returned for the whole set of hosts.
          return (Task)_ret;
       }
@@ -619,7 +619,7 @@ namespace Vmomi {
          // One-element array wrapping the host collection, as in the synchronous form.
          Object[] _args = new Object[]{ host };
          // The Task arrives through h.
-         return InvokeMethod(h, MetaTypes.Vmomi.ClusterComputeResource.MoveInto, _args);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.MoveInto, _args);
       }
 
       /// <summary>
@@ -642,7 +642,7 @@ namespace Vmomi {
          Object[] _args = new Object[]{ host, resourcePool };
          // host carries its own Host.Inventory.MoveHost privilege tag, apart from the EditCluster
          // tag on the method.
-         Object _ret = InvokeMethod(MetaTypes.Vmomi.ClusterComputeResource.MoveHostInto, _args);
+         Object _ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.MoveHostInto, _args);
          // Cast to Task, so a result of another type fails here.
          return (Task)_ret;
       }
@@ -667,7 +667,7 @@ namespace Vmomi {
          // Same host-then-pool order as the synchronous MoveHostInto.
          Object[] _args = new Object[]{ host, resourcePool };
          // Returns the invocation, and the Task goes to h.
-         return InvokeMethod(h, MetaTypes.Vmomi.ClusterComputeResource.MoveHostInto, _args);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.MoveHostInto, _args);
       }
 
       /// <summary>
@@ -684,7 +684,7 @@ namespace Vmomi {
          Object[] _args = new Object[]{ };
          // Void operation. Afterwards the new list is read through GetRecommendation or
          // GetDrsRecommendation, which start fresh invocations.
-         InvokeMethod(MetaTypes.Vmomi.ClusterComputeResource.RefreshRecommendation, _args);
+         InvokeMethod(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.RefreshRecommendation, _args);
          // Nothing follows the invocation.
          return;
       }
@@ -703,7 +703,7 @@ namespace Vmomi {
          // Zero-length array, as in the synchronous form.
          Object[] _args = new Object[]{ };
          // h is the only argument besides the descriptor and the empty array.
-         return InvokeMethod(h, MetaTypes.Vmomi.ClusterComputeResource.RefreshRecommendation, _args);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.RefreshRecommendation, _args);
       }
 
       #endregion
@@ -1765,7 +1765,7 @@ namespace Vmomi {
          // Obtained by a method call rather than a property read, so each call to EvcManager is
          // its own invocation and returns whatever that invocation yields.
          Object[] _args = new Object[]{ };
-         Object _ret = InvokeMethod(MetaTypes.Vmomi.ClusterComputeResource.EvcManager, _args);
+         Object _ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.EvcManager, _args);
          // Cast to Cluster.EVCManager, and null passes through.
          return (Vmomi.Cluster.EVCManager)_ret;
       }
@@ -1784,7 +1784,7 @@ namespace Vmomi {
       {
          // Empty array plus handler. The manager reaches h.
          Object[] _args = new Object[]{ };
-         return InvokeMethod(h, MetaTypes.Vmomi.ClusterComputeResource.EvcManager, _args);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.EvcManager, _args);
       }
 
       /// <summary>
@@ -1800,7 +1800,7 @@ namespace Vmomi {
          // Separate descriptor and result type from EvcManager, although the call has the same
          // empty-argument shape.
          Object[] _args = new Object[]{ };
-         Object _ret = InvokeMethod(MetaTypes.Vmomi.ClusterComputeResource.TransitionalEVCManager, _args);
+         Object _ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.TransitionalEVCManager, _args);
          // Cast to TransitionalEVCManager.
          return (Vmomi.Cluster.TransitionalEVCManager)_ret;
       }
@@ -1819,7 +1819,7 @@ namespace Vmomi {
       {
          // Callback form with an empty argument array.
          Object[] _args = new Object[]{ };
-         return InvokeMethod(h, MetaTypes.Vmomi.ClusterComputeResource.TransitionalEVCManager, _args);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.TransitionalEVCManager, _args);
       }
 
       /// <summary>
@@ -1834,7 +1834,7 @@ namespace Vmomi {
       {
          // Takes no arguments. The result is cast to DasAdvancedRuntimeInfo on the next line.
          Object[] _args = new Object[]{ };
-         Object _ret = InvokeMethod(MetaTypes.Vmomi.ClusterComputeResource.RetrieveDasAdvancedRuntimeInfo, _args);
+         Object _ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.RetrieveDasAdvancedRuntimeInfo, _args);
          // A result of another type throws InvalidCastException here.
          return (Vmomi.Cluster.DasAdvancedRuntimeInfo)_ret;
       }
@@ -1853,7 +1853,7 @@ namespace Vmomi {
       {
          // The runtime info arrives through h.
          Object[] _args = new Object[]{ };
-         return InvokeMethod(h, MetaTypes.Vmomi.ClusterComputeResource.RetrieveDasAdvancedRuntimeInfo, _args);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.RetrieveDasAdvancedRuntimeInfo, _args);
       }
 
       /// <summary>
@@ -1869,7 +1869,7 @@ namespace Vmomi {
          // Makes a call of its own, apart from Summary.DasData, which only holds whatever value
          // was assigned to that summary.
          Object[] _args = new Object[]{ };
-         Object _ret = InvokeMethod(MetaTypes.Vmomi.ClusterComputeResource.RetrieveDasData, _args);
+         Object _ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.RetrieveDasData, _args);
          // Cast to Cluster.DasData, the same type as the summary field.
          return (Vmomi.Cluster.DasData)_ret;
       }
@@ -1888,7 +1888,7 @@ namespace Vmomi {
       {
          // Zero-argument callback form.
          Object[] _args = new Object[]{ };
-         return InvokeMethod(h, MetaTypes.Vmomi.ClusterComputeResource.RetrieveDasData, _args);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.RetrieveDasData, _args);
       }
 
       /// <summary>
@@ -1906,7 +1906,7 @@ namespace Vmomi {
          // The VirtualMachineArray is one element of the argument array, so any number of machines
          // travel as a single argument.
          Object[] _args = new Object[]{ vm };
-         Object _ret = InvokeMethod(MetaTypes.Vmomi.ClusterComputeResource.CheckDasAdmission, _args);
+         Object _ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.CheckDasAdmission, _args);
          // Returns the admission result directly rather than a Task.
          return (Vmomi.Cluster.DasAdmissionResult)_ret;
       }
@@ -1927,7 +1927,7 @@ namespace Vmomi {
       {
          // Same single-slot layout as the synchronous check.
          Object[] _args = new Object[]{ vm };
-         return InvokeMethod(h, MetaTypes.Vmomi.ClusterComputeResource.CheckDasAdmission, _args);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.CheckDasAdmission, _args);
       }
 
       /// <summary>
@@ -1947,7 +1947,7 @@ namespace Vmomi {
          // Same config-then-modify shape as Reconfigure, but it takes a DasConfigInfo and returns
          // a precheck result directly, so the outcome can be read without waiting on a Task.
          Object[] _args = new Object[]{ dasConfig, modify };
-         Object _ret = InvokeMethod(MetaTypes.Vmomi.ClusterComputeResource.CheckReconfigureDas, _args);
+         Object _ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.CheckReconfigureDas, _args);
          // Cast to DasPrecheckResult.
          return (Vmomi.Cluster.DasPrecheckResult)_ret;
       }
@@ -1970,7 +1970,7 @@ namespace Vmomi {
       {
          // Same two-slot layout as the synchronous form.
          Object[] _args = new Object[]{ dasConfig, modify };
-         return InvokeMethod(h, MetaTypes.Vmomi.ClusterComputeResource.CheckReconfigureDas, _args);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.CheckReconfigureDas, _args);
       }
 
       /// <summary>
@@ -1990,7 +1990,7 @@ namespace Vmomi {
          // Same arguments as CheckReconfigureDas. Only the descriptor and the result type differ,
          // so the two are easy to confuse.
          Object[] _args = new Object[]{ dasConfig, modify };
-         Object _ret = InvokeMethod(MetaTypes.Vmomi.ClusterComputeResource.CheckReconfigureDasVmcp, _args);
+         Object _ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.CheckReconfigureDasVmcp, _args);
          // Cast to DasVmcpPrecheckResult, not DasPrecheckResult.
          return (Vmomi.Cluster.DasVmcpPrecheckResult)_ret;
       }
@@ -2013,7 +2013,7 @@ namespace Vmomi {
       {
          // Same dasConfig and modify order as the synchronous form.
          Object[] _args = new Object[]{ dasConfig, modify };
-         return InvokeMethod(h, MetaTypes.Vmomi.ClusterComputeResource.CheckReconfigureDasVmcp, _args);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.CheckReconfigureDasVmcp, _args);
       }
 
       /// <summary>
@@ -2037,7 +2037,7 @@ namespace Vmomi {
          Object[] _args = new Object[]{ host, option };
          // host is tagged Host.Config.Maintenance at the parameter level, while the method carries
          // System.View.
-         Object _ret = InvokeMethod(MetaTypes.Vmomi.ClusterComputeResource.EnterMaintenanceMode, _args);
+         Object _ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.EnterMaintenanceMode, _args);
          // Returns an EnterMaintenanceResult directly rather than a Task, unlike the host-moving
          // operations.
          return (Vmomi.Cluster.EnterMaintenanceResult)_ret;
@@ -2063,7 +2063,7 @@ namespace Vmomi {
       {
          // Same host-then-option layout as the synchronous form.
          Object[] _args = new Object[]{ host, option };
-         return InvokeMethod(h, MetaTypes.Vmomi.ClusterComputeResource.EnterMaintenanceMode, _args);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.EnterMaintenanceMode, _args);
       }
 
       /// <summary>
@@ -2083,7 +2083,7 @@ namespace Vmomi {
       {
          // ftHost is optional. A null list still takes the second slot, after vm.
          Object[] _args = new Object[]{ vm, ftHost };
-         Object _ret = InvokeMethod(MetaTypes.Vmomi.ClusterComputeResource.QueryFaultToleranceCompatibleHost, _args);
+         Object _ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.QueryFaultToleranceCompatibleHost, _args);
          // Returns the typed wrapper declared in this class, and its indexer casts each element to
          // FtCompatibleHostResult.
          return (Vmomi.ClusterComputeResource.FtCompatibleHostResultArray)_ret;
@@ -2108,7 +2108,7 @@ namespace Vmomi {
       {
          // Callback form with the same two slots.
          Object[] _args = new Object[]{ vm, ftHost };
-         return InvokeMethod(h, MetaTypes.Vmomi.ClusterComputeResource.QueryFaultToleranceCompatibleHost, _args);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.QueryFaultToleranceCompatibleHost, _args);
       }
 
       /// <summary>
@@ -2128,7 +2128,7 @@ namespace Vmomi {
          // Both vm and secondaryHost are required parameters, and neither is checked for null
          // here.
          Object[] _args = new Object[]{ vm, secondaryHost };
-         Object _ret = InvokeMethod(MetaTypes.Vmomi.ClusterComputeResource.QueryFaultToleranceCompatibleDatastore, _args);
+         Object _ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.QueryFaultToleranceCompatibleDatastore, _args);
          // Cast to FtCompatibleDatastoreResultArray.
          return (Vmomi.ClusterComputeResource.FtCompatibleDatastoreResultArray)_ret;
       }
@@ -2151,7 +2151,7 @@ namespace Vmomi {
       {
          // Same vm-then-host order as the synchronous form.
          Object[] _args = new Object[]{ vm, secondaryHost };
-         return InvokeMethod(h, MetaTypes.Vmomi.ClusterComputeResource.QueryFaultToleranceCompatibleDatastore, _args);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.QueryFaultToleranceCompatibleDatastore, _args);
       }
 
       /// <summary>
@@ -2171,7 +2171,7 @@ namespace Vmomi {
          // Differs from QueryFaultToleranceCompatibleHost by taking a FaultToleranceConfigSpec
          // instead of a host list, yet it returns the same array type.
          Object[] _args = new Object[]{ vm, placement };
-         Object _ret = InvokeMethod(MetaTypes.Vmomi.ClusterComputeResource.QueryFaultToleranceCompatibleHosts, _args);
+         Object _ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.QueryFaultToleranceCompatibleHosts, _args);
          // Cast to FtCompatibleHostResultArray, the same result type as the singular host query.
          return (Vmomi.ClusterComputeResource.FtCompatibleHostResultArray)_ret;
       }
@@ -2194,7 +2194,7 @@ namespace Vmomi {
       {
          // Two slots, vm then placement.
          Object[] _args = new Object[]{ vm, placement };
-         return InvokeMethod(h, MetaTypes.Vmomi.ClusterComputeResource.QueryFaultToleranceCompatibleHosts, _args);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.QueryFaultToleranceCompatibleHosts, _args);
       }
 
       /// <summary>
@@ -2214,7 +2214,7 @@ namespace Vmomi {
          // Returns one FtCompatibleDatastoresResult, not an array, unlike the singular datastore
          // query above. options may be null.
          Object[] _args = new Object[]{ vm, options };
-         Object _ret = InvokeMethod(MetaTypes.Vmomi.ClusterComputeResource.QueryFaultToleranceCompatibleDatastores, _args);
+         Object _ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.QueryFaultToleranceCompatibleDatastores, _args);
          // Cast to the single-object result type.
          return (Vmomi.ClusterComputeResource.FtCompatibleDatastoresResult)_ret;
       }
@@ -2237,7 +2237,7 @@ namespace Vmomi {
       {
          // options keeps its second slot even when it is null.
          Object[] _args = new Object[]{ vm, options };
-         return InvokeMethod(h, MetaTypes.Vmomi.ClusterComputeResource.QueryFaultToleranceCompatibleDatastores, _args);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.QueryFaultToleranceCompatibleDatastores, _args);
       }
 
       /// <summary>
@@ -2260,7 +2260,7 @@ namespace Vmomi {
          // two compiles, since both are reference types that box to object, but it would send the
          // host where the machine belongs.
          Object[] _args = new Object[]{ primaryVm, secondaryHost, placement };
-         Object _ret = InvokeMethod(MetaTypes.Vmomi.ClusterComputeResource.VerifyFaultToleranceConfigSpec, _args);
+         Object _ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.VerifyFaultToleranceConfigSpec, _args);
          // Cast to FtConfigSpecVerificationResult.
          return (Vmomi.ClusterComputeResource.FtConfigSpecVerificationResult)_ret;
       }
@@ -2285,7 +2285,7 @@ namespace Vmomi {
       {
          // Same three-slot order as the synchronous form.
          Object[] _args = new Object[]{ primaryVm, secondaryHost, placement };
-         return InvokeMethod(h, MetaTypes.Vmomi.ClusterComputeResource.VerifyFaultToleranceConfigSpec, _args);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.VerifyFaultToleranceConfigSpec, _args);
       }
 
       /// <summary>
@@ -2302,7 +2302,7 @@ namespace Vmomi {
       {
          // Takes only the machine and returns a single FtCompatibilityResult.
          Object[] _args = new Object[]{ vm };
-         Object _ret = InvokeMethod(MetaTypes.Vmomi.ClusterComputeResource.QueryCompatibilityForFaultTolerance, _args);
+         Object _ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.QueryCompatibilityForFaultTolerance, _args);
          // The result carries optional Errors and Warnings, either of which may be null.
          return (Vmomi.ClusterComputeResource.FtCompatibilityResult)_ret;
       }
@@ -2323,7 +2323,7 @@ namespace Vmomi {
       {
          // One-slot callback form.
          Object[] _args = new Object[]{ vm };
-         return InvokeMethod(h, MetaTypes.Vmomi.ClusterComputeResource.QueryCompatibilityForFaultTolerance, _args);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.QueryCompatibilityForFaultTolerance, _args);
       }
 
       /// <summary>
@@ -2340,7 +2340,7 @@ namespace Vmomi {
       {
          // The whole placement request travels as one PlacementSpec argument.
          Object[] _args = new Object[]{ placementSpec };
-         Object _ret = InvokeMethod(MetaTypes.Vmomi.ClusterComputeResource.PlaceVm, _args);
+         Object _ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.PlaceVm, _args);
          // Cast to Cluster.PlacementResult.
          return (Vmomi.Cluster.PlacementResult)_ret;
       }
@@ -2361,7 +2361,7 @@ namespace Vmomi {
       {
          // Single-slot callback form.
          Object[] _args = new Object[]{ placementSpec };
-         return InvokeMethod(h, MetaTypes.Vmomi.ClusterComputeResource.PlaceVm, _args);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.PlaceVm, _args);
       }
 
       /// <summary>
@@ -2378,7 +2378,7 @@ namespace Vmomi {
       {
          // Takes one machine and returns the rules it participates in, as a RuleInfoArray.
          Object[] _args = new Object[]{ vm };
-         Object _ret = InvokeMethod(MetaTypes.Vmomi.ClusterComputeResource.FindRulesForVm, _args);
+         Object _ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.FindRulesForVm, _args);
          // Cast to Cluster.RuleInfoArray, and null passes through.
          return (Vmomi.Cluster.RuleInfoArray)_ret;
       }
@@ -2399,7 +2399,7 @@ namespace Vmomi {
       {
          // Callback form with the machine as the only argument.
          Object[] _args = new Object[]{ vm };
-         return InvokeMethod(h, MetaTypes.Vmomi.ClusterComputeResource.FindRulesForVm, _args);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.FindRulesForVm, _args);
       }
 
       /// <summary>
@@ -2414,7 +2414,7 @@ namespace Vmomi {
       {
          // No arguments, and it returns a Task rather than the updated rules.
          Object[] _args = new Object[]{ };
-         Object _ret = InvokeMethod(MetaTypes.Vmomi.ClusterComputeResource.StampAllRulesWithUuid, _args);
+         Object _ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.StampAllRulesWithUuid, _args);
          // Cast to Task.
          return (Task)_ret;
       }
@@ -2433,7 +2433,7 @@ namespace Vmomi {
       {
          // Empty argument array with handler.
          Object[] _args = new Object[]{ };
-         return InvokeMethod(h, MetaTypes.Vmomi.ClusterComputeResource.StampAllRulesWithUuid, _args);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.StampAllRulesWithUuid, _args);
       }
 
       /// <summary>
@@ -2449,7 +2449,7 @@ namespace Vmomi {
          // Fetches usage through its own invocation. Its result type, ResourceUsageSummary, is not
          // the UsageSummary type held by Summary.
          Object[] _args = new Object[]{ };
-         Object _ret = InvokeMethod(MetaTypes.Vmomi.ClusterComputeResource.GetResourceUsage, _args);
+         Object _ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.GetResourceUsage, _args);
          // Cast to ResourceUsageSummary.
          return (Vmomi.Cluster.ResourceUsageSummary)_ret;
       }
@@ -2468,7 +2468,7 @@ namespace Vmomi {
       {
          // Zero-argument callback form.
          Object[] _args = new Object[]{ };
-         return InvokeMethod(h, MetaTypes.Vmomi.ClusterComputeResource.GetResourceUsage, _args);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.GetResourceUsage, _args);
       }
 
       /// <summary>
@@ -2495,7 +2495,7 @@ namespace Vmomi {
          // still keeps its position.
          Object[] _args = new Object[]{ startDateTime, endDateTime, numFiles };
          // The returned value is a Task and not a DrmDumpInfo.
-         Object _ret = InvokeMethod(MetaTypes.Vmomi.ClusterComputeResource.QueryDrmDumpHistory, _args);
+         Object _ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.QueryDrmDumpHistory, _args);
          // Cast to Task.
          return (Task)_ret;
       }
@@ -2523,7 +2523,7 @@ namespace Vmomi {
       {
          // Same three nullable slots as the synchronous query.
          Object[] _args = new Object[]{ startDateTime, endDateTime, numFiles };
-         return InvokeMethod(h, MetaTypes.Vmomi.ClusterComputeResource.QueryDrmDumpHistory, _args);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.QueryDrmDumpHistory, _args);
       }
 
       /// <summary>
@@ -2548,7 +2548,7 @@ namespace Vmomi {
          // Same three optional arguments as QueryDrmDumpHistory. Only the descriptor differs, and
          // this is the call whose work matches the DrmBundleInfo type above.
          Object[] _args = new Object[]{ startDateTime, endDateTime, numFiles };
-         Object _ret = InvokeMethod(MetaTypes.Vmomi.ClusterComputeResource.GenerateDrmBundle, _args);
+         Object _ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.GenerateDrmBundle, _args);
          // Returns a Task rather than the DrmBundleInfo itself.
          return (Task)_ret;
       }
@@ -2577,7 +2577,7 @@ namespace Vmomi {
          // Nullable values are boxed the same way as in the synchronous form.
          Object[] _args = new Object[]{ startDateTime, endDateTime, numFiles };
          // Shares the GenerateDrmBundle descriptor with the synchronous overload.
-         return InvokeMethod(h, MetaTypes.Vmomi.ClusterComputeResource.GenerateDrmBundle, _args);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.GenerateDrmBundle, _args);
       }
 
       #endregion

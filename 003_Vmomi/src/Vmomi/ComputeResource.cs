@@ -336,6 +336,9 @@ namespace Vmomi
 
             protected string mVmSwapPlacement = "";
             protected bool? mSpbmEnabled = null;
+           protected string mDefaultHardwareVersionKey;
+           [FilteredAs("defaultHardwareVersionKey")]
+           public string DefaultHardwareVersionKey { get { return mDefaultHardwareVersionKey; } set { mDefaultHardwareVersionKey = value; } }
         }
         [Serializable]
         public class ConfigInfoArray : ArrayObject
@@ -542,6 +545,9 @@ namespace Vmomi
                 set { mSpbmEnabled = value; }
             }
 
+               protected string mDefaultHardwareVersionKey;
+               [FilteredAs("defaultHardwareVersionKey")]
+               public string DefaultHardwareVersionKey { get { return mDefaultHardwareVersionKey; } set { mDefaultHardwareVersionKey = value; } }
             protected bool? mSpbmEnabled = null;
 
             protected string mVmSwapPlacement;

@@ -125,7 +125,7 @@ public class Datacenter : ManagedEntity {
        // The cast passes a null result through and throws InvalidCastException if the returned
        // object is not a Folder.
        return (Folder)InvokePropertyGet(
-                        MetaTypes.Vmomi.Datacenter.PropertyPath.VmFolder);
+                        VmomiSupport.MetaTypes.Vmomi.Datacenter.PropertyPath.VmFolder);
    }
 
    /// <summary>
@@ -137,7 +137,7 @@ public class Datacenter : ManagedEntity {
    [RequiresPrivilege(Privilege="System.View")]
     public PropertyInvocation GetVmFolder(PropertyInvocationReturnHandler h){
        return InvokePropertyGet(h,
-                        MetaTypes.Vmomi.Datacenter.PropertyPath.VmFolder);
+                        VmomiSupport.MetaTypes.Vmomi.Datacenter.PropertyPath.VmFolder);
     }
    /// <returns type="Folder"  />
 
@@ -146,7 +146,7 @@ public class Datacenter : ManagedEntity {
    public Folder GetHostFolder() {
        // Same pattern as GetVmFolder, differing only in the property path passed.
        return (Folder)InvokePropertyGet(
-                        MetaTypes.Vmomi.Datacenter.PropertyPath.HostFolder);
+                        VmomiSupport.MetaTypes.Vmomi.Datacenter.PropertyPath.HostFolder);
    }
 
    [Async]
@@ -154,7 +154,7 @@ public class Datacenter : ManagedEntity {
    [RequiresPrivilege(Privilege="System.View")]
     public PropertyInvocation GetHostFolder(PropertyInvocationReturnHandler h){
        return InvokePropertyGet(h,
-                        MetaTypes.Vmomi.Datacenter.PropertyPath.HostFolder);
+                        VmomiSupport.MetaTypes.Vmomi.Datacenter.PropertyPath.HostFolder);
     }
    /// <returns type="Folder"  />
 
@@ -162,7 +162,7 @@ public class Datacenter : ManagedEntity {
    [RequiresPrivilege(Privilege="System.View")]
    public Folder GetDatastoreFolder() {
        return (Folder)InvokePropertyGet(
-                        MetaTypes.Vmomi.Datacenter.PropertyPath.DatastoreFolder);
+                        VmomiSupport.MetaTypes.Vmomi.Datacenter.PropertyPath.DatastoreFolder);
    }
 
    [Async]
@@ -170,7 +170,7 @@ public class Datacenter : ManagedEntity {
    [RequiresPrivilege(Privilege="System.View")]
     public PropertyInvocation GetDatastoreFolder(PropertyInvocationReturnHandler h){
        return InvokePropertyGet(h,
-                        MetaTypes.Vmomi.Datacenter.PropertyPath.DatastoreFolder);
+                        VmomiSupport.MetaTypes.Vmomi.Datacenter.PropertyPath.DatastoreFolder);
     }
    /// <returns type="Folder"  />
 
@@ -178,7 +178,7 @@ public class Datacenter : ManagedEntity {
    [RequiresPrivilege(Privilege="System.View")]
    public Folder GetNetworkFolder() {
        return (Folder)InvokePropertyGet(
-                        MetaTypes.Vmomi.Datacenter.PropertyPath.NetworkFolder);
+                        VmomiSupport.MetaTypes.Vmomi.Datacenter.PropertyPath.NetworkFolder);
    }
 
    [Async]
@@ -186,7 +186,7 @@ public class Datacenter : ManagedEntity {
    [RequiresPrivilege(Privilege="System.View")]
     public PropertyInvocation GetNetworkFolder(PropertyInvocationReturnHandler h){
        return InvokePropertyGet(h,
-                        MetaTypes.Vmomi.Datacenter.PropertyPath.NetworkFolder);
+                        VmomiSupport.MetaTypes.Vmomi.Datacenter.PropertyPath.NetworkFolder);
     }
    /// <returns type="DatastoreArray"  optional="true" />
 
@@ -197,7 +197,7 @@ public class Datacenter : ManagedEntity {
        // Optional, matching the optional return in its doc comment, so a caller should allow for a
        // null array.
        return (DatastoreArray)InvokePropertyGet(
-                        MetaTypes.Vmomi.Datacenter.PropertyPath.Datastore);
+                        VmomiSupport.MetaTypes.Vmomi.Datacenter.PropertyPath.Datastore);
    }
 
    [Async]
@@ -205,7 +205,7 @@ public class Datacenter : ManagedEntity {
    [Optional]
     public PropertyInvocation GetDatastore(PropertyInvocationReturnHandler h){
        return InvokePropertyGet(h,
-                        MetaTypes.Vmomi.Datacenter.PropertyPath.Datastore);
+                        VmomiSupport.MetaTypes.Vmomi.Datacenter.PropertyPath.Datastore);
     }
    /// <returns type="NetworkArray"  optional="true" />
 
@@ -214,7 +214,7 @@ public class Datacenter : ManagedEntity {
    public NetworkArray GetNetwork() {
        // Same optional, privilege-free pattern as GetDatastore, reading the network path instead.
        return (NetworkArray)InvokePropertyGet(
-                        MetaTypes.Vmomi.Datacenter.PropertyPath.Network);
+                        VmomiSupport.MetaTypes.Vmomi.Datacenter.PropertyPath.Network);
    }
 
    [Async]
@@ -222,7 +222,7 @@ public class Datacenter : ManagedEntity {
    [Optional]
     public PropertyInvocation GetNetwork(PropertyInvocationReturnHandler h){
        return InvokePropertyGet(h,
-                        MetaTypes.Vmomi.Datacenter.PropertyPath.Network);
+                        VmomiSupport.MetaTypes.Vmomi.Datacenter.PropertyPath.Network);
     }
    /// <returns type="Datacenter.ConfigInfo"  />
 
@@ -232,7 +232,7 @@ public class Datacenter : ManagedEntity {
        // Returns the ConfigInfo declared above; its DefaultHardwareVersionKey may be null because
        // that field is Optional.
        return (ConfigInfo)InvokePropertyGet(
-                        MetaTypes.Vmomi.Datacenter.PropertyPath.Configuration);
+                        VmomiSupport.MetaTypes.Vmomi.Datacenter.PropertyPath.Configuration);
    }
 
    [Async]
@@ -240,7 +240,7 @@ public class Datacenter : ManagedEntity {
    [RequiresPrivilege(Privilege="System.View")]
     public PropertyInvocation GetConfiguration(PropertyInvocationReturnHandler h){
        return InvokePropertyGet(h,
-                        MetaTypes.Vmomi.Datacenter.PropertyPath.Configuration);
+                        VmomiSupport.MetaTypes.Vmomi.Datacenter.PropertyPath.Configuration);
     }
    /// <returns type="Host.ConnectInfo"  />
    /// <param name="hostname" type="System.String"/>
@@ -276,7 +276,7 @@ public class Datacenter : ManagedEntity {
 				
       // A null result passes through the cast, and a result of another type throws
       // InvalidCastException.
-      object result = InvokeMethod(MetaTypes.Vmomi.Datacenter.QueryConnectionInfo, args);
+      object result = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Datacenter.QueryConnectionInfo, args);
       return (Host.ConnectInfo)result;
    }
 
@@ -310,7 +310,7 @@ public class Datacenter : ManagedEntity {
 				
       args[4] = sslThumbprint;
 					
-      return InvokeMethod(h, MetaTypes.Vmomi.Datacenter.QueryConnectionInfo, args);
+      return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Datacenter.QueryConnectionInfo, args);
      }
 
    /// <returns type="Host.ConnectInfo"  />
@@ -325,7 +325,7 @@ public class Datacenter : ManagedEntity {
 				
             args[0] = spec;
 				
-      object result = InvokeMethod(MetaTypes.Vmomi.Datacenter.QueryConnectionInfoViaSpec, args);
+      object result = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Datacenter.QueryConnectionInfoViaSpec, args);
       return (Host.ConnectInfo)result;
    }
    [Async]
@@ -338,7 +338,7 @@ public class Datacenter : ManagedEntity {
 				
       args[0] = spec;
 					
-      return InvokeMethod(h, MetaTypes.Vmomi.Datacenter.QueryConnectionInfoViaSpec, args);
+      return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Datacenter.QueryConnectionInfoViaSpec, args);
    }
 
    /// <returns type="Task"  />
@@ -368,7 +368,7 @@ public class Datacenter : ManagedEntity {
             // overload sends.
             args[1] = option;
 				
-      object result = InvokeMethod(MetaTypes.Vmomi.Datacenter.PowerOnVm, args);
+      object result = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Datacenter.PowerOnVm, args);
       return (Task)result;
    }
 
@@ -393,7 +393,7 @@ public class Datacenter : ManagedEntity {
 				
       args[1] = option;
 					
-      return InvokeMethod(h, MetaTypes.Vmomi.Datacenter.PowerOnVm, args);
+      return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Datacenter.PowerOnVm, args);
      }
 
    /// <returns type="Vm.ConfigOptionDescriptor[]" optional="true" />
@@ -403,7 +403,7 @@ public class Datacenter : ManagedEntity {
       // With no parameters, an empty array rather than null is passed as args.
       object[] args = new object[0];
       
-      object result = InvokeMethod(MetaTypes.Vmomi.Datacenter.QueryConfigOptionDescriptor, args);
+      object result = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Datacenter.QueryConfigOptionDescriptor, args);
       // The doc marks the result optional, so the cast may yield null as well as a populated
       // array.
       return (Vm.ConfigOptionDescriptorArray)result;
@@ -414,7 +414,7 @@ public class Datacenter : ManagedEntity {
    [VmodlVersion(version="vim.version.version8")]
      public MethodInvocation QueryConfigOptionDescriptor(MethodInvocationReturnHandler h) {
       object[] args = new object[0];
-      return InvokeMethod(h, MetaTypes.Vmomi.Datacenter.QueryConfigOptionDescriptor, args);
+      return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Datacenter.QueryConfigOptionDescriptor, args);
    }
 
    /// <returns type="Task"  />
@@ -431,7 +431,7 @@ public class Datacenter : ManagedEntity {
 				
             args[1] = modify;
 				
-      object result = InvokeMethod(MetaTypes.Vmomi.Datacenter.Reconfigure, args);
+      object result = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Datacenter.Reconfigure, args);
       return (Task)result;
    }
 
@@ -451,7 +451,7 @@ public class Datacenter : ManagedEntity {
 				
       args[1] = modify;
 					
-      return InvokeMethod(h, MetaTypes.Vmomi.Datacenter.Reconfigure, args);
+      return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Datacenter.Reconfigure, args);
      }
     /// <summary>
     /// A protected internal constructor means code outside this assembly can create a Datacenter

@@ -1,7 +1,6 @@
 #region Using directives
 
 using System;
-using VI.Utils;
 using VirtualInfrastructure;
 
 #pragma warning disable 1591

@@ -8,7 +8,6 @@
  * No state is kept between calls, so the queries can be made in any order.
  */
 using System;
-using VirtualInfrastructure.Compatibility;
 using VirtualInfrastructure;
 using System.Collections.Generic;
 using System.ComponentModel;

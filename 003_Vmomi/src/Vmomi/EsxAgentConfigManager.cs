@@ -8,7 +8,6 @@
  * count, each with a typed array wrapper.
  */
 using System;
-using VirtualInfrastructure.Compatibility;
 using VirtualInfrastructure;
 using System.Collections.Generic;
 using System.ComponentModel;

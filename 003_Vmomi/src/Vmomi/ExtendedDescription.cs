@@ -4,7 +4,6 @@
  * these descriptions.
  */
 using System;
-using VirtualInfrastructure.Compatibility;
 using VirtualInfrastructure;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -4,7 +4,6 @@
  * the two extended types cannot be cast to each other or mixed in each other's arrays.
  */
 using System;
-using VirtualInfrastructure.Compatibility;
 using VirtualInfrastructure;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -6,7 +6,6 @@
  * server.
  */
 using System;
-using VirtualInfrastructure.Compatibility;
 using VirtualInfrastructure;
 using System.Collections.Generic;
 using vmomiUtil = global::VmomiSupport;

@@ -24,7 +24,7 @@ namespace Guest {
         /// </summary>
         [ Optional, RequiresPrivilege("System.Anonymous"), PropertyAccessor("authManager") ]
         public AuthManager GetAuthManager() {
-            object o = InvokePropertyGet(MetaTypes.Vmomi.Vm.Guest.GuestOperationsManager.PropertyPath.AuthManager);
+            object o = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.Vm.Guest.GuestOperationsManager.PropertyPath.AuthManager);
             return (AuthManager) o;
         }
         /// <summary>
@@ -34,46 +34,46 @@ namespace Guest {
         /// </summary>
         [ Optional, Async, RequiresPrivilege("System.Anonymous"), PropertyAccessor("authManager") ]
         public PropertyInvocation GetAuthManager(PropertyInvocationReturnHandler h) {
-            return InvokePropertyGet(h,MetaTypes.Vmomi.Vm.Guest.GuestOperationsManager.PropertyPath.AuthManager);
+            return InvokePropertyGet(h,VmomiSupport.MetaTypes.Vmomi.Vm.Guest.GuestOperationsManager.PropertyPath.AuthManager);
         }
         [ Optional, RequiresPrivilege("System.Anonymous"), PropertyAccessor("fileManager") ]
         public FileManager GetFileManager() {
-            object o = InvokePropertyGet(MetaTypes.Vmomi.Vm.Guest.GuestOperationsManager.PropertyPath.FileManager);
+            object o = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.Vm.Guest.GuestOperationsManager.PropertyPath.FileManager);
             return (FileManager) o;
         }
         [ Optional, Async, RequiresPrivilege("System.Anonymous"), PropertyAccessor("fileManager") ]
         public PropertyInvocation GetFileManager(PropertyInvocationReturnHandler h) {
-            return InvokePropertyGet(h,MetaTypes.Vmomi.Vm.Guest.GuestOperationsManager.PropertyPath.FileManager);
+            return InvokePropertyGet(h,VmomiSupport.MetaTypes.Vmomi.Vm.Guest.GuestOperationsManager.PropertyPath.FileManager);
         }
         /// <summary>
         /// Callers get a ProcessManager through this getter, because its constructor is not public.
         /// </summary>
         [ Optional, RequiresPrivilege("System.Anonymous"), PropertyAccessor("processManager") ]
         public ProcessManager GetProcessManager() {
-            object o = InvokePropertyGet(MetaTypes.Vmomi.Vm.Guest.GuestOperationsManager.PropertyPath.ProcessManager);
+            object o = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.Vm.Guest.GuestOperationsManager.PropertyPath.ProcessManager);
             return (ProcessManager) o;
         }
         [ Optional, Async, RequiresPrivilege("System.Anonymous"), PropertyAccessor("processManager") ]
         public PropertyInvocation GetProcessManager(PropertyInvocationReturnHandler h) {
-            return InvokePropertyGet(h,MetaTypes.Vmomi.Vm.Guest.GuestOperationsManager.PropertyPath.ProcessManager);
+            return InvokePropertyGet(h,VmomiSupport.MetaTypes.Vmomi.Vm.Guest.GuestOperationsManager.PropertyPath.ProcessManager);
         }
         [ Optional, RequiresPrivilege("System.Anonymous"), PropertyAccessor("guestWindowsRegistryManager") ]
         public WindowsRegistryManager GetGuestWindowsRegistryManager() {
-            object o = InvokePropertyGet(MetaTypes.Vmomi.Vm.Guest.GuestOperationsManager.PropertyPath.GuestWindowsRegistryManager);
+            object o = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.Vm.Guest.GuestOperationsManager.PropertyPath.GuestWindowsRegistryManager);
             return (WindowsRegistryManager) o;
         }
         [ Optional, Async, RequiresPrivilege("System.Anonymous"), PropertyAccessor("guestWindowsRegistryManager") ]
         public PropertyInvocation GetGuestWindowsRegistryManager(PropertyInvocationReturnHandler h) {
-            return InvokePropertyGet(h,MetaTypes.Vmomi.Vm.Guest.GuestOperationsManager.PropertyPath.GuestWindowsRegistryManager);
+            return InvokePropertyGet(h,VmomiSupport.MetaTypes.Vmomi.Vm.Guest.GuestOperationsManager.PropertyPath.GuestWindowsRegistryManager);
         }
         [ Optional, RequiresPrivilege("System.Anonymous"), PropertyAccessor("aliasManager") ]
         public AliasManager GetAliasManager() {
-            object o = InvokePropertyGet(MetaTypes.Vmomi.Vm.Guest.GuestOperationsManager.PropertyPath.AliasManager);
+            object o = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.Vm.Guest.GuestOperationsManager.PropertyPath.AliasManager);
             return (AliasManager) o;
         }
         [ Optional, Async, RequiresPrivilege("System.Anonymous"), PropertyAccessor("aliasManager") ]
         public PropertyInvocation GetAliasManager(PropertyInvocationReturnHandler h) {
-            return InvokePropertyGet(h,MetaTypes.Vmomi.Vm.Guest.GuestOperationsManager.PropertyPath.AliasManager);
+            return InvokePropertyGet(h,VmomiSupport.MetaTypes.Vmomi.Vm.Guest.GuestOperationsManager.PropertyPath.AliasManager);
         }
 
         // Ctors

@@ -6,7 +6,6 @@
  * assigned reads as -1 rather than 0.
  */
 using System;
-using VI.Utils;
 using VirtualInfrastructure;
 using VirtualInfrastructure.Utils;
 using VmomiSupport;

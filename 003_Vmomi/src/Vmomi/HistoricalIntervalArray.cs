@@ -3,7 +3,6 @@
  * with its element type kept; every member hands its work to the base class.
  */
 using System;
-using VI.Utils;
 using VirtualInfrastructure;
 using VirtualInfrastructure.Utils;
 

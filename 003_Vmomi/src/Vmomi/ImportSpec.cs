@@ -1,9 +1,7 @@
 using System;
 using VirtualInfrastructure;
-using VirtualInfrastructure.Serializers;
 using Vmomi.Host;
 using Vmomi.VApp;
-using OvfConsumer;
 
 namespace Vmomi
 {
@@ -15,7 +13,7 @@ namespace Vmomi
    public class ImportSpec : DynamicData
    {
       protected EntityConfigInfo mEntityConfig = null;
-      protected OstNode mInstantiationOst = null;
+      protected OvfConsumer.OstNode mInstantiationOst = null;
 
       public static ImportSpec NewInstance()
       {
@@ -36,7 +34,7 @@ namespace Vmomi
       [FilteredAs("instantiationOst")]
       [VmodlVersion("vim.version.version7")]
       [Optional]
-      public OstNode InstantiationOst
+      public OvfConsumer.OstNode InstantiationOst
       {
          get { return mInstantiationOst; }
          set { mInstantiationOst = value; }

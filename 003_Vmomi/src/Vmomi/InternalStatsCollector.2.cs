@@ -2,7 +2,6 @@ namespace Vmomi {
    using System;
    using VirtualInfrastructure;
    using VmomiSupport;
-   using Vmodl;
 
    /// <summary>
    /// Client stub for reading the most recent statistic values of a single virtual machine.

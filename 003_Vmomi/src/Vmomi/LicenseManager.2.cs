@@ -110,7 +110,7 @@ namespace Vmomi
         {
             // The cast below throws if the server returns a different type; a null result passes
             // through as null.
-            object obj2 = this.InvokePropertyGet(MetaTypes.Vmomi.LicenseManager.PropertyPath.Source);
+            object obj2 = this.InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.LicenseManager.PropertyPath.Source);
             return (LicenseSource) obj2;
         }
         /// <summary>
@@ -119,7 +119,7 @@ namespace Vmomi
         [Async, PropertyAccessor("source")]
         public PropertyInvocation GetSource(PropertyInvocationReturnHandler h)
         {
-            return this.InvokePropertyGet(h, MetaTypes.Vmomi.LicenseManager.PropertyPath.Source);
+            return this.InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.LicenseManager.PropertyPath.Source);
         }
 
         /// <summary>
@@ -129,13 +129,13 @@ namespace Vmomi
         [PropertyAccessor("sourceAvailable")]
         public bool IsSourceAvailable()
         {
-            object obj2 = this.InvokePropertyGet(MetaTypes.Vmomi.LicenseManager.PropertyPath.SourceAvailable);
+            object obj2 = this.InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.LicenseManager.PropertyPath.SourceAvailable);
             return (bool) obj2;
         }
         [Async, PropertyAccessor("sourceAvailable")]
         public PropertyInvocation IsSourceAvailable(PropertyInvocationReturnHandler h)
         {
-            return this.InvokePropertyGet(h, MetaTypes.Vmomi.LicenseManager.PropertyPath.SourceAvailable);
+            return this.InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.LicenseManager.PropertyPath.SourceAvailable);
         }
 
         /// <summary>
@@ -144,13 +144,13 @@ namespace Vmomi
         [Optional, PropertyAccessor("diagnostics")]
         public DiagnosticInfo GetDiagnostics()
         {
-            object obj2 = this.InvokePropertyGet(MetaTypes.Vmomi.LicenseManager.PropertyPath.Diagnostics);
+            object obj2 = this.InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.LicenseManager.PropertyPath.Diagnostics);
             return (DiagnosticInfo) obj2;
         }
         [Optional, Async, PropertyAccessor("diagnostics")]
         public PropertyInvocation GetDiagnostics(PropertyInvocationReturnHandler h)
         {
-            return this.InvokePropertyGet(h, MetaTypes.Vmomi.LicenseManager.PropertyPath.Diagnostics);
+            return this.InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.LicenseManager.PropertyPath.Diagnostics);
         }
 
         /// <summary>
@@ -160,13 +160,13 @@ namespace Vmomi
         [Optional, PropertyAccessor("featureInfo")]
         public FeatureInfoArray GetFeatureInfo()
         {
-            object obj2 = this.InvokePropertyGet(MetaTypes.Vmomi.LicenseManager.PropertyPath.FeatureInfo_);
+            object obj2 = this.InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.LicenseManager.PropertyPath.FeatureInfo_);
             return (FeatureInfoArray) obj2;
         }
         [Async, PropertyAccessor("featureInfo"), Optional]
         public PropertyInvocation GetFeatureInfo(PropertyInvocationReturnHandler h)
         {
-            return this.InvokePropertyGet(h, MetaTypes.Vmomi.LicenseManager.PropertyPath.FeatureInfo_);
+            return this.InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.LicenseManager.PropertyPath.FeatureInfo_);
         }
 
         /// <summary>
@@ -175,13 +175,13 @@ namespace Vmomi
         [PropertyAccessor("licensedEdition")]
         public string GetLicensedEdition()
         {
-            object obj2 = this.InvokePropertyGet(MetaTypes.Vmomi.LicenseManager.PropertyPath.LicensedEdition);
+            object obj2 = this.InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.LicenseManager.PropertyPath.LicensedEdition);
             return (string) obj2;
         }
         [Async, PropertyAccessor("licensedEdition")]
         public PropertyInvocation GetLicensedEdition(PropertyInvocationReturnHandler h)
         {
-            return this.InvokePropertyGet(h, MetaTypes.Vmomi.LicenseManager.PropertyPath.LicensedEdition);
+            return this.InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.LicenseManager.PropertyPath.LicensedEdition);
         }
 
         /// <summary>
@@ -190,13 +190,13 @@ namespace Vmomi
         [PropertyAccessor("licenses")]
         public LicenseInfoArray GetLicenses()
         {
-            object obj2 = this.InvokePropertyGet(MetaTypes.Vmomi.LicenseManager.PropertyPath.Licenses);
+            object obj2 = this.InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.LicenseManager.PropertyPath.Licenses);
             return (LicenseInfoArray) obj2;
         }
         [Async, PropertyAccessor("licenses")]
         public PropertyInvocation GetLicenses(PropertyInvocationReturnHandler h)
         {
-            return this.InvokePropertyGet(h, MetaTypes.Vmomi.LicenseManager.PropertyPath.Licenses);
+            return this.InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.LicenseManager.PropertyPath.Licenses);
         }
 
         /// <summary>
@@ -205,13 +205,13 @@ namespace Vmomi
         [Optional, PropertyAccessor("licenseAssignmentManager"), RequiresPrivilege("System.View")]
         public LicenseAssignmentManager GetLicenseAssignmentManager()
         {
-            object obj2 = this.InvokePropertyGet(MetaTypes.Vmomi.LicenseManager.PropertyPath.LicenseAssignmentManager);
+            object obj2 = this.InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.LicenseManager.PropertyPath.LicenseAssignmentManager);
             return (LicenseAssignmentManager) obj2;
         }
         [Async, Optional, RequiresPrivilege("System.View"), PropertyAccessor("licenseAssignmentManager")]
         public PropertyInvocation GetLicenseAssignmentManager(PropertyInvocationReturnHandler h)
         {
-            return this.InvokePropertyGet(h, MetaTypes.Vmomi.LicenseManager.PropertyPath.LicenseAssignmentManager);
+            return this.InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.LicenseManager.PropertyPath.LicenseAssignmentManager);
         }
 
         /// <summary>
@@ -220,13 +220,13 @@ namespace Vmomi
         [PropertyAccessor("evaluation"), RequiresPrivilege("System.Read")]
         public EvaluationInfo GetEvaluation()
         {
-            object obj2 = this.InvokePropertyGet(MetaTypes.Vmomi.LicenseManager.PropertyPath.Evaluation);
+            object obj2 = this.InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.LicenseManager.PropertyPath.Evaluation);
             return (EvaluationInfo) obj2;
         }
         [Async, RequiresPrivilege("System.Read"), PropertyAccessor("evaluation")]
         public PropertyInvocation GetEvaluation(PropertyInvocationReturnHandler h)
         {
-            return this.InvokePropertyGet(h, MetaTypes.Vmomi.LicenseManager.PropertyPath.Evaluation);
+            return this.InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.LicenseManager.PropertyPath.Evaluation);
         }
 
         /// <summary>
@@ -242,7 +242,7 @@ namespace Vmomi
             object[] args = new object[] {
                     host
                 };
-            object obj2 = this.InvokeMethod(MetaTypes.Vmomi.LicenseManager.QuerySupportedFeatures, args);
+            object obj2 = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.LicenseManager.QuerySupportedFeatures, args);
             return (FeatureInfoArray) obj2;
         }
         [Async, VmodlVersion("vim.version.version2"), RequiresPrivilege("Global.Licenses")]
@@ -254,7 +254,7 @@ namespace Vmomi
             object[] args = new object[] {
                     host
                 };
-            return this.InvokeMethod(h, MetaTypes.Vmomi.LicenseManager.QuerySupportedFeatures, args);
+            return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.LicenseManager.QuerySupportedFeatures, args);
         }
 
         /// <summary>
@@ -268,7 +268,7 @@ namespace Vmomi
             object[] args = new object[] {
                     host
                 };
-            object obj2 = this.InvokeMethod(MetaTypes.Vmomi.LicenseManager.QuerySourceAvailability, args);
+            object obj2 = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.LicenseManager.QuerySourceAvailability, args);
             return (AvailabilityInfoArray) obj2;
         }
         [RequiresPrivilege("Global.Licenses"), Async]
@@ -280,7 +280,7 @@ namespace Vmomi
             object[] args = new object[] {
                     host
                 };
-            return this.InvokeMethod(h, MetaTypes.Vmomi.LicenseManager.QuerySourceAvailability, args);
+            return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.LicenseManager.QuerySourceAvailability, args);
         }
 
         /// <summary>
@@ -295,7 +295,7 @@ namespace Vmomi
             object[] args = new object[] {
                     host
                 };
-            object obj2 = this.InvokeMethod(MetaTypes.Vmomi.LicenseManager.QueryUsage, args);
+            object obj2 = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.LicenseManager.QueryUsage, args);
             return (LicenseUsageInfo) obj2;
         }
         [RequiresPrivilege("System.Read"), Async]
@@ -307,7 +307,7 @@ namespace Vmomi
             object[] args = new object[] {
                     host
                 };
-            return this.InvokeMethod(h, MetaTypes.Vmomi.LicenseManager.QueryUsage, args);
+            return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.LicenseManager.QueryUsage, args);
         }
 
         /// <summary>
@@ -323,7 +323,7 @@ namespace Vmomi
                     host, 
                     featureKey
                 };
-            this.InvokeMethod(MetaTypes.Vmomi.LicenseManager.SetEdition, args);
+            this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.LicenseManager.SetEdition, args);
         }
         [RequiresPrivilege("Global.Licenses"), Async]
         public MethodInvocation SetEdition(
@@ -336,7 +336,7 @@ namespace Vmomi
                     host, 
                     featureKey
                 };
-            return this.InvokeMethod(h, MetaTypes.Vmomi.LicenseManager.SetEdition, args);
+            return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.LicenseManager.SetEdition, args);
         }
 
         /// <summary>
@@ -352,7 +352,7 @@ namespace Vmomi
                     host, 
                     featureKey
                 };
-            object obj2 = this.InvokeMethod(MetaTypes.Vmomi.LicenseManager.CheckFeature, args);
+            object obj2 = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.LicenseManager.CheckFeature, args);
             return (bool) obj2;
         }
         [RequiresPrivilege("System.Read"), Async]
@@ -366,7 +366,7 @@ namespace Vmomi
                     host, 
                     featureKey
                 };
-            return this.InvokeMethod(h, MetaTypes.Vmomi.LicenseManager.CheckFeature, args);
+            return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.LicenseManager.CheckFeature, args);
         }
 
         /// <summary>
@@ -382,7 +382,7 @@ namespace Vmomi
                     host, 
                     featureKey
                 };
-            object obj2 = this.InvokeMethod(MetaTypes.Vmomi.LicenseManager.Enable, args);
+            object obj2 = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.LicenseManager.Enable, args);
             return (bool) obj2;
         }
         [RequiresPrivilege("Global.Licenses"), Async]
@@ -396,7 +396,7 @@ namespace Vmomi
                     host, 
                     featureKey
                 };
-            return this.InvokeMethod(h, MetaTypes.Vmomi.LicenseManager.Enable, args);
+            return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.LicenseManager.Enable, args);
         }
 
         /// <summary>
@@ -412,7 +412,7 @@ namespace Vmomi
                     host, 
                     featureKey
                 };
-            object obj2 = this.InvokeMethod(MetaTypes.Vmomi.LicenseManager.Disable, args);
+            object obj2 = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.LicenseManager.Disable, args);
             return (bool) obj2;
         }
         [RequiresPrivilege("Global.Licenses"), Async]
@@ -426,7 +426,7 @@ namespace Vmomi
                     host, 
                     featureKey
                 };
-            return this.InvokeMethod(h, MetaTypes.Vmomi.LicenseManager.Disable, args);
+            return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.LicenseManager.Disable, args);
         }
 
         /// <summary>
@@ -442,7 +442,7 @@ namespace Vmomi
                     host, 
                     licenseSource
                 };
-            this.InvokeMethod(MetaTypes.Vmomi.LicenseManager.ConfigureSource, args);
+            this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.LicenseManager.ConfigureSource, args);
         }
         [RequiresPrivilege("Global.Licenses"), Async]
         public MethodInvocation ConfigureSource(
@@ -455,7 +455,7 @@ namespace Vmomi
                     host, 
                     licenseSource
                 };
-            return this.InvokeMethod(h, MetaTypes.Vmomi.LicenseManager.ConfigureSource, args);
+            return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.LicenseManager.ConfigureSource, args);
         }
 
         /// <summary>
@@ -471,7 +471,7 @@ namespace Vmomi
                     licenseKey, 
                     labels
                 };
-            object obj2 = this.InvokeMethod(MetaTypes.Vmomi.LicenseManager.UpdateLicense, args);
+            object obj2 = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.LicenseManager.UpdateLicense, args);
             return (LicenseInfo) obj2;
         }
         [VmodlVersion("vim.version.version5"), Async, RequiresPrivilege("Global.Licenses")]
@@ -485,7 +485,7 @@ namespace Vmomi
                     licenseKey, 
                     labels
                 };
-            return this.InvokeMethod(h, MetaTypes.Vmomi.LicenseManager.UpdateLicense, args);
+            return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.LicenseManager.UpdateLicense, args);
         }
 
         /// <summary>
@@ -501,7 +501,7 @@ namespace Vmomi
                     licenseKey, 
                     labels
                 };
-            object obj2 = this.InvokeMethod(MetaTypes.Vmomi.LicenseManager.AddLicense, args);
+            object obj2 = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.LicenseManager.AddLicense, args);
             return (LicenseInfo) obj2;
         }
         [VmodlVersion("vim.version.version5"), RequiresPrivilege("Global.Licenses"), Async]
@@ -515,7 +515,7 @@ namespace Vmomi
                     licenseKey, 
                     labels
                 };
-            return this.InvokeMethod(h, MetaTypes.Vmomi.LicenseManager.AddLicense, args);
+            return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.LicenseManager.AddLicense, args);
         }
 
         /// <summary>
@@ -529,7 +529,7 @@ namespace Vmomi
             object[] args = new object[] {
                     licenseKey
                 };
-            this.InvokeMethod(MetaTypes.Vmomi.LicenseManager.RemoveLicense, args);
+            this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.LicenseManager.RemoveLicense, args);
         }
         [RequiresPrivilege("Global.Licenses"), Async, VmodlVersion("vim.version.version5")]
         public MethodInvocation RemoveLicense(
@@ -540,7 +540,7 @@ namespace Vmomi
             object[] args = new object[] {
                     licenseKey
                 };
-            return this.InvokeMethod(h, MetaTypes.Vmomi.LicenseManager.RemoveLicense, args);
+            return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.LicenseManager.RemoveLicense, args);
         }
 
         /// <summary>
@@ -554,7 +554,7 @@ namespace Vmomi
             object[] args = new object[] {
                     licenseKey
                 };
-            object obj2 = this.InvokeMethod(MetaTypes.Vmomi.LicenseManager.DecodeLicense, args);
+            object obj2 = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.LicenseManager.DecodeLicense, args);
             return (LicenseInfo) obj2;
         }
         [RequiresPrivilege("Global.Licenses"), Async, VmodlVersion("vim.version.version5")]
@@ -566,7 +566,7 @@ namespace Vmomi
             object[] args = new object[] {
                     licenseKey
                 };
-            return this.InvokeMethod(h, MetaTypes.Vmomi.LicenseManager.DecodeLicense, args);
+            return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.LicenseManager.DecodeLicense, args);
         }
 
         /// <summary>
@@ -584,7 +584,7 @@ namespace Vmomi
                     labelKey, 
                     labelValue
                 };
-            this.InvokeMethod(MetaTypes.Vmomi.LicenseManager.UpdateLabel, args);
+            this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.LicenseManager.UpdateLabel, args);
         }
         [Async, RequiresPrivilege("Global.Licenses"), VmodlVersion("vim.version.version5")]
         public MethodInvocation UpdateLabel(
@@ -599,7 +599,7 @@ namespace Vmomi
                     labelKey, 
                     labelValue
                 };
-            return this.InvokeMethod(h, MetaTypes.Vmomi.LicenseManager.UpdateLabel, args);
+            return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.LicenseManager.UpdateLabel, args);
         }
 
         /// <summary>
@@ -615,7 +615,7 @@ namespace Vmomi
                     licenseKey, 
                     labelKey
                 };
-            this.InvokeMethod(MetaTypes.Vmomi.LicenseManager.RemoveLabel, args);
+            this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.LicenseManager.RemoveLabel, args);
         }
         [VmodlVersion("vim.version.version5"), RequiresPrivilege("Global.Licenses"), Async]
         public MethodInvocation RemoveLabel(
@@ -628,7 +628,7 @@ namespace Vmomi
                     licenseKey, 
                     labelKey
                 };
-            return this.InvokeMethod(h, MetaTypes.Vmomi.LicenseManager.RemoveLabel, args);
+            return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.LicenseManager.RemoveLabel, args);
         }
 
         /// <summary>
@@ -639,14 +639,14 @@ namespace Vmomi
         {
             // An empty argument array, not null, is passed for a method with no parameters.
             object[] args = new object[0];
-            object obj2 = this.InvokeMethod(MetaTypes.Vmomi.LicenseManager.QueryLicenseDataManager, args);
+            object obj2 = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.LicenseManager.QueryLicenseDataManager, args);
             return (LicenseDataManager) obj2;
         }
         [VmodlVersion("vim.version.version7"), RequiresPrivilege("Global.Licenses"), Async]
         public MethodInvocation QueryLicenseDataManager(MethodInvocationReturnHandler h)
         {
             object[] args = new object[0];
-            return this.InvokeMethod(h, MetaTypes.Vmomi.LicenseManager.QueryLicenseDataManager, args);
+            return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.LicenseManager.QueryLicenseDataManager, args);
         }
 
         /// <summary>
@@ -660,7 +660,7 @@ namespace Vmomi
             object[] args = new object[] {
                     remoteHardEnforcementTimeout
                 };
-            this.InvokeMethod(MetaTypes.Vmomi.LicenseManager.ActivateRemoteHardEnforcement, args);
+            this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.LicenseManager.ActivateRemoteHardEnforcement, args);
         }
         [VmodlVersion("vim.version.version7"), RequiresPrivilege("Global.Licenses"), Async]
         public MethodInvocation ActivateRemoteHardEnforcement(
@@ -671,7 +671,7 @@ namespace Vmomi
             object[] args = new object[] {
                     remoteHardEnforcementTimeout
                 };
-            return this.InvokeMethod(h, MetaTypes.Vmomi.LicenseManager.ActivateRemoteHardEnforcement, args);
+            return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.LicenseManager.ActivateRemoteHardEnforcement, args);
         }
 
         /// <summary>

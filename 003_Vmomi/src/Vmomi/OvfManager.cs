@@ -323,7 +323,7 @@ namespace Vmomi
 		/// </summary>
 		[Serializable]
 		[VmodlVersionAttribute("vim.version.version8")]
-		public class OvfOptionInfo : VirtualInfrastructure.DynamicData
+		public class OvfOptionInfo : Vmomi.DynamicData
 	{
 		/// <summary>
 		/// Static factory that hides the base NewInstance. It asks DataObject.New for this exact
@@ -445,7 +445,7 @@ namespace Vmomi
 		/// </summary>
 		[Serializable]
 		[VmodlVersionAttribute("vim.version.version5")]
-		public class DeploymentOption : VirtualInfrastructure.DynamicData, VirtualInfrastructure.Identifiable
+		public class DeploymentOption : Vmomi.DynamicData, VirtualInfrastructure.Identifiable
 	{
 		public static new OvfManager.DeploymentOption NewInstance()
 		{
@@ -555,7 +555,7 @@ namespace Vmomi
 		/// </summary>
 		[Serializable]
 		[VmodlVersionAttribute("vim.version.version5")]
-		public class CommonParams : VirtualInfrastructure.DynamicData
+		public class CommonParams : Vmomi.DynamicData
 	{
 		public static new OvfManager.CommonParams NewInstance()
 		{
@@ -749,7 +749,7 @@ namespace Vmomi
 		/// </summary>
 		[Serializable]
 		[VmodlVersionAttribute("vim.version.version5")]
-		public class ValidateHostResult : VirtualInfrastructure.DynamicData
+		public class ValidateHostResult : Vmomi.DynamicData
 	{
 		public static new OvfManager.ValidateHostResult NewInstance()
 		{
@@ -979,7 +979,7 @@ namespace Vmomi
 		/// </summary>
 		[Serializable]
 		[VmodlVersionAttribute("vim.version.version5")]
-		public class ParseDescriptorResult : VirtualInfrastructure.DynamicData
+		public class ParseDescriptorResult : Vmomi.DynamicData
 	{
 		public static new OvfManager.ParseDescriptorResult NewInstance()
 		{
@@ -1325,7 +1325,7 @@ namespace Vmomi
 		/// </summary>
 		[Serializable]
 		[VmodlVersionAttribute("vim.version.version5")]
-		public class NetworkInfo : VirtualInfrastructure.DynamicData
+		public class NetworkInfo : Vmomi.DynamicData
 	{
 		public static new OvfManager.NetworkInfo NewInstance()
 		{
@@ -1725,7 +1725,7 @@ namespace Vmomi
 		/// </summary>
 		[Serializable]
 		[VmodlVersionAttribute("vim.version.version6")]
-		public class ResourceMap : VirtualInfrastructure.DynamicData
+		public class ResourceMap : Vmomi.DynamicData
 	{
 		public static new OvfManager.ResourceMap NewInstance()
 		{
@@ -1854,7 +1854,7 @@ namespace Vmomi
 		/// </summary>
 		[Serializable]
 		[VmodlVersionAttribute("vim.version.version5")]
-		public class NetworkMapping : VirtualInfrastructure.DynamicData
+		public class NetworkMapping : Vmomi.DynamicData
 	{
 		public static new OvfManager.NetworkMapping NewInstance()
 		{
@@ -1944,7 +1944,7 @@ namespace Vmomi
 		/// </summary>
 		[Serializable]
 		[VmodlVersionAttribute("vim.version.version5")]
-		public class CreateImportSpecResult : VirtualInfrastructure.DynamicData
+		public class CreateImportSpecResult : Vmomi.DynamicData
 	{
 		public static new OvfManager.CreateImportSpecResult NewInstance()
 		{
@@ -2062,7 +2062,7 @@ namespace Vmomi
 		/// </summary>
 		[Serializable]
 		[VmodlVersionAttribute("vim.version.version5")]
-		public class FileItem : VirtualInfrastructure.DynamicData
+		public class FileItem : Vmomi.DynamicData
 	{
 		public static new OvfManager.FileItem NewInstance()
 		{
@@ -2218,7 +2218,7 @@ namespace Vmomi
 		/// </summary>
 		[Serializable]
 		[VmodlVersionAttribute("vim.version.version5")]
-		public class CreateDescriptorParams : VirtualInfrastructure.DynamicData
+		public class CreateDescriptorParams : Vmomi.DynamicData
 	{
 		public static new OvfManager.CreateDescriptorParams NewInstance()
 		{
@@ -2378,7 +2378,7 @@ namespace Vmomi
 		/// </summary>
 		[Serializable]
 		[VmodlVersionAttribute("vim.version.version5")]
-		public class CreateDescriptorResult : VirtualInfrastructure.DynamicData
+		public class CreateDescriptorResult : Vmomi.DynamicData
 	{
 		public static new OvfManager.CreateDescriptorResult NewInstance()
 		{
@@ -2503,7 +2503,7 @@ namespace Vmomi
 		/// </summary>
 		[Serializable]
 		[VmodlVersionAttribute("vim.version.version5")]
-		public class OvfFile : VirtualInfrastructure.DynamicData
+		public class OvfFile : Vmomi.DynamicData
 	{
 		public static new OvfManager.OvfFile NewInstance()
 		{

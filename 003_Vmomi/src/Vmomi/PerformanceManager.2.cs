@@ -3,7 +3,6 @@ namespace Vmomi
    using System;
    using System.Collections.Generic;
 
-   using VmomiSupport=Vmomi.VmomiSupport;
    using _VimApi=VirtualInfrastructure;
    using Vmomi;
 

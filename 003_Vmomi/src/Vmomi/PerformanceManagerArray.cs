@@ -4,7 +4,6 @@
  * read-only indexer casts each stored element back.
  */
 using System;
-using VI.Utils;
 using VirtualInfrastructure;
 using VirtualInfrastructure.Utils;
 

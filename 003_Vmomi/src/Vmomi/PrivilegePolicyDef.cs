@@ -4,7 +4,6 @@
  * reads or writes its own string field.
  */
 using System;
-using VI.Utils;
 using VirtualInfrastructure;
 using VirtualInfrastructure.Utils;
 using VmomiSupport;

@@ -3,7 +3,6 @@
  * and removing forward to the base, and reads cast elements back.
  */
 using System;
-using VI.Utils;
 using VirtualInfrastructure;
 using VirtualInfrastructure.Utils;
 

@@ -2,7 +2,7 @@ using System;
 using InfcAttribute = VirtualInfrastructure.FilteredAsAttribute;
 using OptAttribute = VirtualInfrastructure.OptionalAttribute;
 using VmodlVersionAttribute = VirtualInfrastructure.VmodlVersionAttribute;
-using VMAttribute = VirtualInfrastructure.VmodlMappingAttribute;
+using VirtualInfrastructure;
 
 namespace Vmomi {
    /// <summary>

@@ -1380,7 +1380,7 @@ namespace Vmomi
             /// <summary>
             /// The ResourcePool.Summary.QuickStats data object type contains high level usage metrics for resource pools.
             /// </summary>
-            /// <seealso cref= VirtualInfrastructure.DynamicData </seealso>
+            /// <seealso cref= Vmomi.DynamicData </seealso>
             [System.Serializable]
             [VmodlVersionAttribute("vim.version.version5")]
             public class QuickStats : DynamicData

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using VirtualInfrastructure;
-using VmomiSupport = VirtualInfrastructure.Utils.VmomiSupport;
 using PropertyPath = VirtualInfrastructure.PropertyPath;
-using VimClientTS = VirtualInfrastructure.Utils.VimClientTS;
 namespace Vmomi {
    ///<summary>
    /// <para>The SearchIndex managed object type provides methods to find inventory objects.</para>

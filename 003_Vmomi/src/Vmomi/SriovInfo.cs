@@ -1,4 +1,3 @@
-using vmodl;
 
 namespace Vmomi
 {

@@ -22,7 +22,7 @@ namespace Vmomi {
       // Blocks on the property fetch. A null result casts to null, which is allowed because the
       // property is optional; anything other than a TaskInfoArray throws InvalidCastException.
       object result = (InvokePropertyGet(
-        MetaTypes.Vmomi.TaskHistoryCollector.PropertyPath.LatestPage));
+        VmomiSupport.MetaTypes.Vmomi.TaskHistoryCollector.PropertyPath.LatestPage));
       return ((TaskInfoArray)result);
     }
   
@@ -35,7 +35,7 @@ namespace Vmomi {
     ) {
       return (InvokePropertyGet(
         h,
-        MetaTypes.Vmomi.TaskHistoryCollector.PropertyPath.LatestPage));
+        VmomiSupport.MetaTypes.Vmomi.TaskHistoryCollector.PropertyPath.LatestPage));
     }
 
     public TaskInfoArray ReadNext(
@@ -46,7 +46,7 @@ namespace Vmomi {
       object[] args = new object[] {
         maxCount};
       object result = (InvokeMethod(
-        MetaTypes.Vmomi.TaskHistoryCollector.ReadNext,
+        VmomiSupport.MetaTypes.Vmomi.TaskHistoryCollector.ReadNext,
         args));
       return ((TaskInfoArray)result);
     }
@@ -62,7 +62,7 @@ namespace Vmomi {
       // MethodInvocation, not a TaskInfoArray, so no cast happens here.
       return (InvokeMethod(
         h,
-        MetaTypes.Vmomi.TaskHistoryCollector.ReadNext,
+        VmomiSupport.MetaTypes.Vmomi.TaskHistoryCollector.ReadNext,
         args));
     }
 
@@ -72,7 +72,7 @@ namespace Vmomi {
       object[] args = new object[] {
         maxCount};
       object result = (InvokeMethod(
-        MetaTypes.Vmomi.TaskHistoryCollector.ReadPrev,
+        VmomiSupport.MetaTypes.Vmomi.TaskHistoryCollector.ReadPrev,
         args));
       return ((TaskInfoArray)result);
     }
@@ -86,7 +86,7 @@ namespace Vmomi {
         maxCount};
       return (InvokeMethod(
         h,
-        MetaTypes.Vmomi.TaskHistoryCollector.ReadPrev,
+        VmomiSupport.MetaTypes.Vmomi.TaskHistoryCollector.ReadPrev,
         args));
     }
 

@@ -26,7 +26,7 @@ namespace Vmomi {
       // Fetches the property by its path and casts it. The property is optional, so a null result
       // is possible and casts to null.
       object result = (InvokePropertyGet(
-        MetaTypes.Vmomi.TaskManager.PropertyPath.RecentTask));
+        VmomiSupport.MetaTypes.Vmomi.TaskManager.PropertyPath.RecentTask));
       return ((TaskArray)result);
     }
   
@@ -41,7 +41,7 @@ namespace Vmomi {
     ) {
       return (InvokePropertyGet(
         h,
-        MetaTypes.Vmomi.TaskManager.PropertyPath.RecentTask));
+        VmomiSupport.MetaTypes.Vmomi.TaskManager.PropertyPath.RecentTask));
     }
 
     [PropertyAccessorAttribute(
@@ -50,7 +50,7 @@ namespace Vmomi {
       "System.View")]
     public TaskDescription GetDescription() {
       object result = (InvokePropertyGet(
-        MetaTypes.Vmomi.TaskManager.PropertyPath.Description));
+        VmomiSupport.MetaTypes.Vmomi.TaskManager.PropertyPath.Description));
       // Returns the same TaskDescription type whose State and Reason tables describe TaskInfo
       // states and reasons.
       return ((TaskDescription)result);
@@ -66,7 +66,7 @@ namespace Vmomi {
     ) {
       return (InvokePropertyGet(
         h,
-        MetaTypes.Vmomi.TaskManager.PropertyPath.Description));
+        VmomiSupport.MetaTypes.Vmomi.TaskManager.PropertyPath.Description));
     }
 
     [PropertyAccessorAttribute(
@@ -75,7 +75,7 @@ namespace Vmomi {
       "System.View")]
     public int GetMaxCollector() {
       object result = (InvokePropertyGet(
-        MetaTypes.Vmomi.TaskManager.PropertyPath.MaxCollector));
+        VmomiSupport.MetaTypes.Vmomi.TaskManager.PropertyPath.MaxCollector));
       // This is an unboxing cast. A null result throws NullReferenceException and a boxed non-int
       // throws InvalidCastException, unlike the reference-type getters, which pass null through.
       return ((int)result);
@@ -91,7 +91,7 @@ namespace Vmomi {
     ) {
       return (InvokePropertyGet(
         h,
-        MetaTypes.Vmomi.TaskManager.PropertyPath.MaxCollector));
+        VmomiSupport.MetaTypes.Vmomi.TaskManager.PropertyPath.MaxCollector));
     }
 
     [RequiresPrivilegeAttribute(
@@ -104,7 +104,7 @@ namespace Vmomi {
       object[] args = new object[] {
         filter};
       object result = (InvokeMethod(
-        MetaTypes.Vmomi.TaskManager.CreateCollector,
+        VmomiSupport.MetaTypes.Vmomi.TaskManager.CreateCollector,
         args));
       return ((TaskHistoryCollector)result);
     }
@@ -120,7 +120,7 @@ namespace Vmomi {
         filter};
       return (InvokeMethod(
         h,
-        MetaTypes.Vmomi.TaskManager.CreateCollector,
+        VmomiSupport.MetaTypes.Vmomi.TaskManager.CreateCollector,
         args));
     }
 
@@ -189,7 +189,7 @@ namespace Vmomi {
         parentTaskKey,
         activationId};
       object result = (InvokeMethod(
-        MetaTypes.Vmomi.TaskManager.CreateTask,
+        VmomiSupport.MetaTypes.Vmomi.TaskManager.CreateTask,
         args));
       return ((TaskInfo)result);
     }
@@ -264,7 +264,7 @@ namespace Vmomi {
         activationId};
       return (InvokeMethod(
         h,
-        MetaTypes.Vmomi.TaskManager.CreateTask,
+        VmomiSupport.MetaTypes.Vmomi.TaskManager.CreateTask,
         args));
     }
 
@@ -292,7 +292,7 @@ namespace Vmomi {
         parentTaskKey,
         activationId};
       object result = (InvokeMethod(
-        MetaTypes.Vmomi.TaskManager.CreateTaskWithEntityName,
+        VmomiSupport.MetaTypes.Vmomi.TaskManager.CreateTaskWithEntityName,
         args));
       return ((TaskInfo)result);
     }
@@ -322,7 +322,7 @@ namespace Vmomi {
         activationId};
       return (InvokeMethod(
         h,
-        MetaTypes.Vmomi.TaskManager.CreateTaskWithEntityName,
+        VmomiSupport.MetaTypes.Vmomi.TaskManager.CreateTaskWithEntityName,
         args));
     }
 

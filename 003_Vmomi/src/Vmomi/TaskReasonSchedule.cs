@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Net.Security;
 using VirtualInfrastructure;
-using VirtualInfrastructure.Http;
-using VirtualInfrastructure.Query;
 
 namespace Vmomi
 {

@@ -9,7 +9,7 @@
  */
 using System;
 using VI = VirtualInfrastructure;
-using VT = VirtualInfrastructure.Trace;
+using VirtualInfrastructure;
 
 
 namespace Vmomi {

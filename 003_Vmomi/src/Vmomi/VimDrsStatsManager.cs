@@ -359,7 +359,7 @@ public class DrsStatsManager : ManagedObject {
 
    [PropertyAccessor("injectorWorkload")]
    public InjectorWorkloadArray GetInjectorWorkload() {
-      object result =  InvokePropertyGet(MetaTypes.Vmomi.DrsStatsManager.PropertyPath.InjectorWorkload_);
+      object result =  InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.DrsStatsManager.PropertyPath.InjectorWorkload_);
       return (InjectorWorkloadArray)result;
    }
 
@@ -367,7 +367,7 @@ public class DrsStatsManager : ManagedObject {
    [PropertyAccessor("injectorWorkload")]
    [Async]
    public PropertyInvocation GetInjectorWorkload(PropertyInvocationReturnHandler h) {
-      return InvokePropertyGet(h, MetaTypes.Vmomi.DrsStatsManager.PropertyPath.InjectorWorkload_);
+      return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.DrsStatsManager.PropertyPath.InjectorWorkload_);
    }
 
 
@@ -379,7 +379,7 @@ public class DrsStatsManager : ManagedObject {
       object[] arg = new object[] {
          param
       };
-      InvokeMethod(MetaTypes.Vmomi.DrsStatsManager.ConfigureWorkloadCharacterization, arg);
+      InvokeMethod(VmomiSupport.MetaTypes.Vmomi.DrsStatsManager.ConfigureWorkloadCharacterization, arg);
    }
 
    [Async]
@@ -390,7 +390,7 @@ public class DrsStatsManager : ManagedObject {
       object[] arg = new object[] {
          param
       };
-      return InvokeMethod(h, MetaTypes.Vmomi.DrsStatsManager.ConfigureWorkloadCharacterization, arg);
+      return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.DrsStatsManager.ConfigureWorkloadCharacterization, arg);
    }
 
 
@@ -401,7 +401,7 @@ public class DrsStatsManager : ManagedObject {
       object[] arg = new object[] {
          host
       };
-      object result = InvokeMethod(MetaTypes.Vmomi.DrsStatsManager.QueryWorkloadCharacterization, arg);
+      object result = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.DrsStatsManager.QueryWorkloadCharacterization, arg);
       return (WorkloadCharacterizationArray)result;
    }
 
@@ -413,7 +413,7 @@ public class DrsStatsManager : ManagedObject {
       object[] arg = new object[] {
          host
       };
-      return InvokeMethod(h, MetaTypes.Vmomi.DrsStatsManager.QueryWorkloadCharacterization, arg);
+      return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.DrsStatsManager.QueryWorkloadCharacterization, arg);
    }
 
 
@@ -424,7 +424,7 @@ public class DrsStatsManager : ManagedObject {
       object[] arg = new object[] {
          pair
       };
-      InvokeMethod(MetaTypes.Vmomi.DrsStatsManager.ConfigureCorrelationDetector, arg);
+      InvokeMethod(VmomiSupport.MetaTypes.Vmomi.DrsStatsManager.ConfigureCorrelationDetector, arg);
    }
 
    [Async]
@@ -435,7 +435,7 @@ public class DrsStatsManager : ManagedObject {
       object[] arg = new object[] {
          pair
       };
-      return InvokeMethod(h, MetaTypes.Vmomi.DrsStatsManager.ConfigureCorrelationDetector, arg);
+      return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.DrsStatsManager.ConfigureCorrelationDetector, arg);
    }
 
 
@@ -446,7 +446,7 @@ public class DrsStatsManager : ManagedObject {
       object[] arg = new object[] {
          datastore
       };
-      object result = InvokeMethod(MetaTypes.Vmomi.DrsStatsManager.QueryCorrelationResult, arg);
+      object result = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.DrsStatsManager.QueryCorrelationResult, arg);
       return (DatastoreArray)result;
    }
 
@@ -458,7 +458,7 @@ public class DrsStatsManager : ManagedObject {
       object[] arg = new object[] {
          datastore
       };
-      return InvokeMethod(h, MetaTypes.Vmomi.DrsStatsManager.QueryCorrelationResult, arg);
+      return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.DrsStatsManager.QueryCorrelationResult, arg);
    }
 
    [Serializable]
@@ -581,7 +581,7 @@ public class DrsStatsManager : ManagedObject {
    [PropertyAccessor("hostIormStatus")]
    [Optional]
    public HostIormStatusArray GetHostIormStatus() {
-      object result =  InvokePropertyGet(MetaTypes.Vmomi.DrsStatsManager.PropertyPath.HostIormStatus_);
+      object result =  InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.DrsStatsManager.PropertyPath.HostIormStatus_);
       return (HostIormStatusArray)result;
    }
 
@@ -590,7 +590,7 @@ public class DrsStatsManager : ManagedObject {
    [Optional]
    [Async]
    public PropertyInvocation GetHostIormStatus(PropertyInvocationReturnHandler h) {
-      return InvokePropertyGet(h, MetaTypes.Vmomi.DrsStatsManager.PropertyPath.HostIormStatus_);
+      return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.DrsStatsManager.PropertyPath.HostIormStatus_);
    }
 
 

@@ -1,4 +1,3 @@
-using VirtualInfrastructure.Util;
 using VirtualInfrastructure;
 
 namespace Vmomi {

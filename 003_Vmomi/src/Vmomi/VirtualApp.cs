@@ -1,7 +1,7 @@
 /*
  * Exposes a server-side virtual appliance as a local proxy whose getters and operations all
  * forward to the base class's InvokePropertyGet and InvokeMethod, keyed by descriptors held in
- * MetaTypes.Vmomi.VirtualApp. Most members come in pairs: a blocking form that casts the returned
+ * VmomiSupport.MetaTypes.Vmomi.VirtualApp. Most members come in pairs: a blocking form that casts the returned
  * object to the expected type, and an async form that takes a return handler and hands back the
  * base class's invocation object instead of a value. Operation arguments travel as an object array
  * in parameter order. The nested data types hold nullable fields where null means unset, and the
@@ -32,7 +32,7 @@ namespace Vmomi {
       public Folder GetParentFolder() {
          // The property path picks which server property is read; the async overload below uses
          // the same path, so both must change together.
-         System.Object obj = base.InvokePropertyGet(MetaTypes.Vmomi.VirtualApp.PropertyPath.ParentFolder);
+         System.Object obj = base.InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.VirtualApp.PropertyPath.ParentFolder);
          // The cast is checked only at run time: a null result passes through as null, which the
          // Optional marking allows, and an object of another type throws InvalidCastException.
          return (Folder) obj;
@@ -46,7 +46,7 @@ namespace Vmomi {
       [AsyncAttribute()]
       [OptionalAttribute()]
       public PropertyInvocation GetParentFolder(PropertyInvocationReturnHandler h) {
-         return base.InvokePropertyGet(h, MetaTypes.Vmomi.VirtualApp.PropertyPath.ParentFolder);
+         return base.InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.VirtualApp.PropertyPath.ParentFolder);
       }
       /// <summary>
       /// Get all the datastores used by this VirtualApp.
@@ -62,7 +62,7 @@ namespace Vmomi {
       public DatastoreArray GetDatastore() {
          // Same pattern as the folder getter, but the result is the DatastoreArray wrapper, not a
          // plain C# array.
-         System.Object obj = base.InvokePropertyGet(MetaTypes.Vmomi.VirtualApp.PropertyPath.Datastore);
+         System.Object obj = base.InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.VirtualApp.PropertyPath.Datastore);
          return (DatastoreArray) obj;
       }
       [OptionalAttribute()]
@@ -70,7 +70,7 @@ namespace Vmomi {
       [AsyncAttribute()]
       [PropertyAccessor("datastore")]
       public PropertyInvocation GetDatastore(PropertyInvocationReturnHandler h) {
-         return base.InvokePropertyGet(h, MetaTypes.Vmomi.VirtualApp.PropertyPath.Datastore);
+         return base.InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.VirtualApp.PropertyPath.Datastore);
       }
       /// <summary>
       /// Get all the networks used by this VirtualApp.
@@ -86,7 +86,7 @@ namespace Vmomi {
       public NetworkArray GetNetwork() {
          // Like the datastore getter, this performs a fresh base call each time; the proxy keeps
          // no field of its own for the value.
-         System.Object obj = base.InvokePropertyGet(MetaTypes.Vmomi.VirtualApp.PropertyPath.Network);
+         System.Object obj = base.InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.VirtualApp.PropertyPath.Network);
          return (NetworkArray) obj;
       }
       [PropertyAccessor("network")]
@@ -94,7 +94,7 @@ namespace Vmomi {
       [OptionalAttribute()]
       [AsyncAttribute()]
       public PropertyInvocation GetNetwork(PropertyInvocationReturnHandler h) {
-         return base.InvokePropertyGet(h, MetaTypes.Vmomi.VirtualApp.PropertyPath.Network);
+         return base.InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.VirtualApp.PropertyPath.Network);
       }
       /// <summary>
       /// Configured vApp properties.
@@ -111,7 +111,7 @@ namespace Vmomi {
          // Unlike the three getters above, this one is marked System.Read rather than System.View;
          // the attributes only record the requirement, because the body performs no check of its
          // own.
-         System.Object obj = base.InvokePropertyGet(MetaTypes.Vmomi.VirtualApp.PropertyPath.VAppConfig);
+         System.Object obj = base.InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.VirtualApp.PropertyPath.VAppConfig);
          return (Vmomi.VApp.VAppConfigInfo) obj;
       }
       [AsyncAttribute()]
@@ -119,7 +119,7 @@ namespace Vmomi {
       [RequiresPrivilegeAttribute("System.Read")]
       [OptionalAttribute()]
       public PropertyInvocation GetVAppConfig(PropertyInvocationReturnHandler h) {
-         return base.InvokePropertyGet(h, MetaTypes.Vmomi.VirtualApp.PropertyPath.VAppConfig);
+         return base.InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.VirtualApp.PropertyPath.VAppConfig);
       }
       /// <summary>
       /// Get the parent vApp managed object.
@@ -134,7 +134,7 @@ namespace Vmomi {
       public ManagedEntity GetParentVApp() {
          // This getter and the child-link getter carry no privilege attribute, unlike the getters
          // above.
-         System.Object obj = base.InvokePropertyGet(MetaTypes.Vmomi.VirtualApp.PropertyPath.ParentVApp);
+         System.Object obj = base.InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.VirtualApp.PropertyPath.ParentVApp);
          // The result is typed as ManagedEntity, not VirtualApp, so callers that need VirtualApp
          // members must cast again and handle other entity kinds.
          return (ManagedEntity) obj;
@@ -143,7 +143,7 @@ namespace Vmomi {
       [AsyncAttribute()]
       [OptionalAttribute()]
       public PropertyInvocation GetParentVApp(PropertyInvocationReturnHandler h) {
-         return base.InvokePropertyGet(h, MetaTypes.Vmomi.VirtualApp.PropertyPath.ParentVApp);
+         return base.InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.VirtualApp.PropertyPath.ParentVApp);
       }
       /// <summary>
       /// Child vApps and VirtualMachines that are linked to the VirtualApp. 
@@ -156,7 +156,7 @@ namespace Vmomi {
       [PropertyAccessor("childLink")]
       [OptionalAttribute()]
       public LinkInfoArray GetChildLink() {
-         System.Object obj = base.InvokePropertyGet(MetaTypes.Vmomi.VirtualApp.PropertyPath.ChildLink);
+         System.Object obj = base.InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.VirtualApp.PropertyPath.ChildLink);
          // Each element is a LinkInfo whose Key is a child entity; UpdateLinkedChildren accepts
          // this same LinkInfoArray type, so a read result can be edited and passed back.
          return (VirtualApp.LinkInfoArray) obj;
@@ -165,7 +165,7 @@ namespace Vmomi {
       [PropertyAccessor("childLink")]
       [OptionalAttribute()]
       public PropertyInvocation GetChildLink(PropertyInvocationReturnHandler h) {
-         return base.InvokePropertyGet(h, MetaTypes.Vmomi.VirtualApp.PropertyPath.ChildLink);
+         return base.InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.VirtualApp.PropertyPath.ChildLink);
       }
       /// <summary>
       /// Update vApp configuration properties.		
@@ -181,14 +181,14 @@ namespace Vmomi {
          // matched to the method descriptor by its position.
          System.Object[] obj = new System.Object[] { spec };
          // The base call's return value is discarded, because this operation yields no result.
-         base.InvokeMethod(MetaTypes.Vmomi.VirtualApp.UpdateVAppConfig, obj);
+         base.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualApp.UpdateVAppConfig, obj);
       }
       [AsyncAttribute()]
       public MethodInvocation UpdateVAppConfig(Vmomi.VApp.VAppConfigSpec spec, MethodInvocationReturnHandler h) {
          // Same argument array as the blocking form; only the handler and the returned
          // MethodInvocation differ.
          System.Object[] obj = new System.Object[] { spec };
-         return base.InvokeMethod(h, MetaTypes.Vmomi.VirtualApp.UpdateVAppConfig, obj);
+         return base.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualApp.UpdateVAppConfig, obj);
       }
       ///<summary>
       ///Update the set of children vApps and virtual machines linked to the
@@ -208,7 +208,7 @@ namespace Vmomi {
          // Both parameters are optional, so either may be null. A null slot stays in the array, so
          // removeSet keeps the second position even when addChangeSet is omitted.
          System.Object[] obj = new System.Object[] { addChangeSet,removeSet };
-         base.InvokeMethod(MetaTypes.Vmomi.VirtualApp.UpdateLinkedChildren, obj);
+         base.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualApp.UpdateLinkedChildren, obj);
       }
       [VmodlVersionAttribute("vim.version.version6")]
       [AsyncAttribute()]
@@ -217,7 +217,7 @@ namespace Vmomi {
                        MethodInvocationReturnHandler h) {
          // Same two-slot layout as the blocking form, with null kept in place for an omitted set.
          System.Object[] obj = new System.Object[] { addChangeSet,removeSet };
-         return base.InvokeMethod(h, MetaTypes.Vmomi.VirtualApp.UpdateLinkedChildren, obj);
+         return base.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualApp.UpdateLinkedChildren, obj);
       }
       ///<summary>
       ///Clone this VirtualApp to a new VirtualApp resource pool.
@@ -232,7 +232,7 @@ namespace Vmomi {
          // The order name, target, spec must match the method descriptor; swapping name and target
          // would put a string where a pool is expected.
          System.Object[] obj = new System.Object[] { name,target,spec };
-         System.Object ret = base.InvokeMethod(MetaTypes.Vmomi.VirtualApp.Clone, obj);
+         System.Object ret = base.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualApp.Clone, obj);
          // The clone is reported through the returned Task object rather than as a new VirtualApp.
          return (Task) ret;
       }
@@ -245,7 +245,7 @@ namespace Vmomi {
          // Same three-slot array as the blocking Clone; the Task is not cast here because only the
          // invocation object is returned.
          System.Object[] obj = new System.Object[] { name,target,spec };
-         return base.InvokeMethod(h, MetaTypes.Vmomi.VirtualApp.Clone, obj);
+         return base.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualApp.Clone, obj);
       }
       ///<summary>
       ///Generates a HttpNfcLease to export the virtual machines in a vApp.
@@ -257,7 +257,7 @@ namespace Vmomi {
          // An empty array, not null, is passed when the method takes no arguments; PowerOn,
          // Suspend and Unregister follow the same rule.
          System.Object[] obj = new System.Object[] {  };
-         System.Object ret = base.InvokeMethod(MetaTypes.Vmomi.VirtualApp.ExportVApp, obj);
+         System.Object ret = base.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualApp.ExportVApp, obj);
          // Unlike the other operations, the result is cast to HttpNfcLease, not Task.
          return (HttpNfcLease) ret;
       }
@@ -265,7 +265,7 @@ namespace Vmomi {
       [AsyncAttribute()]
       public MethodInvocation ExportVApp(MethodInvocationReturnHandler h) {
          System.Object[] obj = new System.Object[] {  };
-         return base.InvokeMethod(h, MetaTypes.Vmomi.VirtualApp.ExportVApp, obj);
+         return base.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualApp.ExportVApp, obj);
       }
       ///<summary>
       ///Powers on a VirtualApp. 
@@ -275,14 +275,14 @@ namespace Vmomi {
          System.Object[] obj = new System.Object[] {  };
          // The PowerOn descriptor is paired with an empty argument array, because the method has
          // no parameters.
-         System.Object ret = base.InvokeMethod(MetaTypes.Vmomi.VirtualApp.PowerOn, obj);
+         System.Object ret = base.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualApp.PowerOn, obj);
          return (Task) ret;
       }
       [RequiresPrivilegeAttribute("VApp.PowerOn")]
       [AsyncAttribute()]
       public MethodInvocation PowerOn(MethodInvocationReturnHandler h) {
          System.Object[] obj = new System.Object[] {  };
-         return base.InvokeMethod(h, MetaTypes.Vmomi.VirtualApp.PowerOn, obj);
+         return base.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualApp.PowerOn, obj);
       }
       ///<summary>
       ///Powers off a VirtualApp. 
@@ -294,7 +294,7 @@ namespace Vmomi {
          // The bool is boxed into the array. Unlike the optional arguments elsewhere, force is a
          // plain Boolean, so it always sends true or false and never null.
          System.Object[] obj = new System.Object[] { force };
-         System.Object ret = base.InvokeMethod(MetaTypes.Vmomi.VirtualApp.PowerOff, obj);
+         System.Object ret = base.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualApp.PowerOff, obj);
          return (Task) ret;
       }
       [RequiresPrivilegeAttribute("VApp.PowerOff")]
@@ -302,7 +302,7 @@ namespace Vmomi {
       public MethodInvocation PowerOff(System.Boolean force, MethodInvocationReturnHandler h) {
          // The same boxed force value as the blocking form, followed by the handler.
          System.Object[] obj = new System.Object[] { force };
-         return base.InvokeMethod(h, MetaTypes.Vmomi.VirtualApp.PowerOff, obj);
+         return base.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualApp.PowerOff, obj);
       }
       ///<summary>
       ///Suspends the execution of a VirtualApp.
@@ -313,7 +313,7 @@ namespace Vmomi {
          // Suspend carries the newer version attribute, as do UpdateLinkedChildren and
          // Summary.Suspended, while the class itself carries the older one.
          System.Object[] obj = new System.Object[] {  };
-         System.Object ret = base.InvokeMethod(MetaTypes.Vmomi.VirtualApp.Suspend, obj);
+         System.Object ret = base.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualApp.Suspend, obj);
          return (Task) ret;
       }
       [VmodlVersionAttribute("vim.version.version6")]
@@ -321,7 +321,7 @@ namespace Vmomi {
       [RequiresPrivilegeAttribute("VApp.Suspend")]
       public MethodInvocation Suspend(MethodInvocationReturnHandler h) {
          System.Object[] obj = new System.Object[] {  };
-         return base.InvokeMethod(h, MetaTypes.Vmomi.VirtualApp.Suspend, obj);
+         return base.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualApp.Suspend, obj);
       }
       ///<summary>
       ///Unregisters a VirtualApp from inventory.
@@ -330,14 +330,14 @@ namespace Vmomi {
       public Task Unregister() {
          System.Object[] obj = new System.Object[] {  };
          // Unregister returns a Task like the power operations.
-         System.Object ret = base.InvokeMethod(MetaTypes.Vmomi.VirtualApp.Unregister, obj);
+         System.Object ret = base.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualApp.Unregister, obj);
          return (Task) ret;
       }
       [RequiresPrivilegeAttribute("VApp.Unregister")]
       [AsyncAttribute()]
       public MethodInvocation Unregister(MethodInvocationReturnHandler h) {
          System.Object[] obj = new System.Object[] {  };
-         return base.InvokeMethod(h, MetaTypes.Vmomi.VirtualApp.Unregister, obj);
+         return base.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualApp.Unregister, obj);
       }
       /// <exclude/>
       protected internal VirtualApp() {}

@@ -1,7 +1,7 @@
 /*
  * Exposes a remote virtual machine as a client proxy. Every property getter and operation packs
  * its arguments and hands them to the inherited InvokePropertyGet or InvokeMethod, together with a
- * descriptor from MetaTypes.Vmomi.VirtualMachine, then casts whatever comes back to the declared
+ * descriptor from VmomiSupport.MetaTypes.Vmomi.VirtualMachine, then casts whatever comes back to the declared
  * result type. Each remote call has two forms: a blocking form that returns the value, a Task or
  * nothing, and an [Async] form that takes a return handler and returns the invocation object
  * instead. Nested DynamicData classes carry the structured values, each with an ArrayObject
@@ -887,7 +887,7 @@ namespace Vmomi {
 		/// </summary>
 		[PropertyAccessor("capability")]
 		public Vmomi.Vm.Capability GetCapability() {
-			object val = InvokePropertyGet(MetaTypes.Vmomi.VirtualMachine.PropertyPath.Capability);
+			object val = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.Capability);
 			return (Vmomi.Vm.Capability) val;
 		}
 
@@ -899,7 +899,7 @@ namespace Vmomi {
 		[Async]
 		[PropertyAccessor("capability")]
 		public PropertyInvocation GetCapability(PropertyInvocationReturnHandler h) {
-			return InvokePropertyGet(h, MetaTypes.Vmomi.VirtualMachine.PropertyPath.Capability);
+			return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.Capability);
 		}
 
 		/// <summary>
@@ -908,7 +908,7 @@ namespace Vmomi {
 		[Optional()]
 		[PropertyAccessor("config")]
 		public Vmomi.Vm.ConfigInfo GetConfig() {
-			object val = InvokePropertyGet(MetaTypes.Vmomi.VirtualMachine.PropertyPath.Config);
+			object val = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.Config);
 			return (Vmomi.Vm.ConfigInfo) val;
 		}
 
@@ -916,7 +916,7 @@ namespace Vmomi {
 		[PropertyAccessor("config")]
 		[Async]
 		public PropertyInvocation GetConfig(PropertyInvocationReturnHandler h) {
-			return InvokePropertyGet(h, MetaTypes.Vmomi.VirtualMachine.PropertyPath.Config);
+			return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.Config);
 		}
 
 		/// <summary>
@@ -925,7 +925,7 @@ namespace Vmomi {
 		[PropertyAccessor("layout")]
 		[Optional()]
 		public Vmomi.Vm.FileLayout GetLayout() {
-			object val = InvokePropertyGet(MetaTypes.Vmomi.VirtualMachine.PropertyPath.Layout);
+			object val = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.Layout);
 			return (Vmomi.Vm.FileLayout) val;
 		}
 
@@ -933,7 +933,7 @@ namespace Vmomi {
 		[PropertyAccessor("layout")]
 		[Async]
 		public PropertyInvocation GetLayout(PropertyInvocationReturnHandler h) {
-			return InvokePropertyGet(h, MetaTypes.Vmomi.VirtualMachine.PropertyPath.Layout);
+			return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.Layout);
 		}
 
 		/// <summary>
@@ -942,7 +942,7 @@ namespace Vmomi {
 		[Optional()]
 		[PropertyAccessor("layoutEx")]
 		public Vmomi.Vm.FileLayoutEx GetLayoutEx() {
-			object val = InvokePropertyGet(MetaTypes.Vmomi.VirtualMachine.PropertyPath.LayoutEx);
+			object val = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.LayoutEx);
 			return (Vmomi.Vm.FileLayoutEx) val;
 		}
 
@@ -950,7 +950,7 @@ namespace Vmomi {
 		[Async]
 		[PropertyAccessor("layoutEx")]
 		public PropertyInvocation GetLayoutEx(PropertyInvocationReturnHandler h) {
-			return InvokePropertyGet(h, MetaTypes.Vmomi.VirtualMachine.PropertyPath.LayoutEx);
+			return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.LayoutEx);
 		}
 
 		/// <summary>
@@ -960,7 +960,7 @@ namespace Vmomi {
 		[Optional()]
 		[PropertyAccessor("storage")]
 		public Vmomi.Vm.StorageInfo GetStorage() {
-			object val = InvokePropertyGet(MetaTypes.Vmomi.VirtualMachine.PropertyPath.Storage);
+			object val = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.Storage);
 			return (Vmomi.Vm.StorageInfo) val;
 		}
 
@@ -968,7 +968,7 @@ namespace Vmomi {
 		[PropertyAccessor("storage")]
 		[Async]
 		public PropertyInvocation GetStorage(PropertyInvocationReturnHandler h) {
-			return InvokePropertyGet(h, MetaTypes.Vmomi.VirtualMachine.PropertyPath.Storage);
+			return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.Storage);
 		}
 
 		/// <summary>
@@ -977,14 +977,14 @@ namespace Vmomi {
 		/// </summary>
 		[PropertyAccessor("environmentBrowser")]
 		public EnvironmentBrowser GetEnvironmentBrowser() {
-			object val = InvokePropertyGet(MetaTypes.Vmomi.VirtualMachine.PropertyPath.EnvironmentBrowser);
+			object val = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.EnvironmentBrowser);
 			return (EnvironmentBrowser) val;
 		}
 
 		[Async]
 		[PropertyAccessor("environmentBrowser")]
 		public PropertyInvocation GetEnvironmentBrowser(PropertyInvocationReturnHandler h) {
-			return InvokePropertyGet(h, MetaTypes.Vmomi.VirtualMachine.PropertyPath.EnvironmentBrowser);
+			return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.EnvironmentBrowser);
 		}
 
 		/// <summary>
@@ -993,7 +993,7 @@ namespace Vmomi {
 		[PropertyAccessor("resourcePool")]
 		[Optional()]
 		public ResourcePool GetResourcePool() {
-			object val = InvokePropertyGet(MetaTypes.Vmomi.VirtualMachine.PropertyPath.ResourcePool);
+			object val = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.ResourcePool);
 			return (ResourcePool) val;
 		}
 
@@ -1001,7 +1001,7 @@ namespace Vmomi {
 		[PropertyAccessor("resourcePool")]
 		[Optional()]
 		public PropertyInvocation GetResourcePool(PropertyInvocationReturnHandler h) {
-			return InvokePropertyGet(h, MetaTypes.Vmomi.VirtualMachine.PropertyPath.ResourcePool);
+			return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.ResourcePool);
 		}
 
 		/// <summary>
@@ -1011,7 +1011,7 @@ namespace Vmomi {
 		[PropertyAccessor("parentVApp")]
 		[Optional()]
 		public ManagedEntity GetParentVApp() {
-			object val = InvokePropertyGet(MetaTypes.Vmomi.VirtualMachine.PropertyPath.ParentVApp);
+			object val = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.ParentVApp);
 			return (ManagedEntity) val;
 		}
 
@@ -1019,13 +1019,13 @@ namespace Vmomi {
 		[Async]
 		[Optional()]
 		public PropertyInvocation GetParentVApp(PropertyInvocationReturnHandler h) {
-			return InvokePropertyGet(h, MetaTypes.Vmomi.VirtualMachine.PropertyPath.ParentVApp);
+			return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.ParentVApp);
 		}
 
 		[Optional()]
 		[PropertyAccessor("resourceConfig")]
 		public ResourceConfigSpec GetResourceConfig() {
-			object val = InvokePropertyGet(MetaTypes.Vmomi.VirtualMachine.PropertyPath.ResourceConfig);
+			object val = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.ResourceConfig);
 			return (ResourceConfigSpec) val;
 		}
 
@@ -1033,7 +1033,7 @@ namespace Vmomi {
 		[Async]
 		[PropertyAccessor("resourceConfig")]
 		public PropertyInvocation GetResourceConfig(PropertyInvocationReturnHandler h) {
-			return InvokePropertyGet(h, MetaTypes.Vmomi.VirtualMachine.PropertyPath.ResourceConfig);
+			return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.ResourceConfig);
 		}
 
 		/// <summary>
@@ -1042,20 +1042,20 @@ namespace Vmomi {
 		/// </summary>
 		[PropertyAccessor("runtime")]
 		public Vmomi.Vm.RuntimeInfo GetRuntime() {
-			object val = InvokePropertyGet(MetaTypes.Vmomi.VirtualMachine.PropertyPath.Runtime);
+			object val = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.Runtime);
 			return (Vmomi.Vm.RuntimeInfo) val;
 		}
 
 		[Async]
 		[PropertyAccessor("runtime")]
 		public PropertyInvocation GetRuntime(PropertyInvocationReturnHandler h) {
-			return InvokePropertyGet(h, MetaTypes.Vmomi.VirtualMachine.PropertyPath.Runtime);
+			return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.Runtime);
 		}
 
 		[Optional()]
 		[PropertyAccessor("guest")]
 		public Vmomi.Vm.GuestInfo GetGuest() {
-			object val = InvokePropertyGet(MetaTypes.Vmomi.VirtualMachine.PropertyPath.Guest);
+			object val = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.Guest);
 			return (Vmomi.Vm.GuestInfo) val;
 		}
 
@@ -1063,7 +1063,7 @@ namespace Vmomi {
 		[Optional()]
 		[Async]
 		public PropertyInvocation GetGuest(PropertyInvocationReturnHandler h) {
-			return InvokePropertyGet(h, MetaTypes.Vmomi.VirtualMachine.PropertyPath.Guest);
+			return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.Guest);
 		}
 
 		/// <summary>
@@ -1071,14 +1071,14 @@ namespace Vmomi {
 		/// </summary>
 		[PropertyAccessor("summary")]
 		public Vmomi.Vm.Summary GetSummary() {
-			object val = InvokePropertyGet(MetaTypes.Vmomi.VirtualMachine.PropertyPath.Summary);
+			object val = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.Summary);
 			return (Vmomi.Vm.Summary) val;
 		}
 
 		[PropertyAccessor("summary")]
 		[Async]
 		public PropertyInvocation GetSummary(PropertyInvocationReturnHandler h) {
-			return InvokePropertyGet(h, MetaTypes.Vmomi.VirtualMachine.PropertyPath.Summary);
+			return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.Summary);
 		}
 
 		/// <summary>
@@ -1090,7 +1090,7 @@ namespace Vmomi {
 		[RequiresPrivilege("System.View")]
 		[Optional()]
 		public DatastoreArray GetDatastore() {
-			object val = InvokePropertyGet(MetaTypes.Vmomi.VirtualMachine.PropertyPath.Datastore);
+			object val = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.Datastore);
 			return (DatastoreArray) val;
 		}
 
@@ -1099,7 +1099,7 @@ namespace Vmomi {
 		[Optional()]
 		[Async]
 		public PropertyInvocation GetDatastore(PropertyInvocationReturnHandler h) {
-			return InvokePropertyGet(h, MetaTypes.Vmomi.VirtualMachine.PropertyPath.Datastore);
+			return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.Datastore);
 		}
 
 		/// <summary>
@@ -1110,7 +1110,7 @@ namespace Vmomi {
 		[PropertyAccessor("network")]
 		[Optional()]
 		public NetworkArray GetNetwork() {
-			object val = InvokePropertyGet(MetaTypes.Vmomi.VirtualMachine.PropertyPath.Network);
+			object val = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.Network);
 			return (NetworkArray) val;
 		}
 
@@ -1119,7 +1119,7 @@ namespace Vmomi {
 		[Optional()]
 		[RequiresPrivilege("System.View")]
 		public PropertyInvocation GetNetwork(PropertyInvocationReturnHandler h) {
-			return InvokePropertyGet(h, MetaTypes.Vmomi.VirtualMachine.PropertyPath.Network);
+			return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.Network);
 		}
 
 		/// <summary>
@@ -1128,7 +1128,7 @@ namespace Vmomi {
 		[Optional()]
 		[PropertyAccessor("snapshot")]
 		public Vmomi.Vm.SnapshotInfo GetSnapshot() {
-			object val = InvokePropertyGet(MetaTypes.Vmomi.VirtualMachine.PropertyPath.Snapshot);
+			object val = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.Snapshot);
 			return (Vmomi.Vm.SnapshotInfo) val;
 		}
 
@@ -1136,7 +1136,7 @@ namespace Vmomi {
 		[Optional()]
 		[Async]
 		public PropertyInvocation GetSnapshot(PropertyInvocationReturnHandler h) {
-			return InvokePropertyGet(h, MetaTypes.Vmomi.VirtualMachine.PropertyPath.Snapshot);
+			return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.Snapshot);
 		}
 
 		/// <summary>
@@ -1146,7 +1146,7 @@ namespace Vmomi {
 		[PropertyAccessor("rootSnapshot")]
 		[Optional()]
 		public Vmomi.Vm.SnapshotArray GetRootSnapshot() {
-			object val = InvokePropertyGet(MetaTypes.Vmomi.VirtualMachine.PropertyPath.RootSnapshot);
+			object val = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.RootSnapshot);
 			return (Vmomi.Vm.SnapshotArray) val;
 		}
 
@@ -1154,7 +1154,7 @@ namespace Vmomi {
 		[PropertyAccessor("rootSnapshot")]
 		[Async]
 		public PropertyInvocation GetRootSnapshot(PropertyInvocationReturnHandler h) {
-			return InvokePropertyGet(h, MetaTypes.Vmomi.VirtualMachine.PropertyPath.RootSnapshot);
+			return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.RootSnapshot);
 		}
 
 		/// <summary>
@@ -1163,14 +1163,14 @@ namespace Vmomi {
 		/// </summary>
 		[PropertyAccessor("guestHeartbeatStatus")]
 		public ManagedEntity.Status GetGuestHeartbeatStatus() {
-			object val = InvokePropertyGet(MetaTypes.Vmomi.VirtualMachine.PropertyPath.GuestHeartbeatStatus);
+			object val = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.GuestHeartbeatStatus);
 			return (ManagedEntity.Status) val;
 		}
 
 		[PropertyAccessor("guestHeartbeatStatus")]
 		[Async]
 		public PropertyInvocation GetGuestHeartbeatStatus(PropertyInvocationReturnHandler h) {
-			return InvokePropertyGet(h, MetaTypes.Vmomi.VirtualMachine.PropertyPath.GuestHeartbeatStatus);
+			return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PropertyPath.GuestHeartbeatStatus);
 		}
 
 		/// <summary>
@@ -1181,7 +1181,7 @@ namespace Vmomi {
 		[RequiresPrivilege("System.Read")]
 		public void RefreshStorageInfo() {
 			object[] args = new object[] { };
-			InvokeMethod(MetaTypes.Vmomi.VirtualMachine.RefreshStorageInfo, args);
+			InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.RefreshStorageInfo, args);
 		}
 
 		/// <summary>
@@ -1193,7 +1193,7 @@ namespace Vmomi {
 		[RequiresPrivilege("System.Read")]
 		public MethodInvocation RefreshStorageInfo(MethodInvocationReturnHandler h) {
 			object[] args = new object[] { };
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.RefreshStorageInfo, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.RefreshStorageInfo, args);
 		}
 
 		/// <summary>
@@ -1203,7 +1203,7 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Interact.Backup")]
 		public Vmomi.Vm.BackupAgent RetrieveBackupAgent() {
 			object[] args = new object[] { };
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.RetrieveBackupAgent, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.RetrieveBackupAgent, args);
 			return (Vmomi.Vm.BackupAgent) ret;
 		}
 
@@ -1212,7 +1212,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation RetrieveBackupAgent(MethodInvocationReturnHandler h) {
 			object[] args = new object[] { };
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.RetrieveBackupAgent, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.RetrieveBackupAgent, args);
 		}
 
 		/// <summary>
@@ -1223,7 +1223,7 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.State.CreateSnapshot")]
 		public Task CreateSnapshot(string name, [Optional()] string description, bool memory, bool quiesce) {
 			object[] args = new object[] {name, description, memory, quiesce};
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.CreateSnapshot, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.CreateSnapshot, args);
 			return (Task) ret;
 		}
 
@@ -1235,7 +1235,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation CreateSnapshot(string name, [Optional()] string description, bool memory, bool quiesce, MethodInvocationReturnHandler h) {
 			object[] args = new object[] {name, description, memory, quiesce};
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.CreateSnapshot, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.CreateSnapshot, args);
 		}
 
 		/// <summary>
@@ -1254,7 +1254,7 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.State.RevertToSnapshot")]
 		public Task RevertToCurrentSnapshot([Optional()] HostSystem host, [Optional()] Nullable<bool> suppressPowerOn) {
 			object[] args = new object[] {host, suppressPowerOn};
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.RevertToCurrentSnapshot, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.RevertToCurrentSnapshot, args);
 			return (Task) ret;
 		}
 
@@ -1272,7 +1272,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation RevertToCurrentSnapshot([Optional()] HostSystem host, [Optional()] Nullable<bool> suppressPowerOn, MethodInvocationReturnHandler h) {
 			object[] args = new object[] {host, suppressPowerOn};
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.RevertToCurrentSnapshot, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.RevertToCurrentSnapshot, args);
 		}
 
 		/// <summary>
@@ -1287,7 +1287,7 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.State.RemoveSnapshot")]
 		public Task RemoveAllSnapshots([Optional()] Nullable<bool> consolidate) {
 			object[] args = new object[] {consolidate};
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.RemoveAllSnapshots, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.RemoveAllSnapshots, args);
 			return (Task) ret;
 		}
 
@@ -1304,7 +1304,7 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.State.RemoveSnapshot")]
 		public MethodInvocation RemoveAllSnapshots([Optional()] Nullable<bool> consolidate, MethodInvocationReturnHandler h) {
 			object[] args = new object[] {consolidate};
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.RemoveAllSnapshots, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.RemoveAllSnapshots, args);
 		}
 
 		/// <summary>
@@ -1314,7 +1314,7 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.State.RemoveSnapshot")]
 		public Task ConsolidateDisks() {
 			object[] args = new object[] { };
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.ConsolidateDisks, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.ConsolidateDisks, args);
 			return (Task) ret;
 		}
 
@@ -1323,7 +1323,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation ConsolidateDisks(MethodInvocationReturnHandler h) {
 			object[] args = new object[] { };
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.ConsolidateDisks, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.ConsolidateDisks, args);
 		}
 
 		/// <summary>
@@ -1334,7 +1334,7 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.State.RemoveSnapshot")]
 		public Task EstimateStorageRequirementForConsolidate() {
 			object[] args = new object[] { };
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.EstimateStorageRequirementForConsolidate, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.EstimateStorageRequirementForConsolidate, args);
 			return (Task) ret;
 		}
 
@@ -1343,7 +1343,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation EstimateStorageRequirementForConsolidate(MethodInvocationReturnHandler h) {
 			object[] args = new object[] { };
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.EstimateStorageRequirementForConsolidate, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.EstimateStorageRequirementForConsolidate, args);
 		}
 
 		/// <summary>
@@ -1352,14 +1352,14 @@ namespace Vmomi {
 		/// </summary>
 		public Task Reconfigure(Vmomi.Vm.ConfigSpec spec) {
 			object[] args = new object[] {spec};
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.Reconfigure, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.Reconfigure, args);
 			return (Task) ret;
 		}
 
 		[Async()]
 		public MethodInvocation Reconfigure(Vmomi.Vm.ConfigSpec spec, MethodInvocationReturnHandler h) {
 			object[] args = new object[] {spec};
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.Reconfigure, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.Reconfigure, args);
 		}
 
 		/// <summary>
@@ -1368,7 +1368,7 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Config.UpgradeVirtualHardware")]
 		public Task UpgradeVirtualHardware([Optional()] string version) {
 			object[] args = new object[] {version};
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.UpgradeVirtualHardware, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.UpgradeVirtualHardware, args);
 			return (Task) ret;
 		}
 
@@ -1376,7 +1376,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation UpgradeVirtualHardware([Optional()] string version, MethodInvocationReturnHandler h) {
 			object[] args = new object[] {version};
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.UpgradeVirtualHardware, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.UpgradeVirtualHardware, args);
 		}
 
 		/// <summary>
@@ -1386,7 +1386,7 @@ namespace Vmomi {
 		[RequiresPrivilege("VApp.ExtractOvfEnvironment")]
 		public string ExtractOvfEnvironment() {
 			object[] args = new object[] { };
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.ExtractOvfEnvironment, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.ExtractOvfEnvironment, args);
 			return (string) ret;
 		}
 
@@ -1395,7 +1395,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation ExtractOvfEnvironment(MethodInvocationReturnHandler h) {
 			object[] args = new object[] { };
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.ExtractOvfEnvironment, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.ExtractOvfEnvironment, args);
 		}
 
 		/// <summary>
@@ -1404,7 +1404,7 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Interact.PowerOn")]
 		public Task PowerOn([Optional()] HostSystem host) {
 			object[] args = new object[] {host};
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.PowerOn, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PowerOn, args);
 			return (Task) ret;
 		}
 
@@ -1412,7 +1412,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation PowerOn([Optional()] HostSystem host, MethodInvocationReturnHandler h) {
 			object[] args = new object[] {host};
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.PowerOn, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PowerOn, args);
 		}
 
 		/// <summary>
@@ -1422,7 +1422,7 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Interact.PowerOff")]
 		public Task PowerOff() {
 			object[] args = new object[] { };
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.PowerOff, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PowerOff, args);
 			return (Task) ret;
 		}
 
@@ -1430,7 +1430,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation PowerOff(MethodInvocationReturnHandler h) {
 			object[] args = new object[] { };
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.PowerOff, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PowerOff, args);
 		}
 
 		/// <summary>
@@ -1440,7 +1440,7 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Interact.Suspend")]
 		public Task Suspend() {
 			object[] args = new object[] { };
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.Suspend, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.Suspend, args);
 			return (Task) ret;
 		}
 
@@ -1448,7 +1448,7 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Interact.Suspend")]
 		public MethodInvocation Suspend(MethodInvocationReturnHandler h) {
 			object[] args = new object[] { };
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.Suspend, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.Suspend, args);
 		}
 
 		/// <summary>
@@ -1458,7 +1458,7 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Interact.Reset")]
 		public Task Reset() {
 			object[] args = new object[] { };
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.Reset, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.Reset, args);
 			return (Task) ret;
 		}
 
@@ -1466,7 +1466,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation Reset(MethodInvocationReturnHandler h) {
 			object[] args = new object[] { };
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.Reset, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.Reset, args);
 		}
 
 		/// <summary>
@@ -1476,14 +1476,14 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Interact.PowerOff")]
 		public void ShutdownGuest() {
 			object[] args = new object[] { };
-			InvokeMethod(MetaTypes.Vmomi.VirtualMachine.ShutdownGuest, args);
+			InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.ShutdownGuest, args);
 		}
 
 		[RequiresPrivilege("VirtualMachine.Interact.PowerOff")]
 		[Async()]
 		public MethodInvocation ShutdownGuest(MethodInvocationReturnHandler h) {
 			object[] args = new object[] { };
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.ShutdownGuest, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.ShutdownGuest, args);
 		}
 
 		/// <summary>
@@ -1492,14 +1492,14 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Interact.Reset")]
 		public void RebootGuest() {
 			object[] args = new object[] { };
-			InvokeMethod(MetaTypes.Vmomi.VirtualMachine.RebootGuest, args);
+			InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.RebootGuest, args);
 		}
 
 		[RequiresPrivilege("VirtualMachine.Interact.Reset")]
 		[Async()]
 		public MethodInvocation RebootGuest(MethodInvocationReturnHandler h) {
 			object[] args = new object[] { };
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.RebootGuest, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.RebootGuest, args);
 		}
 
 		/// <summary>
@@ -1508,14 +1508,14 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Interact.Suspend")]
 		public void StandbyGuest() {
 			object[] args = new object[] { };
-			InvokeMethod(MetaTypes.Vmomi.VirtualMachine.StandbyGuest, args);
+			InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.StandbyGuest, args);
 		}
 
 		[Async()]
 		[RequiresPrivilege("VirtualMachine.Interact.Suspend")]
 		public MethodInvocation StandbyGuest(MethodInvocationReturnHandler h) {
 			object[] args = new object[] { };
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.StandbyGuest, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.StandbyGuest, args);
 		}
 
 		/// <summary>
@@ -1525,14 +1525,14 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Interact.AnswerQuestion")]
 		public void Answer(string questionId, string answerChoice) {
 			object[] args = new object[] {questionId, answerChoice};
-			InvokeMethod(MetaTypes.Vmomi.VirtualMachine.Answer, args);
+			InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.Answer, args);
 		}
 
 		[Async()]
 		[RequiresPrivilege("VirtualMachine.Interact.AnswerQuestion")]
 		public MethodInvocation Answer(string questionId, string answerChoice, MethodInvocationReturnHandler h) {
 			object[] args = new object[] {questionId, answerChoice};
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.Answer, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.Answer, args);
 		}
 
 		/// <summary>
@@ -1541,7 +1541,7 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Provisioning.Customize")]
 		public Task Customize(Vmomi.Vm.Customization.Specification spec) {
 			object[] args = new object[] {spec};
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.Customize, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.Customize, args);
 			return (Task) ret;
 		}
 
@@ -1549,7 +1549,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation Customize(Vmomi.Vm.Customization.Specification spec, MethodInvocationReturnHandler h) {
 			object[] args = new object[] {spec};
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.Customize, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.Customize, args);
 		}
 
 		/// <summary>
@@ -1559,14 +1559,14 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Provisioning.Customize")]
 		public void CheckCustomizationSpec(Vmomi.Vm.Customization.Specification spec) {
 			object[] args = new object[] {spec};
-			InvokeMethod(MetaTypes.Vmomi.VirtualMachine.CheckCustomizationSpec, args);
+			InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.CheckCustomizationSpec, args);
 		}
 
 		[Async()]
 		[RequiresPrivilege("VirtualMachine.Provisioning.Customize")]
 		public MethodInvocation CheckCustomizationSpec(Vmomi.Vm.Customization.Specification spec, MethodInvocationReturnHandler h) {
 			object[] args = new object[] {spec};
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.CheckCustomizationSpec, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.CheckCustomizationSpec, args);
 		}
 
 		/// <summary>
@@ -1580,7 +1580,7 @@ namespace Vmomi {
 		HostSystem host, MovePriority priority, [Optional()]
 		Nullable<PowerState> state) {
 			object[] args = new object[] {pool, host, priority, state};
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.Migrate, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.Migrate, args);
 			return (Task) ret;
 		}
 
@@ -1595,7 +1595,7 @@ namespace Vmomi {
 		HostSystem host, MovePriority priority, [Optional()]
 		Nullable<PowerState> state, MethodInvocationReturnHandler h) {
 			object[] args = new object[] {pool, host, priority, state};
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.Migrate, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.Migrate, args);
 		}
 
 		/// <summary>
@@ -1613,7 +1613,7 @@ namespace Vmomi {
 		[RequiresPrivilege("Resource.ColdMigrate")]
 		public Task Relocate(Vmomi.Vm.RelocateSpec spec, [Optional()] Nullable<MovePriority> priority) {
 			object[] args = new object[] {spec, priority};
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.Relocate, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.Relocate, args);
 			return (Task) ret;
 		}
 
@@ -1630,7 +1630,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation Relocate(Vmomi.Vm.RelocateSpec spec, [Optional()] Nullable<MovePriority> priority, MethodInvocationReturnHandler h) {
 			object[] args = new object[] {spec, priority};
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.Relocate, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.Relocate, args);
 		}
 
 		/// <summary>
@@ -1640,7 +1640,7 @@ namespace Vmomi {
 		public Task Clone([RequiresPrivilege("VirtualMachine.Inventory.CreateFromExisting")]
 		Folder folder, string name, Vmomi.Vm.CloneSpec spec) {
 			object[] args = new object[] {folder, name, spec};
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.Clone, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.Clone, args);
 			return (Task) ret;
 		}
 
@@ -1648,7 +1648,7 @@ namespace Vmomi {
 		public MethodInvocation Clone([RequiresPrivilege("VirtualMachine.Inventory.CreateFromExisting")]
 		Folder folder, string name, Vmomi.Vm.CloneSpec spec, MethodInvocationReturnHandler h) {
 			object[] args = new object[] {folder, name, spec};
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.Clone, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.Clone, args);
 		}
 
 		/// <summary>
@@ -1658,7 +1658,7 @@ namespace Vmomi {
 		[VmodlVersion("vim.version.version10")]
 		public Task CreateForkChild(string name, Vmomi.Vm.CreateChildSpec spec) {
 			object[] args = new object[] {name, spec};
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.CreateForkChild, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.CreateForkChild, args);
 			return (Task) ret;
 		}
 
@@ -1667,7 +1667,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation CreateForkChild(string name, Vmomi.Vm.CreateChildSpec spec, MethodInvocationReturnHandler h) {
 			object[] args = new object[] {name, spec};
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.CreateForkChild, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.CreateForkChild, args);
 		}
 
 		/// <summary>
@@ -1677,7 +1677,7 @@ namespace Vmomi {
 		[VmodlVersion("vim.version.version10")]
 		public Task EnableForkParent() {
 			object[] args = new object[] { };
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.EnableForkParent, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.EnableForkParent, args);
 			return (Task) ret;
 		}
 
@@ -1686,7 +1686,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation EnableForkParent(MethodInvocationReturnHandler h) {
 			object[] args = new object[] { };
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.EnableForkParent, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.EnableForkParent, args);
 		}
 
 		/// <summary>
@@ -1696,7 +1696,7 @@ namespace Vmomi {
 		[VmodlVersion("vim.version.version10")]
 		public Task DisableForkParent() {
 			object[] args = new object[] { };
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.DisableForkParent, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.DisableForkParent, args);
 			return (Task) ret;
 		}
 
@@ -1705,7 +1705,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation DisableForkParent(MethodInvocationReturnHandler h) {
 			object[] args = new object[] { };
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.DisableForkParent, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.DisableForkParent, args);
 		}
 
 		/// <summary>
@@ -1715,7 +1715,7 @@ namespace Vmomi {
 		[RequiresPrivilege("System.Read")]
 		public Task RetrieveForkChildren() {
 			object[] args = new object[] { };
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.RetrieveForkChildren, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.RetrieveForkChildren, args);
 			return (Task) ret;
 		}
 
@@ -1724,7 +1724,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation RetrieveForkChildren(MethodInvocationReturnHandler h) {
 			object[] args = new object[] { };
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.RetrieveForkChildren, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.RetrieveForkChildren, args);
 		}
 
 		/// <summary>
@@ -1734,7 +1734,7 @@ namespace Vmomi {
 		[RequiresPrivilege("System.Read")]
 		public Task RetrieveForkParent() {
 			object[] args = new object[] { };
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.RetrieveForkParent, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.RetrieveForkParent, args);
 			return (Task) ret;
 		}
 
@@ -1743,7 +1743,7 @@ namespace Vmomi {
 		[RequiresPrivilege("System.Read")]
 		public MethodInvocation RetrieveForkParent(MethodInvocationReturnHandler h) {
 			object[] args = new object[] { };
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.RetrieveForkParent, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.RetrieveForkParent, args);
 		}
 
 		/// <summary>
@@ -1753,7 +1753,7 @@ namespace Vmomi {
 		[VmodlVersion("vim.version.version5")]
 		public HttpNfcLease ExportVm() {
 			object[] args = new object[] { };
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.ExportVm, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.ExportVm, args);
 			return (HttpNfcLease) ret;
 		}
 
@@ -1762,7 +1762,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation ExportVm(MethodInvocationReturnHandler h) {
 			object[] args = new object[] { };
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.ExportVm, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.ExportVm, args);
 		}
 
 		/// <summary>
@@ -1771,14 +1771,14 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Provisioning.MarkAsTemplate")]
 		public void MarkAsTemplate() {
 			object[] args = new object[] { };
-			InvokeMethod(MetaTypes.Vmomi.VirtualMachine.MarkAsTemplate, args);
+			InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.MarkAsTemplate, args);
 		}
 
 		[RequiresPrivilege("VirtualMachine.Provisioning.MarkAsTemplate")]
 		[Async()]
 		public MethodInvocation MarkAsTemplate(MethodInvocationReturnHandler h) {
 			object[] args = new object[] { };
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.MarkAsTemplate, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.MarkAsTemplate, args);
 		}
 
 		/// <summary>
@@ -1790,7 +1790,7 @@ namespace Vmomi {
 		ResourcePool pool, [Optional()]
 		HostSystem host) {
 			object[] args = new object[] {pool, host};
-			InvokeMethod(MetaTypes.Vmomi.VirtualMachine.MarkAsVirtualMachine, args);
+			InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.MarkAsVirtualMachine, args);
 		}
 
 		[RequiresPrivilege("VirtualMachine.Provisioning.MarkAsVM")]
@@ -1799,7 +1799,7 @@ namespace Vmomi {
 		ResourcePool pool, [Optional()]
 		HostSystem host, MethodInvocationReturnHandler h) {
 			object[] args = new object[] {pool, host};
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.MarkAsVirtualMachine, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.MarkAsVirtualMachine, args);
 		}
 
 		/// <summary>
@@ -1808,14 +1808,14 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Inventory.Unregister")]
 		public void Unregister() {
 			object[] args = new object[] { };
-			InvokeMethod(MetaTypes.Vmomi.VirtualMachine.Unregister, args);
+			InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.Unregister, args);
 		}
 
 		[RequiresPrivilege("VirtualMachine.Inventory.Unregister")]
 		[Async()]
 		public MethodInvocation Unregister(MethodInvocationReturnHandler h) {
 			object[] args = new object[] { };
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.Unregister, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.Unregister, args);
 		}
 
 		/// <summary>
@@ -1824,14 +1824,14 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Config.ResetGuestInfo")]
 		public void ResetGuestInformation() {
 			object[] args = new object[] { };
-			InvokeMethod(MetaTypes.Vmomi.VirtualMachine.ResetGuestInformation, args);
+			InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.ResetGuestInformation, args);
 		}
 
 		[RequiresPrivilege("VirtualMachine.Config.ResetGuestInfo")]
 		[Async()]
 		public MethodInvocation ResetGuestInformation(MethodInvocationReturnHandler h) {
 			object[] args = new object[] { };
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.ResetGuestInformation, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.ResetGuestInformation, args);
 		}
 
 		/// <summary>
@@ -1841,14 +1841,14 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Interact.ToolsInstall")]
 		public void MountToolsInstaller() {
 			object[] args = new object[] { };
-			InvokeMethod(MetaTypes.Vmomi.VirtualMachine.MountToolsInstaller, args);
+			InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.MountToolsInstaller, args);
 		}
 
 		[Async()]
 		[RequiresPrivilege("VirtualMachine.Interact.ToolsInstall")]
 		public MethodInvocation MountToolsInstaller(MethodInvocationReturnHandler h) {
 			object[] args = new object[] { };
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.MountToolsInstaller, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.MountToolsInstaller, args);
 		}
 
 		/// <summary>
@@ -1857,14 +1857,14 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Interact.ToolsInstall")]
 		public void UnmountToolsInstaller() {
 			object[] args = new object[] { };
-			InvokeMethod(MetaTypes.Vmomi.VirtualMachine.UnmountToolsInstaller, args);
+			InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.UnmountToolsInstaller, args);
 		}
 
 		[RequiresPrivilege("VirtualMachine.Interact.ToolsInstall")]
 		[Async()]
 		public MethodInvocation UnmountToolsInstaller(MethodInvocationReturnHandler h) {
 			object[] args = new object[] { };
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.UnmountToolsInstaller, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.UnmountToolsInstaller, args);
 		}
 
 		/// <summary>
@@ -1873,7 +1873,7 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Interact.ToolsInstall")]
 		public Task UpgradeTools([Optional()] string installerOptions) {
 			object[] args = new object[] {installerOptions};
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.UpgradeTools, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.UpgradeTools, args);
 			return (Task) ret;
 		}
 
@@ -1881,7 +1881,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation UpgradeTools([Optional()] string installerOptions, MethodInvocationReturnHandler h) {
 			object[] args = new object[] {installerOptions};
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.UpgradeTools, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.UpgradeTools, args);
 		}
 
 		/// <summary>
@@ -1891,7 +1891,7 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Interact.ConsoleInteract")]
 		public MksTicket AcquireMksTicket() {
 			object[] args = new object[] { };
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.AcquireMksTicket, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.AcquireMksTicket, args);
 			return (MksTicket) ret;
 		}
 
@@ -1899,7 +1899,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation AcquireMksTicket(MethodInvocationReturnHandler h) {
 			object[] args = new object[] { };
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.AcquireMksTicket, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.AcquireMksTicket, args);
 		}
 
 		/// <summary>
@@ -1909,7 +1909,7 @@ namespace Vmomi {
 		[VmodlVersion("vim.version.version6")]
 		public Ticket AcquireTicket(string ticketType) {
 			object[] args = new object[] {ticketType};
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.AcquireTicket, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.AcquireTicket, args);
 			return (Ticket) ret;
 		}
 
@@ -1917,7 +1917,7 @@ namespace Vmomi {
 		[VmodlVersion("vim.version.version6")]
 		public MethodInvocation AcquireTicket(string ticketType, MethodInvocationReturnHandler h) {
 			object[] args = new object[] {ticketType};
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.AcquireTicket, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.AcquireTicket, args);
 		}
 
 		/// <summary>
@@ -1927,14 +1927,14 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Interact.ConsoleInteract")]
 		public void SetScreenResolution(int width, int height) {
 			object[] args = new object[] {width, height};
-			InvokeMethod(MetaTypes.Vmomi.VirtualMachine.SetScreenResolution, args);
+			InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.SetScreenResolution, args);
 		}
 
 		[Async()]
 		[RequiresPrivilege("VirtualMachine.Interact.ConsoleInteract")]
 		public MethodInvocation SetScreenResolution(int width, int height, MethodInvocationReturnHandler h) {
 			object[] args = new object[] {width, height};
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.SetScreenResolution, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.SetScreenResolution, args);
 		}
 
 		/// <summary>
@@ -1944,7 +1944,7 @@ namespace Vmomi {
 		[VmodlVersion("vim.version.version2")]
 		public void DefragmentAllDisks() {
 			object[] args = new object[] { };
-			InvokeMethod(MetaTypes.Vmomi.VirtualMachine.DefragmentAllDisks, args);
+			InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.DefragmentAllDisks, args);
 		}
 
 		[VmodlVersion("vim.version.version2")]
@@ -1952,7 +1952,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation DefragmentAllDisks(MethodInvocationReturnHandler h) {
 			object[] args = new object[] { };
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.DefragmentAllDisks, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.DefragmentAllDisks, args);
 		}
 
 		/// <summary>
@@ -1962,7 +1962,7 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Interact.CreateSecondary")]
 		public Task CreateSecondary([Optional()] HostSystem host) {
 			object[] args = new object[] {host};
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.CreateSecondary, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.CreateSecondary, args);
 			return (Task) ret;
 		}
 
@@ -1971,7 +1971,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation CreateSecondary([Optional()] HostSystem host, MethodInvocationReturnHandler h) {
 			object[] args = new object[] {host};
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.CreateSecondary, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.CreateSecondary, args);
 		}
 
 		/// <summary>
@@ -1981,7 +1981,7 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Interact.CreateSecondary")]
 		public Task CreateSecondaryEx([Optional()] HostSystem host, [Optional()] Vmomi.Vm.FaultToleranceConfigSpec spec) {
 			object[] args = new object[] {host, spec};
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.CreateSecondaryEx, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.CreateSecondaryEx, args);
 			return (Task) ret;
 		}
 
@@ -1990,7 +1990,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation CreateSecondaryEx([Optional()] HostSystem host, [Optional()] Vmomi.Vm.FaultToleranceConfigSpec spec, MethodInvocationReturnHandler h) {
 			object[] args = new object[] {host, spec};
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.CreateSecondaryEx, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.CreateSecondaryEx, args);
 		}
 
 		/// <summary>
@@ -2000,7 +2000,7 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Interact.TurnOffFaultTolerance")]
 		public Task TurnOffFaultTolerance() {
 			object[] args = new object[] { };
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.TurnOffFaultTolerance, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.TurnOffFaultTolerance, args);
 			return (Task) ret;
 		}
 
@@ -2009,7 +2009,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation TurnOffFaultTolerance(MethodInvocationReturnHandler h) {
 			object[] args = new object[] { };
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.TurnOffFaultTolerance, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.TurnOffFaultTolerance, args);
 		}
 
 		/// <summary>
@@ -2020,7 +2020,7 @@ namespace Vmomi {
 		[VmodlVersion("vim.version.version5")]
 		public Task MakePrimary(VirtualMachine vm) {
 			object[] args = new object[] {vm};
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.MakePrimary, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.MakePrimary, args);
 			return (Task) ret;
 		}
 
@@ -2029,7 +2029,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation MakePrimary(VirtualMachine vm, MethodInvocationReturnHandler h) {
 			object[] args = new object[] {vm};
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.MakePrimary, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.MakePrimary, args);
 		}
 
 		/// <summary>
@@ -2040,7 +2040,7 @@ namespace Vmomi {
 		[VmodlVersion("vim.version.version5")]
 		public Task TerminateFaultTolerantVM([Optional()] VirtualMachine vm) {
 			object[] args = new object[] {vm};
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.TerminateFaultTolerantVM, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.TerminateFaultTolerantVM, args);
 			return (Task) ret;
 		}
 
@@ -2049,7 +2049,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation TerminateFaultTolerantVM([Optional()] VirtualMachine vm, MethodInvocationReturnHandler h) {
 			object[] args = new object[] {vm};
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.TerminateFaultTolerantVM, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.TerminateFaultTolerantVM, args);
 		}
 
 		/// <summary>
@@ -2059,7 +2059,7 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Interact.DisableSecondary")]
 		public Task DisableSecondary(VirtualMachine vm) {
 			object[] args = new object[] {vm};
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.DisableSecondary, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.DisableSecondary, args);
 			return (Task) ret;
 		}
 
@@ -2068,7 +2068,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation DisableSecondary(VirtualMachine vm, MethodInvocationReturnHandler h) {
 			object[] args = new object[] {vm};
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.DisableSecondary, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.DisableSecondary, args);
 		}
 
 		/// <summary>
@@ -2078,7 +2078,7 @@ namespace Vmomi {
 		[VmodlVersion("vim.version.version5")]
 		public Task EnableSecondary(VirtualMachine vm, [Optional()] HostSystem host) {
 			object[] args = new object[] {vm, host};
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.EnableSecondary, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.EnableSecondary, args);
 			return (Task) ret;
 		}
 
@@ -2087,7 +2087,7 @@ namespace Vmomi {
 		[VmodlVersion("vim.version.version5")]
 		public MethodInvocation EnableSecondary(VirtualMachine vm, [Optional()] HostSystem host, MethodInvocationReturnHandler h) {
 			object[] args = new object[] {vm, host};
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.EnableSecondary, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.EnableSecondary, args);
 		}
 
 		/// <summary>
@@ -2098,7 +2098,7 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Interact.ConsoleInteract")]
 		public void SetDisplayTopology(DisplayTopologyArray displays) {
 			object[] args = new object[] {displays};
-			InvokeMethod(MetaTypes.Vmomi.VirtualMachine.SetDisplayTopology, args);
+			InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.SetDisplayTopology, args);
 		}
 
 		[RequiresPrivilege("VirtualMachine.Interact.ConsoleInteract")]
@@ -2106,7 +2106,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation SetDisplayTopology(DisplayTopologyArray displays, MethodInvocationReturnHandler h) {
 			object[] args = new object[] {displays};
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.SetDisplayTopology, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.SetDisplayTopology, args);
 		}
 
 		/// <summary>
@@ -2116,7 +2116,7 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Interact.Record")]
 		public Task StartRecording(string name, [Optional()] string description) {
 			object[] args = new object[] {name, description};
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.StartRecording, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.StartRecording, args);
 			return (Task) ret;
 		}
 
@@ -2125,7 +2125,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation StartRecording(string name, [Optional()] string description, MethodInvocationReturnHandler h) {
 			object[] args = new object[] {name, description};
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.StartRecording, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.StartRecording, args);
 		}
 
 		/// <summary>
@@ -2135,7 +2135,7 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Interact.Record")]
 		public Task StopRecording() {
 			object[] args = new object[] { };
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.StopRecording, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.StopRecording, args);
 			return (Task) ret;
 		}
 
@@ -2144,7 +2144,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation StopRecording(MethodInvocationReturnHandler h) {
 			object[] args = new object[] { };
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.StopRecording, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.StopRecording, args);
 		}
 
 		/// <summary>
@@ -2154,7 +2154,7 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Interact.Replay")]
 		public Task StartReplaying(Vmomi.Vm.Snapshot replaySnapshot) {
 			object[] args = new object[] {replaySnapshot};
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.StartReplaying, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.StartReplaying, args);
 			return (Task) ret;
 		}
 
@@ -2163,7 +2163,7 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Interact.Replay")]
 		public MethodInvocation StartReplaying(Vmomi.Vm.Snapshot replaySnapshot, MethodInvocationReturnHandler h) {
 			object[] args = new object[] {replaySnapshot};
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.StartReplaying, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.StartReplaying, args);
 		}
 
 		/// <summary>
@@ -2173,7 +2173,7 @@ namespace Vmomi {
 		[VmodlVersion("vim.version.version5")]
 		public Task StopReplaying() {
 			object[] args = new object[] { };
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.StopReplaying, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.StopReplaying, args);
 			return (Task) ret;
 		}
 
@@ -2182,7 +2182,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation StopReplaying(MethodInvocationReturnHandler h) {
 			object[] args = new object[] { };
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.StopReplaying, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.StopReplaying, args);
 		}
 
 		/// <summary>
@@ -2192,7 +2192,7 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Provisioning.PromoteDisks")]
 		public Task PromoteDisks(bool unlink, [Optional()] Vmomi.Vm.Device.VirtualDiskArray disks) {
 			object[] args = new object[] {unlink, disks};
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.PromoteDisks, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PromoteDisks, args);
 			return (Task) ret;
 		}
 
@@ -2201,7 +2201,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation PromoteDisks(bool unlink, [Optional()] Vmomi.Vm.Device.VirtualDiskArray disks, MethodInvocationReturnHandler h) {
 			object[] args = new object[] {unlink, disks};
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.PromoteDisks, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.PromoteDisks, args);
 		}
 
 		/// <summary>
@@ -2211,7 +2211,7 @@ namespace Vmomi {
 		[VmodlVersion("vim.version.version5")]
 		public Task CreateScreenshot() {
 			object[] args = new object[] { };
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.CreateScreenshot, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.CreateScreenshot, args);
 			return (Task) ret;
 		}
 
@@ -2220,7 +2220,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation CreateScreenshot(MethodInvocationReturnHandler h) {
 			object[] args = new object[] { };
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.CreateScreenshot, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.CreateScreenshot, args);
 		}
 
 		/// <summary>
@@ -2232,7 +2232,7 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Provisioning.DiskRandomRead")]
 		public DiskChangeInfo QueryChangedDiskAreas([Optional()] Vmomi.Vm.Snapshot snapshot, int deviceKey, long startOffset, string changeId) {
 			object[] args = new object[] {snapshot, deviceKey, startOffset, changeId};
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.QueryChangedDiskAreas, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.QueryChangedDiskAreas, args);
 			return (DiskChangeInfo) ret;
 		}
 
@@ -2241,7 +2241,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation QueryChangedDiskAreas([Optional()] Vmomi.Vm.Snapshot snapshot, int deviceKey, long startOffset, string changeId, MethodInvocationReturnHandler h) {
 			object[] args = new object[] {snapshot, deviceKey, startOffset, changeId};
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.QueryChangedDiskAreas, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.QueryChangedDiskAreas, args);
 		}
 
 		/// <summary>
@@ -2251,7 +2251,7 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Config.QueryUnownedFiles")]
 		public StringArray QueryUnownedFiles() {
 			object[] args = new object[] { };
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.QueryUnownedFiles, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.QueryUnownedFiles, args);
 			return (StringArray) ret;
 		}
 
@@ -2260,7 +2260,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation QueryUnownedFiles(MethodInvocationReturnHandler h) {
 			object[] args = new object[] { };
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.QueryUnownedFiles, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.QueryUnownedFiles, args);
 		}
 
 		/// <summary>
@@ -2270,7 +2270,7 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Config.ReloadFromPath")]
 		public Task ReloadFromPath(string configurationPath) {
 			object[] args = new object[] {configurationPath};
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.ReloadFromPath, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.ReloadFromPath, args);
 			return (Task) ret;
 		}
 
@@ -2279,7 +2279,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation ReloadFromPath(string configurationPath, MethodInvocationReturnHandler h) {
 			object[] args = new object[] {configurationPath};
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.ReloadFromPath, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.ReloadFromPath, args);
 		}
 
 		/// <summary>
@@ -2289,7 +2289,7 @@ namespace Vmomi {
 		[VmodlVersion("vim.version.version6")]
 		public MethodFaultArray QueryFaultToleranceCompatibility() {
 			object[] args = new object[] { };
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.QueryFaultToleranceCompatibility, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.QueryFaultToleranceCompatibility, args);
 			return (MethodFaultArray) ret;
 		}
 
@@ -2298,7 +2298,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation QueryFaultToleranceCompatibility(MethodInvocationReturnHandler h) {
 			object[] args = new object[] { };
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.QueryFaultToleranceCompatibility, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.QueryFaultToleranceCompatibility, args);
 		}
 
 		/// <summary>
@@ -2309,7 +2309,7 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Config.QueryFTCompatibility")]
 		public MethodFaultArray QueryFaultToleranceCompatibilityEx([Optional()] Nullable<bool> forLegacyFt) {
 			object[] args = new object[] {forLegacyFt};
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.QueryFaultToleranceCompatibilityEx, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.QueryFaultToleranceCompatibilityEx, args);
 			return (MethodFaultArray) ret;
 		}
 
@@ -2318,7 +2318,7 @@ namespace Vmomi {
 		[VmodlVersion("vim.version.version10")]
 		public MethodInvocation QueryFaultToleranceCompatibilityEx([Optional()] Nullable<bool> forLegacyFt, MethodInvocationReturnHandler h) {
 			object[] args = new object[] {forLegacyFt};
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.QueryFaultToleranceCompatibilityEx, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.QueryFaultToleranceCompatibilityEx, args);
 		}
 
 		/// <summary>
@@ -2328,7 +2328,7 @@ namespace Vmomi {
 		[RequiresPrivilege("Global.VCServer")]
 		public Task InvokeFSR() {
 			object[] args = new object[] { };
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.InvokeFSR, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.InvokeFSR, args);
 			return (Task) ret;
 		}
 
@@ -2337,7 +2337,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation InvokeFSR(MethodInvocationReturnHandler h) {
 			object[] args = new object[] { };
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.InvokeFSR, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.InvokeFSR, args);
 		}
 
 		/// <summary>
@@ -2347,7 +2347,7 @@ namespace Vmomi {
 		[VmodlVersion("vim.version.version7")]
 		public void Terminate() {
 			object[] args = new object[] { };
-			InvokeMethod(MetaTypes.Vmomi.VirtualMachine.Terminate, args);
+			InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.Terminate, args);
 		}
 
 		[VmodlVersion("vim.version.version7")]
@@ -2355,7 +2355,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation Terminate(MethodInvocationReturnHandler h) {
 			object[] args = new object[] { };
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.Terminate, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.Terminate, args);
 		}
 
 		/// <summary>
@@ -2366,7 +2366,7 @@ namespace Vmomi {
 		[RequiresPrivilege("System.View")]
 		public bool IsNativeSnapshotCapable() {
 			object[] args = new object[] { };
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.IsNativeSnapshotCapable, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.IsNativeSnapshotCapable, args);
 			return (bool) ret;
 		}
 
@@ -2375,7 +2375,7 @@ namespace Vmomi {
 		[RequiresPrivilege("System.View")]
 		public MethodInvocation IsNativeSnapshotCapable(MethodInvocationReturnHandler h) {
 			object[] args = new object[] { };
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.IsNativeSnapshotCapable, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.IsNativeSnapshotCapable, args);
 		}
 
 		/// <summary>
@@ -2385,7 +2385,7 @@ namespace Vmomi {
 		[RequiresPrivilege("Global.VCServer")]
 		public Task ConfigureQuorumFilePathPrefix(string filePathPrefix) {
 			object[] args = new object[] {filePathPrefix};
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.ConfigureQuorumFilePathPrefix, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.ConfigureQuorumFilePathPrefix, args);
 			return (Task) ret;
 		}
 
@@ -2394,7 +2394,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation ConfigureQuorumFilePathPrefix(string filePathPrefix, MethodInvocationReturnHandler h) {
 			object[] args = new object[] {filePathPrefix};
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.ConfigureQuorumFilePathPrefix, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.ConfigureQuorumFilePathPrefix, args);
 		}
 
 		/// <summary>
@@ -2404,7 +2404,7 @@ namespace Vmomi {
 		[RequiresPrivilege("Global.VCServer")]
 		public string RetrieveQuorumFilePathPrefix() {
 			object[] args = new object[] { };
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.RetrieveQuorumFilePathPrefix, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.RetrieveQuorumFilePathPrefix, args);
 			return (string) ret;
 		}
 
@@ -2413,7 +2413,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation RetrieveQuorumFilePathPrefix(MethodInvocationReturnHandler h) {
 			object[] args = new object[] { };
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.RetrieveQuorumFilePathPrefix, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.RetrieveQuorumFilePathPrefix, args);
 		}
 
 		/// <summary>
@@ -2424,7 +2424,7 @@ namespace Vmomi {
 		[RequiresPrivilege("Global.VCServer")]
 		public void InjectOvfEnvironment(string privateOvfEnv, string publicOvfEnv) {
 			object[] args = new object[] {privateOvfEnv, publicOvfEnv};
-			InvokeMethod(MetaTypes.Vmomi.VirtualMachine.InjectOvfEnvironment, args);
+			InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.InjectOvfEnvironment, args);
 		}
 
 		[VmodlVersion("vim.version.version7")]
@@ -2432,7 +2432,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation InjectOvfEnvironment(string privateOvfEnv, string publicOvfEnv, MethodInvocationReturnHandler h) {
 			object[] args = new object[] {privateOvfEnv, publicOvfEnv};
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.InjectOvfEnvironment, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.InjectOvfEnvironment, args);
 		}
 
 		/// <summary>
@@ -2442,7 +2442,7 @@ namespace Vmomi {
 		[VmodlVersion("vim.version.version8")]
 		public Task WipeDisk() {
 			object[] args = new object[] { };
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.WipeDisk, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.WipeDisk, args);
 			return (Task) ret;
 		}
 
@@ -2451,7 +2451,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation WipeDisk(MethodInvocationReturnHandler h) {
 			object[] args = new object[] { };
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.WipeDisk, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.WipeDisk, args);
 		}
 
 		/// <summary>
@@ -2461,7 +2461,7 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Interact.SESparseMaintenance")]
 		public Task ShrinkDisk([Optional()] IntArray diskIds) {
 			object[] args = new object[] {diskIds};
-			object ret = InvokeMethod(MetaTypes.Vmomi.VirtualMachine.ShrinkDisk, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.ShrinkDisk, args);
 			return (Task) ret;
 		}
 
@@ -2470,7 +2470,7 @@ namespace Vmomi {
 		[Async()]
 		public MethodInvocation ShrinkDisk([Optional()] IntArray diskIds, MethodInvocationReturnHandler h) {
 			object[] args = new object[] {diskIds};
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.ShrinkDisk, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.ShrinkDisk, args);
 		}
 
 		/// <summary>
@@ -2480,7 +2480,7 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Interact.GuestControl")]
 		public void SendNMI() {
 			object[] args = new object[] { };
-			InvokeMethod(MetaTypes.Vmomi.VirtualMachine.SendNMI, args);
+			InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VirtualMachine.SendNMI, args);
 		}
 
 		[VmodlVersion("vim.version.version10")]
@@ -2488,7 +2488,7 @@ namespace Vmomi {
 		[RequiresPrivilege("VirtualMachine.Interact.GuestControl")]
 		public MethodInvocation SendNMI(MethodInvocationReturnHandler h) {
 			object[] args = new object[] { };
-			return InvokeMethod(h, MetaTypes.Vmomi.VirtualMachine.SendNMI, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VirtualMachine.SendNMI, args);
 		}
 
 		/// <summary>

@@ -5,7 +5,7 @@
  */
 using System;
 using VI = VirtualInfrastructure;
-using VT = VirtualInfrastructure.Trace;
+using VirtualInfrastructure;
 
 namespace Vmomi {
 namespace Cluster {

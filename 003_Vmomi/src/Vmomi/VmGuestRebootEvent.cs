@@ -14,7 +14,7 @@ namespace Event
 [global::System.SerializableAttribute()]
 public class VmGuestRebootEvent : VmEvent
 {
-   public static new VmGuestRebootEvent NewInstance() { return (VmGuestRebootEvent)DataObject.New(typeof(VmGuestRebootEvent)); }
+   public static new VmGuestRebootEvent NewInstance() { return (VmGuestRebootEvent)VirtualInfrastructure.DataObject.New(typeof(VmGuestRebootEvent)); }
 }
 
 [Serializable]

@@ -18,7 +18,7 @@ public class VmGuestShutdownEvent : VmEvent
    /// Marked new, it hides the inherited NewInstance rather than overriding it, so the call must
    /// name this class to get a VmGuestShutdownEvent back.
    /// </summary>
-   public static new VmGuestShutdownEvent NewInstance() { return (VmGuestShutdownEvent)DataObject.New(typeof(VmGuestShutdownEvent)); }
+   public static new VmGuestShutdownEvent NewInstance() { return (VmGuestShutdownEvent)VirtualInfrastructure.DataObject.New(typeof(VmGuestShutdownEvent)); }
 }
 
 [Serializable]

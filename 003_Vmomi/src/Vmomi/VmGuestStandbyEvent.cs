@@ -14,7 +14,7 @@ namespace Event
 [global::System.SerializableAttribute()]
 public class VmGuestStandbyEvent : VmEvent
 {
-   public static new VmGuestStandbyEvent NewInstance() { return (VmGuestStandbyEvent)DataObject.New(typeof(VmGuestStandbyEvent)); }
+   public static new VmGuestStandbyEvent NewInstance() { return (VmGuestStandbyEvent)VirtualInfrastructure.DataObject.New(typeof(VmGuestStandbyEvent)); }
 }
 
 [Serializable]

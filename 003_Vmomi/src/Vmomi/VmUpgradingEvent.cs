@@ -14,7 +14,7 @@ namespace Event
 [global::System.SerializableAttribute()]
 public class VmUpgradingEvent : VmEvent
 {
-   public static new VmUpgradingEvent NewInstance() { return (VmUpgradingEvent)DataObject.New(typeof(VmUpgradingEvent)); }
+   public static new VmUpgradingEvent NewInstance() { return (VmUpgradingEvent)VirtualInfrastructure.DataObject.New(typeof(VmUpgradingEvent)); }
    [global::VirtualInfrastructure.FilteredAs("version")]
    public string Version { get { return mVersion; } set { mVersion = value; } }
    /// <summary>

@@ -21,7 +21,7 @@ namespace Vmomi
 			// method, because arguments are matched by position and not by name. A null
 			// downgradeFormat is placed in the array as is.
 			object[] args = {cluster, downgradeFormat};
-			object ret = InvokeMethod(MetaTypes.Vmomi.VsanUpgradeSystem.PerformUpgradePreflightCheck, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VsanUpgradeSystem.PerformUpgradePreflightCheck, args);
 			// A null result passes through this cast as null. A result of any other type throws
 			// InvalidCastException here, not inside InvokeMethod.
 			return (PreflightCheckResult)ret;
@@ -38,14 +38,14 @@ namespace Vmomi
 			// Keep this array identical in content and order to the synchronous overload so that
 			// both forms send the same request.
 			object[] args = {cluster, downgradeFormat};
-			return InvokeMethod(h, MetaTypes.Vmomi.VsanUpgradeSystem.PerformUpgradePreflightCheck, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VsanUpgradeSystem.PerformUpgradePreflightCheck, args);
 		}
 
 
 		[RequiresPrivilege("System.Read")]
 		public UpgradeStatus QueryUpgradeStatus(ClusterComputeResource cluster) {
 			object[] args = {cluster};
-			object ret = InvokeMethod(MetaTypes.Vmomi.VsanUpgradeSystem.QueryUpgradeStatus, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VsanUpgradeSystem.QueryUpgradeStatus, args);
 			return (UpgradeStatus)ret;
 		}
 
@@ -53,7 +53,7 @@ namespace Vmomi
 		[RequiresPrivilege("System.Read")]
 		public MethodInvocation QueryUpgradeStatus(ClusterComputeResource cluster, MethodInvocationReturnHandler h) {
 			object[] args = {cluster};
-			return InvokeMethod(h, MetaTypes.Vmomi.VsanUpgradeSystem.QueryUpgradeStatus, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VsanUpgradeSystem.QueryUpgradeStatus, args);
 		}
 
 
@@ -66,7 +66,7 @@ namespace Vmomi
 			// These five values are sent positionally. Reordering the method's parameters without
 			// reordering this array would silently pass flags to the wrong remote parameters.
 			object[] args = {cluster, performObjectUpgrade, downgradeFormat, allowReducedRedundancy, excludeHosts};
-			object ret = InvokeMethod(MetaTypes.Vmomi.VsanUpgradeSystem.PerformUpgrade, args);
+			object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.VsanUpgradeSystem.PerformUpgrade, args);
 			// The upgrade runs as a server-side Task. This call returns the Task to track, not the
 			// outcome of the upgrade.
 			return (Task)ret;
@@ -82,7 +82,7 @@ namespace Vmomi
 			// Must stay identical in content and order to the array in the synchronous
 			// PerformUpgrade.
 			object[] args = {cluster, performObjectUpgrade, downgradeFormat, allowReducedRedundancy, excludeHosts};
-			return InvokeMethod(h, MetaTypes.Vmomi.VsanUpgradeSystem.PerformUpgrade, args);
+			return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.VsanUpgradeSystem.PerformUpgrade, args);
 		}
 
 		/// <summary>

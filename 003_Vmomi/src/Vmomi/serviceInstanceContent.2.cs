@@ -1,6 +1,5 @@
 using System;
 using VirtualInfrastructure;
-using VirtualInfrastructure.TypeManagement;
 using VmomiSupport;
 
 namespace Vmomi {

@@ -24,7 +24,7 @@ namespace Vmomi
             // Argument order must match the method's declared parameter order, because the call is
             // sent by position.
             object[] args = new object[] { vm, diskDeviceKey, hostForAccess };
-            object ret = InvokeMethod(MetaTypes.Vmomi.NfcService.RandomAccessOpen, args);
+            object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.NfcService.RandomAccessOpen, args);
             // The cast relies on the server returning a HostServiceTicket for this method.
             return (HostServiceTicket) ret;
         }
@@ -41,7 +41,7 @@ namespace Vmomi
             MethodInvocationReturnHandler h)
         {
             object[] args = new object[] { vm, diskDeviceKey, hostForAccess };
-            return InvokeMethod(h, MetaTypes.Vmomi.NfcService.RandomAccessOpen, args);
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.NfcService.RandomAccessOpen, args);
         }
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace Vmomi
             [OptionalAttribute] HostSystem hostForAccess)
         {
             object[] args = new object[] { vm, diskDeviceKey, hostForAccess };
-            object ret = InvokeMethod(MetaTypes.Vmomi.NfcService.RandomAccessOpenReadonly, args);
+            object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.NfcService.RandomAccessOpenReadonly, args);
             return (HostServiceTicket) ret;
         }
 
@@ -66,7 +66,7 @@ namespace Vmomi
             MethodInvocationReturnHandler h)
         {
             object[] args = new object[] { vm, diskDeviceKey, hostForAccess };
-            return InvokeMethod(h, MetaTypes.Vmomi.NfcService.RandomAccessOpenReadonly, args);
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.NfcService.RandomAccessOpenReadonly, args);
         }
 
         /// <summary>
@@ -77,7 +77,7 @@ namespace Vmomi
             [OptionalAttribute] HostSystem hostForAccess)
         {
             object[] args = new object[] { vm, hostForAccess };
-            object ret = InvokeMethod(MetaTypes.Vmomi.NfcService.GetVmFiles, args);
+            object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.NfcService.GetVmFiles, args);
             return (HostServiceTicket) ret;
         }
 
@@ -88,7 +88,7 @@ namespace Vmomi
             MethodInvocationReturnHandler h)
         {
             object[] args = new object[] { vm, hostForAccess };
-            return InvokeMethod(h, MetaTypes.Vmomi.NfcService.GetVmFiles, args);
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.NfcService.GetVmFiles, args);
         }
 
         /// <summary>
@@ -100,7 +100,7 @@ namespace Vmomi
             [OptionalAttribute] HostSystem hostForAccess)
         {
             object[] args = new object[] { vm, hostForAccess };
-            object ret = InvokeMethod(MetaTypes.Vmomi.NfcService.PutVmFiles, args);
+            object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.NfcService.PutVmFiles, args);
             return (HostServiceTicket) ret;
         }
 
@@ -111,7 +111,7 @@ namespace Vmomi
             MethodInvocationReturnHandler h)
         {
             object[] args = new object[] { vm, hostForAccess };
-            return InvokeMethod(h, MetaTypes.Vmomi.NfcService.PutVmFiles, args);
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.NfcService.PutVmFiles, args);
         }
 
         /// <summary>
@@ -123,7 +123,7 @@ namespace Vmomi
             [OptionalAttribute] HostSystem hostForAccess)
         {
             object[] args = new object[] { ds, hostForAccess };
-            object ret = InvokeMethod(MetaTypes.Vmomi.NfcService.FileManagement, args);
+            object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.NfcService.FileManagement, args);
             return (HostServiceTicket) ret;
         }
 
@@ -135,7 +135,7 @@ namespace Vmomi
             MethodInvocationReturnHandler h)
         {
             object[] args = new object[] { ds, hostForAccess };
-            return InvokeMethod(h, MetaTypes.Vmomi.NfcService.FileManagement, args);
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.NfcService.FileManagement, args);
         }
 
         /// <summary>
@@ -146,7 +146,7 @@ namespace Vmomi
             [OptionalAttribute] [RequiresPrivilege("Host.Config.SystemManagement")] HostSystem hostForAccess)
         {
             object[] args = new object[] { hostForAccess };
-            object ret = InvokeMethod(MetaTypes.Vmomi.NfcService.SystemManagement, args);
+            object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.NfcService.SystemManagement, args);
             return (HostServiceTicket) ret;
         }
 
@@ -157,7 +157,7 @@ namespace Vmomi
             MethodInvocationReturnHandler h)
         {
             object[] args = new object[] { hostForAccess };
-            return InvokeMethod(h, MetaTypes.Vmomi.NfcService.SystemManagement, args);
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.NfcService.SystemManagement, args);
         }
 
 

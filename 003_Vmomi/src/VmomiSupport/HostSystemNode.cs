@@ -24,7 +24,7 @@ namespace VmomiSupport
       HostSystem.ConnectionState ConnectionState { get; set; }
       HostSystem.PowerState PowerState { get; set; }
       bool VMotionEnabled { get; set; }
-      Capability Capability { get; set; }
+      Vmomi.Host.Capability Capability { get; set; }
       bool InMaintenanceMode { get; set; }
 
       String ProductVersion { get; set; }

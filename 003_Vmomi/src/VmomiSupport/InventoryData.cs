@@ -10,7 +10,7 @@ using VirtualInfrastructure.Providers;
 
 using Vmomi;
 using Vmomi.Core;
-using Vmomi.Core.PropertyCollector;
+using static Vmomi.Core.PropertyCollector;
 
 using VmomiSupport.Providers;
 using VmomiSupport.Services;
@@ -564,7 +564,8 @@ namespace VmomiSupport
    {
       InternalError, Info, SessionInvalid, SessionRenewed, SessionTerminated,
       SessionChanged, UnhandledCallbackError, ConnectionLost, ConnectionDropped,
-      ConnectionRestored, InstanceNameChanged
+      ConnectionRestored, InstanceNameChanged,
+      ConnectionClosed = ConnectionDropped, ConnectionAborted = ConnectionLost
    }
 
    public interface ServiceEventArgsInternal
@@ -633,7 +634,7 @@ namespace VmomiSupport
    	  event NotifyChange OnCustomFieldsChange;
 
    	  IDictionary<int, Vmomi.PerformanceManager.CounterInfo> PerformanceCounters { get; set; }
-   	  PrivilegeIds PrivilegeIDs { get; }
+   	  VirtualInfrastructure.PrivilegeIds PrivilegeIDs { get; }
    	  /// <summary>
    	  /// Server time minus local time; apply it before comparing server timestamps with local clock
    	  /// values.
@@ -717,7 +718,7 @@ namespace VmomiSupport
    	  DatastoreArray Datastores { get; set; }
       bool MultipleSnapshotsSupported { get; set; }
    	  Vmomi.VirtualMachine.FaultToleranceState FaultToleranceState { get; set; }
-   	  FaultToleranceInfo FaultToleranceInfo { get; set; }
+   	  Vmomi.Vm.FaultToleranceConfigInfo FaultToleranceInfo { get; set; }
    	  bool RecordReplaySupported { get; set; }
    }
 

@@ -1,8 +1,6 @@
 using System;
 
-namespace VmomiSupport
-{
-namespace MetaTypes.Vmomi.Option {
+namespace VmomiSupport.MetaTypes.Vmomi.Option {
 /// <summary>
 /// Descriptor for the mirrored boolean option type; every instance holds a provider and a path
 /// prefix, and each property getter returns a fresh descriptor for one child field without reading
@@ -62,7 +60,7 @@ public class BoolOption : OptionType
 }
 }
 
-namespace MetaTypes.Vmomi.Option {
+namespace VmomiSupport.MetaTypes.Vmomi.Option {
 public class ChoiceOption : OptionType
 {
    public ChoiceOption(Type pt, String pp) : base(pt, pp)
@@ -109,7 +107,7 @@ public class ChoiceOption : OptionType
 }
 }
 
-namespace MetaTypes.Vmomi.Option {
+namespace VmomiSupport.MetaTypes.Vmomi.Option {
 public class FloatOption : OptionType
 {
    public FloatOption(Type pt, String pp) : base(pt, pp)
@@ -161,7 +159,7 @@ public class FloatOption : OptionType
 }
 }
 
-namespace MetaTypes.Vmomi.Option {
+namespace VmomiSupport.MetaTypes.Vmomi.Option {
 public class IntOption : OptionType
 {
    public IntOption(Type pt, String pp) : base(pt, pp)
@@ -212,7 +210,7 @@ public class IntOption : OptionType
 }
 }
 
-namespace MetaTypes.Vmomi.Option {
+namespace VmomiSupport.MetaTypes.Vmomi.Option {
 public class LongOption : OptionType
 {
    public LongOption(Type pt, String pp) : base(pt, pp)
@@ -263,7 +261,7 @@ public class LongOption : OptionType
 }
 }
 
-namespace MetaTypes.Vmomi.Profile.Host.ProfileEngine {
+namespace VmomiSupport.MetaTypes.Vmomi.Profile.Host.ProfileEngine {
 /// <summary>
 /// Descriptor for portgroup data carried in host profile engine input; Config yields a nested
 /// descriptor so deeper fields can be chained.
@@ -288,11 +286,11 @@ public class DvPortgroupInfo : DynamicData
       }
    }
 
-   public MetaTypes.Vmomi.Dvs.DistributedVirtualPortgroup.ConfigInfo Config
+   public VmomiSupport.MetaTypes.Vmomi.Dvs.DistributedVirtualPortgroup.ConfigInfo Config
    {
       get
       {
-	 return new MetaTypes.Vmomi.Dvs.DistributedVirtualPortgroup.ConfigInfo(_Provider, _Path + _Resolver + "config");
+	 return new VmomiSupport.MetaTypes.Vmomi.Dvs.DistributedVirtualPortgroup.ConfigInfo(_Provider, _Path + _Resolver + "config");
       }
    }
 
@@ -307,7 +305,7 @@ public class DvPortgroupInfo : DynamicData
 }
 }
 
-namespace MetaTypes.Vmomi.Profile.Host.ProfileEngine {
+namespace VmomiSupport.MetaTypes.Vmomi.Profile.Host.ProfileEngine {
 /// <summary>
 /// Host data handed to the profile engine. Properties that return a typed descriptor support
 /// further chaining, while those returning a plain PropertyPath with an array type stop at the
@@ -333,19 +331,19 @@ public class HostInfo : DynamicData
       }
    }
 
-   public MetaTypes.Vmomi.Host.Capability Capability
+   public VmomiSupport.MetaTypes.Vmomi.Host.Capability Capability
    {
       get
       {
-	 return new MetaTypes.Vmomi.Host.Capability(_Provider, _Path + _Resolver + "capability");
+	 return new VmomiSupport.MetaTypes.Vmomi.Host.Capability(_Provider, _Path + _Resolver + "capability");
       }
    }
 
-   public MetaTypes.Vmomi.Host.ConfigInfo Config
+   public VmomiSupport.MetaTypes.Vmomi.Host.ConfigInfo Config
    {
       get
       {
-	 return new MetaTypes.Vmomi.Host.ConfigInfo(_Provider, _Path + _Resolver + "config");
+	 return new VmomiSupport.MetaTypes.Vmomi.Host.ConfigInfo(_Provider, _Path + _Resolver + "config");
       }
    }
 
@@ -393,7 +391,7 @@ public class HostInfo : DynamicData
 }
 }
 
-namespace MetaTypes.Vmomi.Scheduler {
+namespace VmomiSupport.MetaTypes.Vmomi.Scheduler {
 /// <summary>
 /// Inherits the spec's fields from ScheduledTaskSpec and adds runtime state; a path through this
 /// descriptor can reach both.
@@ -475,11 +473,11 @@ public class ScheduledTaskInfo : ScheduledTaskSpec
       }
    }
 
-   public MethodFault Error
+   public VmomiSupport.MetaTypes.MethodFault Error
    {
       get
       {
-	 return new MethodFault(_Provider, _Path + _Resolver + "error");
+	 return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "error");
       }
    }
 
@@ -521,7 +519,7 @@ public class ScheduledTaskInfo : ScheduledTaskSpec
 }
 }
 
-namespace MetaTypes.Vmomi.StorageDrs {
+namespace VmomiSupport.MetaTypes.Vmomi.StorageDrs {
 /// <summary>
 /// Placement request for a storage pod; nested descriptors below mirror the nested data types of
 /// the same name.
@@ -612,11 +610,11 @@ public class PodSelectionSpec : DynamicData
 	 }
       }
 
-      public MetaTypes.Vmomi.Cluster.RuleInfoArray InterVmRule
+      public VmomiSupport.MetaTypes.Vmomi.Cluster.RuleInfoArray InterVmRule
       {
 	 get
 	 {
-	    return new MetaTypes.Vmomi.Cluster.RuleInfoArray(_Provider, _Path + _Resolver + "interVmRule");
+	    return new VmomiSupport.MetaTypes.Vmomi.Cluster.RuleInfoArray(_Provider, _Path + _Resolver + "interVmRule");
 	 }
       }
 
@@ -660,11 +658,11 @@ public class PodSelectionSpec : DynamicData
 	 }
       }
 
-      public MetaTypes.Vmomi.Vm.Device.VirtualDevice.BackingInfo DiskBackingInfo
+      public VmomiSupport.MetaTypes.Vmomi.Vm.Device.VirtualDevice.BackingInfo DiskBackingInfo
       {
 	 get
 	 {
-	    return new MetaTypes.Vmomi.Vm.Device.VirtualDevice.BackingInfo(_Provider, _Path + _Resolver + "diskBackingInfo");
+	    return new VmomiSupport.MetaTypes.Vmomi.Vm.Device.VirtualDevice.BackingInfo(_Provider, _Path + _Resolver + "diskBackingInfo");
 	 }
       }
 
@@ -673,7 +671,7 @@ public class PodSelectionSpec : DynamicData
 }
 }
 
-namespace MetaTypes.Vmomi.StorageDrs {
+namespace VmomiSupport.MetaTypes.Vmomi.StorageDrs {
 /// <summary>
 /// Top-level request for storage placement; its properties link VM, pod selection and clone, config
 /// or relocate specs, each of which can be chained further.
@@ -734,11 +732,11 @@ public class StoragePlacementSpec : DynamicData
       }
    }
 
-   public MetaTypes.Vmomi.Vm.CloneSpec CloneSpec
+   public VmomiSupport.MetaTypes.Vmomi.Vm.CloneSpec CloneSpec
    {
       get
       {
-	 return new MetaTypes.Vmomi.Vm.CloneSpec(_Provider, _Path + _Resolver + "cloneSpec");
+	 return new VmomiSupport.MetaTypes.Vmomi.Vm.CloneSpec(_Provider, _Path + _Resolver + "cloneSpec");
       }
    }
 
@@ -750,19 +748,19 @@ public class StoragePlacementSpec : DynamicData
       }
    }
 
-   public MetaTypes.Vmomi.Vm.ConfigSpec ConfigSpec
+   public VmomiSupport.MetaTypes.Vmomi.Vm.ConfigSpec ConfigSpec
    {
       get
       {
-	 return new MetaTypes.Vmomi.Vm.ConfigSpec(_Provider, _Path + _Resolver + "configSpec");
+	 return new VmomiSupport.MetaTypes.Vmomi.Vm.ConfigSpec(_Provider, _Path + _Resolver + "configSpec");
       }
    }
 
-   public MetaTypes.Vmomi.Vm.RelocateSpec RelocateSpec
+   public VmomiSupport.MetaTypes.Vmomi.Vm.RelocateSpec RelocateSpec
    {
       get
       {
-	 return new MetaTypes.Vmomi.Vm.RelocateSpec(_Provider, _Path + _Resolver + "relocateSpec");
+	 return new VmomiSupport.MetaTypes.Vmomi.Vm.RelocateSpec(_Provider, _Path + _Resolver + "relocateSpec");
       }
    }
 
@@ -793,11 +791,11 @@ public class StoragePlacementSpec : DynamicData
 }
 }
 
-namespace MetaTypes.Vmomi.StorageDrs {
+namespace VmomiSupport.MetaTypes.Vmomi.StorageDrs {
 /// <summary>
 /// Extends the cluster rule descriptor, so inherited rule fields and DiskId share one path root.
 /// </summary>
-public class VirtualDiskAntiAffinityRuleSpec : MetaTypes.Vmomi.Cluster.RuleInfo
+public class VirtualDiskAntiAffinityRuleSpec : VmomiSupport.MetaTypes.Vmomi.Cluster.RuleInfo
 {
    public VirtualDiskAntiAffinityRuleSpec(Type pt, String pp) : base(pt, pp)
    {}
@@ -827,7 +825,7 @@ public class VirtualDiskAntiAffinityRuleSpec : MetaTypes.Vmomi.Cluster.RuleInfo
 }
 }
 
-namespace MetaTypes.Vmomi.StorageDrs {
+namespace VmomiSupport.MetaTypes.Vmomi.StorageDrs {
 public class VirtualDiskAntiAffinityRuleSpecArray : PropertyContainer
 {
    public VirtualDiskAntiAffinityRuleSpecArray(Type pt, String pp) : base(pt, pp)
@@ -862,7 +860,7 @@ public class VirtualDiskAntiAffinityRuleSpecArray : PropertyContainer
 }
 }
 
-namespace MetaTypes.Vmomi.VApp {
+namespace VmomiSupport.MetaTypes.Vmomi.VApp {
 /// <summary>
 /// Adds vApp-specific fields on top of the inherited VM configuration fields; the spec counterpart
 /// below declares the same four.
@@ -911,18 +909,18 @@ public class VAppConfigInfo : VmConfigInfo
       }
    }
 
-   public MetaTypes.Vmomi.Ext.ManagedByInfo ManagedBy
+   public VmomiSupport.MetaTypes.Vmomi.Ext.ManagedByInfo ManagedBy
    {
       get
       {
-	 return new MetaTypes.Vmomi.Ext.ManagedByInfo(_Provider, _Path + _Resolver + "managedBy");
+	 return new VmomiSupport.MetaTypes.Vmomi.Ext.ManagedByInfo(_Provider, _Path + _Resolver + "managedBy");
       }
    }
 
 }
 }
 
-namespace MetaTypes.Vmomi.VApp {
+namespace VmomiSupport.MetaTypes.Vmomi.VApp {
 public class VAppConfigSpec : VmConfigSpec
 {
    public VAppConfigSpec(Type pt, String pp) : base(pt, pp)
@@ -967,18 +965,18 @@ public class VAppConfigSpec : VmConfigSpec
       }
    }
 
-   public MetaTypes.Vmomi.Ext.ManagedByInfo ManagedBy
+   public VmomiSupport.MetaTypes.Vmomi.Ext.ManagedByInfo ManagedBy
    {
       get
       {
-	 return new MetaTypes.Vmomi.Ext.ManagedByInfo(_Provider, _Path + _Resolver + "managedBy");
+	 return new VmomiSupport.MetaTypes.Vmomi.Ext.ManagedByInfo(_Provider, _Path + _Resolver + "managedBy");
       }
    }
 
 }
 }
 
-namespace MetaTypes.Vmomi.VApp {
+namespace VmomiSupport.MetaTypes.Vmomi.VApp {
 /// <summary>
 /// Child holds nested import specs as one array-typed path, which allows vApps to be nested
 /// recursively.
@@ -1038,7 +1036,7 @@ public class VAppImportSpec : ImportSpec
 }
 }
 
-namespace MetaTypes.Vmomi.View {
+namespace VmomiSupport.MetaTypes.Vmomi.View {
 /// <summary>
 /// Descriptor for a managed-object view; unlike the data descriptors, it also exposes method names
 /// through static fields.
@@ -1101,7 +1099,7 @@ public class ManagedObjectView : View
 }
 }
 
-namespace MetaTypes.Vmomi.View {
+namespace VmomiSupport.MetaTypes.Vmomi.View {
 public class ManagedObjectViewArray : PropertyContainer
 {
    public ManagedObjectViewArray(Type pt, String pp) : base(pt, pp)
@@ -1131,7 +1129,7 @@ public class ManagedObjectViewArray : PropertyContainer
 }
 }
 
-namespace MetaTypes.Vmomi.Vm {
+namespace VmomiSupport.MetaTypes.Vmomi.Vm {
 /// <summary>
 /// Declares no fields of its own; it exists so a path can be typed as this target kind, with fields
 /// reached through TargetInfo.
@@ -1159,7 +1157,7 @@ public class CdromInfo : TargetInfo
 }
 }
 
-namespace MetaTypes.Vmomi.Vm {
+namespace VmomiSupport.MetaTypes.Vmomi.Vm {
 /// <summary>
 /// Describes what a VM can be configured against; most device lists are typed array paths selecting
 /// whole collections.
@@ -1368,7 +1366,7 @@ public class ConfigTarget : DynamicData
 }
 }
 
-namespace MetaTypes.Vmomi.Vm {
+namespace VmomiSupport.MetaTypes.Vmomi.Vm {
 public class DiskDeviceInfo : TargetInfo
 {
    public DiskDeviceInfo(Type pt, String pp) : base(pt, pp)
@@ -1409,7 +1407,7 @@ public class DiskDeviceInfo : TargetInfo
 }
 }
 
-namespace MetaTypes.Vmomi.Vm {
+namespace VmomiSupport.MetaTypes.Vmomi.Vm {
 public class FloppyInfo : TargetInfo
 {
    public FloppyInfo(Type pt, String pp) : base(pt, pp)
@@ -1430,6 +1428,5 @@ public class FloppyInfo : TargetInfo
       }
    }
 
-}
 }
 }

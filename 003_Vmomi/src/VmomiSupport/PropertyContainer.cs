@@ -1,7 +1,7 @@
 using System;
 
 using VirtualInfrastructure;
-using VirtualInfrastructure.Utils.Diagnostics;
+using static VirtualInfrastructure.Utils.Diagnostics;
 
 namespace VmomiSupport {
    public class PropertyContainer

@@ -1,11 +1,11 @@
 using System;
 using VirtualInfrastructure;
 
-namespace Wellemex
+namespace Vmomi
 {
     /// <summary>
-    /// Despite the file name, this declares BoolPolicy in namespace Wellemex. It is a different
-    /// type from the Wellemex.Option.BoolOption used by the device option classes.
+    /// Despite the file name, this declares BoolPolicy in namespace Vmomi. It is a different
+    /// type from the Vmomi.Option.BoolOption used by the device option classes.
     /// </summary>
     [Serializable]
     [VmodlVersion("vim.version.version5")]

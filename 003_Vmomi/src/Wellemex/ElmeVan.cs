@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Net.Security;
 using VirtualInfrastructure;
 
-namespace Wellemex {
+namespace Vmomi {
     /// <summary>
     /// Typed wrapper over ArrayObject for HostSystem references. The base class holds the storage,
     /// and this class adds typed access.
@@ -48,7 +48,7 @@ namespace Wellemex {
         public void Remove(HostSystem item) { base.Remove(item); }
     }
 }
-namespace Wellemex {
+namespace Vmomi {
     /// <summary>
     /// Client-side handle for the service's root object. Each operation comes as a blocking call
     /// that returns the cast result, and as an [Async] overload that takes a return handler and
@@ -65,7 +65,7 @@ namespace Wellemex {
         public System.DateTime GetServerClock() {
             // Reads the property through its metadata path. The [RequiresPrivilege] attribute
             // above declares System.View for this read.
-            Object _result = InvokePropertyGet(WellemexSupport.MetaTypes.Wellemex.ServiceInstance.PropertyPath.ServerClock);
+            Object _result = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.ServiceInstance.PropertyPath.ServerClock);
             // A null result cannot be unboxed to DateTime, so this cast throws
             // NullReferenceException. A result of any other type throws InvalidCastException.
             return (System.DateTime) _result;
@@ -79,7 +79,7 @@ namespace Wellemex {
         public PropertyInvocation GetServerClock(PropertyInvocationReturnHandler h) {
             // The value arrives through the handler, not as a return value. The caller holds the
             // returned invocation to follow the request.
-            return InvokePropertyGet(h, WellemexSupport.MetaTypes.Wellemex.ServiceInstance.PropertyPath.ServerClock);
+            return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.ServiceInstance.PropertyPath.ServerClock);
         }
         /// <summary>
         /// Retrieve or capability property of type Capability.
@@ -87,7 +87,7 @@ namespace Wellemex {
         [RequiresPrivilege("System.View")]
         [PropertyAccessor("capability")]
         public Capability GetCapability() {
-            Object _result = InvokePropertyGet(WellemexSupport.MetaTypes.Wellemex.ServiceInstance.PropertyPath.Capability);
+            Object _result = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.ServiceInstance.PropertyPath.Capability);
             return (Capability) _result;
         }
         /// <summary>
@@ -97,7 +97,7 @@ namespace Wellemex {
         [Async]
         [PropertyAccessor("capability")]
         public PropertyInvocation GetCapability(PropertyInvocationReturnHandler h) {
-            return InvokePropertyGet(h, WellemexSupport.MetaTypes.Wellemex.ServiceInstance.PropertyPath.Capability);
+            return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.ServiceInstance.PropertyPath.Capability);
         }
         /// <summary>
         /// Retrieve or content property of type ServiceInstanceContent.
@@ -105,7 +105,7 @@ namespace Wellemex {
         [RequiresPrivilege("System.Anonymous")]
         [PropertyAccessor("content")]
         public ServiceInstanceContent GetContent() {
-            Object _result = InvokePropertyGet(WellemexSupport.MetaTypes.Wellemex.ServiceInstance.PropertyPath.Content);
+            Object _result = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.ServiceInstance.PropertyPath.Content);
             return (ServiceInstanceContent) _result;
         }
         /// <summary>
@@ -115,7 +115,7 @@ namespace Wellemex {
         [Async]
         [PropertyAccessor("content")]
         public PropertyInvocation GetContent(PropertyInvocationReturnHandler h) {
-            return InvokePropertyGet(h, WellemexSupport.MetaTypes.Wellemex.ServiceInstance.PropertyPath.Content);
+            return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.ServiceInstance.PropertyPath.Content);
         }
         /// <summary>
         /// Returns the current server time.
@@ -124,7 +124,7 @@ namespace Wellemex {
         public System.DateTime CurrentTime() {
             // An empty array, not null, is passed for a method that takes no parameters.
             Object[] _args = new Object[0];
-            Object _result = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.ServiceInstance.CurrentTime, _args);
+            Object _result = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.ServiceInstance.CurrentTime, _args);
             // This unboxes the method result. A null or non-DateTime result throws here rather
             // than yielding a default time.
             return (System.DateTime) _result;
@@ -137,7 +137,7 @@ namespace Wellemex {
         [Async]
         public MethodInvocation CurrentTime(MethodInvocationReturnHandler h) {
             Object[] _args = new Object[0];
-            return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.ServiceInstance.CurrentTime, _args);
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.ServiceInstance.CurrentTime, _args);
         }
         /// <summary>
         /// Marked System.Anonymous like the content property. The result is cast to
@@ -146,14 +146,14 @@ namespace Wellemex {
         [RequiresPrivilege("System.Anonymous")]
         public ServiceInstanceContent RetrieveContent() {
             Object[] _args = new Object[0];
-            Object _result = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.ServiceInstance.RetrieveContent, _args);
+            Object _result = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.ServiceInstance.RetrieveContent, _args);
             return (ServiceInstanceContent) _result;
         }
         [RequiresPrivilege("System.Anonymous")]
         [Async]
         public MethodInvocation RetrieveContent(MethodInvocationReturnHandler h) {
             Object[] _args = new Object[0];
-            return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.ServiceInstance.RetrieveContent, _args);
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.ServiceInstance.RetrieveContent, _args);
         }
         /// <summary>
         /// Result is cast to InternalServiceInstanceContent, a different type from
@@ -162,7 +162,7 @@ namespace Wellemex {
         [RequiresPrivilege("System.Anonymous")]
         public InternalServiceInstanceContent RetrieveInternalContent() {
             Object[] _args = new Object[0];
-            Object _result = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.ServiceInstance.RetrieveInternalContent, _args);
+            Object _result = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.ServiceInstance.RetrieveInternalContent, _args);
             return (InternalServiceInstanceContent) _result;
         }
         /// <summary>
@@ -173,21 +173,21 @@ namespace Wellemex {
         [RequiresPrivilege("System.Anonymous")]
         public MethodInvocation RetrieveInternalContent(MethodInvocationReturnHandler h) {
             Object[] _args = new Object[0];
-            return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.ServiceInstance.RetrieveInternalContent, _args);
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.ServiceInstance.RetrieveInternalContent, _args);
         }
         /// <summary>
         /// Only vm is required. A null state, testType, pool or host is passed through as an empty
         /// slot in the argument array.
         /// </summary>
         [RequiresPrivilege("System.View")]
-        public Wellemex.Event.EventArray ValidateMigration(VirtualMachineArray vm, [Optional] Nullable<VirtualMachine.PowerState> state, [Optional] VirtualInfrastructure.StringArray testType, [Optional] ResourcePool pool, [Optional] HostSystem host) {
+        public Vmomi.Event.EventArray ValidateMigration(VirtualMachineArray vm, [Optional] Nullable<VirtualMachine.PowerState> state, [Optional] VirtualInfrastructure.StringArray testType, [Optional] ResourcePool pool, [Optional] HostSystem host) {
             // The argument order must match the parameter order of the ValidateMigration method
             // descriptor: vm, state, testType, pool, host. Omitted optional values still take
             // their slot as null, so the array always has five entries. An empty state boxes to
             // null, not to a default PowerState.
             Object[] _args = new Object[] { vm, state, testType, pool, host };
-            Object _result = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.ServiceInstance.ValidateMigration, _args);
-            return (Wellemex.Event.EventArray)_result;
+            Object _result = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.ServiceInstance.ValidateMigration, _args);
+            return (Vmomi.Event.EventArray)_result;
         }
         [RequiresPrivilege("System.View")]
         [Async]
@@ -195,7 +195,7 @@ namespace Wellemex {
             // Same five-slot layout as the synchronous overload. The handler is passed separately
             // and never goes into the argument array.
             Object[] _args = new Object[] { vm, state, testType, pool, host };
-            return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.ServiceInstance.ValidateMigration, _args);
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.ServiceInstance.ValidateMigration, _args);
         }
         /// <summary>
         /// Declares a different privilege, Resource.QueryVMotion, from the System.View used by the
@@ -207,7 +207,7 @@ namespace Wellemex {
             // descriptor. An omitted compatibility list is sent as a null third slot rather than
             // being dropped.
             Object[] _args = new Object[] { vm, host, compatibility };
-            object _result = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.ServiceInstance.QueryVMotionCompatibility, _args);
+            object _result = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.ServiceInstance.QueryVMotionCompatibility, _args);
             // The unqualified name resolves to the nested
             // ServiceInstance.HostVMotionCompatibilityArray, the declared return type. A result of
             // another type throws InvalidCastException.
@@ -219,7 +219,7 @@ namespace Wellemex {
             // Same three-slot layout as the synchronous overload. The handler stays outside the
             // argument array.
             Object[] _args = new Object[] { vm, host, compatibility };
-            return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.ServiceInstance.QueryVMotionCompatibility, _args);
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.ServiceInstance.QueryVMotionCompatibility, _args);
         }
         /// <summary>
         /// Carries version2 while the class itself is marked version1.
@@ -228,7 +228,7 @@ namespace Wellemex {
         [VmodlVersion("vim.version.version2")]
         public ServiceInstance.ProductComponentInfoArray RetrieveProductComponents() {
             Object[] _args = new Object[0];
-            Object _result = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.ServiceInstance.RetrieveProductComponents, _args);
+            Object _result = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.ServiceInstance.RetrieveProductComponents, _args);
             return (ProductComponentInfoArray) _result;
         }
         [RequiresPrivilege("System.Anonymous")]
@@ -236,7 +236,7 @@ namespace Wellemex {
         [Async]
         public MethodInvocation RetrieveProductComponents(MethodInvocationReturnHandler h) {
             Object[] _args = new Object[0];
-            return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.ServiceInstance.RetrieveProductComponents, _args);
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.ServiceInstance.RetrieveProductComponents, _args);
         }
         /// <summary>
         /// Protected internal limits construction to this assembly and to subclasses, so callers
@@ -524,7 +524,7 @@ namespace Wellemex {
         public void Remove(ServiceInstance item) { base.Remove(item); }
     }
 }
-namespace Wellemex {
+namespace Vmomi {
     [Serializable]
     [VmodlVersion("vim.version.version7")]
     public class StoragePod : Folder {
@@ -537,7 +537,7 @@ namespace Wellemex {
         public StoragePod.Summary GetSummary() {
             // The path constant ends in an underscore, Summary_. It is the name used on this line
             // and differs from the nested Summary type.
-            Object _result = InvokePropertyGet(WellemexSupport.MetaTypes.Wellemex.StoragePod.PropertyPath.Summary_);
+            Object _result = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.StoragePod.PropertyPath.Summary_);
             return (StoragePod.Summary) _result;
         }
         /// <summary>
@@ -548,7 +548,7 @@ namespace Wellemex {
         [PropertyAccessor("summary")]
         [Optional]
         public PropertyInvocation GetSummary(PropertyInvocationReturnHandler h) {
-            return InvokePropertyGet(h, WellemexSupport.MetaTypes.Wellemex.StoragePod.PropertyPath.Summary_);
+            return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.StoragePod.PropertyPath.Summary_);
         }
         /// <summary>
         /// Retrieve or podStorageDrsEntry property of type PodStorageDrsEntry.
@@ -557,7 +557,7 @@ namespace Wellemex {
         [PropertyAccessor("podStorageDrsEntry")]
         [Optional]
         public StorageResourceManager.PodStorageDrsEntry GetPodStorageDrsEntry() {
-            Object _result = InvokePropertyGet(WellemexSupport.MetaTypes.Wellemex.StoragePod.PropertyPath.PodStorageDrsEntry);
+            Object _result = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.StoragePod.PropertyPath.PodStorageDrsEntry);
             // A null result casts to null. Any other type throws InvalidCastException.
             return (StorageResourceManager.PodStorageDrsEntry) _result;
         }
@@ -569,7 +569,7 @@ namespace Wellemex {
         [PropertyAccessor("podStorageDrsEntry")]
         [Optional]
         public PropertyInvocation GetPodStorageDrsEntry(PropertyInvocationReturnHandler h) {
-            return InvokePropertyGet(h, WellemexSupport.MetaTypes.Wellemex.StoragePod.PropertyPath.PodStorageDrsEntry);
+            return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.StoragePod.PropertyPath.PodStorageDrsEntry);
         }
         /// <summary>
         /// Protected internal limits construction to this assembly and to subclasses.
@@ -686,7 +686,7 @@ namespace Wellemex {
         public void Remove(StoragePod item) { base.Remove(item); }
     }
 }
-namespace Wellemex.Cluster {
+namespace Vmomi.Cluster {
     /// <summary>
     /// Rule body listing the VMs to keep on one host. It has the same shape as
     /// AntiAffinityRuleSpec, so only the runtime type tells the two rule kinds apart.
@@ -794,101 +794,6 @@ namespace Wellemex.Cluster {
         /// </summary>
         /// <param name="item">AntiAffinityRuleSpec object</param>
         public void Remove(AntiAffinityRuleSpec item) { base.Remove(item); }
-    }
-    /// <summary>
-    /// Extended cluster configuration built on ComputeResource.ConfigInfo. DasConfig and DrsConfig
-    /// have no Optional mark, unlike the remaining members.
-    /// </summary>
-    [Serializable]
-    [VmodlVersion("vim.version.version2")]
-    public class ConfigInfoEx : ComputeResource.ConfigInfo {
-        /// <summary>
-        /// All fields start as null until assigned or filled from the service.
-        /// </summary>
-        protected DasConfigInfo mDasConfig;
-        protected DasVmConfigInfoArray mDasVmConfig;
-        protected DrsConfigInfo mDrsConfig;
-        protected DrsVmConfigInfoArray mDrsVmConfig;
-        protected RuleInfoArray mRule;
-        protected DpmConfigInfo mDpmConfigInfo;
-        protected DpmHostConfigInfoArray mDpmHostConfig;
-        protected GroupInfoArray mGroup;
-
-        public static ConfigInfoEx NewInstance() {
-            return (ConfigInfoEx) DataObject.New(typeof(ConfigInfoEx));
-        }
-        /// <summary>
-        /// EvteTo HA configuration.
-        /// </summary>
-        [FilteredAs("dasConfig")]
-        public DasConfigInfo DasConfig {
-            get { return mDasConfig; }
-            set { mDasConfig = value; }
-        }
-        /// <summary>
-        /// EvteTo HA per-VM settings.
-        /// </summary>
-        [Optional]
-        [FilteredAs("dasVmConfig")]
-        public DasVmConfigInfoArray DasVmConfig {
-            get { return mDasVmConfig; }
-            set { mDasVmConfig = value; }
-        }
-        /// <summary>
-        /// DRS configuration.
-        /// </summary>
-        [FilteredAs("drsConfig")]
-        public DrsConfigInfo DrsConfig {
-            get { return mDrsConfig; }
-            set { mDrsConfig = value; }
-        }
-        /// <summary>
-        /// DRS per-virtual machine settings.
-        /// </summary>
-        [Optional]
-        [FilteredAs("drsVmConfig")]
-        public DrsVmConfigInfoArray DrsVmConfig {
-            get { return mDrsVmConfig; }
-            set { mDrsVmConfig = value; }
-        }
-        /// <summary>
-        /// Holds RuleInfo entries, so AffinityRuleSpec and AntiAffinityRuleSpec values both fit
-        /// here because they derive from RuleInfo.
-        /// </summary>
-        [FilteredAs("rule")]
-        [Optional]
-        public RuleInfoArray Rule {
-            get { return mRule; }
-            set { mRule = value; }
-        }
-        /// <summary>
-        /// DPM configuration
-        /// </summary>
-        [FilteredAs("dpmConfigInfo")]
-        [Optional]
-        public DpmConfigInfo DpmConfigInfo {
-            get { return mDpmConfigInfo; }
-            set { mDpmConfigInfo = value; }
-        }
-        /// <summary>
-        /// DPM per-host settings.
-        /// </summary>
-        [FilteredAs("dpmHostConfig")]
-        [Optional]
-        public DpmHostConfigInfoArray DpmHostConfig {
-            get { return mDpmHostConfig; }
-            set { mDpmHostConfig = value; }
-        }
-        /// <summary>
-        /// Tagged with version6 while the class is version2.
-        /// </summary>
-        [Optional]
-        [VmodlVersion("vim.version.version6")]
-        [FilteredAs("group")]
-        public GroupInfoArray Group {
-            get { return mGroup; }
-            set { mGroup = value; }
-        }
     }
     /// <summary>
     /// Typed wrapper for ConfigInfoEx values. The indexer cast throws if an element is a plain

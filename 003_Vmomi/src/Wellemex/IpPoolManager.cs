@@ -1,9 +1,9 @@
 using System;
 
 using VirtualInfrastructure;
-using WellemexSupport;
+using VmomiSupport;
 
-namespace Wellemex
+namespace Vmomi
 {
    /// Manager for IpPools.
    /// 
@@ -29,7 +29,7 @@ namespace Wellemex
              dc};
           // The remote call returns an untyped object; any fault raised by the service surfaces
           // from this call before the cast runs.
-          object result = InvokeMethod(MetaTypes.Wellemex.IpPoolManager.QueryIpPools, c);
+          object result = InvokeMethod(MetaTypes.Vmomi.IpPoolManager.QueryIpPools, c);
           // The cast assumes the metadata declares an IpPoolArray result; a different declared
           // type would throw InvalidCastException here.
           return (VApp.IpPoolArray) result;
@@ -42,7 +42,7 @@ namespace Wellemex
       public MethodInvocation QueryIpPools([RequiresPrivilege("System.Read")] Datacenter dc, MethodInvocationReturnHandler h) {
           object[] c = new object[] {
              dc};
-          return InvokeMethod(h, MetaTypes.Wellemex.IpPoolManager.QueryIpPools, c);
+          return InvokeMethod(h, MetaTypes.Vmomi.IpPoolManager.QueryIpPools, c);
       }
       /// Create a new IP pool associated with the given Datacenter.
       /// 
@@ -68,7 +68,7 @@ namespace Wellemex
           object[] c = new object[] {
              dc,
              pool};
-          object result = InvokeMethod(MetaTypes.Wellemex.IpPoolManager.CreateIpPool, c);
+          object result = InvokeMethod(MetaTypes.Vmomi.IpPoolManager.CreateIpPool, c);
           // Unboxing to int needs the returned object to be a boxed int exactly; a boxed long or
           // short would throw.
           return (int) result;
@@ -82,7 +82,7 @@ namespace Wellemex
           object[] c = new object[] {
              dc,
              pool};
-          return InvokeMethod(h, MetaTypes.Wellemex.IpPoolManager.CreateIpPool, c);
+          return InvokeMethod(h, MetaTypes.Vmomi.IpPoolManager.CreateIpPool, c);
       }
       /// Update an existing pool for this Datacenter.
       /// 
@@ -111,7 +111,7 @@ namespace Wellemex
              dc,
              pool};
           // No result is read, so success is signalled only by the call returning without a fault.
-          InvokeMethod(MetaTypes.Wellemex.IpPoolManager.UpdateIpPool, c);
+          InvokeMethod(MetaTypes.Vmomi.IpPoolManager.UpdateIpPool, c);
       }
       /// <summary>
       /// Callback form of UpdateIpPool; completion and any fault are reported through the handler.
@@ -121,7 +121,7 @@ namespace Wellemex
           object[] c = new object[] {
              dc,
              pool};
-          return InvokeMethod(h, MetaTypes.Wellemex.IpPoolManager.UpdateIpPool, c);
+          return InvokeMethod(h, MetaTypes.Vmomi.IpPoolManager.UpdateIpPool, c);
       }
       /// Destroy an existing pool.
       /// 
@@ -152,7 +152,7 @@ namespace Wellemex
              force};
           // The caller has no default for force; passing false lets the service refuse a pool that
           // is still in use.
-          InvokeMethod(MetaTypes.Wellemex.IpPoolManager.DestroyIpPool, c);
+          InvokeMethod(MetaTypes.Vmomi.IpPoolManager.DestroyIpPool, c);
       }
       /// <summary>
       /// Callback form of DestroyIpPool with the same positional argument order.
@@ -163,7 +163,7 @@ namespace Wellemex
              dc,
              id,
              force};
-          return InvokeMethod(h, MetaTypes.Wellemex.IpPoolManager.DestroyIpPool, c);
+          return InvokeMethod(h, MetaTypes.Vmomi.IpPoolManager.DestroyIpPool, c);
       }
 
       // constructor

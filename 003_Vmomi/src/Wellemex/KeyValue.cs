@@ -2,7 +2,7 @@ using System;
 
 using VirtualInfrastructure;
 
-namespace Wellemex
+namespace Vmomi
 {
    /// Extensible key-value pair metadata.
    /// 

@@ -2,7 +2,7 @@ using System;
 
 using VirtualInfrastructure;
 
-namespace Wellemex
+namespace Vmomi
 {
    /// This managed object gives the interface to get the inventory of the
    ///    datastores to the host agent only.

@@ -1,9 +1,9 @@
 using System;
 
 using VirtualInfrastructure;
-using WellemexSupport;
+using VmomiSupport;
 
-namespace Wellemex
+namespace Vmomi
 {
    /// A managed object to work with VirtualCenter license data
    /// 
@@ -24,7 +24,7 @@ namespace Wellemex
       public LicenseDataManager.EntityLicenseDataArray GetEntityLicenseData() {
           // Reads the entityLicenseData property rather than calling a method;
           // QueryEntityLicenseData is the method form for the same data.
-          object result = InvokePropertyGet(MetaTypes.Wellemex.LicenseDataManager.PropertyPath.EntityLicenseData_);
+          object result = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.LicenseDataManager.PropertyPath.EntityLicenseData_);
           // The cast assumes the property value is an EntityLicenseDataArray.
           return (LicenseDataManager.EntityLicenseDataArray) result;
       }
@@ -34,7 +34,7 @@ namespace Wellemex
       public PropertyInvocation GetEntityLicenseData(PropertyInvocationReturnHandler h) {
          // Callback form of the property read; the value is delivered to the
          // PropertyInvocationReturnHandler.
-         return InvokePropertyGet(h, MetaTypes.Wellemex.LicenseDataManager.PropertyPath.EntityLicenseData_);
+         return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.LicenseDataManager.PropertyPath.EntityLicenseData_);
       }
       /// Get a map of LicenseData accessible to the client, keyed by EntityLicenseDataKey.
       /// 
@@ -51,7 +51,7 @@ namespace Wellemex
           // The method takes no arguments, but an empty array is still passed so InvokeMethod gets
           // a non-null argument list.
           object[] c = new object[0];
-          object result = InvokeMethod(MetaTypes.Wellemex.LicenseDataManager.QueryEntityLicenseData, c);
+          object result = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.LicenseDataManager.QueryEntityLicenseData, c);
           return (LicenseDataManager.EntityLicenseDataArray) result;
       }
       [RequiresPrivilege("System.View")]
@@ -59,7 +59,7 @@ namespace Wellemex
       public MethodInvocation QueryEntityLicenseData(MethodInvocationReturnHandler h) {
           // Same empty argument list as the blocking form.
           object[] c = new object[0];
-          return InvokeMethod(h, MetaTypes.Wellemex.LicenseDataManager.QueryEntityLicenseData, c);
+          return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.LicenseDataManager.QueryEntityLicenseData, c);
       }
       /// Retrieve license data associated with an existing entity, optionally
       ///    taking inheritance into account.
@@ -90,7 +90,7 @@ namespace Wellemex
           object[] c = new object[] {
              entity,
              queryParents};
-          object result = InvokeMethod(MetaTypes.Wellemex.LicenseDataManager.QueryAssociatedLicenseData, c);
+          object result = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.LicenseDataManager.QueryAssociatedLicenseData, c);
           // The cast assumes a LicenseData result as declared in the metadata.
           return (LicenseDataManager.LicenseData) result;
       }
@@ -100,7 +100,7 @@ namespace Wellemex
           object[] c = new object[] {
              entity,
              queryParents};
-          return InvokeMethod(h, MetaTypes.Wellemex.LicenseDataManager.QueryAssociatedLicenseData, c);
+          return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.LicenseDataManager.QueryAssociatedLicenseData, c);
       }
       /// Update license data associated with an existing entity, overriding previous
       ///    data if any.
@@ -125,7 +125,7 @@ namespace Wellemex
              entity,
              licenseData};
           // With no result to read, success is only the absence of a fault.
-          InvokeMethod(MetaTypes.Wellemex.LicenseDataManager.UpdateAssociatedLicenseData, c);
+          InvokeMethod(VmomiSupport.MetaTypes.Vmomi.LicenseDataManager.UpdateAssociatedLicenseData, c);
       }
       [RequiresPrivilege("Global.Licenses")]
       [Async]
@@ -135,7 +135,7 @@ namespace Wellemex
           object[] c = new object[] {
              entity,
              licenseData};
-          return InvokeMethod(h, MetaTypes.Wellemex.LicenseDataManager.UpdateAssociatedLicenseData, c);
+          return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.LicenseDataManager.UpdateAssociatedLicenseData, c);
       }
       /// Apply license data associated with the given entity to the entity and all
       ///    its children.
@@ -157,14 +157,14 @@ namespace Wellemex
           // to the entity and its children.
           object[] c = new object[] {
              entity};
-          InvokeMethod(MetaTypes.Wellemex.LicenseDataManager.ApplyAssociatedLicenseData, c);
+          InvokeMethod(VmomiSupport.MetaTypes.Vmomi.LicenseDataManager.ApplyAssociatedLicenseData, c);
       }
       [RequiresPrivilege("Global.Licenses")]
       [Async]
       public MethodInvocation ApplyAssociatedLicenseData(ManagedEntity entity, MethodInvocationReturnHandler h) {
           object[] c = new object[] {
              entity};
-          return InvokeMethod(h, MetaTypes.Wellemex.LicenseDataManager.ApplyAssociatedLicenseData, c);
+          return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.LicenseDataManager.ApplyAssociatedLicenseData, c);
       }
 
       // constructor

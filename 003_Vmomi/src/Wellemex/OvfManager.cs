@@ -1,6 +1,6 @@
-namespace Wellemex {
+namespace Vmomi {
 using VirtualInfrastructure;
-using WellemexSupport;
+using VmomiSupport;
 using System;
 using System.Xml.Serialization;
 
@@ -28,7 +28,7 @@ public class OvfManager : ManagedObject {
    host, 
    vhp, 
        };
-       Object result = InvokeMethod(MetaTypes.Wellemex.OvfManager.ValidateHost, t);
+       Object result = InvokeMethod(MetaTypes.Vmomi.OvfManager.ValidateHost, t);
        // A null return passes through the cast as null. Any other runtime type throws
        // InvalidCastException here, inside this method.
        return (ValidateHostResult) result;
@@ -53,7 +53,7 @@ public class OvfManager : ManagedObject {
        };
        // Returns the MethodInvocation right away; completion is reported through h, not through
        // this return value.
-       return InvokeMethod(h, MetaTypes.Wellemex.OvfManager.ValidateHost, t);
+       return InvokeMethod(h, MetaTypes.Vmomi.OvfManager.ValidateHost, t);
    }
 
    /**
@@ -67,7 +67,7 @@ public class OvfManager : ManagedObject {
           ovfDescriptor, 
    pdp, 
        };
-       Object result = InvokeMethod(MetaTypes.Wellemex.OvfManager.ParseDescriptor, t);
+       Object result = InvokeMethod(MetaTypes.Vmomi.OvfManager.ParseDescriptor, t);
        return (ParseDescriptorResult) result;
    }
 
@@ -86,7 +86,7 @@ public class OvfManager : ManagedObject {
           ovfDescriptor, 
    pdp, 
        };
-       return InvokeMethod(h, MetaTypes.Wellemex.OvfManager.ParseDescriptor, t);
+       return InvokeMethod(h, MetaTypes.Vmomi.OvfManager.ParseDescriptor, t);
    }
 
    /**
@@ -103,7 +103,7 @@ public class OvfManager : ManagedObject {
    datastore, 
    cisp, 
        };
-       Object result = InvokeMethod(MetaTypes.Wellemex.OvfManager.CreateImportSpec, t);
+       Object result = InvokeMethod(MetaTypes.Vmomi.OvfManager.CreateImportSpec, t);
        return (CreateImportSpecResult) result;
    }
 
@@ -125,7 +125,7 @@ public class OvfManager : ManagedObject {
    datastore, 
    cisp, 
        };
-       return InvokeMethod(h, MetaTypes.Wellemex.OvfManager.CreateImportSpec, t);
+       return InvokeMethod(h, MetaTypes.Vmomi.OvfManager.CreateImportSpec, t);
    }
 
    /**
@@ -139,7 +139,7 @@ public class OvfManager : ManagedObject {
           obj, 
    cdp, 
        };
-       Object result = InvokeMethod(MetaTypes.Wellemex.OvfManager.CreateDescriptor, t);
+       Object result = InvokeMethod(MetaTypes.Vmomi.OvfManager.CreateDescriptor, t);
        return (CreateDescriptorResult) result;
    }
 
@@ -159,7 +159,7 @@ public class OvfManager : ManagedObject {
           obj, 
    cdp, 
        };
-       return InvokeMethod(h, MetaTypes.Wellemex.OvfManager.CreateDescriptor, t);
+       return InvokeMethod(h, MetaTypes.Vmomi.OvfManager.CreateDescriptor, t);
    }
 
    /**
@@ -176,7 +176,7 @@ public class OvfManager : ManagedObject {
    httpHeaders, 
    sslThumbprint, 
        };
-       Object result = InvokeMethod(MetaTypes.Wellemex.OvfManager.ParseDescriptorAtUrl, t);
+       Object result = InvokeMethod(MetaTypes.Vmomi.OvfManager.ParseDescriptorAtUrl, t);
        // This blocking call yields a Task rather than a ParseDescriptorResult, so the cast is to
        // Task. This method requires System.Read, not the System.View used by the other descriptor
        // calls.
@@ -200,7 +200,7 @@ public class OvfManager : ManagedObject {
    httpHeaders, 
    sslThumbprint, 
        };
-       return InvokeMethod(h, MetaTypes.Wellemex.OvfManager.ParseDescriptorAtUrl, t);
+       return InvokeMethod(h, MetaTypes.Vmomi.OvfManager.ParseDescriptorAtUrl, t);
    }
 
    /**
@@ -222,7 +222,7 @@ public class OvfManager : ManagedObject {
    sslThumbprint, 
        };
        // The blocking import returns a Task, not an import result type.
-       Object result = InvokeMethod(MetaTypes.Wellemex.OvfManager.ImportOvfAtUrl, t);
+       Object result = InvokeMethod(MetaTypes.Vmomi.OvfManager.ImportOvfAtUrl, t);
        return (Task) result;
    }
 
@@ -246,7 +246,7 @@ public class OvfManager : ManagedObject {
    httpHeaders, 
    sslThumbprint, 
        };
-       return InvokeMethod(h, MetaTypes.Wellemex.OvfManager.ImportOvfAtUrl, t);
+       return InvokeMethod(h, MetaTypes.Vmomi.OvfManager.ImportOvfAtUrl, t);
    }
 
    /**
@@ -263,7 +263,7 @@ public class OvfManager : ManagedObject {
    httpHeaders, 
    sslThumbprint, 
        };
-       Object result = InvokeMethod(MetaTypes.Wellemex.OvfManager.ExportOvfToUrl, t);
+       Object result = InvokeMethod(MetaTypes.Vmomi.OvfManager.ExportOvfToUrl, t);
        return (Task) result;
    }
 
@@ -284,7 +284,7 @@ public class OvfManager : ManagedObject {
    httpHeaders, 
    sslThumbprint, 
        };
-       return InvokeMethod(h, MetaTypes.Wellemex.OvfManager.ExportOvfToUrl, t);
+       return InvokeMethod(h, MetaTypes.Vmomi.OvfManager.ExportOvfToUrl, t);
    }
 
 
@@ -743,8 +743,8 @@ public class ParseDescriptorResult : DynamicData {
     protected NetworkInfoArray mNetwork;
     protected StringArray mIpAllocationScheme;
     protected StringArray mIpProtocols;
-    protected Wellemex.VApp.PropertyInfoArray mProperty;
-    protected Wellemex.VApp.ProductInfo mProductInfo;
+    protected Vmomi.VApp.PropertyInfoArray mProperty;
+    protected Vmomi.VApp.ProductInfo mProductInfo;
     protected String mAnnotation = "";
     protected System.Nullable<long> mApproximateDownloadSize = null;
     protected System.Nullable<long> mApproximateFlatDeploymentSize = null;
@@ -809,7 +809,7 @@ public class ParseDescriptorResult : DynamicData {
 
     [FilteredAs("property")]
     [ Optional]
-    public Wellemex.VApp.PropertyInfoArray Property {
+    public Vmomi.VApp.PropertyInfoArray Property {
 	  get {
 	      return mProperty;
 	  }
@@ -820,7 +820,7 @@ public class ParseDescriptorResult : DynamicData {
 
     [FilteredAs("productInfo")]
     [ Optional]
-    public Wellemex.VApp.ProductInfo ProductInfo {
+    public Vmomi.VApp.ProductInfo ProductInfo {
 	  get {
 	      return mProductInfo;
 	  }

@@ -1,14 +1,14 @@
 using System;
-using Wellemex;
+using Vmomi;
 
-namespace Wellemex {
+namespace Vmomi {
    /// <remarks/>
    [System.SerializableAttribute()]
    [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version7")]
    public class HbrManager : VirtualInfrastructure.ManagedObject {
       /// <remarks/>
       [VirtualInfrastructure.RequiresPrivilegeAttribute("Host.Hbr.HbrManagement")]
-      public Task EnableReplication([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.Hbr.ConfigureReplication")] VirtualMachine vm, Wellemex.Vm.ReplicationConfigSpec replicationSpec) {
+      public Task EnableReplication([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.Hbr.ConfigureReplication")] VirtualMachine vm, Vmomi.Vm.ReplicationConfigSpec replicationSpec) {
          // The order of the param slots must match the order of the parameters declared for this
          // operation in the method metadata, so vm goes first and replicationSpec second.
          object[] param = new object[2];
@@ -16,13 +16,13 @@ namespace Wellemex {
          param[1] = replicationSpec;
          // This blocks until the service replies. The returned Task is a handle on the server-side
          // job, so the replication change may still be running when this method returns.
-         object result__ = this.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.HbrManager.EnableReplication, param);
+         object result__ = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.HbrManager.EnableReplication, param);
          return ((Task)result__);
       }
       /// <remarks/>
       [VirtualInfrastructure.AsyncAttribute()]
       [VirtualInfrastructure.RequiresPrivilegeAttribute("Host.Hbr.HbrManagement")]
-      public VirtualInfrastructure.MethodInvocation EnableReplication([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.Hbr.ConfigureReplication")] VirtualMachine vm, Wellemex.Vm.ReplicationConfigSpec replicationSpec, VirtualInfrastructure.MethodInvocationReturnHandler h) {
+      public VirtualInfrastructure.MethodInvocation EnableReplication([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.Hbr.ConfigureReplication")] VirtualMachine vm, Vmomi.Vm.ReplicationConfigSpec replicationSpec, VirtualInfrastructure.MethodInvocationReturnHandler h) {
          // The overload that takes a handler sends the same two-slot payload as the blocking form,
          // and h gets the outcome instead of the caller.
          object[] param = new object[2];
@@ -30,7 +30,7 @@ namespace Wellemex {
          param[1] = replicationSpec;
          // The MethodInvocation comes back at once. The Task result is delivered to h, not to the
          // code that called this method.
-         return this.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.HbrManager.EnableReplication, param);
+         return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.HbrManager.EnableReplication, param);
       }
       /// <remarks/>
       [VirtualInfrastructure.RequiresPrivilegeAttribute("Host.Hbr.HbrManagement")]
@@ -38,7 +38,7 @@ namespace Wellemex {
          // This takes only the vm, so no replication spec is sent when replication is turned off.
          object[] param = new object[1];
          param[0] = vm;
-         object result__ = this.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.HbrManager.DisableReplication, param);
+         object result__ = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.HbrManager.DisableReplication, param);
          return ((Task)result__);
       }
       /// <remarks/>
@@ -47,36 +47,36 @@ namespace Wellemex {
       public VirtualInfrastructure.MethodInvocation DisableReplication([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.Hbr.ConfigureReplication")] VirtualMachine vm, VirtualInfrastructure.MethodInvocationReturnHandler h) {
          object[] param = new object[1];
          param[0] = vm;
-         return this.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.HbrManager.DisableReplication, param);
+         return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.HbrManager.DisableReplication, param);
       }
       /// <remarks/>
       [VirtualInfrastructure.RequiresPrivilegeAttribute("Host.Hbr.HbrManagement")]
-      public Task ReconfigureReplication([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.Hbr.ConfigureReplication")] VirtualMachine vm, Wellemex.Vm.ReplicationConfigSpec replicationSpec) {
+      public Task ReconfigureReplication([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.Hbr.ConfigureReplication")] VirtualMachine vm, Vmomi.Vm.ReplicationConfigSpec replicationSpec) {
          // A reconfigure sends the whole spec, in the same slot layout as EnableReplication.
          object[] param = new object[2];
          param[0] = vm;
          param[1] = replicationSpec;
-         object result__ = this.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.HbrManager.ReconfigureReplication, param);
+         object result__ = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.HbrManager.ReconfigureReplication, param);
          return ((Task)result__);
       }
       /// <remarks/>
       [VirtualInfrastructure.RequiresPrivilegeAttribute("Host.Hbr.HbrManagement")]
       [VirtualInfrastructure.AsyncAttribute()]
-      public VirtualInfrastructure.MethodInvocation ReconfigureReplication([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.Hbr.ConfigureReplication")] VirtualMachine vm, Wellemex.Vm.ReplicationConfigSpec replicationSpec, VirtualInfrastructure.MethodInvocationReturnHandler h) {
+      public VirtualInfrastructure.MethodInvocation ReconfigureReplication([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.Hbr.ConfigureReplication")] VirtualMachine vm, Vmomi.Vm.ReplicationConfigSpec replicationSpec, VirtualInfrastructure.MethodInvocationReturnHandler h) {
          object[] param = new object[2];
          param[0] = vm;
          param[1] = replicationSpec;
-         return this.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.HbrManager.ReconfigureReplication, param);
+         return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.HbrManager.ReconfigureReplication, param);
       }
       /// <remarks/>
       [VirtualInfrastructure.RequiresPrivilegeAttribute("Host.Hbr.HbrManagement")]
-      public Wellemex.Vm.ReplicationConfigSpec RetrieveReplicationConfig([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.Hbr.ConfigureReplication")] VirtualMachine vm) {
+      public Vmomi.Vm.ReplicationConfigSpec RetrieveReplicationConfig([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.Hbr.ConfigureReplication")] VirtualMachine vm) {
          object[] param = new object[1];
          param[0] = vm;
          // The reply is cast straight to ReplicationConfigSpec. Any other runtime type would throw
          // InvalidCastException here.
-         object result__ = this.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.HbrManager.RetrieveReplicationConfig, param);
-         return ((Wellemex.Vm.ReplicationConfigSpec)result__);
+         object result__ = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.HbrManager.RetrieveReplicationConfig, param);
+         return ((Vmomi.Vm.ReplicationConfigSpec)result__);
       }
       /// <remarks/>
       [VirtualInfrastructure.RequiresPrivilegeAttribute("Host.Hbr.HbrManagement")]
@@ -84,7 +84,7 @@ namespace Wellemex {
       public VirtualInfrastructure.MethodInvocation RetrieveReplicationConfig([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.Hbr.ConfigureReplication")] VirtualMachine vm, VirtualInfrastructure.MethodInvocationReturnHandler h) {
          object[] param = new object[1];
          param[0] = vm;
-         return this.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.HbrManager.RetrieveReplicationConfig, param);
+         return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.HbrManager.RetrieveReplicationConfig, param);
       }
       /// <remarks/>
       [VirtualInfrastructure.RequiresPrivilegeAttribute("Host.Hbr.HbrManagement")]
@@ -93,7 +93,7 @@ namespace Wellemex {
          param[0] = vm;
          // Pause and resume use the same single-slot payload. Which one runs depends only on the
          // metadata entry passed in.
-         object result__ = this.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.HbrManager.PauseReplication, param);
+         object result__ = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.HbrManager.PauseReplication, param);
          return ((Task)result__);
       }
       /// <remarks/>
@@ -102,14 +102,14 @@ namespace Wellemex {
       public VirtualInfrastructure.MethodInvocation PauseReplication([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.Hbr.ConfigureReplication")] VirtualMachine vm, VirtualInfrastructure.MethodInvocationReturnHandler h) {
          object[] param = new object[1];
          param[0] = vm;
-         return this.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.HbrManager.PauseReplication, param);
+         return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.HbrManager.PauseReplication, param);
       }
       /// <remarks/>
       [VirtualInfrastructure.RequiresPrivilegeAttribute("Host.Hbr.HbrManagement")]
       public Task ResumeReplication([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.Hbr.ConfigureReplication")] VirtualMachine vm) {
          object[] param = new object[1];
          param[0] = vm;
-         object result__ = this.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.HbrManager.ResumeReplication, param);
+         object result__ = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.HbrManager.ResumeReplication, param);
          return ((Task)result__);
       }
       /// <remarks/>
@@ -118,7 +118,7 @@ namespace Wellemex {
       public VirtualInfrastructure.MethodInvocation ResumeReplication([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.Hbr.ConfigureReplication")] VirtualMachine vm, VirtualInfrastructure.MethodInvocationReturnHandler h) {
          object[] param = new object[1];
          param[0] = vm;
-         return this.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.HbrManager.ResumeReplication, param);
+         return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.HbrManager.ResumeReplication, param);
       }
       /// <remarks/>
       [VirtualInfrastructure.RequiresPrivilegeAttribute("Host.Hbr.HbrManagement")]
@@ -127,7 +127,7 @@ namespace Wellemex {
          // ConfigureReplication like the calls above.
          object[] param = new object[1];
          param[0] = vm;
-         object result__ = this.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.HbrManager.FullSync, param);
+         object result__ = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.HbrManager.FullSync, param);
          return ((Task)result__);
       }
       /// <remarks/>
@@ -136,7 +136,7 @@ namespace Wellemex {
       public VirtualInfrastructure.MethodInvocation FullSync([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.Hbr.ReplicaManagement")] VirtualMachine vm, VirtualInfrastructure.MethodInvocationReturnHandler h) {
          object[] param = new object[1];
          param[0] = vm;
-         return this.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.HbrManager.FullSync, param);
+         return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.HbrManager.FullSync, param);
       }
       /// <remarks/>
       [VirtualInfrastructure.RequiresPrivilegeAttribute("Host.Hbr.HbrManagement")]
@@ -146,7 +146,7 @@ namespace Wellemex {
          object[] param = new object[2];
          param[0] = vm;
          param[1] = imageId;
-         object result__ = this.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.HbrManager.CreateInstance, param);
+         object result__ = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.HbrManager.CreateInstance, param);
          return ((Task)result__);
       }
       /// <remarks/>
@@ -156,7 +156,7 @@ namespace Wellemex {
          object[] param = new object[2];
          param[0] = vm;
          param[1] = imageId;
-         return this.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.HbrManager.CreateInstance, param);
+         return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.HbrManager.CreateInstance, param);
       }
       /// <remarks/>
       [VirtualInfrastructure.RequiresPrivilegeAttribute("Host.Hbr.HbrManagement")]
@@ -164,7 +164,7 @@ namespace Wellemex {
          object[] param = new object[2];
          param[0] = vm;
          param[1] = imageId;
-         object result__ = this.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.HbrManager.StartOfflineInstance, param);
+         object result__ = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.HbrManager.StartOfflineInstance, param);
          return ((Task)result__);
       }
       /// <remarks/>
@@ -174,7 +174,7 @@ namespace Wellemex {
          object[] param = new object[2];
          param[0] = vm;
          param[1] = imageId;
-         return this.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.HbrManager.StartOfflineInstance, param);
+         return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.HbrManager.StartOfflineInstance, param);
       }
       /// <remarks/>
       [VirtualInfrastructure.RequiresPrivilegeAttribute("Host.Hbr.HbrManagement")]
@@ -185,7 +185,7 @@ namespace Wellemex {
          param[0] = vm;
          param[1] = imageId;
          // The result of InvokeMethod is thrown away because the operation has no return value.
-         this.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.HbrManager.StopOfflineInstance, param);
+         this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.HbrManager.StopOfflineInstance, param);
       }
       /// <remarks/>
       [VirtualInfrastructure.RequiresPrivilegeAttribute("Host.Hbr.HbrManagement")]
@@ -194,7 +194,7 @@ namespace Wellemex {
          object[] param = new object[2];
          param[0] = vm;
          param[1] = imageId;
-         return this.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.HbrManager.StopOfflineInstance, param);
+         return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.HbrManager.StopOfflineInstance, param);
       }
       /// <remarks/>
       [VirtualInfrastructure.RequiresPrivilegeAttribute("Host.Hbr.HbrManagement")]
@@ -202,7 +202,7 @@ namespace Wellemex {
          object[] param = new object[1];
          param[0] = vm;
          // Querying state needs the MonitorReplication privilege on vm, not a configure privilege.
-         object result__ = this.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.HbrManager.QueryReplicationState, param);
+         object result__ = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.HbrManager.QueryReplicationState, param);
          return ((HbrManager.ReplicationVmInfo)result__);
       }
       /// <remarks/>
@@ -211,7 +211,7 @@ namespace Wellemex {
       public VirtualInfrastructure.MethodInvocation QueryReplicationState([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.Hbr.MonitorReplication")] VirtualMachine vm, VirtualInfrastructure.MethodInvocationReturnHandler h) {
          object[] param = new object[1];
          param[0] = vm;
-         return this.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.HbrManager.QueryReplicationState, param);
+         return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.HbrManager.QueryReplicationState, param);
       }
       /// <remarks/>
       protected internal HbrManager() {
@@ -304,7 +304,7 @@ namespace Wellemex {
                return new StateArray(rhs);
             }
             /// <remarks/>
-            public new Wellemex.HbrManager.ReplicationVmInfo.State this[int index] {
+            public new Vmomi.HbrManager.ReplicationVmInfo.State this[int index] {
                get {
                   // Elements are stored as object, so reading one unboxes it to State. A stored
                   // element of any other type throws InvalidCastException.
@@ -430,7 +430,7 @@ namespace Wellemex {
                return new ProgressInfoArray(rhs);
             }
             /// <remarks/>
-            public new Wellemex.HbrManager.ReplicationVmInfo.ProgressInfo this[int index] {
+            public new Vmomi.HbrManager.ReplicationVmInfo.ProgressInfo this[int index] {
                get {
                   return ((HbrManager.ReplicationVmInfo.ProgressInfo)(this.GetElement(index)));
                }
@@ -485,7 +485,7 @@ namespace Wellemex {
             return new ReplicationVmInfoArray(rhs);
          }
          /// <remarks/>
-         public new Wellemex.HbrManager.ReplicationVmInfo this[int index] {
+         public new Vmomi.HbrManager.ReplicationVmInfo this[int index] {
             get {
                // The indexer hides the base one, so reading through a base-typed reference returns
                // an uncast object.
@@ -525,7 +525,7 @@ namespace Wellemex {
          return new HbrManagerArray(rhs);
       }
       /// <remarks/>
-      public new Wellemex.HbrManager this[int index] {
+      public new Vmomi.HbrManager this[int index] {
          get {
             return ((HbrManager)(this.GetElement(index)));
          }
@@ -552,21 +552,21 @@ namespace Wellemex {
       public object GetFilter() {
          // The filter comes back as a plain object, and its concrete type depends on the kind of
          // collector.
-         object result__ = this.InvokePropertyGet(WellemexSupport.MetaTypes.Wellemex.HistoryCollector.PropertyPath.Filter);
+         object result__ = this.InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.HistoryCollector.PropertyPath.Filter);
          return result__;
       }
       /// <remarks/>
       [VirtualInfrastructure.AsyncAttribute()]
       [VirtualInfrastructure.PropertyAccessorAttribute("filter")]
       public VirtualInfrastructure.PropertyInvocation GetFilter(VirtualInfrastructure.PropertyInvocationReturnHandler h) {
-         return this.InvokePropertyGet(h, WellemexSupport.MetaTypes.Wellemex.HistoryCollector.PropertyPath.Filter);
+         return this.InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.HistoryCollector.PropertyPath.Filter);
       }
       /// <remarks/>
       public void SetLatestPageSize(int maxCount) {
          object[] param = new object[1];
          // maxCount is boxed into the single param slot.
          param[0] = maxCount;
-         this.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.HistoryCollector.SetLatestPageSize, param);
+         this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.HistoryCollector.SetLatestPageSize, param);
       }
       /// <remarks/>
       [VirtualInfrastructure.AsyncAttribute()]
@@ -575,43 +575,43 @@ namespace Wellemex {
          param[0] = maxCount;
          // The collector's page size is updated only when this call completes, which h is told
          // about.
-         return this.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.HistoryCollector.SetLatestPageSize, param);
+         return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.HistoryCollector.SetLatestPageSize, param);
       }
       /// <remarks/>
       public void Rewind() {
          object[] param = new object[0];
          // An empty param array still has to be passed for operations that take no arguments.
-         this.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.HistoryCollector.Rewind, param);
+         this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.HistoryCollector.Rewind, param);
       }
       /// <remarks/>
       [VirtualInfrastructure.AsyncAttribute()]
       public VirtualInfrastructure.MethodInvocation Rewind(VirtualInfrastructure.MethodInvocationReturnHandler h) {
          object[] param = new object[0];
-         return this.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.HistoryCollector.Rewind, param);
+         return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.HistoryCollector.Rewind, param);
       }
       /// <remarks/>
       public void Reset() {
          object[] param = new object[0];
-         this.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.HistoryCollector.Reset, param);
+         this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.HistoryCollector.Reset, param);
       }
       /// <remarks/>
       [VirtualInfrastructure.AsyncAttribute()]
       public VirtualInfrastructure.MethodInvocation Reset(VirtualInfrastructure.MethodInvocationReturnHandler h) {
          object[] param = new object[0];
-         return this.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.HistoryCollector.Reset, param);
+         return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.HistoryCollector.Reset, param);
       }
       /// <remarks/>
       public void Remove() {
          object[] param = new object[0];
          // After a successful Remove, further calls on this collector are made on a server object
          // that was asked to be removed.
-         this.InvokeMethod(WellemexSupport.MetaTypes.Wellemex.HistoryCollector.Remove, param);
+         this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.HistoryCollector.Remove, param);
       }
       /// <remarks/>
       [VirtualInfrastructure.AsyncAttribute()]
       public VirtualInfrastructure.MethodInvocation Remove(VirtualInfrastructure.MethodInvocationReturnHandler h) {
          object[] param = new object[0];
-         return this.InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.HistoryCollector.Remove, param);
+         return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.HistoryCollector.Remove, param);
       }
       /// <remarks/>
       protected internal HistoryCollector() {
@@ -636,7 +636,7 @@ namespace Wellemex {
          return new HistoryCollectorArray(rhs);
       }
       /// <remarks/>
-      public new Wellemex.HistoryCollector this[int index] {
+      public new Vmomi.HistoryCollector this[int index] {
          get {
             return ((HistoryCollector)(this.GetElement(index)));
          }

@@ -1,7 +1,7 @@
 using System;
-using Wellemex;
+using Vmomi;
 
-namespace Wellemex {
+namespace Vmomi {
    /// <remarks/>
    [System.SerializableAttribute()]
    [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version1")]
@@ -114,7 +114,7 @@ namespace Wellemex {
          return new HostServiceTicketArray(rhs);
       }
       /// <remarks/>
-      public new Wellemex.HostServiceTicket this[int index] {
+      public new Vmomi.HostServiceTicket this[int index] {
          get {
             return ((HostServiceTicket)(this.GetElement(index)));
          }

@@ -1,8 +1,8 @@
-namespace Wellemex
+namespace Vmomi
 {
     using System;
     using VirtualInfrastructure;
-    using WellemexSupport;
+    using VmomiSupport;
 
     [Serializable]
     public class IoFilterManagerArray : ArrayObject
@@ -259,27 +259,27 @@ namespace Wellemex
 
         [RequiresPrivilege("Global.VCServer")]
         public StringArray FetchRelocatedMACAddress() => 
-            ((StringArray) base.InvokeMethod(MetaTypes.Wellemex.NetworkManager.FetchRelocatedMACAddress, new object[0]));
+            ((StringArray) base.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.NetworkManager.FetchRelocatedMACAddress, new object[0]));
 
         [RequiresPrivilege("Global.VCServer"), Async]
         public MethodInvocation FetchRelocatedMACAddress(MethodInvocationReturnHandler h) => 
-            base.InvokeMethod(h, MetaTypes.Wellemex.NetworkManager.FetchRelocatedMACAddress, new object[0]);
+            base.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.NetworkManager.FetchRelocatedMACAddress, new object[0]);
 
         [RequiresPrivilege("Global.VCServer")]
         public StringArray CheckIfMACAddressInUse(StringArray macAddress) => 
-            ((StringArray) base.InvokeMethod(MetaTypes.Wellemex.NetworkManager.CheckIfMACAddressInUse, new object[] { macAddress }));
+            ((StringArray) base.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.NetworkManager.CheckIfMACAddressInUse, new object[] { macAddress }));
 
         [RequiresPrivilege("Global.VCServer"), Async]
         public MethodInvocation CheckIfMACAddressInUse(StringArray macAddress, MethodInvocationReturnHandler h) => 
-            base.InvokeMethod(h, MetaTypes.Wellemex.NetworkManager.CheckIfMACAddressInUse, new object[] { macAddress });
+            base.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.NetworkManager.CheckIfMACAddressInUse, new object[] { macAddress });
 
         [RequiresPrivilege("Global.VCServer")]
         public StringArray ReclaimMAC(ServiceLocatorArray locator) => 
-            ((StringArray) base.InvokeMethod(MetaTypes.Wellemex.NetworkManager.ReclaimMAC, new object[] { locator }));
+            ((StringArray) base.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.NetworkManager.ReclaimMAC, new object[] { locator }));
 
         [RequiresPrivilege("Global.VCServer"), Async]
         public MethodInvocation ReclaimMAC(ServiceLocatorArray locator, MethodInvocationReturnHandler h) => 
-            base.InvokeMethod(h, MetaTypes.Wellemex.NetworkManager.ReclaimMAC, new object[] { locator });
+            base.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.NetworkManager.ReclaimMAC, new object[] { locator });
     }
 
     [Serializable]
@@ -331,11 +331,11 @@ namespace Wellemex
         /// </summary>
         [RequiresPrivilege("Global.VCServer")]
         public long LookupVmOverheadMemory(VirtualMachine vm, HostSystem host) => 
-            ((long) base.InvokeMethod(MetaTypes.Wellemex.OverheadMemoryManager.LookupVmOverheadMemory, new object[] { vm, host }));
+            ((long) base.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.OverheadMemoryManager.LookupVmOverheadMemory, new object[] { vm, host }));
 
         [RequiresPrivilege("Global.VCServer"), Async]
         public MethodInvocation LookupVmOverheadMemory(VirtualMachine vm, HostSystem host, MethodInvocationReturnHandler h) => 
-            base.InvokeMethod(h, MetaTypes.Wellemex.OverheadMemoryManager.LookupVmOverheadMemory, new object[] { vm, host });
+            base.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.OverheadMemoryManager.LookupVmOverheadMemory, new object[] { vm, host });
     }
 
     [Serializable]
@@ -382,27 +382,27 @@ namespace Wellemex
 
         [RequiresPrivilege("System.Read")]
         public Binary DownloadScript() => 
-            ((Binary) base.InvokeMethod(MetaTypes.Wellemex.OverheadService.DownloadScript, new object[0]));
+            ((Binary) base.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.OverheadService.DownloadScript, new object[0]));
 
         [RequiresPrivilege("System.Read"), Async]
         public MethodInvocation DownloadScript(MethodInvocationReturnHandler h) => 
-            base.InvokeMethod(h, MetaTypes.Wellemex.OverheadService.DownloadScript, new object[0]);
+            base.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.OverheadService.DownloadScript, new object[0]);
 
         [RequiresPrivilege("System.Read")]
         public Binary DownloadHostConfig() => 
-            ((Binary) base.InvokeMethod(MetaTypes.Wellemex.OverheadService.DownloadHostConfig, new object[0]));
+            ((Binary) base.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.OverheadService.DownloadHostConfig, new object[0]));
 
         [RequiresPrivilege("System.Read"), Async]
         public MethodInvocation DownloadHostConfig(MethodInvocationReturnHandler h) => 
-            base.InvokeMethod(h, MetaTypes.Wellemex.OverheadService.DownloadHostConfig, new object[0]);
+            base.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.OverheadService.DownloadHostConfig, new object[0]);
 
         [RequiresPrivilege("System.Read")]
         public Binary DownloadVMXConfig(VirtualMachine vm) => 
-            ((Binary) base.InvokeMethod(MetaTypes.Wellemex.OverheadService.DownloadVMXConfig, new object[] { vm }));
+            ((Binary) base.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.OverheadService.DownloadVMXConfig, new object[] { vm }));
 
         [RequiresPrivilege("System.Read"), Async]
         public MethodInvocation DownloadVMXConfig(VirtualMachine vm, MethodInvocationReturnHandler h) => 
-            base.InvokeMethod(h, MetaTypes.Wellemex.OverheadService.DownloadVMXConfig, new object[] { vm });
+            base.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.OverheadService.DownloadVMXConfig, new object[] { vm });
     }
 
     [Serializable]

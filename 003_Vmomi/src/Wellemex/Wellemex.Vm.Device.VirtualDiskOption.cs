@@ -1,4 +1,4 @@
-namespace Wellemex {
+namespace Vmomi {
    namespace Vm {
       namespace Device {
          /// <summary>
@@ -6,7 +6,7 @@ namespace Wellemex {
          /// </summary>
          [System.Serializable]
          [VirtualInfrastructure.VmodlVersion("vim.version.version1")]
-         public class VirtualDiskOption : Wellemex.Vm.Device.VirtualDeviceOption {
+         public class VirtualDiskOption : Vmomi.Vm.Device.VirtualDeviceOption {
             /// <summary>
             /// <para>How virtual disks are written to.</para>
             /// </summary>
@@ -131,15 +131,15 @@ namespace Wellemex {
                /// holds a value, false by default, so an unset Growable can't be told apart from
                /// false.
                /// </summary>
-               protected Wellemex.Option.ChoiceOption mDiskModes;
-               protected Wellemex.Option.BoolOption mSplit;
-               protected Wellemex.Option.BoolOption mWriteThrough;
+               protected Vmomi.Option.ChoiceOption mDiskModes;
+               protected Vmomi.Option.BoolOption mSplit;
+               protected Vmomi.Option.BoolOption mWriteThrough;
                protected bool mGrowable;
                /// <summary>
                /// <para>Possible virtual disk access modes via ESX Server.</para>
                /// </summary>
                [VirtualInfrastructure.FilteredAs("diskModes")]
-               public Wellemex.Option.ChoiceOption DiskModes {
+               public Vmomi.Option.ChoiceOption DiskModes {
                    set { mDiskModes = value; }
                    get { return mDiskModes; }
                }
@@ -148,7 +148,7 @@ namespace Wellemex {
                /// disks.</para>
                /// </summary>
                [VirtualInfrastructure.FilteredAs("split")]
-               public Wellemex.Option.BoolOption Split {
+               public Vmomi.Option.BoolOption Split {
                    set { mSplit = value; }
                    get { return mSplit; }
                }
@@ -157,7 +157,7 @@ namespace Wellemex {
                /// host.</para>
                /// </summary>
                [VirtualInfrastructure.FilteredAs("writeThrough")]
-               public Wellemex.Option.BoolOption WriteThrough {
+               public Vmomi.Option.BoolOption WriteThrough {
                    set { mWriteThrough = value; }
                    get { return mWriteThrough; }
                }
@@ -227,9 +227,9 @@ namespace Wellemex {
                /// The ChoiceOption and BoolOption fields can be null. The three bool fields default
                /// to false.
                /// </summary>
-               protected Wellemex.Option.ChoiceOption mDiskMode;
-               protected Wellemex.Option.BoolOption mSplit;
-               protected Wellemex.Option.BoolOption mWriteThrough;
+               protected Vmomi.Option.ChoiceOption mDiskMode;
+               protected Vmomi.Option.BoolOption mSplit;
+               protected Vmomi.Option.BoolOption mWriteThrough;
                protected bool mGrowable;
                protected bool mHotGrowable;
                protected bool mUuid;
@@ -237,7 +237,7 @@ namespace Wellemex {
                /// <para>Possible virtual disk access modes via ESX Server.</para>
                /// </summary>
                [VirtualInfrastructure.FilteredAs("diskMode")]
-               public Wellemex.Option.ChoiceOption DiskMode {
+               public Vmomi.Option.ChoiceOption DiskMode {
                    set { mDiskMode = value; }
                    get { return mDiskMode; }
                }
@@ -246,7 +246,7 @@ namespace Wellemex {
                /// disks.</para>
                /// </summary>
                [VirtualInfrastructure.FilteredAs("split")]
-               public Wellemex.Option.BoolOption Split {
+               public Vmomi.Option.BoolOption Split {
                    set { mSplit = value; }
                    get { return mSplit; }
                }
@@ -255,7 +255,7 @@ namespace Wellemex {
                /// host.</para>
                /// </summary>
                [VirtualInfrastructure.FilteredAs("writeThrough")]
-               public Wellemex.Option.BoolOption WriteThrough {
+               public Vmomi.Option.BoolOption WriteThrough {
                    set { mWriteThrough = value; }
                    get { return mWriteThrough; }
                }
@@ -335,15 +335,15 @@ namespace Wellemex {
                public static FlatVer1BackingOption NewInstance() {
                   return (FlatVer1BackingOption)VirtualInfrastructure.DataObject.New(typeof(FlatVer1BackingOption));
                }
-               protected Wellemex.Option.ChoiceOption mDiskMode;
-               protected Wellemex.Option.BoolOption mSplit;
-               protected Wellemex.Option.BoolOption mWriteThrough;
+               protected Vmomi.Option.ChoiceOption mDiskMode;
+               protected Vmomi.Option.BoolOption mSplit;
+               protected Vmomi.Option.BoolOption mWriteThrough;
                protected bool mGrowable;
                /// <summary>
                /// <para>Possible virtual disk access modes via ESX Server.</para>
                /// </summary>
                [VirtualInfrastructure.FilteredAs("diskMode")]
-               public Wellemex.Option.ChoiceOption DiskMode {
+               public Vmomi.Option.ChoiceOption DiskMode {
                    set { mDiskMode = value; }
                    get { return mDiskMode; }
                }
@@ -352,7 +352,7 @@ namespace Wellemex {
                /// disks.</para>
                /// </summary>
                [VirtualInfrastructure.FilteredAs("split")]
-               public Wellemex.Option.BoolOption Split {
+               public Vmomi.Option.BoolOption Split {
                    set { mSplit = value; }
                    get { return mSplit; }
                }
@@ -361,7 +361,7 @@ namespace Wellemex {
                /// host.</para>
                /// </summary>
                [VirtualInfrastructure.FilteredAs("writeThrough")]
-               public Wellemex.Option.BoolOption WriteThrough {
+               public Vmomi.Option.BoolOption WriteThrough {
                    set { mWriteThrough = value; }
                    get { return mWriteThrough; }
                }
@@ -415,9 +415,9 @@ namespace Wellemex {
                public static FlatVer2BackingOption NewInstance() {
                   return (FlatVer2BackingOption)VirtualInfrastructure.DataObject.New(typeof(FlatVer2BackingOption));
                }
-               protected Wellemex.Option.ChoiceOption mDiskMode;
-               protected Wellemex.Option.BoolOption mSplit;
-               protected Wellemex.Option.BoolOption mWriteThrough;
+               protected Vmomi.Option.ChoiceOption mDiskMode;
+               protected Vmomi.Option.BoolOption mSplit;
+               protected Vmomi.Option.BoolOption mWriteThrough;
                protected bool mGrowable;
                protected bool mHotGrowable;
                protected bool mUuid;
@@ -425,14 +425,14 @@ namespace Wellemex {
                /// These later members are reference-typed and stay null when they weren't supplied.
                /// Check them for null before reading Value-like members.
                /// </summary>
-               protected Wellemex.Option.BoolOption mThinProvisioned;
-               protected Wellemex.Option.BoolOption mEagerlyScrub;
-               protected Wellemex.Option.ChoiceOption mDeltaDiskFormat;
+               protected Vmomi.Option.BoolOption mThinProvisioned;
+               protected Vmomi.Option.BoolOption mEagerlyScrub;
+               protected Vmomi.Option.ChoiceOption mDeltaDiskFormat;
                /// <summary>
                /// <para>Possible virtual disk access modes via ESX Server.</para>
                /// </summary>
                [VirtualInfrastructure.FilteredAs("diskMode")]
-               public Wellemex.Option.ChoiceOption DiskMode {
+               public Vmomi.Option.ChoiceOption DiskMode {
                    set { mDiskMode = value; }
                    get { return mDiskMode; }
                }
@@ -441,7 +441,7 @@ namespace Wellemex {
                /// disks.</para>
                /// </summary>
                [VirtualInfrastructure.FilteredAs("split")]
-               public Wellemex.Option.BoolOption Split {
+               public Vmomi.Option.BoolOption Split {
                    set { mSplit = value; }
                    get { return mSplit; }
                }
@@ -450,7 +450,7 @@ namespace Wellemex {
                /// host.</para>
                /// </summary>
                [VirtualInfrastructure.FilteredAs("writeThrough")]
-               public Wellemex.Option.BoolOption WriteThrough {
+               public Vmomi.Option.BoolOption WriteThrough {
                    set { mWriteThrough = value; }
                    get { return mWriteThrough; }
                }
@@ -486,7 +486,7 @@ namespace Wellemex {
                /// </summary>
                [VirtualInfrastructure.VmodlVersion("vim.version.version5")]
                [VirtualInfrastructure.FilteredAs("thinProvisioned")]
-               public Wellemex.Option.BoolOption ThinProvisioned {
+               public Vmomi.Option.BoolOption ThinProvisioned {
                    set { mThinProvisioned = value; }
                    get { return mThinProvisioned; }
                }
@@ -496,7 +496,7 @@ namespace Wellemex {
                /// </summary>
                [VirtualInfrastructure.FilteredAs("eagerlyScrub")]
                [VirtualInfrastructure.VmodlVersion("vim.version.version5")]
-               public Wellemex.Option.BoolOption EagerlyScrub {
+               public Vmomi.Option.BoolOption EagerlyScrub {
                    set { mEagerlyScrub = value; }
                    get { return mEagerlyScrub; }
                }
@@ -506,7 +506,7 @@ namespace Wellemex {
                /// </summary>
                [VirtualInfrastructure.VmodlVersion("vim.version.version7")]
                [VirtualInfrastructure.FilteredAs("deltaDiskFormat")]
-               public Wellemex.Option.ChoiceOption DeltaDiskFormat {
+               public Vmomi.Option.ChoiceOption DeltaDiskFormat {
                    set { mDeltaDiskFormat = value; }
                    get { return mDeltaDiskFormat; }
                }
@@ -557,10 +557,10 @@ namespace Wellemex {
                /// The filter name below is spelled out in the attribute and won't follow if this
                /// property is renamed.
                /// </summary>
-               protected Wellemex.Option.ChoiceOption mDescriptorFileNameExtensions;
+               protected Vmomi.Option.ChoiceOption mDescriptorFileNameExtensions;
                protected bool mUuid;
                [VirtualInfrastructure.FilteredAs("descriptorFileNameExtensions")]
-               public Wellemex.Option.ChoiceOption DescriptorFileNameExtensions {
+               public Vmomi.Option.ChoiceOption DescriptorFileNameExtensions {
                    set { mDescriptorFileNameExtensions = value; }
                    get { return mDescriptorFileNameExtensions; }
                }
@@ -611,7 +611,7 @@ namespace Wellemex {
             /// </summary>
             [System.Serializable]
             [VirtualInfrastructure.VmodlVersion("vim.version.version1")]
-            public class PartitionedRawDiskVer2BackingOption : Wellemex.Vm.Device.VirtualDiskOption.RawDiskVer2BackingOption {
+            public class PartitionedRawDiskVer2BackingOption : Vmomi.Vm.Device.VirtualDiskOption.RawDiskVer2BackingOption {
                /// <summary>
                /// This class adds no members. It reuses every option of RawDiskVer2BackingOption,
                /// and this NewInstance hides the base one so the factory builds the derived type.
@@ -668,9 +668,9 @@ namespace Wellemex {
                public static RawDiskMappingVer1BackingOption NewInstance() {
                   return (RawDiskMappingVer1BackingOption)VirtualInfrastructure.DataObject.New(typeof(RawDiskMappingVer1BackingOption));
                }
-               protected Wellemex.Option.ChoiceOption mDescriptorFileNameExtensions;
-               protected Wellemex.Option.ChoiceOption mCompatibilityMode;
-               protected Wellemex.Option.ChoiceOption mDiskMode;
+               protected Vmomi.Option.ChoiceOption mDescriptorFileNameExtensions;
+               protected Vmomi.Option.ChoiceOption mCompatibilityMode;
+               protected Vmomi.Option.ChoiceOption mDiskMode;
                protected bool mUuid;
                /// <summary>
                /// This is the only DescriptorFileNameExtensions marked Optional. The same property
@@ -678,7 +678,7 @@ namespace Wellemex {
                /// </summary>
                [VirtualInfrastructure.Optional()]
                [VirtualInfrastructure.FilteredAs("descriptorFileNameExtensions")]
-               public Wellemex.Option.ChoiceOption DescriptorFileNameExtensions {
+               public Vmomi.Option.ChoiceOption DescriptorFileNameExtensions {
                    set { mDescriptorFileNameExtensions = value; }
                    get { return mDescriptorFileNameExtensions; }
                }
@@ -687,12 +687,12 @@ namespace Wellemex {
                /// option holds them as a ChoiceOption, not as enum values.
                /// </summary>
                [VirtualInfrastructure.FilteredAs("compatibilityMode")]
-               public Wellemex.Option.ChoiceOption CompatibilityMode {
+               public Vmomi.Option.ChoiceOption CompatibilityMode {
                    set { mCompatibilityMode = value; }
                    get { return mCompatibilityMode; }
                }
                [VirtualInfrastructure.FilteredAs("diskMode")]
-               public Wellemex.Option.ChoiceOption DiskMode {
+               public Vmomi.Option.ChoiceOption DiskMode {
                    set { mDiskMode = value; }
                    get { return mDiskMode; }
                }
@@ -738,7 +738,7 @@ namespace Wellemex {
             /// The capacity is in kilobytes. For example, a 1 GB limit is 1,048,576 KB, and 2 TB is
             /// 2,147,483,648 KB, which is beyond int range, hence a long option.
             /// </summary>
-            protected Wellemex.Option.LongOption mCapacityInKB;
+            protected Vmomi.Option.LongOption mCapacityInKB;
             /// <summary>
             /// This field is tagged version6 on its property and stays null for data from earlier
             /// versions.
@@ -752,7 +752,7 @@ namespace Wellemex {
                return (VirtualDiskOption)VirtualInfrastructure.DataObject.New(typeof(VirtualDiskOption));
             }
             [VirtualInfrastructure.FilteredAs("capacityInKB")]
-            public Wellemex.Option.LongOption CapacityInKB {
+            public Vmomi.Option.LongOption CapacityInKB {
                 set { mCapacityInKB = value; }
                 get { return mCapacityInKB; }
             }
@@ -788,20 +788,20 @@ namespace Wellemex {
                // Each conversion builds a new wrapper around the given array.
                return new VirtualDiskOptionArray(rhs);
             }
-            public Wellemex.Vm.Device.VirtualDiskOption this[int index] {
+            public Vmomi.Vm.Device.VirtualDiskOption this[int index] {
                // The cast throws if an element of another type was added through the base class. A
                // derived option type passes the cast.
-               get                   { return (Wellemex.Vm.Device.VirtualDiskOption)GetElement(index); }
+               get                   { return (Vmomi.Vm.Device.VirtualDiskOption)GetElement(index); }
             }
-            public void Append(Wellemex.Vm.Device.VirtualDiskOption item) {
+            public void Append(Vmomi.Vm.Device.VirtualDiskOption item) {
                // base. avoids binding back to this overload, which would recurse.
                base.Append(item);
             }
-            public void Insert(int index, Wellemex.Vm.Device.VirtualDiskOption val) {
+            public void Insert(int index, Vmomi.Vm.Device.VirtualDiskOption val) {
                // base. avoids binding back to this overload, which would recurse.
                base.Insert(index, val);
             }
-            public void Remove(Wellemex.Vm.Device.VirtualDiskOption item) {
+            public void Remove(Vmomi.Vm.Device.VirtualDiskOption item) {
                // base. avoids recursion. How a match is found is decided by the base Remove.
                base.Remove(item);
             }

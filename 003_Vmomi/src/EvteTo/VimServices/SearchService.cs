@@ -38,7 +38,7 @@ namespace EvteTo.VimServices {
       /// carry more than one.
       /// </summary>
       Cookie ServerSessionCookie {get;}
-      event NotifyHandler<ServiceEventArgs> EventListeners;
+      event NotifyHandler<Search.ServiceEventArgs> EventListeners;
 
       Service[] ServiceCollection {get;}
       /// <summary>
@@ -47,7 +47,7 @@ namespace EvteTo.VimServices {
       /// </summary>
       void ModifyServiceCollection(Service service, CollectionModifyType op);
 
-      void RedirectTo(Service service, LoginSpec loginSpec);
+      void RedirectTo(Service service, Search.LoginSpec loginSpec);
    }
 
    /// <summary>

@@ -655,10 +655,10 @@ namespace VmomiSupport.MetaTypes.Sms {
       public VirtualInfrastructure.PropertyPath Object {
          get {return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver +"object",typeof(VirtualInfrastructure.ManagedObject));}
       }   
-      public MethodFault Error {
+      public VmomiSupport.MetaTypes.MethodFault Error {
          // The error is exposed as a fault container, so paths can continue into the fault's
          // fields.
-         get {return new MethodFault(_Provider, _Path + _Resolver +"error");}
+         get {return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver +"error");}
       }   
       public VirtualInfrastructure.PropertyPath Result {
          // The result path is typed as Object because a task can return any value.

@@ -1,6 +1,6 @@
 using System;
 
-using VirtualInfrastructure.Data.X10;
+using VirtualInfrastructure;
 
 namespace Sms.Storage {
    /// <summary>

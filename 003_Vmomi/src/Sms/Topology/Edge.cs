@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 
-using VirtualInfrastructure.Data.X10;
+using VirtualInfrastructure;
 
 namespace Sms.Topology {
    [VirtualInfrastructure.VmodlVersion("sms.version.version1")]

@@ -8,8 +8,6 @@
  * element when it is read.
  */
 using System;
-using Vim25Api;
-using Vmodl.Reflection;
 using VmomiSupport;
 using VirtualInfrastructure;
 
@@ -35,7 +33,7 @@ namespace Sps.Datastore {
         public System.String GetLabel() {
         // InvokePropertyGet returns object, so the cast on the next line passes null through
         // unchanged and throws InvalidCastException for any non-string value.
-        object retVal = InvokePropertyGet(MetaTypes.Sps.Datastore.StorageLabelCapability.PropertyPath.Label);
+        object retVal = InvokePropertyGet(VmomiSupport.MetaTypes.Sps.Datastore.StorageLabelCapability.PropertyPath.Label);
             return (System.String)retVal;
         }
         /// <summary> 
@@ -48,7 +46,7 @@ namespace Sps.Datastore {
         public PropertyInvocation GetLabel(PropertyInvocationReturnHandler h) {
             // The handler is passed ahead of the property path. The return value is the
             // PropertyInvocation that tracks the call, not the label itself.
-            return InvokePropertyGet(h, MetaTypes.Sps.Datastore.StorageLabelCapability.PropertyPath.Label);
+            return InvokePropertyGet(h, VmomiSupport.MetaTypes.Sps.Datastore.StorageLabelCapability.PropertyPath.Label);
         }
         /// <summary> 
         /// <para>Invokes the query that returns the user defined description of
@@ -64,7 +62,7 @@ namespace Sps.Datastore {
         public System.String GetDescription() {
         // Description is marked Optional, so a null reply is an expected outcome here and the
         // string cast returns it as null.
-        object retVal = InvokePropertyGet(MetaTypes.Sps.Datastore.StorageLabelCapability.PropertyPath.Description);
+        object retVal = InvokePropertyGet(VmomiSupport.MetaTypes.Sps.Datastore.StorageLabelCapability.PropertyPath.Description);
             return (System.String)retVal;
         }
         /// <summary> 
@@ -76,7 +74,7 @@ namespace Sps.Datastore {
         [RequiresPrivilege("StorageProfile.View")]
         [Async]
         public PropertyInvocation GetDescription(PropertyInvocationReturnHandler h) {
-            return InvokePropertyGet(h, MetaTypes.Sps.Datastore.StorageLabelCapability.PropertyPath.Description);
+            return InvokePropertyGet(h, VmomiSupport.MetaTypes.Sps.Datastore.StorageLabelCapability.PropertyPath.Description);
         }
 #endregion
 #region Managed method accessors
@@ -90,7 +88,7 @@ namespace Sps.Datastore {
             // The remote query takes no parameters, yet an empty array is still passed rather than
             // null, as every call in these bindings supplies its arguments as an array.
             object[] _args = new object[0];
-            object retVal = InvokeMethod(MetaTypes.Sps.Datastore.StorageLabelCapability.QueryLabel, _args);
+            object retVal = InvokeMethod(VmomiSupport.MetaTypes.Sps.Datastore.StorageLabelCapability.QueryLabel, _args);
             return (System.String)retVal;
         }
         /// <summary> 
@@ -102,7 +100,7 @@ namespace Sps.Datastore {
             // The handler goes to InvokeMethod separately and is never placed in the argument
             // array, so the remote call still receives zero arguments.
             object[] _args = new object[0];
-            return InvokeMethod(h, MetaTypes.Sps.Datastore.StorageLabelCapability.QueryLabel, _args);
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Sps.Datastore.StorageLabelCapability.QueryLabel, _args);
         }
         /// <summary> 
         /// <para>This method QueryDescription</para>
@@ -114,7 +112,7 @@ namespace Sps.Datastore {
             object[] _args = new object[0];
             // Same pattern as QueryLabel: an empty argument list, an untyped reply, and a string
             // cast that keeps null as null.
-            object retVal = InvokeMethod(MetaTypes.Sps.Datastore.StorageLabelCapability.QueryDescription, _args);
+            object retVal = InvokeMethod(VmomiSupport.MetaTypes.Sps.Datastore.StorageLabelCapability.QueryDescription, _args);
             return (System.String)retVal;
         }
         /// <summary> 
@@ -124,7 +122,7 @@ namespace Sps.Datastore {
         [Async]
         public new MethodInvocation QueryDescription(MethodInvocationReturnHandler h) {
             object[] _args = new object[0];
-            return InvokeMethod(h, MetaTypes.Sps.Datastore.StorageLabelCapability.QueryDescription, _args);
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Sps.Datastore.StorageLabelCapability.QueryDescription, _args);
         }
         /// <summary> 
         /// <para>Invoke the query for capability information of
@@ -137,7 +135,7 @@ namespace Sps.Datastore {
             // The descriptor selects the information query, whose reply is a whole Information
             // record rather than a single string.
             object[] _args = new object[0];
-            object retVal = InvokeMethod(MetaTypes.Sps.Datastore.StorageLabelCapability.QueryInformation, _args);
+            object retVal = InvokeMethod(VmomiSupport.MetaTypes.Sps.Datastore.StorageLabelCapability.QueryInformation, _args);
             // A cast to the nested Information type throws InvalidCastException if the reply is
             // any other data object.
             return (Information)retVal;
@@ -150,7 +148,7 @@ namespace Sps.Datastore {
         [Async]
         public new MethodInvocation QueryInformation(MethodInvocationReturnHandler h) {
             object[] _args = new object[0];
-            return InvokeMethod(h, MetaTypes.Sps.Datastore.StorageLabelCapability.QueryInformation, _args);
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Sps.Datastore.StorageLabelCapability.QueryInformation, _args);
         }
 #endregion
 #region Constructors

@@ -5,8 +5,6 @@
  * type.
  */
 using System;
-using Vim25Api;
-using Vmodl.Reflection;
 using VmomiSupport;
 using VirtualInfrastructure;
 

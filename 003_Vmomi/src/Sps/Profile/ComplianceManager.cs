@@ -9,8 +9,6 @@
  * compliance across machines or list the storage a machine fits.
  */
 using System;
-using Vim25Api;
-using Vmodl.Reflection;
 using VmomiSupport;
 using VirtualInfrastructure;
 
@@ -52,7 +50,7 @@ namespace Sps.Profile {
             };
             // The descriptor selects the disk-level check, which takes disks, not the entity-level
             // CheckStorageProfileCompliance, which takes managed entities.
-            object retVal = InvokeMethod(MetaTypes.Sps.Profile.ComplianceManager.CheckComplianceForVmDisk, _args);
+            object retVal = InvokeMethod(VmomiSupport.MetaTypes.Sps.Profile.ComplianceManager.CheckComplianceForVmDisk, _args);
             // The reply comes back as object; a null reply stays null and any other type throws
             // InvalidCastException, so test for null before indexing the disk results.
             return (ComplianceResultForVmDiskArray)retVal;
@@ -78,7 +76,7 @@ namespace Sps.Profile {
             };
             // Returns as soon as the invocation is issued, handing back the MethodInvocation
             // instead of the result array.
-            return InvokeMethod(h, MetaTypes.Sps.Profile.ComplianceManager.CheckComplianceForVmDisk, _args);
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Sps.Profile.ComplianceManager.CheckComplianceForVmDisk, _args);
         }
         /// <summary> 
         /// <para>This API queries latest storage profile compliance information
@@ -109,7 +107,7 @@ namespace Sps.Profile {
             // Because this method is declared new rather than overriding, it runs only through a
             // reference typed as this ComplianceManager. A reference of the base
             // Vmomi.Profile.ComplianceManager type reaches the base member instead.
-            object retVal = InvokeMethod(MetaTypes.Sps.Profile.ComplianceManager.QueryStorageComplianceStatus, _args);
+            object retVal = InvokeMethod(VmomiSupport.MetaTypes.Sps.Profile.ComplianceManager.QueryStorageComplianceStatus, _args);
             // The cast targets the general ComplianceResultArray, not the disk-specific array,
             // because results here are per entity rather than per disk.
             return (Vmomi.Profile.ComplianceResultArray)retVal;
@@ -134,7 +132,7 @@ namespace Sps.Profile {
             };
             // The caller gets the pending MethodInvocation, and the ComplianceResultArray is
             // delivered through the handler.
-            return InvokeMethod(h, MetaTypes.Sps.Profile.ComplianceManager.QueryStorageComplianceStatus, _args);
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Sps.Profile.ComplianceManager.QueryStorageComplianceStatus, _args);
         }
         /// <summary> 
         /// <para>Clear the profile compliance status for vms, vmdisks and file
@@ -157,7 +155,7 @@ namespace Sps.Profile {
             };
             // The operation has no result, so the return value of InvokeMethod is not read or
             // cast.
-            InvokeMethod(MetaTypes.Sps.Profile.ComplianceManager.ClearStorageComplianceStatus, _args);
+            InvokeMethod(VmomiSupport.MetaTypes.Sps.Profile.ComplianceManager.ClearStorageComplianceStatus, _args);
         }
         /// <summary> 
         /// <para>Clear the profile compliance status for vms, vmdisks and file
@@ -179,7 +177,7 @@ namespace Sps.Profile {
             };
             // Unlike the void blocking overload, this returns a MethodInvocation, so completion of
             // the clear can be followed through the handler.
-            return InvokeMethod(h, MetaTypes.Sps.Profile.ComplianceManager.ClearStorageComplianceStatus, _args);
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Sps.Profile.ComplianceManager.ClearStorageComplianceStatus, _args);
         }
         /// <summary> 
         /// <para>This compliance API is for checking the storage profile
@@ -207,7 +205,7 @@ namespace Sps.Profile {
             };
             // Only the descriptor differs from the disk check call; the argument slots are
             // identical.
-            object retVal = InvokeMethod(MetaTypes.Sps.Profile.ComplianceManager.QueryComplianceStatusForVmDisk, _args);
+            object retVal = InvokeMethod(VmomiSupport.MetaTypes.Sps.Profile.ComplianceManager.QueryComplianceStatusForVmDisk, _args);
             // Cast to the disk-specific array, so each element carries the disk it describes, or
             // null for the home object.
             return (ComplianceResultForVmDiskArray)retVal;
@@ -232,7 +230,7 @@ namespace Sps.Profile {
                     profile, vmDisk
             };
             // Returns the pending invocation; the disk results arrive through the handler.
-            return InvokeMethod(h, MetaTypes.Sps.Profile.ComplianceManager.QueryComplianceStatusForVmDisk, _args);
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Sps.Profile.ComplianceManager.QueryComplianceStatusForVmDisk, _args);
         }
         /// <summary> 
         /// <para>Clear the profile compliance status for vms, vmdisks and file
@@ -255,7 +253,7 @@ namespace Sps.Profile {
                     profile, vmDisk
             };
             // The operation has no result, so nothing is cast from InvokeMethod.
-            InvokeMethod(MetaTypes.Sps.Profile.ComplianceManager.ClearComplianceStatusForVmDisk, _args);
+            InvokeMethod(VmomiSupport.MetaTypes.Sps.Profile.ComplianceManager.ClearComplianceStatusForVmDisk, _args);
         }
         /// <summary> 
         /// <para>Clear the profile compliance status for vms, vmdisks and file
@@ -276,7 +274,7 @@ namespace Sps.Profile {
                     profile, vmDisk
             };
             // Returns a MethodInvocation where the blocking form returns nothing.
-            return InvokeMethod(h, MetaTypes.Sps.Profile.ComplianceManager.ClearComplianceStatusForVmDisk, _args);
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Sps.Profile.ComplianceManager.ClearComplianceStatusForVmDisk, _args);
         }
         /// <summary> 
         /// <para>This compliance API is check the storage profile compliance for
@@ -305,7 +303,7 @@ namespace Sps.Profile {
             };
             // Declared new, so a call through a base-typed ComplianceManager reference runs the
             // base member rather than this descriptor.
-            object retVal = InvokeMethod(MetaTypes.Sps.Profile.ComplianceManager.CheckStorageProfileCompliance, _args);
+            object retVal = InvokeMethod(VmomiSupport.MetaTypes.Sps.Profile.ComplianceManager.CheckStorageProfileCompliance, _args);
             // The reply is cast to the general result array; a non-null reply of another type
             // throws InvalidCastException.
             return (Vmomi.Profile.ComplianceResultArray)retVal;
@@ -331,7 +329,7 @@ namespace Sps.Profile {
                     profile, entity
             };
             // Issues the check and returns at once with the MethodInvocation.
-            return InvokeMethod(h, MetaTypes.Sps.Profile.ComplianceManager.CheckStorageProfileCompliance, _args);
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Sps.Profile.ComplianceManager.CheckStorageProfileCompliance, _args);
         }
         /// <summary> 
         /// <para>Use this query to derive an overall cluster compliance status of
@@ -354,7 +352,7 @@ namespace Sps.Profile {
             };
             // Each rollup element groups per-entity ComplianceResult lists with an overall status
             // and an oldest check time.
-            object retVal = InvokeMethod(MetaTypes.Sps.Profile.ComplianceManager.CheckRollupCompliance, _args);
+            object retVal = InvokeMethod(VmomiSupport.MetaTypes.Sps.Profile.ComplianceManager.CheckRollupCompliance, _args);
             // Cast to the typed rollup array; index it as RollupComplianceResult without further
             // casts.
             return (RollupComplianceResultArray)retVal;
@@ -376,7 +374,7 @@ namespace Sps.Profile {
                     entity
             };
             // The rollup results reach the caller through the handler.
-            return InvokeMethod(h, MetaTypes.Sps.Profile.ComplianceManager.CheckRollupCompliance, _args);
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Sps.Profile.ComplianceManager.CheckRollupCompliance, _args);
         }
         /// <summary> 
         /// <para>Retrieve the rollup status of the entities compliance against
@@ -398,7 +396,7 @@ namespace Sps.Profile {
             };
             // Reads stored rollup status, whereas CheckRollupCompliance derives it from the given
             // machines.
-            object retVal = InvokeMethod(MetaTypes.Sps.Profile.ComplianceManager.QueryRollupComplianceStatus, _args);
+            object retVal = InvokeMethod(VmomiSupport.MetaTypes.Sps.Profile.ComplianceManager.QueryRollupComplianceStatus, _args);
             // Same typed rollup array as the check, so both results can be handled by the same
             // code.
             return (RollupComplianceResultArray)retVal;
@@ -420,7 +418,7 @@ namespace Sps.Profile {
                     entity
             };
             // Returns the pending invocation instead of the rollup array.
-            return InvokeMethod(h, MetaTypes.Sps.Profile.ComplianceManager.QueryRollupComplianceStatus, _args);
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Sps.Profile.ComplianceManager.QueryRollupComplianceStatus, _args);
         }
         /// <summary> 
         /// <para>Retrieve the list of matching datastores for the VM based on
@@ -444,7 +442,7 @@ namespace Sps.Profile {
             };
             // The descriptor selects datastore matching; QueryMatchingStoragePod has the same
             // shape but returns storage pods.
-            object retVal = InvokeMethod(MetaTypes.Sps.Profile.ComplianceManager.QueryMatchingDatastore, _args);
+            object retVal = InvokeMethod(VmomiSupport.MetaTypes.Sps.Profile.ComplianceManager.QueryMatchingDatastore, _args);
             // Returns datastore references, not compliance results, so the result says which
             // datastores match but not why.
             return (Vmomi.DatastoreArray)retVal;
@@ -470,7 +468,7 @@ namespace Sps.Profile {
                     entity, datastore
             };
             // The matching datastores arrive through the handler.
-            return InvokeMethod(h, MetaTypes.Sps.Profile.ComplianceManager.QueryMatchingDatastore, _args);
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Sps.Profile.ComplianceManager.QueryMatchingDatastore, _args);
         }
         /// <summary> 
         /// <para>Retrieve the list of matching storage pods for the VM based on
@@ -493,7 +491,7 @@ namespace Sps.Profile {
                     entity, storagePod
             };
             // Only the descriptor and the second slot's type differ from the datastore query.
-            object retVal = InvokeMethod(MetaTypes.Sps.Profile.ComplianceManager.QueryMatchingStoragePod, _args);
+            object retVal = InvokeMethod(VmomiSupport.MetaTypes.Sps.Profile.ComplianceManager.QueryMatchingStoragePod, _args);
             // The cast to StoragePodArray throws InvalidCastException if the reply holds anything
             // but storage pods.
             return (Vmomi.StoragePodArray)retVal;
@@ -519,7 +517,7 @@ namespace Sps.Profile {
                     entity, storagePod
             };
             // The matching storage pods reach the caller through the handler.
-            return InvokeMethod(h, MetaTypes.Sps.Profile.ComplianceManager.QueryMatchingStoragePod, _args);
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Sps.Profile.ComplianceManager.QueryMatchingStoragePod, _args);
         }
 #endregion
 #region Constructors

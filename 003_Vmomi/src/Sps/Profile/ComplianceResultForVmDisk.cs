@@ -4,8 +4,6 @@
  * lists of these results through the typed array wrapper, which casts each element on read.
  */
 using System;
-using Vim25Api;
-using Vmodl.Reflection;
 using VmomiSupport;
 using VirtualInfrastructure;
 

@@ -5,8 +5,6 @@
  * through the typed array wrapper, whose indexer casts each element.
  */
 using System;
-using Vim25Api;
-using Vmodl.Reflection;
 using VmomiSupport;
 using VirtualInfrastructure;
 

@@ -1,7 +1,6 @@
 namespace Vmomi.Alarm {
     using System;
     using VirtualInfrastructure;
-    using VirtualInfrastructure.Pbm;
 
     /// <summary>
     /// Full definition of an alarm as returned by the server: the AlarmSpec fields plus identity,

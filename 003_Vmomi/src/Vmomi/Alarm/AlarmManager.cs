@@ -1,7 +1,6 @@
 namespace Vmomi.Alarm {
     using System;
     using VirtualInfrastructure;
-    using VirtualInfrastructure.Pbm;
 
     /// <summary>
     /// Client stub for the server-side alarm manager; each method packs its arguments in declared

@@ -1,7 +1,6 @@
 namespace Vmomi.Alarm {
     using System;
     using VirtualInfrastructure;
-    using VirtualInfrastructure.Pbm;
 
     /// <summary>
     /// State of one alarm on one entity; Key is its Identifiable id and starts empty.

@@ -1,7 +1,6 @@
 namespace Vmomi.Alarm {
     using System;
     using VirtualInfrastructure;
-    using VirtualInfrastructure.Pbm;
 
     /// <summary>
     /// Alarm action that fires on status transitions; which transitions fire comes from the four

@@ -1,7 +1,6 @@
 namespace Vmomi.Alarm {
     using System;
     using VirtualInfrastructure;
-    using VirtualInfrastructure.Pbm;
 
     /// <summary>
     /// Alarm condition that matches events by type, optionally narrowed by object type, by

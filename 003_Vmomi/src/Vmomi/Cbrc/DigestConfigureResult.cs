@@ -1,7 +1,6 @@
 namespace Vmomi.Cbrc {
     using System;
     using VirtualInfrastructure;
-    using VirtualInfrastructure.Pbm;
 
     /// <summary>
     /// Result of a digest configure operation; it adds no fields to DigestOperationResult and needs

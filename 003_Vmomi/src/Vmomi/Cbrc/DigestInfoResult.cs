@@ -1,7 +1,6 @@
 namespace Vmomi.Cbrc {
     using System;
     using VirtualInfrastructure;
-    using VirtualInfrastructure.Pbm;
 
     /// <summary>
     /// Digest operation result that carries the digest info in an optional field, which is null

@@ -1,12 +1,6 @@
 using System;
 using System.Linq;
 using Vmomi.Fault;
-using Vmomi.Core.Types;
-using Vmomi.Core.Runtime;
-using Vmomi.Core.Internal;
-using Vmomi.Query;
-using CoreTypes = Vmomi.Core.Types;
-using Vmomi.Query.Internal;
 using VirtualInfrastructure; 
 
 
@@ -65,7 +59,7 @@ namespace Vmomi.Cluster {
       /// <summary>
       /// This field is optional and stays null unless it is set.
       /// </summary>
-      protected Vmomi.Vm.Host.HostSystem mStateReporter;
+      protected Vmomi.HostSystem mStateReporter;
 
       public static new Cluster.DasFdmHostState NewInstance()
       {
@@ -81,7 +75,7 @@ namespace Vmomi.Cluster {
 
       [FilteredAs("stateReporter")]
       [Optional]
-      public Vmomi.Vm.Host.HostSystem StateReporter
+      public Vmomi.HostSystem StateReporter
       {
         get { return mStateReporter; }
         set { mStateReporter = value; }
@@ -179,7 +173,7 @@ namespace Vmomi.Cluster {
       /// Null means the rating is absent; the property is marked Optional.
       /// </summary>
       protected System.Nullable<System.Int32> mDrsRating = null;
-      protected Vmomi.Vm.Host.HostSystem mHost;
+      protected Vmomi.HostSystem mHost;
 
       public static new Cluster.DasHostRecommendation NewInstance()
       {
@@ -187,7 +181,7 @@ namespace Vmomi.Cluster {
       }
 
       [FilteredAs("host")]
-      public Vmomi.Vm.Host.HostSystem Host
+      public Vmomi.HostSystem Host
       {
         get { return mHost; }
         set { mHost = value; }
@@ -253,7 +247,7 @@ namespace Vmomi.Cluster {
       /// </summary>
       protected Cluster.DasVmConfigInfo.Priority? mRestartPriority = null;
       protected System.Nullable<System.Boolean> mPowerOffOnIsolation = null;
-      protected Vmomi.Vm.VirtualMachine mKey;
+      protected global::Vmomi.VirtualMachine mKey;
       protected Cluster.DasVmSettings mDasSettings;
 
       public static new Cluster.DasVmConfigInfo NewInstance()
@@ -262,7 +256,7 @@ namespace Vmomi.Cluster {
       }
 
       [FilteredAs("key")]
-      public Vmomi.Vm.VirtualMachine Key
+      public global::Vmomi.VirtualMachine Key
       {
         get { return mKey; }
         set { mKey = value; }
@@ -598,7 +592,7 @@ namespace Vmomi.Cluster {
          /// that are not tied to any machine.
          /// </summary>
          protected VirtualInfrastructure.MethodFaultArray mFault;
-         protected Vmomi.Vm.VirtualMachine mVm;
+         protected global::Vmomi.VirtualMachine mVm;
 
          public static new Cluster.DrsFaults.FaultsByVm NewInstance()
          {
@@ -608,7 +602,7 @@ namespace Vmomi.Cluster {
 
          [Optional]
          [FilteredAs("vm")]
-         public Vmomi.Vm.VirtualMachine Vm
+         public global::Vmomi.VirtualMachine Vm
          {
            get { return mVm; }
            set { mVm = value; }
@@ -770,11 +764,11 @@ namespace Vmomi.Cluster {
       /// interchangeable without a range check.
       /// </summary>
       protected System.Nullable<System.Int64> mMemoryLoad = null;
-      protected Vmomi.Vm.VirtualMachine mVm;
-      protected Vmomi.Vm.Host.HostSystem mSource;
+      protected global::Vmomi.VirtualMachine mVm;
+      protected Vmomi.HostSystem mSource;
       protected System.Nullable<System.Int32> mSourceCpuLoad = null;
       protected System.Nullable<System.Int64> mSourceMemoryLoad = null;
-      protected Vmomi.Vm.Host.HostSystem mDestination;
+      protected Vmomi.HostSystem mDestination;
       protected System.Nullable<System.Int32> mDestinationCpuLoad = null;
       protected System.Nullable<System.Int64> mDestinationMemoryLoad = null;
 
@@ -806,7 +800,7 @@ namespace Vmomi.Cluster {
       /// assigned.
       /// </summary>
       [FilteredAs("vm")]
-      public Vmomi.Vm.VirtualMachine Vm
+      public global::Vmomi.VirtualMachine Vm
       {
         get { return mVm; }
         set { mVm = value; }
@@ -829,7 +823,7 @@ namespace Vmomi.Cluster {
       }
 
       [FilteredAs("source")]
-      public Vmomi.Vm.Host.HostSystem Source
+      public Vmomi.HostSystem Source
       {
         get { return mSource; }
         set { mSource = value; }
@@ -852,7 +846,7 @@ namespace Vmomi.Cluster {
       }
 
       [FilteredAs("destination")]
-      public Vmomi.Vm.Host.HostSystem Destination
+      public Vmomi.HostSystem Destination
       {
         get { return mDestination; }
         set { mDestination = value; }
@@ -1132,7 +1126,7 @@ namespace Vmomi.Cluster {
       /// The list is optional and null by default. Null means no list was given, which is not the
       /// same as an empty list.
       /// </summary>
-      protected Vmomi.Vm.Host.HostSystemArray mFailoverHosts;
+      protected Vmomi.HostSystemArray mFailoverHosts;
 
       /// <summary>
       /// The new modifier hides the base factory. The result is cast to this type, so callers get
@@ -1147,7 +1141,7 @@ namespace Vmomi.Cluster {
 
       [FilteredAs("failoverHosts")]
       [Optional]
-      public Vmomi.Vm.Host.HostSystemArray FailoverHosts
+      public Vmomi.HostSystemArray FailoverHosts
       {
         get { return mFailoverHosts; }
         set { mFailoverHosts = value; }

@@ -6,11 +6,8 @@
  * come from the constructor or from NewInstance, which asks the shared DataObject factory for this
  * exact type and casts the result.
  */
-using MoRef;
-using VI;
 using System;
 using System.ComponentModel;
-using VimClient;
 using Vmomi;
 
 namespace Vmomi.Cluster

@@ -3,10 +3,7 @@
  * conversion from DasConfigInfo[] pass straight to the base, the indexer casts stored elements
  * back, and Append, Insert and Remove forward to the base methods.
  */
-using MoRef;
-using VI;
 using System;
-using VimClient;
 using Vmomi;
 
 namespace Vmomi.Cluster

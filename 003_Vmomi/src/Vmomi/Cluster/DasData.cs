@@ -2,11 +2,8 @@
  * Declares a data type with no members of its own, which DasDataSummary extends; NewInstance
  * returns it already typed through the shared factory.
  */
-using MoRef;
-using VI;
 using System;
 using System.ComponentModel;
-using VimClient;
 using Vmomi;
 
 namespace Vmomi.Cluster

@@ -2,10 +2,7 @@
  * Typed list of DasData objects over ArrayObject, with constructors and an implicit conversion
  * from DasData[] that go straight to the base.
  */
-using MoRef;
-using VI;
 using System;
-using VimClient;
 using Vmomi;
 
 namespace Vmomi.Cluster

@@ -3,11 +3,8 @@
  * configuration and the compatibility list. Each counter is required and starts at -1 on a
  * constructed instance.
  */
-using MoRef;
-using VI;
 using System;
 using System.ComponentModel;
-using VimClient;
 using Vmomi;
 
 namespace Vmomi.Cluster

@@ -2,10 +2,7 @@
  * Typed list of DasDataSummary objects over ArrayObject, built the same way as DasDataArray but
  * holding the subclass.
  */
-using MoRef;
-using VI;
 using System;
-using VimClient;
 using Vmomi;
 
 namespace Vmomi.Cluster

@@ -5,11 +5,8 @@
  * follows the outer pattern: a NewInstance that hides the inherited one, plain get/set properties,
  * and a typed ArrayObject list.
  */
-using MoRef;
-using VI;
 using System;
 using System.ComponentModel;
-using VimClient;
 using Vmomi;
 
 namespace Vmomi.Cluster

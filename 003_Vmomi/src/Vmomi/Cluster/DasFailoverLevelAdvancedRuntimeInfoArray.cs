@@ -3,10 +3,7 @@
  * the nested SlotInfoArray, HostSlotsArray and VmSlotsArray, which hold the parts of one instance
  * rather than whole instances.
  */
-using MoRef;
-using VI;
 using System;
-using VimClient;
 using Vmomi;
 
 namespace Vmomi.Cluster

@@ -2,11 +2,8 @@
  * Pairs a 64-bit version number with a binary payload, mirroring VersionedStringData with a Binary
  * value in place of a string.
  */
-using MoRef;
-using VI;
 using System;
 using System.ComponentModel;
-using VimClient;
 using Vmomi;
 
 namespace Vmomi.Cluster

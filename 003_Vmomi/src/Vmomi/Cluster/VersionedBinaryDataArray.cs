@@ -2,10 +2,7 @@
  * Typed list of VersionedBinaryData objects over ArrayObject; every typed member is a thin cast or
  * forward to the base.
  */
-using MoRef;
-using VI;
 using System;
-using VimClient;
 using Vmomi;
 
 namespace Vmomi.Cluster

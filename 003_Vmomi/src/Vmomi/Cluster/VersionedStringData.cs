@@ -2,11 +2,8 @@
  * Pairs a 64-bit version number with a string payload. Both members are required, unlike the
  * optional settings in DasConfigInfo.
  */
-using MoRef;
-using VI;
 using System;
 using System.ComponentModel;
-using VimClient;
 using Vmomi;
 
 namespace Vmomi.Cluster

@@ -2,10 +2,7 @@
  * Typed list of VersionedStringData objects, with a constructor from an array, a capacity
  * constructor and an implicit conversion, all passing to ArrayObject.
  */
-using MoRef;
-using VI;
 using System;
-using VimClient;
 using Vmomi;
 
 namespace Vmomi.Cluster

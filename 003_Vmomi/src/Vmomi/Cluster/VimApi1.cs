@@ -6,7 +6,7 @@ namespace Vmomi.Cluster
     /// </summary>
     [System.SerializableAttribute()]
     [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version10")]
-    public class VmComponentProtectionSettings : VirtualInfrastructure.DynamicData
+    public class VmComponentProtectionSettings : Vmomi.DynamicData
     {
         /// <summary>
         /// Creation goes through DataObject.New with the concrete type rather than through the
@@ -323,7 +323,7 @@ namespace Vmomi.Dvs
     /// </summary>
     [System.SerializableAttribute()]
     [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version8")]
-    public class EntityBackup : VirtualInfrastructure.DynamicData
+    public class EntityBackup : Vmomi.DynamicData
     {
         public static Vmomi.Dvs.EntityBackup NewInstance()
         {
@@ -362,7 +362,7 @@ namespace Vmomi.Dvs
         /// </summary>
         [System.SerializableAttribute()]
         [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version8")]
-        public class Config : VirtualInfrastructure.DynamicData, VirtualInfrastructure.Identifiable
+        public class Config : Vmomi.DynamicData, VirtualInfrastructure.Identifiable
         {
             public static Vmomi.Dvs.EntityBackup.Config NewInstance()
             {
@@ -434,7 +434,7 @@ namespace Vmomi.Dvs
             /// </summary>
             [VirtualInfrastructure.FilteredAsAttribute("container")]
             [VirtualInfrastructure.OptionalAttribute()]
-            public Vmomi.Cluster.ManagedEntity Container
+            public global::Vmomi.ManagedEntity Container
             {
                 get
                 {
@@ -472,7 +472,7 @@ namespace Vmomi.Dvs
 
             protected string mName;
 
-            protected Vmomi.Cluster.ManagedEntity mContainer;
+            protected global::Vmomi.ManagedEntity mContainer;
 
             protected string mConfigVersion;
         }
@@ -673,7 +673,7 @@ namespace Vmomi.Dvs
     /// </summary>
     [System.SerializableAttribute()]
     [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version8")]
-    public class OpaqueCmdData : VirtualInfrastructure.DynamicData
+    public class OpaqueCmdData : Vmomi.DynamicData
     {
         public static Vmomi.Dvs.OpaqueCmdData NewInstance()
         {
@@ -701,7 +701,7 @@ namespace Vmomi.Dvs
         /// </summary>
         [System.SerializableAttribute()]
         [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version8")]
-        public class ResultInfo : VirtualInfrastructure.DynamicData
+        public class ResultInfo : Vmomi.DynamicData
         {
             public static Vmomi.Dvs.OpaqueCmdData.ResultInfo NewInstance()
             {
@@ -709,7 +709,7 @@ namespace Vmomi.Dvs
             }
 
             [VirtualInfrastructure.FilteredAsAttribute("selection")]
-            public Vmomi.Dvs.SelectionSet Selection
+            public global::Vmomi.SelectionSet Selection
             {
                 get
                 {
@@ -726,7 +726,7 @@ namespace Vmomi.Dvs
             /// </summary>
             [VirtualInfrastructure.FilteredAsAttribute("host")]
             [VirtualInfrastructure.OptionalAttribute()]
-            public Vmomi.Cluster.HostSystem Host
+            public global::Vmomi.HostSystem Host
             {
                 get
                 {
@@ -754,9 +754,9 @@ namespace Vmomi.Dvs
                 }
             }
 
-            protected Vmomi.Dvs.SelectionSet mSelection;
+            protected global::Vmomi.SelectionSet mSelection;
             
-            protected Vmomi.Cluster.HostSystem mHost;
+            protected global::Vmomi.HostSystem mHost;
             
             protected Vmomi.Dvs.OpaqueCmdData mOpaqueResult;
         }
@@ -813,7 +813,7 @@ namespace Vmomi.Dvs
         /// </summary>
         [System.SerializableAttribute()]
         [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version8")]
-        public class RequestSpec : VirtualInfrastructure.DynamicData
+        public class RequestSpec : Vmomi.DynamicData
         {
             public static Vmomi.Dvs.OpaqueCmdData.RequestSpec NewInstance()
             {
@@ -962,7 +962,7 @@ namespace Vmomi.Dvs
     /// </summary>
     [System.SerializableAttribute()]
     [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version8")]
-    public class OpaqueData : VirtualInfrastructure.DynamicData, VirtualInfrastructure.Identifiable
+    public class OpaqueData : Vmomi.DynamicData, VirtualInfrastructure.Identifiable
     {
         public static Vmomi.Dvs.OpaqueData NewInstance()
         {
@@ -1018,7 +1018,7 @@ namespace Vmomi.Dvs
         /// </summary>
         [System.SerializableAttribute()]
         [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version8")]
-        public class ConfigInfo : VirtualInfrastructure.DynamicData
+        public class ConfigInfo : Vmomi.DynamicData
         {
             public static Vmomi.Dvs.OpaqueData.ConfigInfo NewInstance()
             {
@@ -1026,7 +1026,7 @@ namespace Vmomi.Dvs
             }
 
             [VirtualInfrastructure.FilteredAsAttribute("selection")]
-            public Vmomi.Dvs.SelectionSet Selection
+            public global::Vmomi.SelectionSet Selection
             {
                 get
                 {
@@ -1055,7 +1055,7 @@ namespace Vmomi.Dvs
                 }
             }
 
-            protected Vmomi.Dvs.SelectionSet mSelection;
+            protected global::Vmomi.SelectionSet mSelection;
             
             protected Vmomi.Dvs.OpaqueDataArray mOpaqueData;
         }
@@ -1113,7 +1113,7 @@ namespace Vmomi.Dvs
         /// </summary>
         [System.SerializableAttribute()]
         [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version8")]
-        public class ConfigSpec : VirtualInfrastructure.DynamicData
+        public class ConfigSpec : Vmomi.DynamicData
         {
             public static Vmomi.Dvs.OpaqueData.ConfigSpec NewInstance()
             {
@@ -1207,7 +1207,7 @@ namespace Vmomi.Dvs
         /// </summary>
         [System.SerializableAttribute()]
         [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version8")]
-        public class OpaqueDataList : VirtualInfrastructure.DynamicData
+        public class OpaqueDataList : Vmomi.DynamicData
         {
             public static Vmomi.Dvs.OpaqueData.OpaqueDataList NewInstance()
             {

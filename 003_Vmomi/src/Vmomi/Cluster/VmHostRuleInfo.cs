@@ -2,9 +2,6 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using VI = VirtualInfrastructure;
-using Vmomi.Task;
-using Vmomi.Vim;
-using Type = Vmomi.Type.Type;
 namespace Vmomi.Cluster
 {
 #region supporting code

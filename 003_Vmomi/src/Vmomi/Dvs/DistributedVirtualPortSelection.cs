@@ -2,9 +2,6 @@ namespace Vmomi.Dvs {
     using System;
     using System.Collections;
     using VirtualInfrastructure;
-    using VirtualInfrastructure.Dynamic;
-    using VirtualInfrastructure.Utility;
-    using VirtualInfrastructure.Security.Authorization;
 
     /// <summary>
     /// Selects ports on one switch, named by its UUID, and narrows the pick to the keys in PortKey.

@@ -2,9 +2,6 @@ namespace Vmomi.Dvs {
     using System;
     using System.Collections;
     using VirtualInfrastructure;
-    using VirtualInfrastructure.Dynamic;
-    using VirtualInfrastructure.Utility;
-    using VirtualInfrastructure.Security.Authorization;
 
     /// <summary>
     /// Describes one port group and the switch it belongs to. The name and key strings sit next to

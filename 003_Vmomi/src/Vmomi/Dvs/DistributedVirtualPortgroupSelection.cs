@@ -2,9 +2,6 @@ namespace Vmomi.Dvs {
     using System;
     using System.Collections;
     using VirtualInfrastructure;
-    using VirtualInfrastructure.Dynamic;
-    using VirtualInfrastructure.Utility;
-    using VirtualInfrastructure.Security.Authorization;
 
     /// <summary>
     /// Selects port groups on the switch named by DvsUuid, narrowed to the keys in PortgroupKey. It

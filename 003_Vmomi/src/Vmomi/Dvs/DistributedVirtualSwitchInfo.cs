@@ -2,9 +2,6 @@ namespace Vmomi.Dvs {
     using System;
     using System.Collections;
     using VirtualInfrastructure;
-    using VirtualInfrastructure.Dynamic;
-    using VirtualInfrastructure.Utility;
-    using VirtualInfrastructure.Security.Authorization;
 
     /// <summary>
     /// Pairs a switch's name and UUID with a reference to the switch object. Both strings default

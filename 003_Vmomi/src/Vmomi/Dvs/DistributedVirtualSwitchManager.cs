@@ -11,7 +11,6 @@
 using System;
 using VirtualInfrastructure;
 using System.Collections.Generic;
-using VmomiSupport = VirtualInfrastructure.Utils.VmomiSupport;
 
 namespace Vmomi.Dvs {
    /// <summary>

@@ -2,9 +2,6 @@ namespace Vmomi.Dvs {
     using System;
     using System.Collections;
     using VirtualInfrastructure;
-    using VirtualInfrastructure.Dynamic;
-    using VirtualInfrastructure.Utility;
-    using VirtualInfrastructure.Security.Authorization;
 
     /// <summary>
     /// Selects a whole switch by UUID alone. Unlike the port and port group selections, it has no

@@ -22,7 +22,7 @@ namespace Vmomi.Dvs {
        Serializable()
     ]
     [VmodlVersion("vim.version.version5")]
-    public class DistributedVirtualPortgroup : Vmomi.Network.Network {
+    public class DistributedVirtualPortgroup : Vmomi.Network {
         /// <summary>
         /// Blocking read of the key: asks the base for the value at the Key path and returns it as
         /// a string.
@@ -113,7 +113,7 @@ namespace Vmomi.Dvs {
         /// argument count sent is always one.
         /// </summary>
         [VmodlVersion("vim.version.version8")]
-        public Task Rollback([Optional()] Vmomi.Event.EntityBackup.Config entityBackup) {
+        public Task Rollback([Optional()] global::Vmomi.Dvs.EntityBackup.Config entityBackup) {
             Object[] args = new Object[] {entityBackup};
             Object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Dvs.DistributedVirtualPortgroup.Rollback, args);
             return (Task)(ret);
@@ -123,7 +123,7 @@ namespace Vmomi.Dvs {
         [Async()]
         public MethodInvocation Rollback(
             [Optional()]
-            Vmomi.Event.EntityBackup.Config entityBackup,
+            global::Vmomi.Dvs.EntityBackup.Config entityBackup,
             MethodInvocationReturnHandler h) {
             Object[] args = new Object[] {entityBackup};
             return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Dvs.DistributedVirtualPortgroup.Rollback, args);
@@ -427,7 +427,7 @@ namespace Vmomi.Dvs {
             protected Vmomi.Dvs.DistributedVirtualPort.Setting mDefaultPortConfig;
             protected String mDescription;
             protected String mType;
-            protected Vmomi.Vim.ManagedEntityArray mScope;
+            protected Vmomi.ManagedEntityArray mScope;
             protected Vmomi.Dvs.DistributedVirtualPortgroup.PortgroupPolicy mPolicy;
             protected Vmomi.Dvs.KeyedOpaqueBlobArray mVendorSpecificConfig;
             protected bool? mAutoExpand = null;
@@ -544,7 +544,7 @@ namespace Vmomi.Dvs {
                "scope"
             )]
             [Optional()]
-            public Vmomi.Vim.ManagedEntityArray Scope {
+            public Vmomi.ManagedEntityArray Scope {
                get {
                   return this.mScope;
                }
@@ -670,13 +670,13 @@ namespace Vmomi.Dvs {
             /// value is set.
             /// </summary>
             protected int mNumPorts = -1;
-            protected Vmomi.Dvs.DistributedVirtualSwitch mDistributedVirtualSwitch;
+            protected global::Vmomi.DistributedVirtualSwitch mDistributedVirtualSwitch;
             protected Vmomi.Dvs.DistributedVirtualPort.Setting mDefaultPortConfig;
             protected String mDescription;
             protected String mType = "";
             protected Vmomi.Dvs.DistributedVirtualPortgroup.PortgroupPolicy mPolicy;
             protected String mPortNameFormat;
-            protected Vmomi.Vim.ManagedEntityArray mScope;
+            protected Vmomi.ManagedEntityArray mScope;
             protected Vmomi.Dvs.KeyedOpaqueBlobArray mVendorSpecificConfig;
             protected String mConfigVersion;
             protected bool? mAutoExpand = null;
@@ -739,7 +739,7 @@ namespace Vmomi.Dvs {
                "distributedVirtualSwitch"
             )]
             [Optional()]
-            public Vmomi.Dvs.DistributedVirtualSwitch DistributedVirtualSwitch {
+            public global::Vmomi.DistributedVirtualSwitch DistributedVirtualSwitch {
                get {
                   return this.mDistributedVirtualSwitch;
                }
@@ -822,7 +822,7 @@ namespace Vmomi.Dvs {
                "scope"
             )]
             [Optional()]
-            public Vmomi.Vim.ManagedEntityArray Scope {
+            public Vmomi.ManagedEntityArray Scope {
                get {
                   return this.mScope;
                }

@@ -3,7 +3,6 @@ namespace Vmomi.Event
    using System;
 
    using VirtualInfrastructure;
-   using Type = VirtualInfrastructure.Type;
 
    /// <summary>
    ///               This event records that an Alarm email action has failed.

@@ -3,7 +3,6 @@ namespace Vmomi.Event
    using System;
 
    using VirtualInfrastructure;
-   using Type = VirtualInfrastructure.Type;
 
    /// <summary>
    ///                 This event records changes related to a specific Alarm

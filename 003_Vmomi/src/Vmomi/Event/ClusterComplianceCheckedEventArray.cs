@@ -2,9 +2,7 @@ namespace Vmomi.Event
 {
    using System;
    using System.Security.Cryptography.X509Certificates;
-   using VmomiSupport=VI.VmomiSupport;
-   using VirtualInfrastructure=VI;
-   using IagentInvoke=IAgent.Invoke;
+   using VirtualInfrastructure;
 
    /// The vSphere Event package.
    /// Defines all events related to host, network, and VM.

@@ -1,5 +1,5 @@
 using System;
-using VirtualInfrastructure = Vmomi.VirtualInfrastructure;
+using VirtualInfrastructure;
 
 namespace Vmomi.Event
 {

@@ -1,8 +1,6 @@
 using SysExtra = System.Runtime.CompilerServices;
 
-using VI.Utils;
 
-using Vmomi.ManagedObject;
 
 namespace Vmomi.Event{
 /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using VI.Utils;
 
 namespace Vmomi.Event
 {

@@ -3,9 +3,7 @@ namespace Vmomi.Event
    using System;
    using System.ComponentModel;
    using System.Security.Cryptography.X509Certificates;
-   using VmomiSupport=VI.VmomiSupport;
-   using VirtualInfrastructure=VI;
-   using IagentInvoke=IAgent.Invoke;
+   using VirtualInfrastructure;
 
    /// The vSphere Event package.
    /// Defines all events related to host, network, and VM.

@@ -1,9 +1,7 @@
 using SysExtra = System.Runtime.CompilerServices;
 
-using VI.Utils;
 
 
-using Vmomi.ManagedObject;
 
 namespace Vmomi.Event{
 /// <summary>

@@ -3,7 +3,6 @@ namespace Vmomi.Event
    using System;
 
    using VirtualInfrastructure;
-   using Type = VirtualInfrastructure.Type;
 
    /// <summary>
    ///               Generated from 'ScheduledTaskReconfiguredEvent' in namespace 'Vmomi.Event'

@@ -9,8 +9,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Security.Cryptography.X509Certificates;
-using Vmodl.Binding;
-using Vmodl.Query;
 using VirtualInfrastructure;
 
 namespace Vmomi.Event {

@@ -1,6 +1,5 @@
 using SysExtra = System.Runtime.CompilerServices;
 
-using VI.Utils;
 
 
 namespace Vmomi.Event{

@@ -1,6 +1,5 @@
 using System;
 
-using Vmomi.Vmodl;
 using VirtualInfrastructure;
 
 namespace Vmomi.Fault

@@ -369,7 +369,7 @@ namespace VmomiSupport.MetaTypes.Vmomi {
       /// The fault is navigated as a MethodFault container, so only members declared on MethodFault
       /// can be reached through this path.
       /// </summary>
-      public MethodFault Fault { get { return new MethodFault(_Provider, _Path + _Resolver + "fault"); } }
+      public VmomiSupport.MetaTypes.MethodFault Fault { get { return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "fault"); } }
    }
    public class CertificateManager : PropertyContainer {
       public CertificateManager(System.Type pt, System.String pp) : base(pt, pp) {}
@@ -550,7 +550,7 @@ namespace VmomiSupport.MetaTypes.Vmomi {
             /// "host".
             /// </summary>
             public HostSystem Host { get { return new HostSystem(_Provider, _Path + _Resolver + "host"); } }
-            public MethodFault Issue { get { return new MethodFault(_Provider, _Path + _Resolver + "issue"); } }
+            public VmomiSupport.MetaTypes.MethodFault Issue { get { return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "issue"); } }
          }
       }
       public class SpbmIoFilterInfo : DynamicData {

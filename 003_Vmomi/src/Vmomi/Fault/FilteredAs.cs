@@ -283,6 +283,9 @@ namespace Vmomi.Fault {
         public EVCAdmissionFailed(string message) : base(message) {}
         protected EVCAdmissionFailed(string message, Exception inner) : base(message, inner) {}
         protected EVCAdmissionFailed(SerializationInfo info, StreamingContext context) : base(info, context) {}
+       protected VirtualInfrastructure.MethodFaultArray mFaults;
+       [FilteredAs("faults")]
+       public VirtualInfrastructure.MethodFaultArray Faults { get { return mFaults; } set { mFaults = value; } }
     }
 
     [System.Serializable]

@@ -140,7 +140,7 @@ using VirtualInfrastructure;
       /// Null until set; the property carries [Optional] and a later version tag, so faults from
       /// peers of the older version leave it null.
       /// </summary>
-      protected Vmomi.Fault.Network mNetwork; // optional
+      protected global::Vmomi.Network mNetwork; // optional
       [System.Serializable]
       public class ReasonArray : ArrayObject
       {
@@ -1299,7 +1299,7 @@ using VirtualInfrastructure;
       /// </summary>
       [VmodlVersion("vim.version.version8")]
       [System.Serializable]
-      public class FaultOnImport : Vmomi.Fault.DynamicData, VirtualInfrastructure.Identifiable {
+      public class FaultOnImport : global::Vmomi.DynamicData, VirtualInfrastructure.Identifiable {
          public static Vmomi.Fault.ImportOperationBulkFault.FaultOnImport NewInstance() {
             // Creation goes through DataObject.New with the concrete type instead of a
             // constructor; the result is cast back, so New must return an instance of exactly this

@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 
 using Vmomi.Fault;
-using Vim = Vmomi.Vim.Vim;
-using Vmodl = Vmomi.Vmodl.Vmodl;
 
 namespace Vmomi.Fault
 {

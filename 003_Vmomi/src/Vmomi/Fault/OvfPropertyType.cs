@@ -1,8 +1,6 @@
 using System;
 
 using Vmomi.Fault;
-using Vim = Vmomi.Vim.Vim;
-using Vmodl = Vmomi.Vmodl.Vmodl;
 
 namespace Vmomi.Fault
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using VirtualInfrastructure;
-using Vmodl;
 
 namespace Vmomi.Fault
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using VI.Utils;
 
 namespace Vmomi.Fault
 {

@@ -14,7 +14,7 @@ namespace Vmomi.Host {
       /// </summary>
       [VirtualInfrastructure.PropertyAccessor("info")]
       public AuthenticationManagerInfo GetInfo() {
-	 object t0Return_ = InvokePropertyGet(Vmomi.VmomiSupport.MetaTypes.Vmomi.Host.AuthenticationManager.PropertyPath.Info);
+	 object t0Return_ = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.Host.AuthenticationManager.PropertyPath.Info);
 	 return (AuthenticationManagerInfo)t0Return_;
       }
       /// <summary>
@@ -24,20 +24,20 @@ namespace Vmomi.Host {
       [VirtualInfrastructure.PropertyAccessor("info")]
       [Async]
       public PropertyInvocation GetInfo(PropertyInvocationReturnHandler h) {
-	 return InvokePropertyGet(h, Vmomi.VmomiSupport.MetaTypes.Vmomi.Host.AuthenticationManager.PropertyPath.Info);
+	 return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.Host.AuthenticationManager.PropertyPath.Info);
       }
       /// <summary>
       /// Blocking read of the stores this manager supports.
       /// </summary>
       [VirtualInfrastructure.PropertyAccessor("supportedStore")]
       public AuthenticationStoreArray GetSupportedStore() {
-	 object t0Return_ = InvokePropertyGet(Vmomi.VmomiSupport.MetaTypes.Vmomi.Host.AuthenticationManager.PropertyPath.SupportedStore);
+	 object t0Return_ = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.Host.AuthenticationManager.PropertyPath.SupportedStore);
 	 return (AuthenticationStoreArray)t0Return_;
       }
       [VirtualInfrastructure.PropertyAccessor("supportedStore")]
       [Async]
       public PropertyInvocation GetSupportedStore(PropertyInvocationReturnHandler h) {
-	 return InvokePropertyGet(h, Vmomi.VmomiSupport.MetaTypes.Vmomi.Host.AuthenticationManager.PropertyPath.SupportedStore);
+	 return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.Host.AuthenticationManager.PropertyPath.SupportedStore);
       }
 
       /// <summary>

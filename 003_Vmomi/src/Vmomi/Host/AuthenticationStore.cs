@@ -14,7 +14,7 @@ namespace Vmomi.Host {
       /// </summary>
       [VirtualInfrastructure.PropertyAccessor("info")]
       public AuthenticationStoreInfo GetInfo() {
-	 object t0Return_ = InvokePropertyGet(Vmomi.VmomiSupport.MetaTypes.Vmomi.Host.AuthenticationStore.PropertyPath.Info);
+	 object t0Return_ = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.Host.AuthenticationStore.PropertyPath.Info);
 	 return (AuthenticationStoreInfo)t0Return_;
       }
       /// <summary>
@@ -23,7 +23,7 @@ namespace Vmomi.Host {
       [VirtualInfrastructure.PropertyAccessor("info")]
       [Async]
       public PropertyInvocation GetInfo(PropertyInvocationReturnHandler h) {
-	 return InvokePropertyGet(h, Vmomi.VmomiSupport.MetaTypes.Vmomi.Host.AuthenticationStore.PropertyPath.Info);
+	 return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.Host.AuthenticationStore.PropertyPath.Info);
       }
 
       protected internal AuthenticationStore() {}

@@ -363,33 +363,33 @@ namespace Vmomi.Host {
       /// the same privilege. The callback form returns the invocation handle and does not block.
       /// </summary>
       [RequiresPrivilegeAttribute("Host.Config.AutoStart")]
-      public void AutoPowerOn() { object[] c = new object[0]; this.InvokeMethod(MetaTypes.Vmomi.Host.AutoStartManager.AutoPowerOn, c); }
+      public void AutoPowerOn() { object[] c = new object[0]; this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.AutoStartManager.AutoPowerOn, c); }
       [AsyncAttribute]
       [RequiresPrivilegeAttribute("Host.Config.AutoStart")]
-      public MethodInvocation AutoPowerOn(MethodInvocationReturnHandler h) { object[] c = new object[0]; return InvokeMethod(h, MetaTypes.Vmomi.Host.AutoStartManager.AutoPowerOn, c); }
+      public MethodInvocation AutoPowerOn(MethodInvocationReturnHandler h) { object[] c = new object[0]; return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.AutoStartManager.AutoPowerOn, c); }
 
       /// <summary>
       /// Retrieve auto-start configuration settings for this host. 
       /// </summary> 
       [PropertyAccessorAttribute("config")]
-      public Config /* Host.AutoStartManager.Config */ GetConfig() { object o = InvokePropertyGet(MetaTypes.Vmomi.Host.AutoStartManager.PropertyPath.Config_); return (Config) o; }
+      public Config /* Host.AutoStartManager.Config */ GetConfig() { object o = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.Host.AutoStartManager.PropertyPath.Config_); return (Config) o; }
 
       /// <summary>
       /// Retrieve auto-start configuration settings for this host. 
       /// </summary> 
       [PropertyAccessorAttribute("config")]
       [AsyncAttribute]
-      public PropertyInvocation GetConfig(PropertyInvocationReturnHandler h) { return this.InvokePropertyGet(h, MetaTypes.Vmomi.Host.AutoStartManager.PropertyPath.Config_); }
+      public PropertyInvocation GetConfig(PropertyInvocationReturnHandler h) { return this.InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.Host.AutoStartManager.PropertyPath.Config_); }
 
       /// <summary>
       /// AutoPowerOff mirrors AutoPowerOn, with no arguments and the same privilege, and is reached
       /// through its own method descriptor.
       /// </summary>
       [RequiresPrivilegeAttribute("Host.Config.AutoStart")]
-      public void AutoPowerOff() { object[] c = new object[0]; this.InvokeMethod(MetaTypes.Vmomi.Host.AutoStartManager.AutoPowerOff, c); }
+      public void AutoPowerOff() { object[] c = new object[0]; this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.AutoStartManager.AutoPowerOff, c); }
       [RequiresPrivilegeAttribute("Host.Config.AutoStart")]
       [AsyncAttribute]
-      public MethodInvocation AutoPowerOff(MethodInvocationReturnHandler h) { object[] c = new object[0]; return InvokeMethod(h, MetaTypes.Vmomi.Host.AutoStartManager.AutoPowerOff, c); }
+      public MethodInvocation AutoPowerOff(MethodInvocationReturnHandler h) { object[] c = new object[0]; return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.AutoStartManager.AutoPowerOff, c); }
 
       /// <summary>
       /// Reconfigure auto-start options for virtual machines.
@@ -398,7 +398,7 @@ namespace Vmomi.Host {
       /// </summary>    
       /// <param name="spec">Type: Host.AutoStartManager.Config<br></br>A host auto-start configuration specifications. </param>
       [RequiresPrivilegeAttribute("Host.Config.AutoStart")]
-      public void Reconfigure(Config /* Host.AutoStartManager.Config */ spec) { object[] c = new object[]{spec}; this.InvokeMethod(MetaTypes.Vmomi.Host.AutoStartManager.Reconfigure, c); }
+      public void Reconfigure(Config /* Host.AutoStartManager.Config */ spec) { object[] c = new object[]{spec}; this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.AutoStartManager.Reconfigure, c); }
 
       /// <summary>
       /// Reconfigure auto-start options for virtual machines.
@@ -409,7 +409,7 @@ namespace Vmomi.Host {
       /// <param name="spec">Type: Host.AutoStartManager.Config<br></br>A host auto-start configuration specifications. </param>
       [RequiresPrivilegeAttribute("Host.Config.AutoStart")]
       [AsyncAttribute]
-      public MethodInvocation Reconfigure(Config /* Host.AutoStartManager.Config */ spec, MethodInvocationReturnHandler h) { object[] c = new object[]{spec}; return InvokeMethod(h, MetaTypes.Vmomi.Host.AutoStartManager.Reconfigure, c); }
+      public MethodInvocation Reconfigure(Config /* Host.AutoStartManager.Config */ spec, MethodInvocationReturnHandler h) { object[] c = new object[]{spec}; return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.AutoStartManager.Reconfigure, c); }
 
       #endregion // Public methods
 

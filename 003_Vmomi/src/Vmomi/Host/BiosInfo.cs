@@ -1,12 +1,11 @@
 using System;
 using System.Security.Permissions;
-using VmomiSupport = Vmomi.VmomiSupport;
-using VirtualInfrastructure = Vim;
+using VirtualInfrastructure;
 
 namespace Vmomi.Host {
 	[System.SerializableAttribute()]
 	[VirtualInfrastructure.VmodlVersionAttribute("vim.version.version2")]
-	public class BIOSInfo : VirtualInfrastructure.DynamicData {
+	public class BIOSInfo : Vmomi.DynamicData {
 		/// <summary>
 		/// Creates the object through the shared data-object factory.
 		/// </summary>

@@ -87,19 +87,19 @@ namespace Vmomi.Host {
       /// needs the maintenance privilege.
       /// </summary>
       [RequiresPrivilegeAttribute("System.Read")]
-      public BootDeviceInfo QueryBootDevices() { object[] c = new object[0]; object o = this.InvokeMethod(MetaTypes.Vmomi.Host.BootDeviceSystem.QueryBootDevices, c); return (BootDeviceInfo) o; }
+      public BootDeviceInfo QueryBootDevices() { object[] c = new object[0]; object o = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.BootDeviceSystem.QueryBootDevices, c); return (BootDeviceInfo) o; }
       [RequiresPrivilegeAttribute("System.Read")]
       [AsyncAttribute]
-      public MethodInvocation QueryBootDevices(MethodInvocationReturnHandler h) { object[] c = new object[0]; return InvokeMethod(h, MetaTypes.Vmomi.Host.BootDeviceSystem.QueryBootDevices, c); }
+      public MethodInvocation QueryBootDevices(MethodInvocationReturnHandler h) { object[] c = new object[0]; return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.BootDeviceSystem.QueryBootDevices, c); }
       /// <summary>
       /// The key should be one returned by QueryBootDevices. It is passed as is, and this method
       /// does no check of its own.
       /// </summary>
       [RequiresPrivilegeAttribute("Host.Config.Maintenance")]
-      public void UpdateBootDevice(string key) { object[] c = new object[]{key}; this.InvokeMethod(MetaTypes.Vmomi.Host.BootDeviceSystem.UpdateBootDevice, c); }
+      public void UpdateBootDevice(string key) { object[] c = new object[]{key}; this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.BootDeviceSystem.UpdateBootDevice, c); }
       [RequiresPrivilegeAttribute("Host.Config.Maintenance")]
       [AsyncAttribute]
-      public MethodInvocation UpdateBootDevice(string key, MethodInvocationReturnHandler h) { object[] c = new object[]{key}; return InvokeMethod(h, MetaTypes.Vmomi.Host.BootDeviceSystem.UpdateBootDevice, c); }
+      public MethodInvocation UpdateBootDevice(string key, MethodInvocationReturnHandler h) { object[] c = new object[]{key}; return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.BootDeviceSystem.UpdateBootDevice, c); }
       #endregion // Public methods
    }
 

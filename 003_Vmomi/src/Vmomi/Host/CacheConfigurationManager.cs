@@ -141,7 +141,7 @@ namespace Vmomi.Host {
       [PropertyAccessorAttribute("cacheConfigurationInfo")]
       [OptionalAttribute]
       [RequiresPrivilegeAttribute("Host.Config.AdvancedConfig")]
-      public CacheConfigurationInfoArray /* Host.CacheConfigurationManager.CacheConfigurationInfo */ GetCacheConfigurationInfo() { object o = InvokePropertyGet(MetaTypes.Vmomi.Host.CacheConfigurationManager.PropertyPath.CacheConfigurationInfo_); return (CacheConfigurationInfoArray) o; }
+      public CacheConfigurationInfoArray /* Host.CacheConfigurationManager.CacheConfigurationInfo */ GetCacheConfigurationInfo() { object o = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.Host.CacheConfigurationManager.PropertyPath.CacheConfigurationInfo_); return (CacheConfigurationInfoArray) o; }
 
       /// <summary>
       /// Retrieve the cache configuration the host.
@@ -152,7 +152,7 @@ namespace Vmomi.Host {
       [OptionalAttribute]
       [AsyncAttribute]
       [RequiresPrivilegeAttribute("Host.Config.AdvancedConfig")]
-      public PropertyInvocation GetCacheConfigurationInfo(PropertyInvocationReturnHandler h) { return this.InvokePropertyGet(h, MetaTypes.Vmomi.Host.CacheConfigurationManager.PropertyPath.CacheConfigurationInfo_); }
+      public PropertyInvocation GetCacheConfigurationInfo(PropertyInvocationReturnHandler h) { return this.InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.Host.CacheConfigurationManager.PropertyPath.CacheConfigurationInfo_); }
 
       /// <summary>
       /// Configure cache with the supplied parameters. 
@@ -164,7 +164,7 @@ namespace Vmomi.Host {
       /// <param name="spec">Type: Host.CacheConfigurationManager.CacheConfigurationSpec<br></br>Specifies the cache configuration reconfiguration spec. </param>
       /// <returns>Type: Task<br></br> A Task Managed Object reference representing the asynchronous task launched by the operation.</returns>
       [RequiresPrivilegeAttribute("Host.Config.AdvancedConfig")]
-      public Task /* Task */ ConfigureCache(CacheConfigurationSpec /* Host.CacheConfigurationManager.CacheConfigurationSpec */ spec) { object[] c = new object[]{spec}; object o = this.InvokeMethod(MetaTypes.Vmomi.Host.CacheConfigurationManager.ConfigureCache, c); return (Task) o; }
+      public Task /* Task */ ConfigureCache(CacheConfigurationSpec /* Host.CacheConfigurationManager.CacheConfigurationSpec */ spec) { object[] c = new object[]{spec}; object o = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.CacheConfigurationManager.ConfigureCache, c); return (Task) o; }
 
       /// <summary>
       /// Configure cache with the supplied parameters. 
@@ -177,7 +177,7 @@ namespace Vmomi.Host {
       /// <param name="spec">Type: Host.CacheConfigurationManager.CacheConfigurationSpec<br></br>Specifies the cache configuration reconfiguration spec. </param>
       [RequiresPrivilegeAttribute("Host.Config.AdvancedConfig")]
       [AsyncAttribute]
-      public MethodInvocation ConfigureCache(CacheConfigurationSpec /* Host.CacheConfigurationManager.CacheConfigurationSpec */ spec, MethodInvocationReturnHandler h) { object[] c = new object[]{spec}; return InvokeMethod(h, MetaTypes.Vmomi.Host.CacheConfigurationManager.ConfigureCache, c); }
+      public MethodInvocation ConfigureCache(CacheConfigurationSpec /* Host.CacheConfigurationManager.CacheConfigurationSpec */ spec, MethodInvocationReturnHandler h) { object[] c = new object[]{spec}; return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.CacheConfigurationManager.ConfigureCache, c); }
 
       #endregion // Public methods
 

@@ -31,13 +31,13 @@ namespace Vmomi.Host
         /// <summary>
         /// <para>Property accessor for <see cref="Vmomi.Host.ConfigInfo.host"/>.</para>
         /// </summary>
-        protected Vmomi.Host.HostSystem mHost;
+        protected global::Vmomi.HostSystem mHost;
 
         /// <summary>
         /// <para>A reference to a HostSystem managed object.</para>
         /// </summary>
         [VirtualInfrastructure.FilteredAsAttribute("host")]
-        public Vmomi.Host.HostSystem Host
+        public global::Vmomi.HostSystem Host
         {
             get
             {
@@ -57,13 +57,13 @@ namespace Vmomi.Host
         /// <summary>
         /// <para>Property accessor for <see cref="Vmomi.Host.ConfigInfo.product"/>.</para>
         /// </summary>
-        protected Vmomi.Host.AboutInfo mProduct;
+        protected global::Vmomi.AboutInfo mProduct;
 
         /// <summary>
         /// <para>Information about the product the host is running.</para>
         /// </summary>
         [VirtualInfrastructure.FilteredAsAttribute("product")]
-        public Vmomi.Host.AboutInfo Product
+        public global::Vmomi.AboutInfo Product
         {
             get
             {
@@ -574,7 +574,7 @@ namespace Vmomi.Host
         /// <summary>
         /// <para>Property accessor for <see cref="Vmomi.Host.ConfigInfo.localSwapDatastore"/>.</para>
         /// </summary>
-        protected Vmomi.Host.Datastore mLocalSwapDatastore;
+        protected global::Vmomi.Datastore mLocalSwapDatastore;
 
         /// <summary>
         /// <para>Identifies the swap datastore that is currently active with respect to where host swap files are created.</para>
@@ -582,7 +582,7 @@ namespace Vmomi.Host
         [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version2")]
         [VirtualInfrastructure.FilteredAsAttribute("localSwapDatastore")]
         [VirtualInfrastructure.OptionalAttribute]
-        public Vmomi.Host.Datastore LocalSwapDatastore
+        public global::Vmomi.Datastore LocalSwapDatastore
         {
             get
             {
@@ -1246,7 +1246,7 @@ namespace Vmomi.Host
         /// <summary>
         /// <para>Property accessor for <see cref="Vmomi.Host.ConfigInfo.ioFilterInfo"/>.</para>
         /// </summary>
-        protected Vmomi.Host.IoFilterManager.HostIoFilterInfoArray mIoFilterInfo;
+        protected global::Vmomi.IoFilterManager.HostIoFilterInfoArray mIoFilterInfo;
 
         /// <summary>
         /// <para>Information about the I/O filters installed on a host.</para>
@@ -1254,7 +1254,7 @@ namespace Vmomi.Host
         [VirtualInfrastructure.FilteredAsAttribute("ioFilterInfo")]
         [VirtualInfrastructure.OptionalAttribute]
         [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version10")]
-        public Vmomi.Host.IoFilterManager.HostIoFilterInfoArray IoFilterInfo
+        public global::Vmomi.IoFilterManager.HostIoFilterInfoArray IoFilterInfo
         {
             get
             {

@@ -1,12 +1,11 @@
 using System;
 using System.Security.Permissions;
-using VmomiSupport = Vmomi.VmomiSupport;
-using VirtualInfrastructure = Vim;
+using VirtualInfrastructure;
 
 namespace Vmomi.Host {
 	[System.SerializableAttribute()]
 	[VirtualInfrastructure.VmodlVersionAttribute("vim.version.version1")]
-	public class CpuInfo : VirtualInfrastructure.DynamicData {
+	public class CpuInfo : Vmomi.DynamicData {
 		/// <summary>
 		/// Creates the object through the shared data-object factory.
 		/// </summary>

@@ -1,5 +1,4 @@
-using VmomiSupport = Vmomi.VmomiSupport;
-using VirtualInfrastructure = Vim;
+using VirtualInfrastructure;
 
 namespace Vmomi.Host
 {

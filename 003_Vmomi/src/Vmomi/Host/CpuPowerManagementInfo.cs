@@ -1,12 +1,11 @@
 using System;
 using System.Security.Permissions;
-using VmomiSupport = Vmomi.VmomiSupport;
-using VirtualInfrastructure = Vim;
+using VirtualInfrastructure;
 
 namespace Vmomi.Host {
 	[System.SerializableAttribute()]
 	[VirtualInfrastructure.VmodlVersionAttribute("vim.version.version5")]
-	public class CpuPowerManagementInfo : VirtualInfrastructure.DynamicData {
+	public class CpuPowerManagementInfo : Vmomi.DynamicData {
 		/// <summary>
 		/// Creates the object through the shared data-object factory rather than a constructor, so
 		/// any setup that factory does is applied.

@@ -1,6 +1,6 @@
 namespace Vmomi.Host{
    using System;
-   using VmomiSupport = VirtualInfrastructure.VmomiSupport;
+   using VirtualInfrastructure;
    using VirtualInfrastructure = VirtualInfrastructure;
    
    /// <remarks>

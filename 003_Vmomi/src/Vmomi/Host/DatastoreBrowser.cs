@@ -18,7 +18,7 @@ namespace Vmomi.Host
         {
             // The cast of a null result yields null, so an unset optional property comes back as
             // null rather than throwing. A result of any other type throws InvalidCastException.
-            object result = this.InvokePropertyGet(MetaTypes.Vmomi.Host.DatastoreBrowser.PropertyPath.Datastore);
+            object result = this.InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.Host.DatastoreBrowser.PropertyPath.Datastore);
             return (DatastoreArray) result;
         }
         
@@ -34,7 +34,7 @@ namespace Vmomi.Host
             (
             PropertyInvocationReturnHandler h)
         {
-            return this.InvokePropertyGet(h, MetaTypes.Vmomi.Host.DatastoreBrowser.PropertyPath.Datastore);
+            return this.InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.Host.DatastoreBrowser.PropertyPath.Datastore);
         }
         
         /// <summary>
@@ -46,7 +46,7 @@ namespace Vmomi.Host
         [Optional]
         public Vmomi.Host.DatastoreBrowser.QueryArray GetSupportedType()
         {
-            object result = this.InvokePropertyGet(MetaTypes.Vmomi.Host.DatastoreBrowser.PropertyPath.SupportedType);
+            object result = this.InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.Host.DatastoreBrowser.PropertyPath.SupportedType);
             return (Vmomi.Host.DatastoreBrowser.QueryArray) result;
         }
         
@@ -61,7 +61,7 @@ namespace Vmomi.Host
             (
             PropertyInvocationReturnHandler h)
         {
-            return this.InvokePropertyGet(h, MetaTypes.Vmomi.Host.DatastoreBrowser.PropertyPath.SupportedType);
+            return this.InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.Host.DatastoreBrowser.PropertyPath.SupportedType);
         }
         
         /// <summary>
@@ -78,7 +78,7 @@ namespace Vmomi.Host
             // The invocation result is cast to Task rather than to search results. A result of any
             // other type throws InvalidCastException here, while a null result passes through as
             // null.
-            object result = this.InvokeMethod(MetaTypes.Vmomi.Host.DatastoreBrowser.Search, pargs);
+            object result = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.DatastoreBrowser.Search, pargs);
             return (Task) result;
         }
         
@@ -98,7 +98,7 @@ namespace Vmomi.Host
                                  datastorePath, 
                                  searchSpec
                              };
-            return this.InvokeMethod(h, MetaTypes.Vmomi.Host.DatastoreBrowser.Search, pargs);
+            return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.DatastoreBrowser.Search, pargs);
         }
         
         /// <summary>
@@ -111,7 +111,7 @@ namespace Vmomi.Host
                                  datastorePath, 
                                  searchSpec
                              };
-            object result = this.InvokeMethod(MetaTypes.Vmomi.Host.DatastoreBrowser.SearchSubFolders, pargs);
+            object result = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.DatastoreBrowser.SearchSubFolders, pargs);
             return (Task) result;
         }
         
@@ -130,7 +130,7 @@ namespace Vmomi.Host
                                  datastorePath, 
                                  searchSpec
                              };
-            return this.InvokeMethod(h, MetaTypes.Vmomi.Host.DatastoreBrowser.SearchSubFolders, pargs);
+            return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.DatastoreBrowser.SearchSubFolders, pargs);
         }
         
         /// <summary>
@@ -144,7 +144,7 @@ namespace Vmomi.Host
             object[] pargs = {
                                  datastorePath
                              };
-            this.InvokeMethod(MetaTypes.Vmomi.Host.DatastoreBrowser.DeleteFile, pargs);
+            this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.DatastoreBrowser.DeleteFile, pargs);
         }
         
         /// <summary>
@@ -161,7 +161,7 @@ namespace Vmomi.Host
             object[] pargs = {
                                  datastorePath
                              };
-            return this.InvokeMethod(h, MetaTypes.Vmomi.Host.DatastoreBrowser.DeleteFile, pargs);
+            return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.DatastoreBrowser.DeleteFile, pargs);
         }
         /// <summary>
         /// The constructor is protected internal, so code outside this assembly cannot create a

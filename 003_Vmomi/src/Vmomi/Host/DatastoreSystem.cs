@@ -33,7 +33,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
       // The property is named by a descriptor in MetaTypes rather than a string, so the path stays
       // tied to the generated metadata.
       object val = InvokePropertyGet(
-         MetaTypes.Vmomi.Host.DatastoreSystem.PropertyPath.Datastore);
+         VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.PropertyPath.Datastore);
 
       // The explicit cast throws InvalidCastException if the returned object is not a
       // DatastoreArray.
@@ -52,7 +52,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
       PropertyInvocationReturnHandler h
    ) {
       return InvokePropertyGet(h,
-         MetaTypes.Vmomi.Host.DatastoreSystem.PropertyPath.Datastore
+         VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.PropertyPath.Datastore
       );
    }
 
@@ -66,7 +66,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
       // The descriptor is Capabilities_ with a trailing underscore, unlike the Datastore path
       // above, and it must be kept as written.
       object val = InvokePropertyGet(
-         MetaTypes.Vmomi.Host.DatastoreSystem.PropertyPath.Capabilities_);
+         VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.PropertyPath.Capabilities_);
 
       return (Capabilities)val;
    }
@@ -81,7 +81,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
       PropertyInvocationReturnHandler h
    ) {
       return InvokePropertyGet(h,
-         MetaTypes.Vmomi.Host.DatastoreSystem.PropertyPath.Capabilities_
+         VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.PropertyPath.Capabilities_
       );
    }
 
@@ -98,7 +98,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
       // argument slot.
       object[] args = new object[]{
          datastore};
-      InvokeMethod(MetaTypes.Vmomi.Host.DatastoreSystem.UpdateLocalSwapDatastore, args);
+      InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.UpdateLocalSwapDatastore, args);
    }
 
    /// <summary>
@@ -114,7 +114,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
    ) {
       object[] args = new object[]{
          datastore};
-      return InvokeMethod(h, MetaTypes.Vmomi.Host.DatastoreSystem.UpdateLocalSwapDatastore, args);
+      return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.UpdateLocalSwapDatastore, args);
    }
 
    /// <summary>
@@ -127,7 +127,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
    ) {
       object[] args = new object[]{
          datastore};
-      object val = InvokeMethod(MetaTypes.Vmomi.Host.DatastoreSystem.QueryAvailableDisksForVmfs, 
+      object val = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.QueryAvailableDisksForVmfs, 
                                 args);
       // The object from InvokeMethod is cast to ScsiDiskArray, so any other type throws
       // InvalidCastException here.
@@ -143,7 +143,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
       object[] args = new object[]{
          datastore};
       return InvokeMethod(h, 
-                          MetaTypes.Vmomi.Host.DatastoreSystem.QueryAvailableDisksForVmfs, args);
+                          VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.QueryAvailableDisksForVmfs, args);
    }
 
    /// <summary>
@@ -175,7 +175,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
       // these elements would change which value lands in which argument.
       object[] args = new object[]{
          devicePath, vmfsMajorVersion};
-      object val = InvokeMethod(MetaTypes.Vmomi.Host.DatastoreSystem.QueryVmfsDatastoreCreateOptions, 
+      object val = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.QueryVmfsDatastoreCreateOptions, 
                                 args);
       return (VmfsDatastoreOptionArray)val;
    }
@@ -209,7 +209,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
       object[] args = new object[]{
          devicePath, vmfsMajorVersion};
       return InvokeMethod(h, 
-                          MetaTypes.Vmomi.Host.DatastoreSystem.QueryVmfsDatastoreCreateOptions, args);
+                          VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.QueryVmfsDatastoreCreateOptions, args);
    }
 
    /// <summary>
@@ -222,7 +222,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
    ) {
       object[] args = new object[]{
          spec};
-      object val = InvokeMethod(MetaTypes.Vmomi.Host.DatastoreSystem.CreateVmfsDatastore, 
+      object val = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.CreateVmfsDatastore, 
                                 args);
       return (Datastore)val;
    }
@@ -238,7 +238,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
       object[] args = new object[]{
          spec};
       return InvokeMethod(h, 
-                          MetaTypes.Vmomi.Host.DatastoreSystem.CreateVmfsDatastore, args);
+                          VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.CreateVmfsDatastore, args);
    }
 
    /// <summary>
@@ -272,7 +272,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
       // false.
       object[] args = new object[]{
          datastore, devicePath, suppressExpandCandidates};
-      object val = InvokeMethod(MetaTypes.Vmomi.Host.DatastoreSystem.QueryVmfsDatastoreExtendOptions, 
+      object val = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.QueryVmfsDatastoreExtendOptions, 
                                 args);
       return (VmfsDatastoreOptionArray)val;
    }
@@ -305,7 +305,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
       object[] args = new object[]{
          datastore, devicePath, suppressExpandCandidates};
       return InvokeMethod(h, 
-                          MetaTypes.Vmomi.Host.DatastoreSystem.QueryVmfsDatastoreExtendOptions, args);
+                          VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.QueryVmfsDatastoreExtendOptions, args);
    }
 
    /// <summary>
@@ -319,7 +319,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
    ) {
       object[] args = new object[]{
          datastore};
-      object val = InvokeMethod(MetaTypes.Vmomi.Host.DatastoreSystem.QueryVmfsDatastoreExpandOptions, 
+      object val = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.QueryVmfsDatastoreExpandOptions, 
                                 args);
       return (VmfsDatastoreOptionArray)val;
    }
@@ -334,7 +334,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
       object[] args = new object[]{
          datastore};
       return InvokeMethod(h, 
-                          MetaTypes.Vmomi.Host.DatastoreSystem.QueryVmfsDatastoreExpandOptions, args);
+                          VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.QueryVmfsDatastoreExpandOptions, args);
    }
 
    /// <summary>
@@ -348,7 +348,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
       // The datastore goes before the spec; both are always present in the array even if null.
       object[] args = new object[]{
          datastore, spec};
-      object val = InvokeMethod(MetaTypes.Vmomi.Host.DatastoreSystem.ExtendVmfsDatastore, 
+      object val = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.ExtendVmfsDatastore, 
                                 args);
       return (Datastore)val;
    }
@@ -363,7 +363,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
       object[] args = new object[]{
          datastore, spec};
       return InvokeMethod(h, 
-                          MetaTypes.Vmomi.Host.DatastoreSystem.ExtendVmfsDatastore, args);
+                          VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.ExtendVmfsDatastore, args);
    }
 
    /// <summary>
@@ -378,7 +378,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
    ) {
       object[] args = new object[]{
          datastore, spec};
-      object val = InvokeMethod(MetaTypes.Vmomi.Host.DatastoreSystem.ExpandVmfsDatastore, 
+      object val = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.ExpandVmfsDatastore, 
                                 args);
       return (Datastore)val;
    }
@@ -394,7 +394,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
       object[] args = new object[]{
          datastore, spec};
       return InvokeMethod(h, 
-                          MetaTypes.Vmomi.Host.DatastoreSystem.ExpandVmfsDatastore, args);
+                          VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.ExpandVmfsDatastore, args);
    }
 
    /// <summary>
@@ -406,7 +406,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
    ) {
       object[] args = new object[]{
          spec};
-      object val = InvokeMethod(MetaTypes.Vmomi.Host.DatastoreSystem.CreateNasDatastore, 
+      object val = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.CreateNasDatastore, 
                                 args);
       return (Datastore)val;
    }
@@ -420,7 +420,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
       object[] args = new object[]{
          spec};
       return InvokeMethod(h, 
-                          MetaTypes.Vmomi.Host.DatastoreSystem.CreateNasDatastore, args);
+                          VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.CreateNasDatastore, args);
    }
 
    /// <summary>
@@ -433,7 +433,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
    ) {
       object[] args = new object[]{
          name, path};
-      object val = InvokeMethod(MetaTypes.Vmomi.Host.DatastoreSystem.CreateLocalDatastore, 
+      object val = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.CreateLocalDatastore, 
                                 args);
       return (Datastore)val;
    }
@@ -448,7 +448,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
       object[] args = new object[]{
          name, path};
       return InvokeMethod(h, 
-                          MetaTypes.Vmomi.Host.DatastoreSystem.CreateLocalDatastore, args);
+                          VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.CreateLocalDatastore, args);
    }
 
    /// <summary>
@@ -462,7 +462,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
    ) {
       object[] args = new object[]{
          spec};
-      InvokeMethod(MetaTypes.Vmomi.Host.DatastoreSystem.UpdateVvolDatastoreInternal, args);
+      InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.UpdateVvolDatastoreInternal, args);
    }
 
    [Async]
@@ -475,7 +475,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
       object[] args = new object[]{
          spec};
       return InvokeMethod(h, 
-                          MetaTypes.Vmomi.Host.DatastoreSystem.UpdateVvolDatastoreInternal, args);
+                          VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.UpdateVvolDatastoreInternal, args);
    }
 
    /// <summary>
@@ -488,7 +488,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
    ) {
       object[] args = new object[]{
          spec};
-      object val = InvokeMethod(MetaTypes.Vmomi.Host.DatastoreSystem.CreateVvolDatastoreInternal, 
+      object val = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.CreateVvolDatastoreInternal, 
                                 args);
       return (Datastore)val;
    }
@@ -503,7 +503,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
       object[] args = new object[]{
          spec};
       return InvokeMethod(h, 
-                          MetaTypes.Vmomi.Host.DatastoreSystem.CreateVvolDatastoreInternal, args);
+                          VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.CreateVvolDatastoreInternal, args);
    }
 
    /// <summary>
@@ -517,7 +517,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
    ) {
       object[] args = new object[]{
          spec};
-      object val = InvokeMethod(MetaTypes.Vmomi.Host.DatastoreSystem.CreateVvolDatastore, 
+      object val = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.CreateVvolDatastore, 
                                 args);
       return (Datastore)val;
    }
@@ -532,7 +532,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
       object[] args = new object[]{
          spec};
       return InvokeMethod(h, 
-                          MetaTypes.Vmomi.Host.DatastoreSystem.CreateVvolDatastore, args);
+                          VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.CreateVvolDatastore, args);
    }
 
    /// <summary>
@@ -545,7 +545,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
    ) {
       object[] args = new object[]{
          datastore};
-      InvokeMethod(MetaTypes.Vmomi.Host.DatastoreSystem.RemoveDatastore, args);
+      InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.RemoveDatastore, args);
    }
 
    [Async]
@@ -557,7 +557,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
       object[] args = new object[]{
          datastore};
       return InvokeMethod(h, 
-                          MetaTypes.Vmomi.Host.DatastoreSystem.RemoveDatastore, args);
+                          VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.RemoveDatastore, args);
    }
 
    /// <summary>
@@ -571,7 +571,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
    ) {
       object[] args = new object[]{
          datastore};
-      object val = InvokeMethod(MetaTypes.Vmomi.Host.DatastoreSystem.RemoveDatastoreEx, 
+      object val = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.RemoveDatastoreEx, 
                                 args);
       // The cast means the result must be the Task type in scope here, not a .NET task; any other
       // object throws.
@@ -588,7 +588,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
       object[] args = new object[]{
          datastore};
       return InvokeMethod(h, 
-                          MetaTypes.Vmomi.Host.DatastoreSystem.RemoveDatastoreEx, args);
+                          VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.RemoveDatastoreEx, args);
    }
 
    /// <summary>
@@ -604,7 +604,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
       // receives.
       object[] args = new object[]{
          userName, password};
-      InvokeMethod(MetaTypes.Vmomi.Host.DatastoreSystem.ConfigureDatastorePrincipal, args);
+      InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.ConfigureDatastorePrincipal, args);
    }
 
    [Async]
@@ -617,7 +617,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
       object[] args = new object[]{
          userName, password};
       return InvokeMethod(h, 
-                          MetaTypes.Vmomi.Host.DatastoreSystem.ConfigureDatastorePrincipal, args);
+                          VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.ConfigureDatastorePrincipal, args);
    }
 
    /// <summary>
@@ -630,7 +630,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
       // An empty array, not null, is passed so InvokeMethod always gets an argument list.
       object[] args = new object[]{
          };
-      object val = InvokeMethod(MetaTypes.Vmomi.Host.DatastoreSystem.QueryUnresolvedVmfsVolumes, 
+      object val = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.QueryUnresolvedVmfsVolumes, 
                                 args);
       return (UnresolvedVmfsVolumeArray)val;
    }
@@ -644,7 +644,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
       object[] args = new object[]{
          };
       return InvokeMethod(h, 
-                          MetaTypes.Vmomi.Host.DatastoreSystem.QueryUnresolvedVmfsVolumes, args);
+                          VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.QueryUnresolvedVmfsVolumes, args);
    }
 
    /// <summary>
@@ -658,7 +658,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
    ) {
       object[] args = new object[]{
          resolutionSpec};
-      object val = InvokeMethod(MetaTypes.Vmomi.Host.DatastoreSystem.ResignatureUnresolvedVmfsVolume, 
+      object val = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.ResignatureUnresolvedVmfsVolume, 
                                 args);
       return (Task)val;
    }
@@ -673,7 +673,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
       object[] args = new object[]{
          resolutionSpec};
       return InvokeMethod(h, 
-                          MetaTypes.Vmomi.Host.DatastoreSystem.ResignatureUnresolvedVmfsVolume, args);
+                          VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.ResignatureUnresolvedVmfsVolume, args);
    }
 
    /// <summary>
@@ -690,7 +690,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
       // callers must supply the text the host expects.
       object[] args = new object[]{
          eventType, datastore};
-      InvokeMethod(MetaTypes.Vmomi.Host.DatastoreSystem.NotifyDatastore, args);
+      InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.NotifyDatastore, args);
    }
 
    [Async]
@@ -704,7 +704,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
       object[] args = new object[]{
          eventType, datastore};
       return InvokeMethod(h, 
-                          MetaTypes.Vmomi.Host.DatastoreSystem.NotifyDatastore, args);
+                          VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.NotifyDatastore, args);
    }
 
    /// <summary>
@@ -718,7 +718,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
    ) {
       object[] args = new object[]{
          vmIds};
-      object val = InvokeMethod(MetaTypes.Vmomi.Host.DatastoreSystem.CheckVmFileAccessibility, 
+      object val = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.CheckVmFileAccessibility, 
                                 args);
       return (VmFileAccessibilityResultArray)val;
    }
@@ -733,7 +733,7 @@ public class DatastoreSystem : VirtualInfrastructure.ManagedObject {
       object[] args = new object[]{
          vmIds};
       return InvokeMethod(h, 
-                          MetaTypes.Vmomi.Host.DatastoreSystem.CheckVmFileAccessibility, args);
+                          VmomiSupport.MetaTypes.Vmomi.Host.DatastoreSystem.CheckVmFileAccessibility, args);
    }
 
    /// <summary>

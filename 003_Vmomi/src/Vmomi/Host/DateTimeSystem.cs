@@ -25,7 +25,7 @@ namespace Vmomi.Host
         object[] inputObjects = new object[] {};
         // Returns at once with the pending invocation; the result reaches the handler when the
         // call completes.
-        return InvokeMethod( h, MetaTypes.Vmomi.Host.DateTimeSystem.QueryAvailableTimeZones, inputObjects);
+        return InvokeMethod( h, VmomiSupport.MetaTypes.Vmomi.Host.DateTimeSystem.QueryAvailableTimeZones, inputObjects);
       }
 
       /// <param name="h">The method invocation callback to call upon method completion.</param>
@@ -37,7 +37,7 @@ namespace Vmomi.Host
       public MethodInvocation QueryDateTime(MethodInvocationReturnHandler h)
       {
         object[] inputObjects = new object[] {};
-        return InvokeMethod( h, MetaTypes.Vmomi.Host.DateTimeSystem.QueryDateTime, inputObjects);
+        return InvokeMethod( h, VmomiSupport.MetaTypes.Vmomi.Host.DateTimeSystem.QueryDateTime, inputObjects);
       }
 
       /// <param name="h">The method invocation callback to call upon method completion.</param>
@@ -51,7 +51,7 @@ namespace Vmomi.Host
         // Needs Host.Config.DateTime though it takes no input, unlike the read-only queries that
         // need only System.Read.
         object[] inputObjects = new object[] {};
-        return InvokeMethod( h, MetaTypes.Vmomi.Host.DateTimeSystem.Refresh, inputObjects);
+        return InvokeMethod( h, VmomiSupport.MetaTypes.Vmomi.Host.DateTimeSystem.Refresh, inputObjects);
       }
 
       /// <include file='VimDocLib.xml' path='vim/vim.host.DateTimeSystem.updateConfig/method[@name="vim.host.DateTimeSystem.updateConfig"]/*'/>   
@@ -67,7 +67,7 @@ namespace Vmomi.Host
       {
         // Argument order in this array must match the parameter order of the remote method.
         object[] inputObjects = new object[] {config};
-        return InvokeMethod( h, MetaTypes.Vmomi.Host.DateTimeSystem.UpdateConfig, inputObjects);
+        return InvokeMethod( h, VmomiSupport.MetaTypes.Vmomi.Host.DateTimeSystem.UpdateConfig, inputObjects);
       }
 
       /// <param name="h">The method invocation callback to call upon method completion.</param>
@@ -80,7 +80,7 @@ namespace Vmomi.Host
       {
         // The value is sent as given; the host expects it in UTC.
         object[] inputObjects = new object[] {dateTime};
-        return InvokeMethod( h, MetaTypes.Vmomi.Host.DateTimeSystem.UpdateDateTime, inputObjects);
+        return InvokeMethod( h, VmomiSupport.MetaTypes.Vmomi.Host.DateTimeSystem.UpdateDateTime, inputObjects);
       }
 
       /// <param name="h">The property invocation callback to call upon method completion.</param>

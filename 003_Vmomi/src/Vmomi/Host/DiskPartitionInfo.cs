@@ -18,7 +18,7 @@ namespace Vmomi.Host {
    #region attributes
    [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version1")] 
    #endregion
-   public class DiskPartitionInfo : VirtualInfrastructure.DynamicData {
+   public class DiskPartitionInfo : Vmomi.DynamicData {
       #region enums
       /// <summary>
       /// Values follow declaration order, so Gpt is 0, Mbr 1 and Unknown 2.
@@ -117,7 +117,7 @@ namespace Vmomi.Host {
       #region attributes
       [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version1")] 
       #endregion
-      public class Partition : VirtualInfrastructure.DynamicData {
+      public class Partition : Vmomi.DynamicData {
          #region instances
          public static new Partition NewInstance() {
             return (Partition)VirtualInfrastructure.DataObject.New(typeof(Vmomi.Host.DiskPartitionInfo.Partition));
@@ -217,7 +217,7 @@ namespace Vmomi.Host {
       #region attributes
       [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version1")] 
       #endregion
-      public class BlockRange : VirtualInfrastructure.DynamicData {
+      public class BlockRange : Vmomi.DynamicData {
          #region instances
          public static new BlockRange NewInstance() {
             return (BlockRange)VirtualInfrastructure.DataObject.New(typeof(Vmomi.Host.DiskPartitionInfo.BlockRange));
@@ -278,7 +278,7 @@ namespace Vmomi.Host {
       #region attributes
       [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version1")] 
       #endregion
-      public class Specification : VirtualInfrastructure.DynamicData {
+      public class Specification : Vmomi.DynamicData {
          #region instances
          public static new Specification NewInstance() {
             return (Specification)VirtualInfrastructure.DataObject.New(typeof(Vmomi.Host.DiskPartitionInfo.Specification));
@@ -353,7 +353,7 @@ namespace Vmomi.Host {
       #region attributes
       [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version1")] 
       #endregion
-      public class Layout : VirtualInfrastructure.DynamicData {
+      public class Layout : Vmomi.DynamicData {
          #region instances
          public static new Layout NewInstance() {
             return (Layout)VirtualInfrastructure.DataObject.New(typeof(Vmomi.Host.DiskPartitionInfo.Layout));

@@ -4,7 +4,7 @@ namespace Vmomi.Host {
     
     [System.SerializableAttribute()]
     [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version1")]
-    public class FirewallInfo : Vmomi.VirtualInfrastructure.DynamicData {
+    public class FirewallInfo : Vmomi.DynamicData {
         
         /// <summary>
         /// The trailing underscore keeps the property name distinct from the nested DefaultPolicy
@@ -15,7 +15,7 @@ namespace Vmomi.Host {
         protected RulesetArray mRuleset;
         
         public static FirewallInfo NewInstance() {
-            return ((FirewallInfo)(Vmomi.VirtualInfrastructure.DataObject.New(typeof(FirewallInfo))));
+            return ((FirewallInfo)(VirtualInfrastructure.DataObject.New(typeof(FirewallInfo))));
         }
         
         [VirtualInfrastructure.FilteredAsAttribute("defaultPolicy")]
@@ -44,7 +44,7 @@ namespace Vmomi.Host {
         
         [System.SerializableAttribute()]
         [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version1")]
-        public class DefaultPolicy : Vmomi.VirtualInfrastructure.DynamicData {
+        public class DefaultPolicy : Vmomi.DynamicData {
             
             /// <summary>
             /// Both flags are nullable and start as null, which keeps "not reported" distinct from
@@ -55,7 +55,7 @@ namespace Vmomi.Host {
             protected System.Nullable<bool> mOutgoingBlocked = null;
             
             public static FirewallInfo.DefaultPolicy NewInstance() {
-                return ((FirewallInfo.DefaultPolicy)(Vmomi.VirtualInfrastructure.DataObject.New(typeof(global::Vmomi.Host.FirewallInfo.DefaultPolicy))));
+                return ((FirewallInfo.DefaultPolicy)(VirtualInfrastructure.DataObject.New(typeof(global::Vmomi.Host.FirewallInfo.DefaultPolicy))));
             }
             
             [VirtualInfrastructure.FilteredAsAttribute("incomingBlocked")]

@@ -8,7 +8,7 @@ namespace Vmomi.Host {
     /// </summary>
     [System.SerializableAttribute()]
     [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version2")]
-    public class FirmwareSystem : Vmomi.VirtualInfrastructure.ManagedObject {
+    public class FirmwareSystem : VirtualInfrastructure.ManagedObject {
         
         [VirtualInfrastructure.RequiresPrivilegeAttribute("Host.Config.Firmware")]
         public void ResetToFactoryDefaults() {

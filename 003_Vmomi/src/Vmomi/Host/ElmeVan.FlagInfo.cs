@@ -4,7 +4,7 @@ namespace Vmomi.Host {
     
     [System.SerializableAttribute()]
     [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version2")]
-    public class FlagInfo : Vmomi.VirtualInfrastructure.DynamicData {
+    public class FlagInfo : Vmomi.DynamicData {
         
         /// <summary>
         /// Nullable and optional; null means the flag was not reported, not that it is false.
@@ -12,7 +12,7 @@ namespace Vmomi.Host {
         protected System.Nullable<bool> mBackgroundSnapshotsEnabled = null;
         
         public static FlagInfo NewInstance() {
-            return ((FlagInfo)(Vmomi.VirtualInfrastructure.DataObject.New(typeof(FlagInfo))));
+            return ((FlagInfo)(VirtualInfrastructure.DataObject.New(typeof(FlagInfo))));
         }
         
         [VirtualInfrastructure.FilteredAsAttribute("backgroundSnapshotsEnabled")]

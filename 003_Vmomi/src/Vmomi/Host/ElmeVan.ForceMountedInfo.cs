@@ -4,7 +4,7 @@ namespace Vmomi.Host {
     
     [System.SerializableAttribute()]
     [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version5")]
-    public class ForceMountedInfo : Vmomi.VirtualInfrastructure.DynamicData {
+    public class ForceMountedInfo : Vmomi.DynamicData {
         
         /// <summary>
         /// Plain bools default to false, so an unset value cannot be told apart from false.
@@ -14,7 +14,7 @@ namespace Vmomi.Host {
         protected bool mMounted;
         
         public static ForceMountedInfo NewInstance() {
-            return ((ForceMountedInfo)(Vmomi.VirtualInfrastructure.DataObject.New(typeof(ForceMountedInfo))));
+            return ((ForceMountedInfo)(VirtualInfrastructure.DataObject.New(typeof(ForceMountedInfo))));
         }
         
         [VirtualInfrastructure.FilteredAsAttribute("persist")]

@@ -4,7 +4,7 @@ namespace Vmomi.Host {
     
     [System.SerializableAttribute()]
     [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version1")]
-    public class HardwareInfo : Vmomi.VirtualInfrastructure.DynamicData {
+    public class HardwareInfo : Vmomi.DynamicData {
         
         protected SystemInfo mSystemInfo;
         
@@ -33,7 +33,7 @@ namespace Vmomi.Host {
         protected BIOSInfo mBiosInfo;
         
         public static HardwareInfo NewInstance() {
-            return ((HardwareInfo)(Vmomi.VirtualInfrastructure.DataObject.New(typeof(HardwareInfo))));
+            return ((HardwareInfo)(VirtualInfrastructure.DataObject.New(typeof(HardwareInfo))));
         }
         
         [VirtualInfrastructure.FilteredAsAttribute("systemInfo")]

@@ -4,7 +4,7 @@ namespace Vmomi.Host {
     
     [System.SerializableAttribute()]
     [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version1")]
-    public class SystemInfo : Vmomi.VirtualInfrastructure.DynamicData {
+    public class SystemInfo : Vmomi.DynamicData {
         
         /// <summary>
         /// The required identity strings default to "" rather than null.
@@ -18,7 +18,7 @@ namespace Vmomi.Host {
         protected SystemIdentificationInfoArray mOtherIdentifyingInfo;
         
         public static SystemInfo NewInstance() {
-            return ((SystemInfo)(Vmomi.VirtualInfrastructure.DataObject.New(typeof(SystemInfo))));
+            return ((SystemInfo)(VirtualInfrastructure.DataObject.New(typeof(SystemInfo))));
         }
         
         [VirtualInfrastructure.FilteredAsAttribute("vendor")]

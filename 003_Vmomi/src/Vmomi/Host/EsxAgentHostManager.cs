@@ -26,7 +26,7 @@ namespace Vmomi.Host {
       #region attributes
       [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version7")] 
       #endregion
-      public class ConfigInfo : VirtualInfrastructure.DynamicData {
+      public class ConfigInfo : Vmomi.DynamicData {
          #region instances
          public static new ConfigInfo NewInstance() {
             return (ConfigInfo)VirtualInfrastructure.DataObject.New(typeof(Vmomi.Host.EsxAgentHostManager.ConfigInfo));

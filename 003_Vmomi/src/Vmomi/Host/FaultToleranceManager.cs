@@ -10,7 +10,6 @@
  */
 using System;
 
-using VmomiSupport = VMOMI.VmomiSupport;
 using System.Xml.Serialization;
 using VirtualInfrastructure;
 namespace Vmomi.Host {
@@ -131,7 +130,7 @@ namespace Vmomi.Host {
 
       [RequiresPrivilege("Global.VCServer")]
       public Task StartSecondaryOnRemoteHost(VirtualMachine primary, String secondaryCfgPath, String host, int port) {
-         return StartSecondaryOnRemoteHost(primary, secondaryCfgPath, host, port, null);
+         return StartSecondaryOnRemoteHost(primary, secondaryCfgPath, host, port, (string) null);
       }
 
       [RequiresPrivilege("Global.VCServer")]

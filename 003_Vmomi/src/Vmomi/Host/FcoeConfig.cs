@@ -8,7 +8,6 @@
  */
 using System;
 
-using VmomiSupport = VMOMI.VmomiSupport;
 using System.Xml.Serialization;
 using VirtualInfrastructure;
 namespace Vmomi.Host {

@@ -5,7 +5,6 @@
  */
 using System;
 
-using VmomiSupport = VMOMI.VmomiSupport;
 using System.Xml.Serialization;
 using VirtualInfrastructure;
 namespace Vmomi.Host {

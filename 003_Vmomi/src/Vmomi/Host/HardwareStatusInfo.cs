@@ -1,12 +1,11 @@
 using System;
 using System.Security.Permissions;
-using VmomiSupport = Vmomi.VmomiSupport;
-using VirtualInfrastructure = Vim;
+using VirtualInfrastructure;
 
 namespace Vmomi.Host {
 	[System.SerializableAttribute()]
 	[VirtualInfrastructure.VmodlVersionAttribute("vim.version.version2")]
-	public class HardwareStatusInfo : VirtualInfrastructure.DynamicData {
+	public class HardwareStatusInfo : Vmomi.DynamicData {
 		/// <summary>
 		/// Creates the object through the shared data-object factory.
 		/// </summary>
@@ -74,7 +73,7 @@ namespace Vmomi.Host {
 		}
 		[System.SerializableAttribute()]
 		[VirtualInfrastructure.VmodlVersionAttribute("vim.version.version2")]
-		public class HardwareElementInfo : VirtualInfrastructure.DynamicData {
+		public class HardwareElementInfo : Vmomi.DynamicData {
 			/// <summary>
 			/// Creates the element through the shared data-object factory.
 			/// </summary>
@@ -122,7 +121,7 @@ namespace Vmomi.Host {
 		public class StorageStatusInfo : HardwareStatusInfo.HardwareElementInfo {
 			[System.SerializableAttribute()]
 			[VirtualInfrastructure.VmodlVersionAttribute("vim.version.version2")]
-			public class OperationalInfo : VirtualInfrastructure.DynamicData {
+			public class OperationalInfo : Vmomi.DynamicData {
 				/// <summary>
 				/// Creates the object through the shared data-object factory.
 				/// </summary>

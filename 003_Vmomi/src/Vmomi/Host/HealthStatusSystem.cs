@@ -1,7 +1,6 @@
 using System;
 using System.Security.Permissions;
-using VmomiSupport = Vmomi.VmomiSupport;
-using VirtualInfrastructure = Vim;
+using VirtualInfrastructure;
 
 namespace Vmomi.Host {
 	[System.SerializableAttribute()]

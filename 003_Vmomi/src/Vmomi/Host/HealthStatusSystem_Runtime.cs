@@ -1,7 +1,6 @@
 using System;
 using System.Security.Permissions;
-using VmomiSupport = Vmomi.VmomiSupport;
-using VirtualInfrastructure = Vim;
+using VirtualInfrastructure;
 
 namespace Vmomi.Host {
 	public partial class HealthStatusSystem {
@@ -10,7 +9,7 @@ namespace Vmomi.Host {
 		/// </summary>
 		[System.SerializableAttribute()]
 		[VirtualInfrastructure.VmodlVersionAttribute("vim.version.version2")]
-		public class Runtime : VirtualInfrastructure.DynamicData {
+		public class Runtime : Vmomi.DynamicData {
 			/// <summary>
 			/// Creates the object through the shared data-object factory.
 			/// </summary>

@@ -91,7 +91,7 @@ namespace Vmomi.Host {
 public Vmomi.Host.CertificateManager.CertificateInfo GetCertificateInfo() {
 // The property is named by a path constant from the metadata tables, not by a literal string. That
 // way the name used here cannot drift from the one the attribute declares.
-object result = InvokePropertyGet(MetaTypes.Vmomi.Host.CertificateManager.PropertyPath.CertificateInfo_);
+object result = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.Host.CertificateManager.PropertyPath.CertificateInfo_);
 return ((Vmomi.Host.CertificateManager.CertificateInfo)result);
       }
       /// <summary>
@@ -102,7 +102,7 @@ return ((Vmomi.Host.CertificateManager.CertificateInfo)result);
       [AsyncAttribute()]
       [PropertyAccessorAttribute("certificateInfo")]
       public VirtualInfrastructure.PropertyInvocation GetCertificateInfo(VirtualInfrastructure.PropertyInvocationReturnHandler h) {
-         return InvokePropertyGet(h, MetaTypes.Vmomi.Host.CertificateManager.PropertyPath.CertificateInfo_);
+         return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.Host.CertificateManager.PropertyPath.CertificateInfo_);
       }
       /// <summary>
       ///Request this managed entity generates a certificate signing request (CSR).
@@ -118,7 +118,7 @@ object[] _args = {
    useIpAddressAsCommonName};
 // The untyped reply is cast to string. A reply of any other type would throw InvalidCastException
 // here, not inside the invocation layer.
-object result = InvokeMethod(MetaTypes.Vmomi.Host.CertificateManager.GenerateCertificateSigningRequest, _args);
+object result = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.CertificateManager.GenerateCertificateSigningRequest, _args);
 return ((string)result);
       }
       /// <summary>
@@ -135,7 +135,7 @@ return ((string)result);
 // flight, and the string result goes to h instead of to the caller.
 object[] _args = {
    useIpAddressAsCommonName};
-return InvokeMethod(h, MetaTypes.Vmomi.Host.CertificateManager.GenerateCertificateSigningRequest, _args);
+return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.CertificateManager.GenerateCertificateSigningRequest, _args);
       }
       /// <summary>
       ///Request this managed entity generates a certificate signing request (CSR).
@@ -149,7 +149,7 @@ return InvokeMethod(h, MetaTypes.Vmomi.Host.CertificateManager.GenerateCertifica
 // before the call.
 object[] _args = {
    distinguishedName};
-object result = InvokeMethod(MetaTypes.Vmomi.Host.CertificateManager.GenerateCertificateSigningRequestByDn, _args);
+object result = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.CertificateManager.GenerateCertificateSigningRequestByDn, _args);
 return ((string)result);
       }
       /// <summary>
@@ -164,7 +164,7 @@ return ((string)result);
       public VirtualInfrastructure.MethodInvocation GenerateCertificateSigningRequestByDn(string distinguishedName, VirtualInfrastructure.MethodInvocationReturnHandler h) {
 object[] _args = {
    distinguishedName};
-return InvokeMethod(h, MetaTypes.Vmomi.Host.CertificateManager.GenerateCertificateSigningRequestByDn, _args);
+return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.CertificateManager.GenerateCertificateSigningRequestByDn, _args);
       }
       /// <summary>
       ///Request this managed entity to install an SSL server certificate.
@@ -177,7 +177,7 @@ return InvokeMethod(h, MetaTypes.Vmomi.Host.CertificateManager.GenerateCertifica
 // it raises reaches the caller.
 object[] _args = {
    cert};
-InvokeMethod(MetaTypes.Vmomi.Host.CertificateManager.InstallServerCertificate, _args);
+InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.CertificateManager.InstallServerCertificate, _args);
       }
       /// <summary>
       ///Request this managed entity to install an SSL server certificate.
@@ -191,7 +191,7 @@ InvokeMethod(MetaTypes.Vmomi.Host.CertificateManager.InstallServerCertificate, _
 // Only the invocation handle comes back here.
 object[] _args = {
    cert};
-return InvokeMethod(h, MetaTypes.Vmomi.Host.CertificateManager.InstallServerCertificate, _args);
+return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.CertificateManager.InstallServerCertificate, _args);
       }
       /// <summary>
       ///Request this managed entity to replace and activate trust anchor
@@ -209,7 +209,7 @@ return InvokeMethod(h, MetaTypes.Vmomi.Host.CertificateManager.InstallServerCert
 // aligned with the operation's parameter list.
 object[] _args = {
    caCert, caCrl};
-InvokeMethod(MetaTypes.Vmomi.Host.CertificateManager.ReplaceCACertificatesAndCRLs, _args);
+InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.CertificateManager.ReplaceCACertificatesAndCRLs, _args);
       }
       /// <summary>
       ///Request this managed entity to replace and activate trust anchor
@@ -228,7 +228,7 @@ InvokeMethod(MetaTypes.Vmomi.Host.CertificateManager.ReplaceCACertificatesAndCRL
 // the same way in both.
 object[] _args = {
    caCert, caCrl};
-return InvokeMethod(h, MetaTypes.Vmomi.Host.CertificateManager.ReplaceCACertificatesAndCRLs, _args);
+return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.CertificateManager.ReplaceCACertificatesAndCRLs, _args);
       }
       /// <summary>
       ///Request this managed entity to notify services affected by the change of certificate.
@@ -240,7 +240,7 @@ return InvokeMethod(h, MetaTypes.Vmomi.Host.CertificateManager.ReplaceCACertific
 // Operations without parameters still send an argument array. It is empty, not null.
 object[] _args = {
 };
-InvokeMethod(MetaTypes.Vmomi.Host.CertificateManager.NotifyAffectedServices, _args);
+InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.CertificateManager.NotifyAffectedServices, _args);
       }
       /// <summary>
       ///Request this managed entity to notify services affected by the change of certificate.
@@ -252,7 +252,7 @@ InvokeMethod(MetaTypes.Vmomi.Host.CertificateManager.NotifyAffectedServices, _ar
       public VirtualInfrastructure.MethodInvocation NotifyAffectedServices(VirtualInfrastructure.MethodInvocationReturnHandler h) {
 object[] _args = {
 };
-return InvokeMethod(h, MetaTypes.Vmomi.Host.CertificateManager.NotifyAffectedServices, _args);
+return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.CertificateManager.NotifyAffectedServices, _args);
       }
       /// <summary>
       ///List active trust anchor certificates in PEM format
@@ -264,7 +264,7 @@ object[] _args = {
 };
 // The reply is cast to StringArray, the same list type callers pass into
 // ReplaceCACertificatesAndCRLs. Each element holds one certificate.
-object result = InvokeMethod(MetaTypes.Vmomi.Host.CertificateManager.ListCACertificates, _args);
+object result = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.CertificateManager.ListCACertificates, _args);
 return ((VirtualInfrastructure.StringArray)result);
       }
       /// <summary>
@@ -277,7 +277,7 @@ return ((VirtualInfrastructure.StringArray)result);
 // The list of certificates is delivered to h. The returned handle only tracks the pending call.
 object[] _args = {
 };
-return InvokeMethod(h, MetaTypes.Vmomi.Host.CertificateManager.ListCACertificates, _args);
+return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.CertificateManager.ListCACertificates, _args);
       }
       /// <summary>
       ///List certificate revocation lists (CRLs) in PEM format
@@ -289,7 +289,7 @@ object[] _args = {
 };
 // The revocation lists come back as one StringArray with one entry per list, like the certificate
 // listing above.
-object result = InvokeMethod(MetaTypes.Vmomi.Host.CertificateManager.ListCACertificateRevocationLists, _args);
+object result = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.CertificateManager.ListCACertificateRevocationLists, _args);
 return ((VirtualInfrastructure.StringArray)result);
       }
       /// <summary>
@@ -301,7 +301,7 @@ return ((VirtualInfrastructure.StringArray)result);
       public VirtualInfrastructure.MethodInvocation ListCACertificateRevocationLists(VirtualInfrastructure.MethodInvocationReturnHandler h) {
 object[] _args = {
 };
-return InvokeMethod(h, MetaTypes.Vmomi.Host.CertificateManager.ListCACertificateRevocationLists, _args);
+return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.CertificateManager.ListCACertificateRevocationLists, _args);
       }
       /// <summary>
       /// Because this constructor is protected internal, code outside this assembly cannot create a
@@ -706,7 +706,7 @@ public System.Nullable<System.DateTime> NotAfter {
       protected Vmomi.Host.FirmwareSystem mFirmwareSystem = default(Vmomi.Host.FirmwareSystem);
       protected Vmomi.Host.HealthStatusSystem mHealthStatusSystem = default(Vmomi.Host.HealthStatusSystem);
       protected Vmomi.Host.PciPassthruSystem mPciPassthruSystem = default(Vmomi.Host.PciPassthruSystem);
-      protected Vmomi.Host.LicenseManager mLicenseManager = default(Vmomi.Host.LicenseManager);
+      protected global::Vmomi.LicenseManager mLicenseManager = default(global::Vmomi.LicenseManager);
       protected Vmomi.Host.KernelModuleSystem mKernelModuleSystem = default(Vmomi.Host.KernelModuleSystem);
       protected Vmomi.Host.AuthenticationManager mAuthenticationManager = default(Vmomi.Host.AuthenticationManager);
       protected Vmomi.Host.PowerSystem mPowerSystem = default(Vmomi.Host.PowerSystem);
@@ -716,7 +716,7 @@ public System.Nullable<System.DateTime> NotAfter {
       protected Vmomi.Host.VFlashManager mVFlashManager = default(Vmomi.Host.VFlashManager);
       protected Vmomi.Host.VsanSystem mVsanSystem = default(Vmomi.Host.VsanSystem);
       protected Vmomi.Host.MessageBusProxy mMessageBusProxy = default(Vmomi.Host.MessageBusProxy);
-      protected Vmomi.Host.UserDirectory mUserDirectory = default(Vmomi.Host.UserDirectory);
+      protected global::Vmomi.UserDirectory mUserDirectory = default(global::Vmomi.UserDirectory);
       protected Vmomi.Host.LocalAccountManager mAccountManager = default(Vmomi.Host.LocalAccountManager);
       protected Vmomi.Host.HostAccessManager mHostAccessManager = default(Vmomi.Host.HostAccessManager);
       protected Vmomi.Host.GraphicsManager mGraphicsManager = default(Vmomi.Host.GraphicsManager);
@@ -956,7 +956,7 @@ public System.Nullable<System.DateTime> NotAfter {
       [VmodlVersionAttribute("vim.version.version5")]
       [OptionalAttribute()]
       [FilteredAsAttribute("licenseManager")]
-      public Vmomi.Host.LicenseManager LicenseManager {
+      public global::Vmomi.LicenseManager LicenseManager {
          get {
             return mLicenseManager;
          }
@@ -1066,7 +1066,7 @@ public System.Nullable<System.DateTime> NotAfter {
       [OptionalAttribute()]
       [VmodlVersionAttribute("vim.version.version10")]
       [FilteredAsAttribute("userDirectory")]
-      public Vmomi.Host.UserDirectory UserDirectory {
+      public global::Vmomi.UserDirectory UserDirectory {
          get {
             return mUserDirectory;
          }

@@ -2,12 +2,12 @@
  * Typed wrapper over the untyped ArrayObject, so InternetScsiHba items are appended, inserted,
  * removed and read by their own type, with each call handed straight to the base class.
  */
-using Vmomi.VirtualInfrastructure;
+using VirtualInfrastructure;
 
 namespace Vmomi.Host
 {
    [System.Serializable]
-   public class InternetScsiHbaArray:ArrayObject
+   public class InternetScsiHbaArray:VirtualInfrastructure.ArrayObject
    {
    public InternetScsiHbaArray()
    {

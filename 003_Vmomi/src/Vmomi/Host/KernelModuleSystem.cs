@@ -2,7 +2,6 @@ namespace Vmomi.Host {
    using System;
    using System.Collections.Generic;
    using VirtualInfrastructure;
-   using VmomiSupport = VirtualInfrastructure.VmomiSupport;
    
    ///<summary>Managed Object class vim.host.KernelModuleSystem</summary>
    [Serializable]

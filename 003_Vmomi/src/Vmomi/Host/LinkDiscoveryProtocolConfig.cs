@@ -2,7 +2,6 @@ namespace Vmomi.Host {
    using System;
    using System.Collections.Generic;
    using VirtualInfrastructure;
-   using VmomiSupport = VirtualInfrastructure.VmomiSupport;
    
    ///<summary>DataObject class vim.host.LinkDiscoveryProtocolConfig</summary>
    [Serializable]

@@ -1,6 +1,5 @@
 namespace Vmomi.Host {
    using System;
-   using VmomiSupport = Vmomi.VmomiSupport;
    using VirtualInfrastructure = VirtualInfrastructure;
 
    /// <summary>

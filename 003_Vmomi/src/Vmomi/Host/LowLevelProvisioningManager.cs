@@ -53,7 +53,7 @@ namespace Vmomi.Host
             // The MetaTypes entry, not the C# method name, selects the remote operation. Pointing
             // this at another entry would send the spec to that operation with no compile-time
             // error.
-            object _result = this.InvokeMethod(MetaTypes.Vmomi.Host.LowLevelProvisioningManager.CreateVm, @params);
+            object _result = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.LowLevelProvisioningManager.CreateVm, @params);
             // The cast passes a null result through as null and throws InvalidCastException for
             // any object that is not a Task. The method does no waiting of its own beyond the
             // InvokeMethod call.
@@ -95,7 +95,7 @@ namespace Vmomi.Host
             // Returns the MethodInvocation from InvokeMethod unchanged, with no cast. The
             // operation's result reaches the caller through h rather than through this method's
             // return value.
-            return this.InvokeMethod(h, MetaTypes.Vmomi.Host.LowLevelProvisioningManager.CreateVm, @params);
+            return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.LowLevelProvisioningManager.CreateVm, @params);
         }
         /// Destroys an unregistered virtual machine, that is, removes its files from disk.
         /// @param configInfo Configuration for virtual machine
@@ -110,7 +110,7 @@ namespace Vmomi.Host
             object[] @params = new object[]{configInfo};
             // Uses the DeleteVm entry; DeleteVmExceptDisks is a separate entry, so choosing
             // between them decides whether disks are removed.
-            object _result = this.InvokeMethod(MetaTypes.Vmomi.Host.LowLevelProvisioningManager.DeleteVm, @params);
+            object _result = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.LowLevelProvisioningManager.DeleteVm, @params);
             // As in CreateVm, a null result comes back as null and a non-Task result throws at
             // this cast.
             return (Task)_result;
@@ -130,7 +130,7 @@ namespace Vmomi.Host
             object[] @params = new object[]{configInfo};
             // Hands h to InvokeMethod so the outcome of the delete is reported to the handler, not
             // returned here.
-            return this.InvokeMethod(h, MetaTypes.Vmomi.Host.LowLevelProvisioningManager.DeleteVm, @params);
+            return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.LowLevelProvisioningManager.DeleteVm, @params);
         }
         /// Destroys a virtual machine, that is, removes its files from disk,
         /// except its virtual disks.
@@ -147,7 +147,7 @@ namespace Vmomi.Host
             object[] @params = new object[]{vmPathName};
             // Targets DeleteVmExceptDisks, so virtual disk files survive while the VM's other
             // files are removed.
-            object _result = this.InvokeMethod(MetaTypes.Vmomi.Host.LowLevelProvisioningManager.DeleteVmExceptDisks, @params);
+            object _result = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.LowLevelProvisioningManager.DeleteVmExceptDisks, @params);
             // Returns the Task from InvokeMethod after a plain cast.
             return (Task)_result;
         }
@@ -167,7 +167,7 @@ namespace Vmomi.Host
             object[] @params = new object[]{vmPathName};
             // The handler receives the result of the delete; the MethodInvocation returned here
             // stands for the call in flight.
-            return this.InvokeMethod(h, MetaTypes.Vmomi.Host.LowLevelProvisioningManager.DeleteVmExceptDisks, @params);
+            return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.LowLevelProvisioningManager.DeleteVmExceptDisks, @params);
         }
         /// Retrieves the recovery information of a VM. In addition to the recovery information, the task returns the BIOS UUID, instance UUID, and the FT information, if provided.
         /// @param vmPathName The virtual machine pathname as in VirtualMachineFileInfo.VmPathName
@@ -180,7 +180,7 @@ namespace Vmomi.Host
             object[] @params = new object[]{vmPathName};
             // Read operation selected by the RetrieveVmRecoveryInfo entry. Its data fits the shape
             // of the nested VmRecoveryInfo class.
-            object _result = this.InvokeMethod(MetaTypes.Vmomi.Host.LowLevelProvisioningManager.RetrieveVmRecoveryInfo, @params);
+            object _result = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.LowLevelProvisioningManager.RetrieveVmRecoveryInfo, @params);
             // The method returns Task, not VmRecoveryInfo, so the caller gets the recovery data
             // from the completed task rather than from this call.
             return (Task)_result;
@@ -196,7 +196,7 @@ namespace Vmomi.Host
             // Path-only argument array, matching the synchronous overload.
             object[] @params = new object[]{vmPathName};
             // The handler receives the outcome; no cast is applied on this path.
-            return this.InvokeMethod(h, MetaTypes.Vmomi.Host.LowLevelProvisioningManager.RetrieveVmRecoveryInfo, @params);
+            return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.LowLevelProvisioningManager.RetrieveVmRecoveryInfo, @params);
         }
         /// Retrieves the status of the last migration of the virtual machine stored at the given path.
         /// @param vmPathName The virtual machine pathname as in VirtualMachineFileInfo.VmPathName
@@ -210,7 +210,7 @@ namespace Vmomi.Host
             object[] @params = new object[]{vmPathName};
             // Selects the RetrieveLastVmMigrationStatus entry; the data it reports fits the nested
             // VmMigrationStatus class.
-            object _result = this.InvokeMethod(MetaTypes.Vmomi.Host.LowLevelProvisioningManager.RetrieveLastVmMigrationStatus, @params);
+            object _result = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.LowLevelProvisioningManager.RetrieveLastVmMigrationStatus, @params);
             // Typed as Task, so the migration status is read from the task's outcome, not from
             // this return value.
             return (Task)_result;
@@ -228,7 +228,7 @@ namespace Vmomi.Host
             // Same path-only array as the synchronous overload.
             object[] @params = new object[]{vmPathName};
             // Outcome goes to h; this returns only the MethodInvocation handle.
-            return this.InvokeMethod(h, MetaTypes.Vmomi.Host.LowLevelProvisioningManager.RetrieveLastVmMigrationStatus, @params);
+            return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.LowLevelProvisioningManager.RetrieveLastVmMigrationStatus, @params);
         }
         /// Updates configuration of an unregistered virtual machine.
         /// @param configSpec Parameters for updating the virtual machine config
@@ -255,7 +255,7 @@ namespace Vmomi.Host
             object[] @params = new object[]{configSpec};
             // Targets ReconfigVM; passing a spec here instead of to CreateVm changes an existing
             // unregistered VM rather than making a new one.
-            object _result = this.InvokeMethod(MetaTypes.Vmomi.Host.LowLevelProvisioningManager.ReconfigVM, @params);
+            object _result = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.LowLevelProvisioningManager.ReconfigVM, @params);
             // Plain cast of the InvokeMethod result to Task.
             return (Task)_result;
         }
@@ -284,7 +284,7 @@ namespace Vmomi.Host
             // Argument array built the same way as in the synchronous ReconfigVM.
             object[] @params = new object[]{configSpec};
             // Reconfiguration outcome is delivered to h.
-            return this.InvokeMethod(h, MetaTypes.Vmomi.Host.LowLevelProvisioningManager.ReconfigVM, @params);
+            return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.LowLevelProvisioningManager.ReconfigVM, @params);
         }
         /// Reload virtual machine disks from the current or snapshot configuration.
         /// Virtual disks of the specified virtual machine are re-read from configuration
@@ -304,7 +304,7 @@ namespace Vmomi.Host
             object[] @params = new object[]{vm, target};
             // Target is a StringArray, not the nested ReloadTarget enum or ReloadTargetArray.
             // Callers holding enum values must turn them into strings before calling.
-            object _result = this.InvokeMethod(MetaTypes.Vmomi.Host.LowLevelProvisioningManager.ReloadDisks, @params);
+            object _result = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.LowLevelProvisioningManager.ReloadDisks, @params);
             // Returns the Task from InvokeMethod after a cast.
             return (Task)_result;
         }
@@ -326,7 +326,7 @@ namespace Vmomi.Host
             // Same two-element array, VM then targets, as the synchronous overload.
             object[] @params = new object[]{vm, target};
             // Handler h receives the reload outcome.
-            return this.InvokeMethod(h, MetaTypes.Vmomi.Host.LowLevelProvisioningManager.ReloadDisks, @params);
+            return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.LowLevelProvisioningManager.ReloadDisks, @params);
         }
         /// Consolidate virtual disks of a powered off VM, or virtual disks attached to
         /// the current virtual machine configuration (that is, the Consolidate operation
@@ -352,7 +352,7 @@ namespace Vmomi.Host
             object[] @params = new object[]{vm, disks};
             // Uses the ConsolidateDisks entry. The operation carries the PromoteDisks privilege
             // attribute rather than a Host.Local one.
-            object _result = this.InvokeMethod(MetaTypes.Vmomi.Host.LowLevelProvisioningManager.ConsolidateDisks, @params);
+            object _result = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.LowLevelProvisioningManager.ConsolidateDisks, @params);
             // Cast to Task as in the other task-returning calls.
             return (Task)_result;
         }
@@ -380,7 +380,7 @@ namespace Vmomi.Host
             // Same VM-then-disks array as the synchronous overload.
             object[] @params = new object[]{vm, disks};
             // Consolidation outcome is reported through h.
-            return this.InvokeMethod(h, MetaTypes.Vmomi.Host.LowLevelProvisioningManager.ConsolidateDisks, @params);
+            return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.LowLevelProvisioningManager.ConsolidateDisks, @params);
         }
         /// Relocate a VM's snapshots.
         /// @param vmPathName Absolute path to virtual machine directory containing
@@ -400,7 +400,7 @@ namespace Vmomi.Host
             object[] @params = new object[]{vmPathName, layoutSpec};
             // Selects RelayoutSnapshots; each spec element carries a snapshot id plus source and
             // destination names and, optionally, per-disk specs.
-            object _result = this.InvokeMethod(MetaTypes.Vmomi.Host.LowLevelProvisioningManager.RelayoutSnapshots, @params);
+            object _result = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.LowLevelProvisioningManager.RelayoutSnapshots, @params);
             // Returns the Task from InvokeMethod after a cast.
             return (Task)_result;
         }
@@ -422,7 +422,7 @@ namespace Vmomi.Host
             // Path then layout specs, the same order as the synchronous overload.
             object[] @params = new object[]{vmPathName, layoutSpec};
             // Relayout outcome is delivered to h.
-            return this.InvokeMethod(h, MetaTypes.Vmomi.Host.LowLevelProvisioningManager.RelayoutSnapshots, @params);
+            return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.LowLevelProvisioningManager.RelayoutSnapshots, @params);
         }
         /// Reserve file name(s).
         /// Each FileReserveSpec gives the base name and parent directory of a file to be reserved.
@@ -440,7 +440,7 @@ namespace Vmomi.Host
             object[] @params = new object[]{spec};
             // Unlike most operations here, the remote result is the data itself rather than a
             // Task.
-            object _result = this.InvokeMethod(MetaTypes.Vmomi.Host.LowLevelProvisioningManager.ReserveFiles, @params);
+            object _result = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.LowLevelProvisioningManager.ReserveFiles, @params);
             // Casts straight to FileReserveResultArray. The reserved names are therefore in hand
             // when the call returns, and entry i answers spec entry i.
             return (LowLevelProvisioningManager.FileReserveResultArray)_result;
@@ -462,7 +462,7 @@ namespace Vmomi.Host
             object[] @params = new object[]{spec};
             // On this path the FileReserveResultArray reaches the caller through h rather than as
             // a return value.
-            return this.InvokeMethod(h, MetaTypes.Vmomi.Host.LowLevelProvisioningManager.ReserveFiles, @params);
+            return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.LowLevelProvisioningManager.ReserveFiles, @params);
         }
         /// Deletes file(s).
         /// This method deletes the files specified in the fileName field of the FileDeleteSpec array.
@@ -478,7 +478,7 @@ namespace Vmomi.Host
             object[] @params = new object[]{spec};
             // Returns the per-file results directly, not a Task. One call can report a fault on
             // some entries while others carry none.
-            object _result = this.InvokeMethod(MetaTypes.Vmomi.Host.LowLevelProvisioningManager.DeleteFiles, @params);
+            object _result = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.LowLevelProvisioningManager.DeleteFiles, @params);
             // Casts to FileDeleteResultArray. Callers should inspect each entry's Fault rather
             // than rely only on an exception from this call.
             return (LowLevelProvisioningManager.FileDeleteResultArray)_result;
@@ -497,7 +497,7 @@ namespace Vmomi.Host
             // Same array layout as the synchronous DeleteFiles.
             object[] @params = new object[]{spec};
             // The FileDeleteResultArray is delivered to h on this path.
-            return this.InvokeMethod(h, MetaTypes.Vmomi.Host.LowLevelProvisioningManager.DeleteFiles, @params);
+            return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.LowLevelProvisioningManager.DeleteFiles, @params);
         }
         /// Extracts NVRAM content from a checkpoint file
         /// when NVRAM isn't stored separately. The name for the nvram is constructed
@@ -517,7 +517,7 @@ namespace Vmomi.Host
             object[] @params = new object[]{checkpointFile, nvramFile};
             // Selects ExtractNvramContent. The caller builds the NVRAM name; this method passes it
             // through untouched.
-            object _result = this.InvokeMethod(MetaTypes.Vmomi.Host.LowLevelProvisioningManager.ExtractNvramContent, @params);
+            object _result = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.LowLevelProvisioningManager.ExtractNvramContent, @params);
             // Returns the Task from InvokeMethod after a cast.
             return (Task)_result;
         }
@@ -539,7 +539,7 @@ namespace Vmomi.Host
             // Checkpoint then NVRAM name, matching the synchronous overload's positional order.
             object[] @params = new object[]{checkpointFile, nvramFile};
             // Extraction outcome is reported through h.
-            return this.InvokeMethod(h, MetaTypes.Vmomi.Host.LowLevelProvisioningManager.ExtractNvramContent, @params);
+            return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.LowLevelProvisioningManager.ExtractNvramContent, @params);
         }
         /// <summary>
         /// Being protected internal and empty, the constructor lets only this assembly or a derived

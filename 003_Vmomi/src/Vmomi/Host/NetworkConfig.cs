@@ -6,7 +6,7 @@
  * property is a plain field accessor with no checks, so any mix of null and set members can be
  * built. The static NewInstance factories create objects through DataObject.New.
  */
-using Vmomi.VirtualInfrastructure;
+using VirtualInfrastructure;
 
 namespace Vmomi.Host
 {
@@ -144,24 +144,24 @@ namespace Vmomi.Host
       }
 
       [FilteredAs("vnicDevice"), Optional()]
-      public StringArray VnicDevice {
+      public VirtualInfrastructure.StringArray VnicDevice {
          get{return mVnicDevice;}
          set{mVnicDevice = value;}
       }
-      protected StringArray mVnicDevice;
+      protected VirtualInfrastructure.StringArray mVnicDevice;
 
       [FilteredAs("consoleVnicDevice"), Optional()]
-      public StringArray ConsoleVnicDevice {
+      public VirtualInfrastructure.StringArray ConsoleVnicDevice {
          get{return mConsoleVnicDevice;}
          set{mConsoleVnicDevice = value;}
       }
-      protected StringArray mConsoleVnicDevice;
+      protected VirtualInfrastructure.StringArray mConsoleVnicDevice;
    }
    /// <summary>
    /// Typed ArrayObject wrapper for Result, built the same way as the other array classes here.
    /// </summary>
    [System.Serializable]
-   public class ResultArray:ArrayObject
+   public class ResultArray:VirtualInfrastructure.ArrayObject
    {
    public ResultArray()
    {
@@ -236,7 +236,7 @@ namespace Vmomi.Host
       protected string mOperation;
    }
    [System.Serializable]
-   public class NetStackSpecArray:ArrayObject
+   public class NetStackSpecArray:VirtualInfrastructure.ArrayObject
    {
    public NetStackSpecArray()
    {

@@ -2,12 +2,12 @@
  * Typed wrapper over the untyped ArrayObject, so NetworkConfig items are appended, inserted,
  * removed and read by their own type, forwarding each call to the base class.
  */
-using Vmomi.VirtualInfrastructure;
+using VirtualInfrastructure;
 
 namespace Vmomi.Host
 {
    [System.Serializable]
-   public class NetworkConfigArray:ArrayObject
+   public class NetworkConfigArray:VirtualInfrastructure.ArrayObject
    {
    public NetworkConfigArray()
    {

@@ -7,8 +7,6 @@ namespace Vmomi.Host {
 using System;
 using System.Collections;
 using VirtualInfrastructure;
-using VI.Utils;
-using Vmomi.Core.Types;
 
 
 [Serializable]

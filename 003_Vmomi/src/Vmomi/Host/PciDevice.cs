@@ -9,7 +9,6 @@
  */
 using System;
 using VirtualInfrastructure;
-using N = VmomiSupport.DefNamespace;
 
 namespace Vmomi.Host
 {

@@ -6,7 +6,6 @@ using System.Reflection;
 using VirtualInfrastructure;
 using VirtualInfrastructure.Utils;
 using Vmomi.Cluster;
-using VmodlTypes = VirtualInfrastructure.TypeInfo.VmodlTypes;
 using Vmomi.Vsan.Host;
 
 namespace Vmomi.Host {

@@ -84,7 +84,7 @@ namespace Vmomi.Host {
         public ServiceInfo GetServiceInfo() {
             // Every call is a fresh remote property read. The result is not cached here, so
             // repeated calls each go to the host.
-            var result = (ServiceInfo) InvokePropertyGet(MetaTypes.Vmomi.Host.ServiceSystem.PropertyPath.ServiceInfo);
+            var result = (ServiceInfo) InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.Host.ServiceSystem.PropertyPath.ServiceInfo);
             return result;
         }
         /// <summary>
@@ -95,7 +95,7 @@ namespace Vmomi.Host {
         public PropertyInvocation GetServiceInfo(PropertyInvocationReturnHandler h) {
             // Async form: it returns the pending invocation at once and delivers the ServiceInfo
             // to the handler later. Callers must not read the result before the handler runs.
-            return InvokePropertyGet(h, MetaTypes.Vmomi.Host.ServiceSystem.PropertyPath.ServiceInfo);
+            return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.Host.ServiceSystem.PropertyPath.ServiceInfo);
         }
         /// <summary>
         /// Update startup policy for a service.
@@ -143,7 +143,7 @@ namespace Vmomi.Host {
             object[] _args = new object[]{id, policy};
             // The policy string is passed through unchecked. Values outside on, off and automatic
             // are left for the host to reject.
-            InvokeMethod(MetaTypes.Vmomi.Host.ServiceSystem.UpdatePolicy, _args);
+            InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.ServiceSystem.UpdatePolicy, _args);
         }
         /// <summary>
         /// Update startup policy for a service.
@@ -196,7 +196,7 @@ namespace Vmomi.Host {
             object[] _args = new object[]{id, policy};
             // Returns before the host has applied the policy. Completion or failure is reported
             // only through the handler.
-            return InvokeMethod(h, MetaTypes.Vmomi.Host.ServiceSystem.UpdatePolicy, _args);
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.ServiceSystem.UpdatePolicy, _args);
         }
         /// <summary>
         /// Starts a service.
@@ -238,7 +238,7 @@ namespace Vmomi.Host {
             object[] _args = new object[]{id};
             // Blocks until the host answers. A license restriction or a failed start comes back as
             // a thrown fault, not a return value.
-            InvokeMethod(MetaTypes.Vmomi.Host.ServiceSystem.Start, _args);
+            InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.ServiceSystem.Start, _args);
         }
         /// <summary>
         /// Starts a service.
@@ -285,7 +285,7 @@ namespace Vmomi.Host {
             object[] _args = new object[]{id};
             // The returned invocation can abort the call or identify it among other pending
             // requests. The handler is told when it completes.
-            return InvokeMethod(h, MetaTypes.Vmomi.Host.ServiceSystem.Start, _args);
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.ServiceSystem.Start, _args);
         }
         /// <summary>
         /// Stops a service.
@@ -319,7 +319,7 @@ namespace Vmomi.Host {
             object[] _args = new object[]{id};
             // Blocking call. Failure to stop, or failure to record the stopped state, is raised as
             // a fault.
-            InvokeMethod(MetaTypes.Vmomi.Host.ServiceSystem.Stop, _args);
+            InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.ServiceSystem.Stop, _args);
         }
         /// <summary>
         /// Stops a service.
@@ -357,7 +357,7 @@ namespace Vmomi.Host {
             // Same argument layout as the synchronous Stop.
             object[] _args = new object[]{id};
             // Non-blocking. The outcome arrives only through the handler.
-            return InvokeMethod(h, MetaTypes.Vmomi.Host.ServiceSystem.Stop, _args);
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.ServiceSystem.Stop, _args);
         }
         /// <summary>
         /// Restarts a service.
@@ -393,7 +393,7 @@ namespace Vmomi.Host {
             // a Start on the client.
             object[] _args = new object[]{id};
             // Blocking call. A license restriction can fail a restart just as it can fail a start.
-            InvokeMethod(MetaTypes.Vmomi.Host.ServiceSystem.Restart, _args);
+            InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.ServiceSystem.Restart, _args);
         }
         /// <summary>
         /// Restarts a service.
@@ -433,7 +433,7 @@ namespace Vmomi.Host {
             // Same argument layout as the synchronous Restart.
             object[] _args = new object[]{id};
             // Non-blocking. The result or fault is delivered to the handler.
-            return InvokeMethod(h, MetaTypes.Vmomi.Host.ServiceSystem.Restart, _args);
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.ServiceSystem.Restart, _args);
         }
         /// <summary>
         /// Uninstall a service from a host.
@@ -465,7 +465,7 @@ namespace Vmomi.Host {
             // reports the removal finished.
             object[] _args = new object[]{id};
             // Faults from a failed uninstall propagate from here to the caller.
-            InvokeMethod(MetaTypes.Vmomi.Host.ServiceSystem.Uninstall, _args);
+            InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.ServiceSystem.Uninstall, _args);
         }
         /// <summary>
         /// Uninstall a service from a host.
@@ -502,7 +502,7 @@ namespace Vmomi.Host {
             object[] _args = new object[]{id};
             // The returned invocation only tracks the request. Removal is not complete until the
             // handler runs.
-            return InvokeMethod(h, MetaTypes.Vmomi.Host.ServiceSystem.Uninstall, _args);
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.ServiceSystem.Uninstall, _args);
         }
         /// <summary>
         /// Refreshes values specific to the host after an agent operation like update of startup policy.
@@ -542,7 +542,7 @@ namespace Vmomi.Host {
             object[] _args = new object[0];
             // Asks the host to refresh its service values, for example after a policy update.
             // Nothing is returned to the caller.
-            InvokeMethod(MetaTypes.Vmomi.Host.ServiceSystem.Refresh, _args);
+            InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.ServiceSystem.Refresh, _args);
         }
         /// <summary>
         /// Refreshes values specific to the host after an agent operation like update of startup policy.
@@ -580,7 +580,7 @@ namespace Vmomi.Host {
         public MethodInvocation Refresh(MethodInvocationReturnHandler h) {
             // Empty argument array, the same as the synchronous Refresh.
             object[] _args = new object[0];
-            return InvokeMethod(h, MetaTypes.Vmomi.Host.ServiceSystem.Refresh, _args);
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.ServiceSystem.Refresh, _args);
         }
 
         /// <summary>

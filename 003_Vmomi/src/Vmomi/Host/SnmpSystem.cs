@@ -24,7 +24,7 @@ namespace Vmomi.Host {
         public SnmpSystem.SnmpConfigSpec GetConfiguration() {
             // Remote read of the current configuration on every call. The returned spec is a
             // snapshot.
-            var result = (SnmpSystem.SnmpConfigSpec) InvokePropertyGet(MetaTypes.Vmomi.Host.SnmpSystem.PropertyPath.Configuration);
+            var result = (SnmpSystem.SnmpConfigSpec) InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.Host.SnmpSystem.PropertyPath.Configuration);
             return result;
         }
         /// <summary>
@@ -35,7 +35,7 @@ namespace Vmomi.Host {
         [RequiresPrivilege("Global.Settings")]
         [PropertyAccessor("configuration")]
         public PropertyInvocation GetConfiguration(PropertyInvocationReturnHandler h) {
-            return InvokePropertyGet(h, MetaTypes.Vmomi.Host.SnmpSystem.PropertyPath.Configuration);
+            return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.Host.SnmpSystem.PropertyPath.Configuration);
         }
         /// <summary>
         /// SNMP Limits of this host.
@@ -54,7 +54,7 @@ namespace Vmomi.Host {
             // Remote read of the agent limits. Compare spec values against these before
             // reconfiguring: community counts, community lengths, trap destinations and buffer
             // size.
-            var result = (SnmpSystem.AgentLimits) InvokePropertyGet(MetaTypes.Vmomi.Host.SnmpSystem.PropertyPath.Limits);
+            var result = (SnmpSystem.AgentLimits) InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.Host.SnmpSystem.PropertyPath.Limits);
             return result;
         }
         /// <summary>
@@ -67,7 +67,7 @@ namespace Vmomi.Host {
         [RequiresPrivilege("Global.Settings")]
         [Async]
         public PropertyInvocation GetLimits(PropertyInvocationReturnHandler h) {
-            return InvokePropertyGet(h, MetaTypes.Vmomi.Host.SnmpSystem.PropertyPath.Limits);
+            return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.Host.SnmpSystem.PropertyPath.Limits);
         }
         /// <summary>
         /// Updates SNMP agent configuration. This will also restart the SNMP
@@ -98,7 +98,7 @@ namespace Vmomi.Host {
             object[] _args = new object[]{spec};
             // A successful call restarts the agent if it was running, so in-flight SNMP requests
             // may be dropped.
-            InvokeMethod(MetaTypes.Vmomi.Host.SnmpSystem.ReconfigureSnmpAgent, _args);
+            InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.SnmpSystem.ReconfigureSnmpAgent, _args);
         }
         /// <summary>
         /// Updates SNMP agent configuration. This will also restart the SNMP
@@ -131,7 +131,7 @@ namespace Vmomi.Host {
         public MethodInvocation ReconfigureSnmpAgent(SnmpSystem.SnmpConfigSpec spec, MethodInvocationReturnHandler h) {
             // Same single-spec argument as the synchronous overload.
             object[] _args = new object[]{spec};
-            return InvokeMethod(h, MetaTypes.Vmomi.Host.SnmpSystem.ReconfigureSnmpAgent, _args);
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.SnmpSystem.ReconfigureSnmpAgent, _args);
         }
         /// <summary>
         /// Send a test notification (trap or informational) to the specified
@@ -156,7 +156,7 @@ namespace Vmomi.Host {
             // No arguments are passed, so the destination tested is whatever the host has
             // configured. A host without a usable destination answers with a fault.
             object[] _args = new object[0];
-            InvokeMethod(MetaTypes.Vmomi.Host.SnmpSystem.SendTestNotification, _args);
+            InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.SnmpSystem.SendTestNotification, _args);
         }
         /// <summary>
         /// Send a test notification (trap or informational) to the specified
@@ -185,7 +185,7 @@ namespace Vmomi.Host {
         public MethodInvocation SendTestNotification(MethodInvocationReturnHandler h) {
             // Empty argument array, the same as the synchronous form.
             object[] _args = new object[0];
-            return InvokeMethod(h, MetaTypes.Vmomi.Host.SnmpSystem.SendTestNotification, _args);
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.SnmpSystem.SendTestNotification, _args);
         }
 
         /// <summary>

@@ -10,8 +10,6 @@ namespace Vmomi.Host {
 using System;
 using System.Collections;
 using VirtualInfrastructure;
-using VI.Utils;
-using Vmomi.Core.Types;
 
 
 [Serializable]

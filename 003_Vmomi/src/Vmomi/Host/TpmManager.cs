@@ -17,27 +17,27 @@ namespace Vmomi.Host {
          // return value is cast without a check, so an unexpected result type throws
          // InvalidCastException.
          object[] c = new object[] {publicKey, label};
-         object ret = InvokeMethod(MetaTypes.Vmomi.Host.TpmManager.RequestIdentity, c);
+         object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.TpmManager.RequestIdentity, c);
          return (EncryptedBlob)ret;
       }
       [Async()]
       [RequiresPrivilege("Global.VCServer")]
       public MethodInvocation RequestIdentity( string publicKey ,  string label , MethodInvocationReturnHandler h) {
          object[] c = new object[] {publicKey, label};
-         return InvokeMethod(h, MetaTypes.Vmomi.Host.TpmManager.RequestIdentity, c);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.TpmManager.RequestIdentity, c);
       }
 
       [RequiresPrivilege("Global.VCServer")]
       public string VerifyCredential( EncryptedBlob encryptedCredential ) {
          object[] c = new object[] {encryptedCredential};
-         object ret = InvokeMethod(MetaTypes.Vmomi.Host.TpmManager.VerifyCredential, c);
+         object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.TpmManager.VerifyCredential, c);
          return (string)ret;
       }
       [Async()]
       [RequiresPrivilege("Global.VCServer")]
       public MethodInvocation VerifyCredential( EncryptedBlob encryptedCredential , MethodInvocationReturnHandler h) {
          object[] c = new object[] {encryptedCredential};
-         return InvokeMethod(h, MetaTypes.Vmomi.Host.TpmManager.VerifyCredential, c);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.TpmManager.VerifyCredential, c);
       }
 
       /// <summary>
@@ -47,14 +47,14 @@ namespace Vmomi.Host {
       [RequiresPrivilege("Global.VCServer")]
       public IntegrityReport GenerateReport( [Optional()] IntArray pcrSelection,  SbyteArray nonce ) {
          object[] c = new object[] {pcrSelection, nonce};
-         object ret = InvokeMethod(MetaTypes.Vmomi.Host.TpmManager.GenerateReport, c);
+         object ret = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.TpmManager.GenerateReport, c);
          return (IntegrityReport)ret;
       }
       [Async()]
       [RequiresPrivilege("Global.VCServer")]
       public MethodInvocation GenerateReport( [Optional()] IntArray pcrSelection,  SbyteArray nonce , MethodInvocationReturnHandler h) {
          object[] c = new object[] {pcrSelection, nonce};
-         return InvokeMethod(h, MetaTypes.Vmomi.Host.TpmManager.GenerateReport, c);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.TpmManager.GenerateReport, c);
       }
 
       [Serializable()]

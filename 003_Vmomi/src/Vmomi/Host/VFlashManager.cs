@@ -2,7 +2,6 @@
 using System;
 using System.ComponentModel;
 using VirtualInfrastructure;
-using VmomiSupport = VirtualInfrastructure.Mo;
 
 namespace Vmomi.Host {
    /// <summary>

@@ -85,7 +85,7 @@ namespace Vmomi.Host
       {
          // The property is marked Optional, so null may come back and passes the cast. A result of
          // another type throws InvalidCastException.
-         object obj = InvokePropertyGet((PropertyPath)(PropertyContainer)MetaTypes.Vmomi.Host.VMotionSystem.PropertyPath.NetConfig_);
+         object obj = InvokePropertyGet((PropertyPath)(PropertyContainer)VmomiSupport.MetaTypes.Vmomi.Host.VMotionSystem.PropertyPath.NetConfig_);
          return (NetConfig)obj;
       }
  
@@ -99,14 +99,14 @@ namespace Vmomi.Host
       {
          // Must use the same property path as the synchronous getter, or the two overloads would
          // read different properties.
-         return InvokePropertyGet(h, (PropertyPath)(PropertyContainer)MetaTypes.Vmomi.Host.VMotionSystem.PropertyPath.NetConfig_);
+         return InvokePropertyGet(h, (PropertyPath)(PropertyContainer)VmomiSupport.MetaTypes.Vmomi.Host.VMotionSystem.PropertyPath.NetConfig_);
       }
  
       [Optional]
       [PropertyAccessor("ipConfig")]
       public IpConfig GetIpConfig()
       {
-         object obj = InvokePropertyGet((PropertyPath)(PropertyContainer)MetaTypes.Vmomi.Host.VMotionSystem.PropertyPath.IpConfig);
+         object obj = InvokePropertyGet((PropertyPath)(PropertyContainer)VmomiSupport.MetaTypes.Vmomi.Host.VMotionSystem.PropertyPath.IpConfig);
          return (IpConfig)obj;
       }
  
@@ -115,7 +115,7 @@ namespace Vmomi.Host
       [Async]
       public PropertyInvocation GetIpConfig(PropertyInvocationReturnHandler h)
       {
-         return InvokePropertyGet(h, (PropertyPath)(PropertyContainer)MetaTypes.Vmomi.Host.VMotionSystem.PropertyPath.IpConfig);
+         return InvokePropertyGet(h, (PropertyPath)(PropertyContainer)VmomiSupport.MetaTypes.Vmomi.Host.VMotionSystem.PropertyPath.IpConfig);
       }
  
       /// <summary>
@@ -128,7 +128,7 @@ namespace Vmomi.Host
          // Arguments are positional in the object array. Their order must match the parameter
          // order of the UpdateIpConfig method metadata.
          var args = new object[] { ipConfig};
-         InvokeMethod(MetaTypes.Vmomi.Host.VMotionSystem.UpdateIpConfig, args);
+         InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.VMotionSystem.UpdateIpConfig, args);
       }
  
       [Async]
@@ -136,7 +136,7 @@ namespace Vmomi.Host
       public MethodInvocation UpdateIpConfig(IpConfig ipConfig, MethodInvocationReturnHandler h)
       {
          var args = new object[] { ipConfig};
-         return InvokeMethod(h, MetaTypes.Vmomi.Host.VMotionSystem.UpdateIpConfig, args);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.VMotionSystem.UpdateIpConfig, args);
       }
  
       /// <summary>
@@ -146,7 +146,7 @@ namespace Vmomi.Host
       public void SelectVnic(string device)
       {
          var args = new object[] { device};
-         InvokeMethod(MetaTypes.Vmomi.Host.VMotionSystem.SelectVnic, args);
+         InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.VMotionSystem.SelectVnic, args);
       }
  
       [Async]
@@ -154,7 +154,7 @@ namespace Vmomi.Host
       public MethodInvocation SelectVnic(string device, MethodInvocationReturnHandler h)
       {
          var args = new object[] { device};
-         return InvokeMethod(h, MetaTypes.Vmomi.Host.VMotionSystem.SelectVnic, args);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.VMotionSystem.SelectVnic, args);
       }
  
       [RequiresPrivilege("Host.Config.Network")]
@@ -162,7 +162,7 @@ namespace Vmomi.Host
       {
          // An empty array, not null, because DeselectVnic takes no parameters.
          var args = new object[] { };
-         InvokeMethod(MetaTypes.Vmomi.Host.VMotionSystem.DeselectVnic, args);
+         InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.VMotionSystem.DeselectVnic, args);
       }
  
       [RequiresPrivilege("Host.Config.Network")]
@@ -170,7 +170,7 @@ namespace Vmomi.Host
       public MethodInvocation DeselectVnic(MethodInvocationReturnHandler h)
       {
          var args = new object[] { };
-         return InvokeMethod(h, MetaTypes.Vmomi.Host.VMotionSystem.DeselectVnic, args);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.VMotionSystem.DeselectVnic, args);
       }
    }
 

@@ -10,7 +10,6 @@
  */
 using System;
 using VirtualInfrastructure;
-using VirtualInfrastructure.Reflect;
 using System.ComponentModel;
 namespace Vmomi.Host
 {

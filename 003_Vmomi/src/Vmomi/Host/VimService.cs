@@ -7,7 +7,6 @@ namespace Vmomi.Host
     using System.Security.Cryptography.X509Certificates;
     using System.Xml.Serialization;
     using VirtualInfrastructure;
-    using VirtualInfrastructure.Exceptions;
 
     #region Managed Data Objects
     /// <summary>

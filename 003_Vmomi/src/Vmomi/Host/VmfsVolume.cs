@@ -204,6 +204,9 @@ namespace Vmomi.Host
          public void Insert(int index, VmfsVolume.Specification val) { base.Insert(index, val); }
          public void Remove(VmfsVolume.Specification item) { base.Remove(item); }
       }
+      protected bool? mLocal;
+      [VirtualInfrastructure.FilteredAs("local")][VirtualInfrastructure.Optional]
+      public bool? Local { get { return mLocal; } set { mLocal = value; } }
    }
 
    /// Wrapper for a list of VmfsVolume

@@ -1,7 +1,6 @@
 namespace Vmomi.Host {
    using System;
    using System.ComponentModel;
-   using VmomiSupport = Vmomi.VmomiSupport;
    using VirtualInfrastructure;
 
    /// <summary>

@@ -92,7 +92,7 @@ namespace Vmomi.Host {
         ///This data object type describes a VVol datastore.
         ///</summary>
         [Serializable]
-        [Vmomi.VirtualInfrastructure.VmodlVersion("vim.version.version10")]
+        [VirtualInfrastructure.VmodlVersion("vim.version.version10")]
         public class Specification : DynamicData {
             /// <summary>
             /// Defaults to -1. The summary says the value is ignored for VVol datastores, so the
@@ -248,7 +248,7 @@ namespace Vmomi.Host {
             /// <summary>
             /// A reference to a host managed object, used as the key of the pairing.
             /// </summary>
-            protected Vmomi.Host.HostSystem mKey;
+            protected global::Vmomi.HostSystem mKey;
             protected Vmomi.Host.ProtocolEndpointArray mProtocolEndpoint;
 
             ///<summary>
@@ -263,7 +263,7 @@ namespace Vmomi.Host {
             ///The host represented by the protocol endpoints
             ///</summary>
             [VirtualInfrastructure.FilteredAs("key")]
-            public Vmomi.Host.HostSystem Key {
+            public global::Vmomi.HostSystem Key {
                 get {
                     return mKey;
                 }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using VirtualInfrastructure;
-using VmomiSupport = VirtualInfrastructure.Utils.VmomiSupport;
 
 namespace Vmomi.Host
 {
@@ -709,10 +708,10 @@ namespace Vmomi.Host
             set { mNumPortsAvailable = value; }
         }
 
-        protected Vmomi.Host.KeyValueArray mUplinkPort;
+        protected global::Vmomi.KeyValueArray mUplinkPort;
         [Optional]
         [FilteredAs("uplinkPort")]
-        public Vmomi.Host.KeyValueArray UplinkPort
+        public global::Vmomi.KeyValueArray UplinkPort
         {
             get { return mUplinkPort; }
             set { mUplinkPort = value; }

@@ -2,7 +2,7 @@
 namespace Vmomi.Net {
 [System.Serializable()]
 [VirtualInfrastructure.VmodlVersion("vim.version.version6")]
-public class IpRouteConfigSpec : VirtualInfrastructure.DynamicData {
+public class IpRouteConfigSpec : Vmomi.DynamicData {
     /// <summary>
     /// Instances come from DataObject.New rather than the constructor; this factory casts its
     /// result to the concrete type.
@@ -18,7 +18,7 @@ public class IpRouteConfigSpec : VirtualInfrastructure.DynamicData {
     protected IpRouteSpecArray mIpRoute; [VirtualInfrastructure.Optional][VirtualInfrastructure.FilteredAs("ipRoute")] public IpRouteSpecArray IpRoute { get { return mIpRoute; } set { mIpRoute = value; }} 
     [System.Serializable()]
     [VirtualInfrastructure.VmodlVersion("vim.version.version6")]
-    public class GatewaySpec : VirtualInfrastructure.DynamicData {
+    public class GatewaySpec : Vmomi.DynamicData {
         public static Vmomi.Net.IpRouteConfigSpec.GatewaySpec NewInstance() {
             return (Vmomi.Net.IpRouteConfigSpec.GatewaySpec) VirtualInfrastructure.DataObject.New(typeof(Vmomi.Net.IpRouteConfigSpec.GatewaySpec));
         }
@@ -69,7 +69,7 @@ public class IpRouteConfigSpec : VirtualInfrastructure.DynamicData {
     }
     [System.Serializable()]
     [VirtualInfrastructure.VmodlVersion("vim.version.version6")]
-    public class IpRouteSpec : VirtualInfrastructure.DynamicData {
+    public class IpRouteSpec : Vmomi.DynamicData {
         public static Vmomi.Net.IpRouteConfigSpec.IpRouteSpec NewInstance() {
             return (Vmomi.Net.IpRouteConfigSpec.IpRouteSpec) VirtualInfrastructure.DataObject.New(typeof(Vmomi.Net.IpRouteConfigSpec.IpRouteSpec));
         }
@@ -149,7 +149,7 @@ public class IpRouteConfigSpecArray : VirtualInfrastructure.ArrayObject {
 
 [System.Serializable()]
 [VirtualInfrastructure.VmodlVersion("vim.version.version6")]
-public class IpStackInfo : VirtualInfrastructure.DynamicData {
+public class IpStackInfo : Vmomi.DynamicData {
     public static IpStackInfo NewInstance() {
         return (IpStackInfo) VirtualInfrastructure.DataObject.New(typeof(IpStackInfo));
     }
@@ -235,7 +235,7 @@ public class IpStackInfo : VirtualInfrastructure.DynamicData {
     }
     [System.Serializable()]
     [VirtualInfrastructure.VmodlVersion("vim.version.version6")]
-    public class NetToMedia : VirtualInfrastructure.DynamicData {
+    public class NetToMedia : Vmomi.DynamicData {
         public static Vmomi.Net.IpStackInfo.NetToMedia NewInstance() {
             return (Vmomi.Net.IpStackInfo.NetToMedia) VirtualInfrastructure.DataObject.New(typeof(Vmomi.Net.IpStackInfo.NetToMedia));
         }
@@ -276,7 +276,7 @@ public class IpStackInfo : VirtualInfrastructure.DynamicData {
     }
     [System.Serializable()]
     [VirtualInfrastructure.VmodlVersion("vim.version.version6")]
-    public class DefaultRouter : VirtualInfrastructure.DynamicData {
+    public class DefaultRouter : Vmomi.DynamicData {
         public static Vmomi.Net.IpStackInfo.DefaultRouter NewInstance() {
             return (Vmomi.Net.IpStackInfo.DefaultRouter) VirtualInfrastructure.DataObject.New(typeof(Vmomi.Net.IpStackInfo.DefaultRouter));
         }
@@ -348,7 +348,7 @@ public class IpStackInfoArray : VirtualInfrastructure.ArrayObject {
 
 [System.Serializable()]
 [VirtualInfrastructure.VmodlVersion("vim.version.version6")]
-public class NetBIOSConfigInfo : VirtualInfrastructure.DynamicData {
+public class NetBIOSConfigInfo : Vmomi.DynamicData {
     public static NetBIOSConfigInfo NewInstance() {
         return (NetBIOSConfigInfo) VirtualInfrastructure.DataObject.New(typeof(NetBIOSConfigInfo));
     }
@@ -464,7 +464,7 @@ public class WinNetBIOSConfigInfoArray : VirtualInfrastructure.ArrayObject {
 namespace Vmomi.Option {
 [System.Serializable()]
 [VirtualInfrastructure.VmodlVersion("vim.version.version1")]
-public class ArrayUpdateSpec : VirtualInfrastructure.DynamicData {
+public class ArrayUpdateSpec : Vmomi.DynamicData {
     public static ArrayUpdateSpec NewInstance() {
         return (ArrayUpdateSpec) VirtualInfrastructure.DataObject.New(typeof(ArrayUpdateSpec));
     }
@@ -538,7 +538,7 @@ public class ArrayUpdateSpecArray : VirtualInfrastructure.ArrayObject {
 
 [System.Serializable()]
 [VirtualInfrastructure.VmodlVersion("vim.version.version1")]
-public class OptionDef : VirtualInfrastructure.ElementDescription {
+public class OptionDef : global::Vmomi.ElementDescription {
     public static OptionDef NewInstance() {
         return (OptionDef) VirtualInfrastructure.DataObject.New(typeof(OptionDef));
     }
@@ -657,7 +657,7 @@ public class OptionManagerArray : VirtualInfrastructure.ArrayObject {
 
 [System.Serializable()]
 [VirtualInfrastructure.VmodlVersion("vim.version.version1")]
-public class OptionType : VirtualInfrastructure.DynamicData {
+public class OptionType : Vmomi.DynamicData {
     public static OptionType NewInstance() {
         return (OptionType) VirtualInfrastructure.DataObject.New(typeof(OptionType));
     }
@@ -696,7 +696,7 @@ public class OptionTypeArray : VirtualInfrastructure.ArrayObject {
 
 [System.Serializable()]
 [VirtualInfrastructure.VmodlVersion("vim.version.version1")]
-public class OptionValue : VirtualInfrastructure.DynamicData, VirtualInfrastructure.Identifiable {
+public class OptionValue : Vmomi.DynamicData, VirtualInfrastructure.Identifiable {
     public static OptionValue NewInstance() {
         return (OptionValue) VirtualInfrastructure.DataObject.New(typeof(OptionValue));
     }

@@ -4,7 +4,6 @@ namespace Vmomi.Profile
    using System.Xml.Serialization;
 
    using VirtualInfrastructure;
-   using VmomiSupport = VirtualInfrastructure.Simple.VmomiSupport;
 
    /// <summary>
    /// Client-side proxy for a server-side profile. Each getter and method sends a property read or
@@ -21,7 +20,7 @@ namespace Vmomi.Profile
          System.SerializableAttribute(),
          VirtualInfrastructure.VmodlVersionAttribute("vim.version.version5")
       ]
-      public class CreateSpec : VirtualInfrastructure.DynamicData {
+      public class CreateSpec : Vmomi.DynamicData {
          public static Profile.CreateSpec NewInstance() {
             // Construction goes through DataObject.New with the concrete type rather than through
             // new. Each data type's NewInstance passes its own typeof so the correct subtype is
@@ -158,7 +157,7 @@ namespace Vmomi.Profile
          System.SerializableAttribute(),
          VirtualInfrastructure.VmodlVersionAttribute("vim.version.version5")
       ]
-      public class ConfigInfo : VirtualInfrastructure.DynamicData {
+      public class ConfigInfo : Vmomi.DynamicData {
          public static Profile.ConfigInfo NewInstance() {
             return (Profile.ConfigInfo)VirtualInfrastructure.DataObject.New(typeof(Profile.ConfigInfo));
          }
@@ -231,21 +230,21 @@ namespace Vmomi.Profile
          System.SerializableAttribute(),
          VirtualInfrastructure.VmodlVersionAttribute("vim.version.version5")
       ]
-      public class Description : VirtualInfrastructure.DynamicData {
+      public class Description : Vmomi.DynamicData {
          [
             System.SerializableAttribute(),
             VirtualInfrastructure.VmodlVersionAttribute("vim.version.version5")
          ]
-         public class Section : VirtualInfrastructure.DynamicData {
+         public class Section : Vmomi.DynamicData {
             public static Profile.Description.Section NewInstance() {
                return (Profile.Description.Section)VirtualInfrastructure.DataObject.New(typeof(Profile.Description.Section));
             }
 
-            protected VirtualInfrastructure.ExtendedElementDescription mDescription;
+            protected global::Vmomi.ExtendedElementDescription mDescription;
             [
             VirtualInfrastructure.FilteredAsAttribute("description")
             ]
-            public VirtualInfrastructure.ExtendedElementDescription Description {
+            public global::Vmomi.ExtendedElementDescription Description {
                get { return mDescription; }
                set { mDescription = value; }
             }
@@ -254,12 +253,12 @@ namespace Vmomi.Profile
             /// Optional list of messages that may be null. Description, by contrast, carries no
             /// optional marker.
             /// </summary>
-            protected VirtualInfrastructure.LocalizableMessageArray mMessage = null;
+            protected global::Vmomi.LocalizableMessageArray mMessage = null;
             [
             VirtualInfrastructure.OptionalAttribute,
             VirtualInfrastructure.FilteredAsAttribute("message")
             ]
-            public VirtualInfrastructure.LocalizableMessageArray Message {
+            public global::Vmomi.LocalizableMessageArray Message {
                get { return mMessage; }
                set { mMessage = value; }
             }
@@ -599,7 +598,7 @@ namespace Vmomi.Profile
       [
       VirtualInfrastructure.RequiresPrivilegeAttribute("System.View")
       ]
-      public VirtualInfrastructure.Task CheckCompliance(
+      public global::Vmomi.Task CheckCompliance(
         [VirtualInfrastructure.OptionalAttribute()] ManagedEntityArray entity)
       {
          object[] parms = new object[]{
@@ -608,7 +607,7 @@ namespace Vmomi.Profile
          // Returns a Task handle rather than compliance results. The result must be read from the
          // task once it completes.
          System.Object rslt = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Profile.Profile.CheckCompliance, parms);
-         return (VirtualInfrastructure.Task)rslt;
+         return (global::Vmomi.Task)rslt;
       }
 
       [
@@ -831,7 +830,7 @@ namespace Vmomi.Profile
       VirtualInfrastructure.RequiresPrivilegeAttribute("System.View")
       ]
       public ProfileArray FindAssociatedProfile(
-        VirtualInfrastructure.ManagedEntity entity)
+        global::Vmomi.ManagedEntity entity)
       {
          object[] parms = new object[]{
             entity
@@ -847,7 +846,7 @@ namespace Vmomi.Profile
       VirtualInfrastructure.RequiresPrivilegeAttribute("System.View")
       ]
       public VirtualInfrastructure.MethodInvocation FindAssociatedProfile(
-        VirtualInfrastructure.ManagedEntity entity, VirtualInfrastructure.MethodInvocationReturnHandler h)
+        global::Vmomi.ManagedEntity entity, VirtualInfrastructure.MethodInvocationReturnHandler h)
       {
          object[] parms = new object[]{
             entity
@@ -892,12 +891,12 @@ namespace Vmomi.Profile
       System.SerializableAttribute(),
       VirtualInfrastructure.VmodlVersionAttribute("vim.version.version5")
    ]
-   public class ProfileMetadata : VirtualInfrastructure.DynamicData {
+   public class ProfileMetadata : Vmomi.DynamicData {
       [
       System.SerializableAttribute(),
       VirtualInfrastructure.VmodlVersionAttribute("vim.version.version7")
       ]
-      public class ProfileSortSpec : VirtualInfrastructure.DynamicData {
+      public class ProfileSortSpec : Vmomi.DynamicData {
          public static ProfileMetadata.ProfileSortSpec NewInstance() {
             return (ProfileMetadata.ProfileSortSpec)VirtualInfrastructure.DataObject.New(typeof(ProfileMetadata.ProfileSortSpec));
          }
@@ -981,12 +980,12 @@ namespace Vmomi.Profile
          set { mProfileTypeName = value; }
       }
 
-      protected VirtualInfrastructure.ExtendedDescription mDescription;
+      protected global::Vmomi.ExtendedDescription mDescription;
       [
       VirtualInfrastructure.FilteredAsAttribute("description"),
       VirtualInfrastructure.OptionalAttribute()
       ]
-      public VirtualInfrastructure.ExtendedDescription Description {
+      public global::Vmomi.ExtendedDescription Description {
          get { return mDescription; }
          set { mDescription = value; }
       }
@@ -1040,7 +1039,7 @@ namespace Vmomi.Profile
       System.SerializableAttribute(),
       VirtualInfrastructure.VmodlVersionAttribute("vim.version.version5")
    ]
-   public class ProfilePropertyPath : VirtualInfrastructure.DynamicData {
+   public class ProfilePropertyPath : Vmomi.DynamicData {
       public static ProfilePropertyPath NewInstance() {
          return (ProfilePropertyPath)VirtualInfrastructure.DataObject.New(typeof(ProfilePropertyPath));
       }

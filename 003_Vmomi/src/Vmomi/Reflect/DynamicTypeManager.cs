@@ -50,7 +50,7 @@ namespace Vmomi.Reflect {
             // This blocks until the server replies. Faults raised by the server surface from
             // InvokeMethod, so the cast below only runs on a normal reply.
             object _ret = InvokeMethod(
-                MetaTypes.Vmomi.Reflect.DynamicTypeManager.QueryTypeInfo, _args);
+                VmomiSupport.MetaTypes.Vmomi.Reflect.DynamicTypeManager.QueryTypeInfo, _args);
             // A null reply casts to null without error. A reply of any other type throws
             // InvalidCastException here, so callers must handle a null AllTypeInfo.
             return (DynamicTypeManager.AllTypeInfo)_ret;
@@ -94,7 +94,7 @@ namespace Vmomi.Reflect {
             // This returns at once with the pending invocation. The AllTypeInfo result, or a
             // fault, reaches the caller only through h, so nothing is cast here.
             return InvokeMethod(
-                h, MetaTypes.Vmomi.Reflect.DynamicTypeManager.QueryTypeInfo, _args);
+                h, VmomiSupport.MetaTypes.Vmomi.Reflect.DynamicTypeManager.QueryTypeInfo, _args);
         }
 
         /// <summary>
@@ -122,7 +122,7 @@ namespace Vmomi.Reflect {
             // server state at the moment of the call, so two calls can return different
             // populations.
             object _ret = InvokeMethod(
-                MetaTypes.Vmomi.Reflect.DynamicTypeManager.QueryMoInstances, _args);
+                VmomiSupport.MetaTypes.Vmomi.Reflect.DynamicTypeManager.QueryMoInstances, _args);
             // The cast succeeds for null and for a MoInstanceArray. Any other reply type throws
             // InvalidCastException. Check for null before indexing the result.
             return (DynamicTypeManager.MoInstanceArray)_ret;
@@ -153,7 +153,7 @@ namespace Vmomi.Reflect {
             // The MoInstanceArray result is delivered to h rather than returned. The returned
             // MethodInvocation only tracks the pending call.
             return InvokeMethod(
-                h, MetaTypes.Vmomi.Reflect.DynamicTypeManager.QueryMoInstances, _args);
+                h, VmomiSupport.MetaTypes.Vmomi.Reflect.DynamicTypeManager.QueryMoInstances, _args);
         }
 
         /// <summary>

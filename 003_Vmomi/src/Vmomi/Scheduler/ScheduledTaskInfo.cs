@@ -85,7 +85,7 @@ namespace Vmomi.Scheduler
       protected System.Nullable<System.DateTime> mPrevRunTime = null;
       
       [VirtualInfrastructure.FilteredAs("state")]
-      public Vmomi.Scheduler.TaskInfo.State State
+      public global::Vmomi.TaskInfo.State State
       {
          get { return(mState); }
          set { mState = value; }
@@ -93,7 +93,7 @@ namespace Vmomi.Scheduler
       /// <summary>
       /// Has no initializer, so State holds the enum's zero value until it is assigned.
       /// </summary>
-      protected Vmomi.Scheduler.TaskInfo.State mState;
+      protected global::Vmomi.TaskInfo.State mState;
       
       [VirtualInfrastructure.FilteredAs("error")]
       [VirtualInfrastructure.Optional]

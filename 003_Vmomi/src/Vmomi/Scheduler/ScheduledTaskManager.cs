@@ -25,7 +25,7 @@ namespace Vmomi.Scheduler
 		[Optional]
 		public ScheduledTaskArray GetScheduledTask()
 		{
-			object result = this.InvokePropertyGet(MetaTypes.Vmomi.Scheduler.ScheduledTaskManager.PropertyPath.ScheduledTask);
+			object result = this.InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.Scheduler.ScheduledTaskManager.PropertyPath.ScheduledTask);
 
 			return (ScheduledTaskArray) result;
 		}
@@ -36,7 +36,7 @@ namespace Vmomi.Scheduler
 
 		public PropertyInvocation GetScheduledTask(PropertyInvocationReturnHandler h)
 		{
-			return (PropertyInvocation)this.InvokePropertyGet(h, MetaTypes.Vmomi.Scheduler.ScheduledTaskManager.PropertyPath.ScheduledTask);
+			return (PropertyInvocation)this.InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.Scheduler.ScheduledTaskManager.PropertyPath.ScheduledTask);
 		}
 
 		/// <summary>
@@ -51,7 +51,7 @@ namespace Vmomi.Scheduler
 		[RequiresPrivilege("System.View")]
 		public ScheduledTaskDescription GetDescription()
 		{
-			object result = this.InvokePropertyGet(MetaTypes.Vmomi.Scheduler.ScheduledTaskManager.PropertyPath.Description);
+			object result = this.InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.Scheduler.ScheduledTaskManager.PropertyPath.Description);
 
 			return (ScheduledTaskDescription) result;
 		}
@@ -61,7 +61,7 @@ namespace Vmomi.Scheduler
 
 		public PropertyInvocation GetDescription(PropertyInvocationReturnHandler h)
 		{
-			return (PropertyInvocation)this.InvokePropertyGet(h, MetaTypes.Vmomi.Scheduler.ScheduledTaskManager.PropertyPath.Description);
+			return (PropertyInvocation)this.InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.Scheduler.ScheduledTaskManager.PropertyPath.Description);
 		}
 
 
@@ -90,7 +90,7 @@ namespace Vmomi.Scheduler
 		{
 			object[] mParams = { entity, spec };
 
-			object result = this.InvokeMethod(MetaTypes.Vmomi.Scheduler.ScheduledTaskManager.Create, mParams);
+			object result = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Scheduler.ScheduledTaskManager.Create, mParams);
 
 			return (ScheduledTask) result;
 		}
@@ -102,7 +102,7 @@ namespace Vmomi.Scheduler
 		{
 			object[] mParams = { entity, spec };
 
-			return this.InvokeMethod(h, MetaTypes.Vmomi.Scheduler.ScheduledTaskManager.Create, mParams);
+			return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Scheduler.ScheduledTaskManager.Create, mParams);
 		}
 
 		/// <summary>
@@ -129,7 +129,7 @@ namespace Vmomi.Scheduler
 		{
 			object[] mParams = { entity };
 
-			object result = this.InvokeMethod(MetaTypes.Vmomi.Scheduler.ScheduledTaskManager.RetrieveEntityScheduledTask, mParams);
+			object result = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Scheduler.ScheduledTaskManager.RetrieveEntityScheduledTask, mParams);
 
 			return (ScheduledTaskArray) result;
 		}
@@ -141,7 +141,7 @@ namespace Vmomi.Scheduler
 		{
 			object[] mParams = { entity };
 
-			return this.InvokeMethod(h, MetaTypes.Vmomi.Scheduler.ScheduledTaskManager.RetrieveEntityScheduledTask, mParams);
+			return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Scheduler.ScheduledTaskManager.RetrieveEntityScheduledTask, mParams);
 		}
 
 		/// <summary>
@@ -168,7 +168,7 @@ namespace Vmomi.Scheduler
 		{
 			object[] mParams = { obj, spec };
 
-			object result = this.InvokeMethod(MetaTypes.Vmomi.Scheduler.ScheduledTaskManager.CreateObjectScheduledTask, mParams);
+			object result = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Scheduler.ScheduledTaskManager.CreateObjectScheduledTask, mParams);
 
 			return (ScheduledTask) result;
 		}
@@ -181,7 +181,7 @@ namespace Vmomi.Scheduler
 		{
 			object[] mParams = { obj, spec };
 
-			return this.InvokeMethod(h, MetaTypes.Vmomi.Scheduler.ScheduledTaskManager.CreateObjectScheduledTask, mParams);
+			return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Scheduler.ScheduledTaskManager.CreateObjectScheduledTask, mParams);
 		}
 
 		/// <summary>
@@ -209,7 +209,7 @@ namespace Vmomi.Scheduler
 		{
 			object[] mParams = { obj };
 
-			object result = this.InvokeMethod(MetaTypes.Vmomi.Scheduler.ScheduledTaskManager.RetrieveObjectScheduledTask, mParams);
+			object result = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Scheduler.ScheduledTaskManager.RetrieveObjectScheduledTask, mParams);
 
 			return (ScheduledTaskArray) result;
 		}
@@ -222,7 +222,7 @@ namespace Vmomi.Scheduler
 		{
 			object[] mParams = { obj };
 
-			return this.InvokeMethod(h, MetaTypes.Vmomi.Scheduler.ScheduledTaskManager.RetrieveObjectScheduledTask, mParams);
+			return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Scheduler.ScheduledTaskManager.RetrieveObjectScheduledTask, mParams);
 		}
 
 		// Constructor

@@ -7,7 +7,6 @@ using System;
 using System.Web;
 using Vmomi;
 using Vmomi.StorageDrs;
-using Vmomi.VirtualMachine;
 using VirtualInfrastructure;
 
 namespace Vmomi.StorageDrs

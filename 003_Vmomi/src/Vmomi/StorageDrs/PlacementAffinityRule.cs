@@ -9,7 +9,6 @@
 using System;
 using System.Web;
 using Vmomi;
-using Vmomi.VirtualMachine;
 using VirtualInfrastructure;
 
 namespace Vmomi.StorageDrs

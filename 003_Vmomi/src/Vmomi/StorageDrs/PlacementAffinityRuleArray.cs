@@ -6,7 +6,6 @@
 using System;
 using System.Web;
 using Vmomi;
-using Vmomi.VirtualMachine;
 using VirtualInfrastructure;
 
 namespace Vmomi.StorageDrs

@@ -3,7 +3,6 @@ namespace Vmomi.Vm
 	using System;
 	using System.Collections;
 	using VirtualInfrastructure;
-	using VmomiSupport = VirtualInfrastructure.VmomiSupport;
 
 	/// <summary>
 	/// Proxy for the in-guest backup agent. Each operation has a blocking overload and an [Async]

@@ -13,7 +13,7 @@ namespace Vmomi.Vm
    /// </summary>
    [System.Serializable()]
    [VmodlVersion("vim.version.version1")]
-   public class CloneSpec : VirtualInfrastructure.DynamicData
+   public class CloneSpec : Vmomi.DynamicData
    {
       /// <summary>
       /// Builds the instance through DataObject.New with this type rather than the constructor,

@@ -220,6 +220,18 @@ namespace Vmomi.Vm {
       get { return this.mPciPassthrough; }
       set { this.mPciPassthrough = value; }
     }
+     protected global::Vmomi.Vm.OpaqueNetworkInfoArray mOpaqueNetwork;
+     [VirtualInfrastructure.FilteredAs("opaqueNetwork")]
+     public global::Vmomi.Vm.OpaqueNetworkInfoArray OpaqueNetwork { get { return mOpaqueNetwork; } set { mOpaqueNetwork = value; } }
+     protected global::Vmomi.Vm.SriovInfoArray mSriov;
+     [VirtualInfrastructure.FilteredAs("sriov")]
+     public global::Vmomi.Vm.SriovInfoArray Sriov { get { return mSriov; } set { mSriov = value; } }
+     protected global::Vmomi.Vm.VFlashModuleInfoArray mVFlashModule;
+     [VirtualInfrastructure.FilteredAs("vFlashModule")]
+     public global::Vmomi.Vm.VFlashModuleInfoArray VFlashModule { get { return mVFlashModule; } set { mVFlashModule = value; } }
+     protected global::Vmomi.Vm.PciSharedGpuPassthroughInfoArray mSharedGpuPassthroughTypes;
+     [VirtualInfrastructure.FilteredAs("sharedGpuPassthroughTypes")]
+     public global::Vmomi.Vm.PciSharedGpuPassthroughInfoArray SharedGpuPassthroughTypes { get { return mSharedGpuPassthroughTypes; } set { mSharedGpuPassthroughTypes = value; } }
   }
   /// <summary>
   /// Typed array wrapper; elements must be ConfigTarget for the indexer cast to succeed.

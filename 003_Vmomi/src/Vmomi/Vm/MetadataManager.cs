@@ -22,7 +22,7 @@ namespace Vmomi.Vm {
          // The order of the arguments must match the parameter order declared for the remote
          // method.
          object[] _args = new object[] { owner, data };
-         object _result = InvokeMethod(MetaTypes.Vmomi.Vm.MetadataManager.UpdateMetadata,
+         object _result = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Vm.MetadataManager.UpdateMetadata,
             _args);
          // The cast fails if the call returns something other than VmMetadataResultArray.
          return (VmMetadataResultArray)_result;
@@ -37,7 +37,7 @@ namespace Vmomi.Vm {
       public MethodInvocation UpdateMetadata(VmMetadataOwner owner,
          VmMetadataInputArray data, MethodInvocationReturnHandler h) {
          object[] _args = new object[] { owner, data };
-         return InvokeMethod(h, MetaTypes.Vmomi.Vm.MetadataManager.UpdateMetadata, _args);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.MetadataManager.UpdateMetadata, _args);
       }
 
       /// <summary>
@@ -48,7 +48,7 @@ namespace Vmomi.Vm {
          StringArray vmId) {
          object[] _args = new object[] { owner, vmId };
          object _result = InvokeMethod(
-            MetaTypes.Vmomi.Vm.MetadataManager.RetrieveMetadata, _args);
+            VmomiSupport.MetaTypes.Vmomi.Vm.MetadataManager.RetrieveMetadata, _args);
          return (VmMetadataResultArray)_result;
       }
 
@@ -57,7 +57,7 @@ namespace Vmomi.Vm {
       public MethodInvocation RetrieveMetadata(VmMetadataOwner owner, StringArray vmId,
          MethodInvocationReturnHandler h) {
          object[] _args = new object[] { owner, vmId };
-         return InvokeMethod(h, MetaTypes.Vmomi.Vm.MetadataManager.RetrieveMetadata, _args);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.MetadataManager.RetrieveMetadata, _args);
       }
 
       /// <summary>
@@ -68,7 +68,7 @@ namespace Vmomi.Vm {
          Datastore datastore) {
          object[] _args = new object[] { owner, datastore };
          object _result = InvokeMethod(
-            MetaTypes.Vmomi.Vm.MetadataManager.RetrieveAllMetadata, _args);
+            VmomiSupport.MetaTypes.Vmomi.Vm.MetadataManager.RetrieveAllMetadata, _args);
          return (VmMetadataResultArray)_result;
       }
 
@@ -77,7 +77,7 @@ namespace Vmomi.Vm {
       public MethodInvocation RetrieveAllMetadata(VmMetadataOwner owner,
          Datastore datastore, MethodInvocationReturnHandler h) {
          object[] _args = new object[] { owner, datastore };
-         return InvokeMethod(h, MetaTypes.Vmomi.Vm.MetadataManager.RetrieveAllMetadata,
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.MetadataManager.RetrieveAllMetadata,
             _args);
       }
 
@@ -89,7 +89,7 @@ namespace Vmomi.Vm {
       public VmMetadataResultArray ClearMetadata(VmMetadataOwner owner,
          Datastore datastore) {
          object[] _args = new object[] { owner, datastore };
-         object _result = InvokeMethod(MetaTypes.Vmomi.Vm.MetadataManager.ClearMetadata,
+         object _result = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Vm.MetadataManager.ClearMetadata,
             _args);
          return (VmMetadataResultArray)_result;
       }
@@ -99,7 +99,7 @@ namespace Vmomi.Vm {
       public MethodInvocation ClearMetadata(VmMetadataOwner owner,
          Datastore datastore, MethodInvocationReturnHandler h) {
          object[] _args = new object[] { owner, datastore };
-         return InvokeMethod(h, MetaTypes.Vmomi.Vm.MetadataManager.ClearMetadata, _args);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.MetadataManager.ClearMetadata, _args);
       }
 
       /// <summary>

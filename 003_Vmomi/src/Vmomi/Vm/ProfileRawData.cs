@@ -2,7 +2,6 @@
 namespace Vmomi.Vm {
     using System;
     using System.Collections;
-    using VimVersions;
     using VirtualInfrastructure;
     
     /// <summary>

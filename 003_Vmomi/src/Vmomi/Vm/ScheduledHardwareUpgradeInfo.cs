@@ -9,11 +9,7 @@
 using System;
 
 using VirtualInfrastructure;
-using VirtualInfrastructure.ManagedObjectReference;
 
-using VmomiSupport = Vmomi.VmomiSupport;
-using MetaTypes = Vmomi.VmomiSupport.MetaTypes;
-using PropertyPath = Vmomi.VmomiSupport.PropertyContainer.PropertyPath;
 
 namespace Vmomi.Vm {
    

@@ -10,11 +10,7 @@
 using System;
 
 using VirtualInfrastructure;
-using VirtualInfrastructure.ManagedObjectReference;
 
-using VmomiSupport = Vmomi.VmomiSupport;
-using MetaTypes = Vmomi.VmomiSupport.MetaTypes;
-using PropertyPath = Vmomi.VmomiSupport.PropertyContainer.PropertyPath;
 
 namespace Vmomi.Vm {
    
@@ -53,7 +49,7 @@ namespace Vmomi.Vm {
       /// ConfigInfo.
       /// </summary>
       [PropertyAccessor("config")]
-      public ConfigInfo GetConfig() { return (ConfigInfo)  InvokePropertyGet((VirtualInfrastructure.PropertyPath) MetaTypes.Vmomi.Vm.Snapshot.PropertyPath.Config); }
+      public ConfigInfo GetConfig() { return (ConfigInfo)  InvokePropertyGet((VirtualInfrastructure.PropertyPath) VmomiSupport.MetaTypes.Vmomi.Vm.Snapshot.PropertyPath.Config); }
       
       /// <summary>
       /// Asynchronous counterpart: returns the PropertyInvocation at once and hands the value to h.
@@ -61,7 +57,7 @@ namespace Vmomi.Vm {
       /// </summary>
       [Async]
       [PropertyAccessor("config")]
-      public PropertyInvocation GetConfig(PropertyInvocationReturnHandler h) { return InvokePropertyGet(h, (VirtualInfrastructure.PropertyPath) MetaTypes.Vmomi.Vm.Snapshot.PropertyPath.Config); }
+      public PropertyInvocation GetConfig(PropertyInvocationReturnHandler h) { return InvokePropertyGet(h, (VirtualInfrastructure.PropertyPath) VmomiSupport.MetaTypes.Vmomi.Vm.Snapshot.PropertyPath.Config); }
       
       /// <summary>
       /// Marked Optional, so callers should allow for the value being absent as well as for an
@@ -69,22 +65,22 @@ namespace Vmomi.Vm {
       /// </summary>
       [PropertyAccessor("childSnapshot")]
       [Optional()]
-      public SnapshotArray GetChildSnapshot() { return (SnapshotArray)  InvokePropertyGet((VirtualInfrastructure.PropertyPath) MetaTypes.Vmomi.Vm.Snapshot.PropertyPath.ChildSnapshot); } 
+      public SnapshotArray GetChildSnapshot() { return (SnapshotArray)  InvokePropertyGet((VirtualInfrastructure.PropertyPath) VmomiSupport.MetaTypes.Vmomi.Vm.Snapshot.PropertyPath.ChildSnapshot); } 
       
       [Async]
       [PropertyAccessor("childSnapshot")]
       [Optional()]
-      public PropertyInvocation GetChildSnapshot(PropertyInvocationReturnHandler h) { return InvokePropertyGet(h, (VirtualInfrastructure.PropertyPath) MetaTypes.Vmomi.Vm.Snapshot.PropertyPath.ChildSnapshot); }
+      public PropertyInvocation GetChildSnapshot(PropertyInvocationReturnHandler h) { return InvokePropertyGet(h, (VirtualInfrastructure.PropertyPath) VmomiSupport.MetaTypes.Vmomi.Vm.Snapshot.PropertyPath.ChildSnapshot); }
       
       /// <summary>
       /// The cast narrows the untyped result to the VirtualMachine proxy.
       /// </summary>
       [PropertyAccessor("vm")]
-      public VirtualMachine GetVm() { return (VirtualMachine)  InvokePropertyGet((VirtualInfrastructure.PropertyPath) MetaTypes.Vmomi.Vm.Snapshot.PropertyPath.Vm); }
+      public VirtualMachine GetVm() { return (VirtualMachine)  InvokePropertyGet((VirtualInfrastructure.PropertyPath) VmomiSupport.MetaTypes.Vmomi.Vm.Snapshot.PropertyPath.Vm); }
       
       [Async]
       [PropertyAccessor("vm")]
-      public PropertyInvocation GetVm(PropertyInvocationReturnHandler h) { return InvokePropertyGet(h, (VirtualInfrastructure.PropertyPath) MetaTypes.Vmomi.Vm.Snapshot.PropertyPath.Vm); }
+      public PropertyInvocation GetVm(PropertyInvocationReturnHandler h) { return InvokePropertyGet(h, (VirtualInfrastructure.PropertyPath) VmomiSupport.MetaTypes.Vmomi.Vm.Snapshot.PropertyPath.Vm); }
       
       /// <summary>
       /// Passes null for suppressPowerOn so it goes out unset; host may itself be null.
@@ -96,7 +92,7 @@ namespace Vmomi.Vm {
       /// so the position of each value is what identifies it.
       /// </summary>
       [RequiresPrivilege("VirtualMachine.State.RevertToSnapshot")]
-      public Task Revert([Optional()] HostSystem host, [Optional()] bool? suppressPowerOn) { object[] args = new object[] { (HostSystem) host, (bool?) suppressPowerOn}; return (Task) InvokeMethod(MetaTypes.Vmomi.Vm.Snapshot.Revert, args); }
+      public Task Revert([Optional()] HostSystem host, [Optional()] bool? suppressPowerOn) { object[] args = new object[] { (HostSystem) host, (bool?) suppressPowerOn}; return (Task) InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Vm.Snapshot.Revert, args); }
       
       /// <summary>
       /// Async shorthand: only suppressPowerOn defaults to null, and h passes through to the full
@@ -111,7 +107,7 @@ namespace Vmomi.Vm {
       /// </summary>
       [Async]
       [RequiresPrivilege("VirtualMachine.State.RevertToSnapshot")]
-      public MethodInvocation Revert([Optional()] HostSystem host, [Optional()] bool? suppressPowerOn, MethodInvocationReturnHandler h) { object[] args = new object[] { (HostSystem) host, (bool?) suppressPowerOn}; return InvokeMethod(h, MetaTypes.Vmomi.Vm.Snapshot.Revert, args); }
+      public MethodInvocation Revert([Optional()] HostSystem host, [Optional()] bool? suppressPowerOn, MethodInvocationReturnHandler h) { object[] args = new object[] { (HostSystem) host, (bool?) suppressPowerOn}; return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.Snapshot.Revert, args); }
       
       /// <summary>
       /// removeChildren is a non-nullable bool and must always be given; only consolidate is filled
@@ -124,7 +120,7 @@ namespace Vmomi.Vm {
       /// true}.
       /// </summary>
       [RequiresPrivilege("VirtualMachine.State.RemoveSnapshot")]
-      public Task Remove(bool removeChildren, [Optional()] bool? consolidate) { object[] args = new object[] { (bool) removeChildren, (bool?) consolidate}; return (Task) InvokeMethod(MetaTypes.Vmomi.Vm.Snapshot.Remove, args); }
+      public Task Remove(bool removeChildren, [Optional()] bool? consolidate) { object[] args = new object[] { (bool) removeChildren, (bool?) consolidate}; return (Task) InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Vm.Snapshot.Remove, args); }
       
       [Async]
       [RequiresPrivilege("VirtualMachine.State.RemoveSnapshot")]
@@ -135,14 +131,14 @@ namespace Vmomi.Vm {
       /// </summary>
       [Async]
       [RequiresPrivilege("VirtualMachine.State.RemoveSnapshot")]
-      public MethodInvocation Remove(bool removeChildren, [Optional()] bool? consolidate, MethodInvocationReturnHandler h) { object[] args = new object[] { (bool) removeChildren, (bool?) consolidate}; return InvokeMethod(h, MetaTypes.Vmomi.Vm.Snapshot.Remove, args); }
+      public MethodInvocation Remove(bool removeChildren, [Optional()] bool? consolidate, MethodInvocationReturnHandler h) { object[] args = new object[] { (bool) removeChildren, (bool?) consolidate}; return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.Snapshot.Remove, args); }
       
       /// <summary>
       /// Both strings go through exactly as given, null included. The blocking form returns
       /// nothing, so any result of the call is discarded.
       /// </summary>
       [RequiresPrivilege("VirtualMachine.State.RenameSnapshot")]
-      public void Rename([Optional()] string name, [Optional()] string description) { object[] args = new object[] { (string) name, (string) description}; InvokeMethod(MetaTypes.Vmomi.Vm.Snapshot.Rename, args); }
+      public void Rename([Optional()] string name, [Optional()] string description) { object[] args = new object[] { (string) name, (string) description}; InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Vm.Snapshot.Rename, args); }
       
       /// <summary>
       /// Unlike the blocking form, this returns a MethodInvocation, which a caller can use to
@@ -150,25 +146,25 @@ namespace Vmomi.Vm {
       /// </summary>
       [Async]
       [RequiresPrivilege("VirtualMachine.State.RenameSnapshot")]
-      public MethodInvocation Rename([Optional()] string name, [Optional()] string description, MethodInvocationReturnHandler h) { object[] args = new object[] { (string) name, (string) description}; return InvokeMethod(h, MetaTypes.Vmomi.Vm.Snapshot.Rename, args); }
+      public MethodInvocation Rename([Optional()] string name, [Optional()] string description, MethodInvocationReturnHandler h) { object[] args = new object[] { (string) name, (string) description}; return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.Snapshot.Rename, args); }
       
       /// <summary>
       /// Unlike the other operations, this carries no RequiresPrivilege attribute, and it is tagged
       /// with a later VmodlVersion than the class. All three arguments are required.
       /// </summary>
       [VmodlVersion("vim.version.version2")]
-      public Task CreateLinkedClone(string vmName, string dsPath, bool overwrite) { object[] args = new object[] { (string) vmName, (string) dsPath, (bool) overwrite}; return (Task) InvokeMethod(MetaTypes.Vmomi.Vm.Snapshot.CreateLinkedClone, args); }
+      public Task CreateLinkedClone(string vmName, string dsPath, bool overwrite) { object[] args = new object[] { (string) vmName, (string) dsPath, (bool) overwrite}; return (Task) InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Vm.Snapshot.CreateLinkedClone, args); }
       
       [Async]
       [VmodlVersion("vim.version.version2")]
-      public MethodInvocation CreateLinkedClone(string vmName, string dsPath, bool overwrite, MethodInvocationReturnHandler h) { object[] args = new object[] { (string) vmName, (string) dsPath, (bool) overwrite}; return InvokeMethod(h, MetaTypes.Vmomi.Vm.Snapshot.CreateLinkedClone, args); }
+      public MethodInvocation CreateLinkedClone(string vmName, string dsPath, bool overwrite, MethodInvocationReturnHandler h) { object[] args = new object[] { (string) vmName, (string) dsPath, (bool) overwrite}; return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.Snapshot.CreateLinkedClone, args); }
       
       /**
        * @return The lease object to track the export operation
        */
       [VmodlVersion("vim.version.version9")]
       [RequiresPrivilege("VApp.Export")]
-      public HttpNfcLease ExportSnapshot() { object[] args = new object[] { }; return (HttpNfcLease) InvokeMethod(MetaTypes.Vmomi.Vm.Snapshot.ExportSnapshot, args); }
+      public HttpNfcLease ExportSnapshot() { object[] args = new object[] { }; return (HttpNfcLease) InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Vm.Snapshot.ExportSnapshot, args); }
       
       /**
        * @return The lease object to track the export operation
@@ -176,7 +172,7 @@ namespace Vmomi.Vm {
       [Async]
       [VmodlVersion("vim.version.version9")]
       [RequiresPrivilege("VApp.Export")]
-      public MethodInvocation ExportSnapshot(MethodInvocationReturnHandler h) { object[] args = new object[] { }; return InvokeMethod(h, MetaTypes.Vmomi.Vm.Snapshot.ExportSnapshot, args); }
+      public MethodInvocation ExportSnapshot(MethodInvocationReturnHandler h) { object[] args = new object[] { }; return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.Snapshot.ExportSnapshot, args); }
 
       /// <summary>
       /// Because the constructor is protected internal, code outside this assembly can create a

@@ -9,9 +9,6 @@
  * flag where it may be absent, and a version tag where it differs from its class's.
  */
 using System;
-using Vmomi.ObjectAccess;
-using Vmomi.Rdb;
-using Vmomi.SDK;
 using VirtualInfrastructure;
 
 namespace Vmomi.Vm

@@ -4,9 +4,6 @@
  * listed through a typed ArrayObject wrapper that forwards to the base with Object casts.
  */
 using System;
-using Vmomi.ObjectAccess;
-using Vmomi.Rdb;
-using Vmomi.SDK;
 using VirtualInfrastructure;
 
 namespace Vmomi.Vm

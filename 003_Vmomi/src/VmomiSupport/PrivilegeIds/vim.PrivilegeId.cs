@@ -1,6 +1,5 @@
 using System;
 using Vmomi.Core;
-using RT = Vmomi.Core.Types;
 
 namespace VmomiSupport.PrivilegeIds
 {

@@ -108,7 +108,7 @@ namespace VmomiSupport.Reflection {
         /// of an unrelated type throws InvalidCastException.
         /// </summary>
         private static void Set2803__AllocatedResource(object dst, object fieldValue) {
-            ((DistributedVirtualSwitch.ResourceRuntimeInfo)dst).AllocatedResource = (Dvs.VmVnicNetworkResourcePool.VnicAllocatedResourceArray)fieldValue;
+            ((DistributedVirtualSwitch.ResourceRuntimeInfo)dst).AllocatedResource = (Vmomi.Dvs.VmVnicNetworkResourcePool.VnicAllocatedResourceArray)fieldValue;
         }
 
         private static object Get2803__VmVnicNetworkResourcePoolRuntime(object src) {
@@ -116,7 +116,7 @@ namespace VmomiSupport.Reflection {
         }
 
         private static void Set2803__VmVnicNetworkResourcePoolRuntime(object dst, object fieldValue) {
-            ((DistributedVirtualSwitch.ResourceRuntimeInfo)dst).VmVnicNetworkResourcePoolRuntime = (Dvs.VmVnicNetworkResourcePool.RuntimeInfoArray)fieldValue;
+            ((DistributedVirtualSwitch.ResourceRuntimeInfo)dst).VmVnicNetworkResourcePoolRuntime = (Vmomi.Dvs.VmVnicNetworkResourcePool.RuntimeInfoArray)fieldValue;
         }
 
         /// <summary>
@@ -155,7 +155,7 @@ namespace VmomiSupport.Reflection {
         }
 
         private static void Set2804__HostMemberRuntime(object dst, object fieldValue) {
-            ((DistributedVirtualSwitch.RuntimeInfo)dst).HostMemberRuntime = (Dvs.HostMember.RuntimeInfoArray)fieldValue;
+            ((DistributedVirtualSwitch.RuntimeInfo)dst).HostMemberRuntime = (Vmomi.Dvs.HostMember.RuntimeInfoArray)fieldValue;
         }
 
         private static object Get2804__ResourceRuntimeInfo(object src) {
@@ -612,19 +612,19 @@ namespace VmomiSupport.Reflection {
         private static void Define2821(IReflector r) {
             ReflectorFieldInfo fieldInfo = null;
             List<ReflectorFieldInfo> fields = null;
-            Type type = typeof(Cluster.AffinityRuleSpec);
+            Type type = typeof(Vmomi.Cluster.AffinityRuleSpec);
 
             fields = new List<ReflectorFieldInfo>(1);
             fieldInfo = new ReflectorFieldInfo("vm", Get2821__Vm, Set2821__Vm);
             fields.Add(fieldInfo);
 
             r.AddFields(type, fields);
-            r.AddConstructor(typeof(Cluster.AffinityRuleSpec), Create2821);
-            r.AddArrayConstructor(typeof(Cluster.AffinityRuleSpecArray), CreateArrayOf2821);
+            r.AddConstructor(typeof(Vmomi.Cluster.AffinityRuleSpec), Create2821);
+            r.AddArrayConstructor(typeof(Vmomi.Cluster.AffinityRuleSpecArray), CreateArrayOf2821);
         }
 
         private static object Get2821__Vm(object src) {
-            return ((Cluster.AffinityRuleSpec)src).Vm;
+            return ((Vmomi.Cluster.AffinityRuleSpec)src).Vm;
         }
 
         /// <summary>
@@ -632,15 +632,15 @@ namespace VmomiSupport.Reflection {
         /// InvalidCastException.
         /// </summary>
         private static void Set2821__Vm(object dst, object fieldValue) {
-            ((Cluster.AffinityRuleSpec)dst).Vm = (VirtualMachineArray)fieldValue;
+            ((Vmomi.Cluster.AffinityRuleSpec)dst).Vm = (VirtualMachineArray)fieldValue;
         }
 
         private static object Create2821() {
-            return new Cluster.AffinityRuleSpec();
+            return new Vmomi.Cluster.AffinityRuleSpec();
         }
 
         private static object CreateArrayOf2821(int capacity) {
-            return new Cluster.AffinityRuleSpecArray(capacity);
+            return new Vmomi.Cluster.AffinityRuleSpecArray(capacity);
         }
         /// <summary>
         /// Same shape as Define2821, but every accessor casts to AntiAffinityRuleSpec. The 2821 and
@@ -649,27 +649,27 @@ namespace VmomiSupport.Reflection {
         private static void Define2822(IReflector r) {
             ReflectorFieldInfo fieldInfo = null;
             List<ReflectorFieldInfo> fields = null;
-            Type type = typeof(Cluster.AntiAffinityRuleSpec);
+            Type type = typeof(Vmomi.Cluster.AntiAffinityRuleSpec);
 
             fields = new List<ReflectorFieldInfo>(1);
             fieldInfo = new ReflectorFieldInfo("vm", Get2822__Vm, Set2822__Vm);
             fields.Add(fieldInfo);
 
             r.AddFields(type, fields);
-            r.AddConstructor(typeof(Cluster.AntiAffinityRuleSpec), Create2822);
-            r.AddArrayConstructor(typeof(Cluster.AntiAffinityRuleSpecArray), CreateArrayOf2822);
+            r.AddConstructor(typeof(Vmomi.Cluster.AntiAffinityRuleSpec), Create2822);
+            r.AddArrayConstructor(typeof(Vmomi.Cluster.AntiAffinityRuleSpecArray), CreateArrayOf2822);
         }
 
         private static object Get2822__Vm(object src) {
-            return ((Cluster.AntiAffinityRuleSpec)src).Vm;
+            return ((Vmomi.Cluster.AntiAffinityRuleSpec)src).Vm;
         }
 
         private static void Set2822__Vm(object dst, object fieldValue) {
-            ((Cluster.AntiAffinityRuleSpec)dst).Vm = (VirtualMachineArray)fieldValue;
+            ((Vmomi.Cluster.AntiAffinityRuleSpec)dst).Vm = (VirtualMachineArray)fieldValue;
         }
 
         private static object Create2822() {
-            return new Cluster.AntiAffinityRuleSpec();
+            return new Vmomi.Cluster.AntiAffinityRuleSpec();
         }
 
         /// <summary>
@@ -677,7 +677,7 @@ namespace VmomiSupport.Reflection {
         /// constructor.
         /// </summary>
         private static object CreateArrayOf2822(int capacity) {
-            return new Cluster.AntiAffinityRuleSpecArray(capacity);
+            return new Vmomi.Cluster.AntiAffinityRuleSpecArray(capacity);
         }
     }
 }

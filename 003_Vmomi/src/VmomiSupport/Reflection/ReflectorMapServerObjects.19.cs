@@ -14,7 +14,6 @@ namespace VmomiSupport.Reflection {
     using Vmomi.Fault;
     using Vmomi;
     using VirtualInfrastructure;
-    using VirtualInfrastructure.Primitives;
     
     
     public partial class ReflectorMapServerObjects : IReflectorDefinition {

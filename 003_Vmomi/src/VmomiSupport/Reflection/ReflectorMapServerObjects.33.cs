@@ -11,7 +11,6 @@
 using System;
 using System.Collections.Generic;
 using VirtualInfrastructure;
-using Vmomi.ClusterComputeResource;
 using Vmomi.Dvs;
 using Vmomi;
 
@@ -30,7 +29,7 @@ namespace VmomiSupport.Reflection
          ReflectorFieldInfo c = null;
          List<ReflectorFieldInfo> fs = null;
 
-         Type t = typeof(FtConfigSpecVerificationResult);
+         Type t = typeof(ClusterComputeResource.FtConfigSpecVerificationResult);
          // The initial capacity of 2 equals the number of Add calls below, so the list does not
          // resize. If a field is added here, the number only needs raising to avoid a resize; a
          // wrong number does not break the list.
@@ -46,8 +45,8 @@ namespace VmomiSupport.Reflection
          // before this line.
          r.AddFields(t, fs);
 
-         r.AddConstructor(typeof(FtConfigSpecVerificationResult), Create3169);
-         r.AddArrayConstructor(typeof(FtConfigSpecVerificationResultArray), CreateArrayOf3169);
+         r.AddConstructor(typeof(ClusterComputeResource.FtConfigSpecVerificationResult), Create3169);
+         r.AddArrayConstructor(typeof(ClusterComputeResource.FtConfigSpecVerificationResultArray), CreateArrayOf3169);
       }
 
       /// <summary>
@@ -56,7 +55,7 @@ namespace VmomiSupport.Reflection
       /// </summary>
       private static object Get3169__Errors(object src)
       {
-         return ((FtConfigSpecVerificationResult)src).Errors;
+         return ((ClusterComputeResource.FtConfigSpecVerificationResult)src).Errors;
       }
 
       /// <summary>
@@ -65,17 +64,17 @@ namespace VmomiSupport.Reflection
       /// </summary>
       private static void Set3169__Errors(object dst, object fieldValue)
       {
-         ((FtConfigSpecVerificationResult)dst).Errors = (MethodFaultArray)fieldValue;
+         ((ClusterComputeResource.FtConfigSpecVerificationResult)dst).Errors = (MethodFaultArray)fieldValue;
       }
 
       private static object Get3169__Warnings(object src)
       {
-         return ((FtConfigSpecVerificationResult)src).Warnings;
+         return ((ClusterComputeResource.FtConfigSpecVerificationResult)src).Warnings;
       }
 
       private static void Set3169__Warnings(object dst, object fieldValue)
       {
-         ((FtConfigSpecVerificationResult)dst).Warnings = (MethodFaultArray)fieldValue;
+         ((ClusterComputeResource.FtConfigSpecVerificationResult)dst).Warnings = (MethodFaultArray)fieldValue;
       }
 
       /// <summary>
@@ -84,7 +83,7 @@ namespace VmomiSupport.Reflection
       /// </summary>
       private static object Create3169()
       {
-         return new FtConfigSpecVerificationResult();
+         return new ClusterComputeResource.FtConfigSpecVerificationResult();
       }
 
       /// <summary>
@@ -92,7 +91,7 @@ namespace VmomiSupport.Reflection
       /// </summary>
       private static object CreateArrayOf3169(int capacity)
       {
-         return new FtConfigSpecVerificationResultArray(capacity);
+         return new ClusterComputeResource.FtConfigSpecVerificationResultArray(capacity);
       }
       /// <summary>
       /// Has the same shape as Define3169, with the same two MethodFaultArray fields, but registers
@@ -103,7 +102,7 @@ namespace VmomiSupport.Reflection
          ReflectorFieldInfo c = null;
          List<ReflectorFieldInfo> fs = null;
 
-         Type t = typeof(FtCompatibilityResult);
+         Type t = typeof(ClusterComputeResource.FtCompatibilityResult);
          fs = new List<ReflectorFieldInfo>(2);
 
          c = new ReflectorFieldInfo("errors", Get3170__Errors, Set3170__Errors);
@@ -112,13 +111,13 @@ namespace VmomiSupport.Reflection
          fs.Add(c);
          r.AddFields(t, fs);
 
-         r.AddConstructor(typeof(FtCompatibilityResult), Create3170);
-         r.AddArrayConstructor(typeof(FtCompatibilityResultArray), CreateArrayOf3170);
+         r.AddConstructor(typeof(ClusterComputeResource.FtCompatibilityResult), Create3170);
+         r.AddArrayConstructor(typeof(ClusterComputeResource.FtCompatibilityResultArray), CreateArrayOf3170);
       }
 
       private static object Get3170__Errors(object src)
       {
-         return ((FtCompatibilityResult)src).Errors;
+         return ((ClusterComputeResource.FtCompatibilityResult)src).Errors;
       }
 
       /// <summary>
@@ -127,22 +126,22 @@ namespace VmomiSupport.Reflection
       /// </summary>
       private static void Set3170__Errors(object dst, object fieldValue)
       {
-         ((FtCompatibilityResult)dst).Errors = (MethodFaultArray)fieldValue;
+         ((ClusterComputeResource.FtCompatibilityResult)dst).Errors = (MethodFaultArray)fieldValue;
       }
 
       private static object Get3170__Warnings(object src)
       {
-         return ((FtCompatibilityResult)src).Warnings;
+         return ((ClusterComputeResource.FtCompatibilityResult)src).Warnings;
       }
 
       private static void Set3170__Warnings(object dst, object fieldValue)
       {
-         ((FtCompatibilityResult)dst).Warnings = (MethodFaultArray)fieldValue;
+         ((ClusterComputeResource.FtCompatibilityResult)dst).Warnings = (MethodFaultArray)fieldValue;
       }
 
       private static object Create3170()
       {
-         return new FtCompatibilityResult();
+         return new ClusterComputeResource.FtCompatibilityResult();
       }
 
       /// <summary>
@@ -150,7 +149,7 @@ namespace VmomiSupport.Reflection
       /// </summary>
       private static object CreateArrayOf3170(int capacity)
       {
-         return new FtCompatibilityResultArray(capacity);
+         return new ClusterComputeResource.FtCompatibilityResultArray(capacity);
       }
       /// <summary>
       /// Registers DrmDumpInfo with three fields: a count and two timestamps, all of value types.
@@ -160,7 +159,7 @@ namespace VmomiSupport.Reflection
          ReflectorFieldInfo c = null;
          List<ReflectorFieldInfo> fs = null;
 
-         Type t = typeof(DrmDumpInfo);
+         Type t = typeof(ClusterComputeResource.DrmDumpInfo);
          // The capacity of 3 matches the three fields added below.
          fs = new List<ReflectorFieldInfo>(3);
 
@@ -172,8 +171,8 @@ namespace VmomiSupport.Reflection
          fs.Add(c);
          r.AddFields(t, fs);
 
-         r.AddConstructor(typeof(DrmDumpInfo), Create3171);
-         r.AddArrayConstructor(typeof(DrmDumpInfoArray), CreateArrayOf3171);
+         r.AddConstructor(typeof(ClusterComputeResource.DrmDumpInfo), Create3171);
+         r.AddArrayConstructor(typeof(ClusterComputeResource.DrmDumpInfoArray), CreateArrayOf3171);
       }
 
       /// <summary>
@@ -181,7 +180,7 @@ namespace VmomiSupport.Reflection
       /// </summary>
       private static object Get3171__TotalNumberOfDumpFiles(object src)
       {
-         return ((DrmDumpInfo)src).TotalNumberOfDumpFiles;
+         return ((ClusterComputeResource.DrmDumpInfo)src).TotalNumberOfDumpFiles;
       }
 
       /// <summary>
@@ -191,12 +190,12 @@ namespace VmomiSupport.Reflection
       /// </summary>
       private static void Set3171__TotalNumberOfDumpFiles(object dst, object fieldValue)
       {
-         ((DrmDumpInfo)dst).TotalNumberOfDumpFiles = (int)fieldValue;
+         ((ClusterComputeResource.DrmDumpInfo)dst).TotalNumberOfDumpFiles = (int)fieldValue;
       }
 
       private static object Get3171__LatestDumpFileTimestamp(object src)
       {
-         return ((DrmDumpInfo)src).LatestDumpFileTimestamp;
+         return ((ClusterComputeResource.DrmDumpInfo)src).LatestDumpFileTimestamp;
       }
 
       /// <summary>
@@ -205,12 +204,12 @@ namespace VmomiSupport.Reflection
       /// </summary>
       private static void Set3171__LatestDumpFileTimestamp(object dst, object fieldValue)
       {
-         ((DrmDumpInfo)dst).LatestDumpFileTimestamp = (DateTime)fieldValue;
+         ((ClusterComputeResource.DrmDumpInfo)dst).LatestDumpFileTimestamp = (DateTime)fieldValue;
       }
 
       private static object Get3171__EarliestDumpFileTimestamp(object src)
       {
-         return ((DrmDumpInfo)src).EarliestDumpFileTimestamp;
+         return ((ClusterComputeResource.DrmDumpInfo)src).EarliestDumpFileTimestamp;
       }
 
       /// <summary>
@@ -219,17 +218,17 @@ namespace VmomiSupport.Reflection
       /// </summary>
       private static void Set3171__EarliestDumpFileTimestamp(object dst, object fieldValue)
       {
-         ((DrmDumpInfo)dst).EarliestDumpFileTimestamp = (DateTime)fieldValue;
+         ((ClusterComputeResource.DrmDumpInfo)dst).EarliestDumpFileTimestamp = (DateTime)fieldValue;
       }
 
       private static object Create3171()
       {
-         return new DrmDumpInfo();
+         return new ClusterComputeResource.DrmDumpInfo();
       }
 
       private static object CreateArrayOf3171(int capacity)
       {
-         return new DrmDumpInfoArray(capacity);
+         return new ClusterComputeResource.DrmDumpInfoArray(capacity);
       }
       /// <summary>
       /// Registers DrmBundleInfo, a string url together with a nested DrmDumpInfo object. The
@@ -240,7 +239,7 @@ namespace VmomiSupport.Reflection
          ReflectorFieldInfo c = null;
          List<ReflectorFieldInfo> fs = null;
 
-         Type t = typeof(DrmBundleInfo);
+         Type t = typeof(ClusterComputeResource.DrmBundleInfo);
          fs = new List<ReflectorFieldInfo>(2);
 
          c = new ReflectorFieldInfo("url", Get3172__Url, Set3172__Url);
@@ -249,13 +248,13 @@ namespace VmomiSupport.Reflection
          fs.Add(c);
          r.AddFields(t, fs);
 
-         r.AddConstructor(typeof(DrmBundleInfo), Create3172);
-         r.AddArrayConstructor(typeof(DrmBundleInfoArray), CreateArrayOf3172);
+         r.AddConstructor(typeof(ClusterComputeResource.DrmBundleInfo), Create3172);
+         r.AddArrayConstructor(typeof(ClusterComputeResource.DrmBundleInfoArray), CreateArrayOf3172);
       }
 
       private static object Get3172__Url(object src)
       {
-         return ((DrmBundleInfo)src).Url;
+         return ((ClusterComputeResource.DrmBundleInfo)src).Url;
       }
 
       /// <summary>
@@ -263,12 +262,12 @@ namespace VmomiSupport.Reflection
       /// </summary>
       private static void Set3172__Url(object dst, object fieldValue)
       {
-         ((DrmBundleInfo)dst).Url = (string)fieldValue;
+         ((ClusterComputeResource.DrmBundleInfo)dst).Url = (string)fieldValue;
       }
 
       private static object Get3172__DrmDumpInfo(object src)
       {
-         return ((DrmBundleInfo)src).DrmDumpInfo;
+         return ((ClusterComputeResource.DrmBundleInfo)src).DrmDumpInfo;
       }
 
       /// <summary>
@@ -277,17 +276,17 @@ namespace VmomiSupport.Reflection
       /// </summary>
       private static void Set3172__DrmDumpInfo(object dst, object fieldValue)
       {
-         ((DrmBundleInfo)dst).DrmDumpInfo = (DrmDumpInfo)fieldValue;
+         ((ClusterComputeResource.DrmBundleInfo)dst).DrmDumpInfo = (ClusterComputeResource.DrmDumpInfo)fieldValue;
       }
 
       private static object Create3172()
       {
-         return new DrmBundleInfo();
+         return new ClusterComputeResource.DrmBundleInfo();
       }
 
       private static object CreateArrayOf3172(int capacity)
       {
-         return new DrmBundleInfoArray(capacity);
+         return new ClusterComputeResource.DrmBundleInfoArray(capacity);
       }
       /// <summary>
       /// Registers only the factories for HostDistributedVirtualSwitchManager, and no fields; the

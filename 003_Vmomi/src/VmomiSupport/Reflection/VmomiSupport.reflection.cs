@@ -12,7 +12,6 @@ namespace VmomiSupport.Reflection
    using System;
    using System.Collections.Generic;
    using VirtualInfrastructure;
-   using VirtualInfrastructure.Build;
    using Vmomi;
    using Vmomi.Fault;
 

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Threading;
 using VirtualInfrastructure;
-using VmomiSupport.RuntimeReflection;
 using System.Collections.Generic;
 
 namespace VmomiSupport.Services {

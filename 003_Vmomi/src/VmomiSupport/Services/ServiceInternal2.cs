@@ -1,5 +1,4 @@
 using VirtualInfrastructure;
-using VmomiSupport.RuntimeReflection;
 
 namespace VmomiSupport.Services
 {

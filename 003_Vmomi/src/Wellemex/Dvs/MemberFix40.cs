@@ -12,7 +12,7 @@
 using System;
 using VirtualInfrastructure;
  
-namespace Wellemex.Dvs
+namespace Vmomi.Dvs
 {
    /// <summary>
    ///  HostMember data object

@@ -9,8 +9,8 @@
  * version string that is sometimes later on a member than on its class.
  */
 using System;
-using Wellemex.Fault;
-namespace Wellemex.Dvs
+using Vmomi.Fault;
+namespace Vmomi.Dvs
 {
  /// <summary>
  /// Top-level record for a single port. Key and DvsUuid start as empty strings, and the value-typed

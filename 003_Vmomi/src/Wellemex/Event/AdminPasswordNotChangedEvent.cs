@@ -1,5 +1,5 @@
 using System;
-namespace Wellemex.Event {
+namespace Vmomi.Event {
    /// <summary>
    /// Host-scoped event with no fields; the type alone carries the meaning.
    /// </summary>

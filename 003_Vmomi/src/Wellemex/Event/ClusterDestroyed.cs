@@ -1,6 +1,6 @@
 using System;
 
-namespace  Wellemex.Event {
+namespace  Vmomi.Event {
 
    /// <summary>
    /// Cluster event with no fields of its own; the type alone carries the meaning.

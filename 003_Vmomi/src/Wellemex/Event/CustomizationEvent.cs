@@ -1,5 +1,5 @@
 using System;
-namespace Wellemex.Event {
+namespace Vmomi.Event {
     /// <summary>
     /// Base for the guest customization events, tagged version2, so it is not part of version1
     /// payloads.

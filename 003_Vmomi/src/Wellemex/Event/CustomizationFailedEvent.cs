@@ -1,5 +1,5 @@
 using System;
-namespace Wellemex.Event {
+namespace Vmomi.Event {
    /// <summary>
    /// Base for customization failures, declared under the name CustomizationFailed although the
    /// file is named CustomizationFailedEvent; the specific failure subclasses below all derive from

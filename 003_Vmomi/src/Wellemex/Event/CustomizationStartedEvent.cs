@@ -1,5 +1,5 @@
 using System;
-namespace Wellemex.Event {
+namespace Vmomi.Event {
    /// <summary>
    /// Start marker for customization; adds no fields to CustomizationEvent.
    /// </summary>

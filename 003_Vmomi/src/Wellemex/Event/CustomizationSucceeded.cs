@@ -1,5 +1,5 @@
 using System;
-namespace Wellemex.Event {
+namespace Vmomi.Event {
    /// <summary>
    /// Success marker; the class name has no Event suffix, and serialization may depend on that
    /// name, so keep it.

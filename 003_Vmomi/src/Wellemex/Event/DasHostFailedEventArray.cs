@@ -1,6 +1,6 @@
 using System;
 
-namespace  Wellemex.Event {
+namespace  Vmomi.Event {
 
 /// <summary>
 /// Typed list of DasHostFailedEvent records; storage and bounds checks belong to the ArrayObject

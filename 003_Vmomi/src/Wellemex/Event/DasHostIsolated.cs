@@ -1,6 +1,6 @@
 using System;
 
-namespace  Wellemex.Event {
+namespace  Vmomi.Event {
 
    /// <summary>
    /// Event recorded against a cluster, carrying the host it names as isolated.

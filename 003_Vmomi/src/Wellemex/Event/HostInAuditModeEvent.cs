@@ -1,5 +1,5 @@
 using System;
-namespace Wellemex.Event {
+namespace Vmomi.Event {
    /// <summary>
    /// Tagged version7, so it is absent from payloads of older versions; it has no fields.
    /// </summary>

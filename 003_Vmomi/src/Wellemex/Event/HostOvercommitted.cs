@@ -1,6 +1,6 @@
 using System;
 
-namespace  Wellemex.Event {
+namespace  Vmomi.Event {
 
    /// <summary>
    /// Subtype of ClusterOvercommittedEvent with no extra fields, so code matching the base type

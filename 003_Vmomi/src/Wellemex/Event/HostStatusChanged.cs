@@ -1,6 +1,6 @@
 using System;
 
-namespace  Wellemex.Event {
+namespace  Vmomi.Event {
 
    /// <summary>
    /// Reuses OldStatus and NewStatus from ClusterStatusChangedEvent and adds no fields.

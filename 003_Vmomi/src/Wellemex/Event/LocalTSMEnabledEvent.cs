@@ -1,5 +1,5 @@
 using System;
-namespace Wellemex.Event {
+namespace Vmomi.Event {
    /// <summary>
    /// Tagged version6 and has no typed list wrapper here, unlike the other events.
    /// </summary>

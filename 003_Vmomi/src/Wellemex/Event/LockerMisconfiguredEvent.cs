@@ -1,5 +1,5 @@
 using System;
-namespace Wellemex.Event {
+namespace Vmomi.Event {
    /// <summary>
    /// Derives from Event directly, not HostEvent, so it carries no host field of its own, only the
    /// datastore.

@@ -1,6 +1,6 @@
 using System;
 
-namespace  Wellemex.Event {
+namespace  Vmomi.Event {
 
    /// <summary>
    /// Derives from Event, not ClusterEvent, so resource pool events are not matched as cluster

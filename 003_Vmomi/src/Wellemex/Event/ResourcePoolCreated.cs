@@ -1,6 +1,6 @@
 using System;
 
-namespace  Wellemex.Event {
+namespace  Vmomi.Event {
 
    /// <summary>
    /// Adds the parent pool next to the inherited ResourcePool field.

@@ -1,6 +1,6 @@
 using System;
 
-namespace  Wellemex.Event {
+namespace  Vmomi.Event {
 
    /// <summary>
    /// Holds both parents of a move; either may be null if not set.

@@ -1,5 +1,5 @@
 using System;
-namespace Wellemex.Event {
+namespace Vmomi.Event {
    /// <summary>
    /// Typed list wrapper for ResourcePoolMovedEvent; the event class itself is declared elsewhere,
    /// and this file only holds the array type.

@@ -1,5 +1,5 @@
 using System;
-namespace Wellemex.Event {
+namespace Vmomi.Event {
    /// <summary>
    /// Carries no fields beyond ResourcePoolEvent; the type itself marks that a pool was
    /// reconfigured.

@@ -1,5 +1,5 @@
 using System;
-namespace Wellemex.Event {
+namespace Vmomi.Event {
    /// <summary>
    /// Adds no fields to ResourcePoolEvent; the type alone marks a resource violation on a pool.
    /// </summary>

@@ -1,5 +1,5 @@
 using System;
-namespace Wellemex.Event {
+namespace Vmomi.Event {
    /// <summary>
    /// Upgrade-in-progress stage; inherits LegacyTemplate and adds no fields.
    /// </summary>

@@ -1,5 +1,5 @@
 using System;
-namespace Wellemex.Event {
+namespace Vmomi.Event {
    /// <summary>
    /// Base for the template upgrade events; each subclass marks one stage of the upgrade.
    /// </summary>

@@ -1,5 +1,5 @@
 using System;
-namespace Wellemex.Event {
+namespace Vmomi.Event {
     /// <summary>
     /// Failed upgrade stage; adds the fault that caused it to the inherited LegacyTemplate.
     /// </summary>

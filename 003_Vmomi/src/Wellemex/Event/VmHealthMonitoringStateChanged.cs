@@ -1,6 +1,6 @@
 using System;
 
-namespace  Wellemex.Event {
+namespace  Vmomi.Event {
 
    /// <summary>
    /// Same shape as HostMonitoringStateChangedEvent but a distinct type, so a handler for one never

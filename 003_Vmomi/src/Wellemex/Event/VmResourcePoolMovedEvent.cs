@@ -1,5 +1,5 @@
 using System;
-namespace Wellemex.Event {
+namespace Vmomi.Event {
     /// <summary>
     /// Records a VM moving between resource pools; both parents are kept so the move can be read
     /// from the event alone.

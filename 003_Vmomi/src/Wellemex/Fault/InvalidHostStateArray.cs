@@ -1,4 +1,4 @@
-namespace Wellemex.Fault
+namespace Vmomi.Fault
 {
    /// <summary>
    /// Typed list of InvalidHostState faults, so several can be passed at once. Elements live in the

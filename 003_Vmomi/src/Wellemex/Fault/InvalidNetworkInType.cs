@@ -1,4 +1,4 @@
-namespace Wellemex.Fault
+namespace Vmomi.Fault
 {
    /// <summary>
    /// Fault carrying no fields of its own; everything it reports comes from VAppPropertyFault.

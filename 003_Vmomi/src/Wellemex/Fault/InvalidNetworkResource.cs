@@ -1,4 +1,4 @@
-namespace Wellemex.Fault
+namespace Vmomi.Fault
 {
    /// <summary>
    /// Fault for a share path the server rejected. It names both the remote host and the path.

@@ -1,4 +1,4 @@
-namespace Wellemex.Fault
+namespace Vmomi.Fault
 {
    /// <summary>
    /// Power-state conflict: the state the machine is in, and optionally the one asked for.

@@ -1,4 +1,4 @@
-namespace Wellemex.Fault
+namespace Vmomi.Fault
 {
    /// <summary>
    /// Reports a memory size together with its allowed bounds, all in megabytes. For example, 100

@@ -1,4 +1,4 @@
-namespace Wellemex.Fault
+namespace Vmomi.Fault
 {
    /// <summary>
    /// Same fields as MemorySizeNotRecommended, all in megabytes. For example, 8192 with a maximum

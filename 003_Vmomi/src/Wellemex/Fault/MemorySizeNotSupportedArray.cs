@@ -1,4 +1,4 @@
-namespace Wellemex.Fault
+namespace Vmomi.Fault
 {
    /// <summary>
    /// Typed list of MemorySizeNotSupported faults, kept in ArrayObject's untyped storage.

@@ -1,4 +1,4 @@
-namespace Wellemex.Fault
+namespace Vmomi.Fault
 {
    /// <summary>
    /// Memory size rejected by one datastore. It carries only an upper bound, no minimum, and names

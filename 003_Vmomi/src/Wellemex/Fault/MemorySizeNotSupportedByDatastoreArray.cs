@@ -1,4 +1,4 @@
-namespace Wellemex.Fault
+namespace Vmomi.Fault
 {
    /// <summary>
    /// Typed list of MemorySizeNotSupportedByDatastore faults, kept in ArrayObject's untyped

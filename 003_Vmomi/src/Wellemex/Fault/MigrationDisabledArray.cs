@@ -1,4 +1,4 @@
-namespace Wellemex.Fault
+namespace Vmomi.Fault
 {
    /// <summary>
    /// Typed list of MigrationDisabled faults, kept in ArrayObject's untyped storage.

@@ -1,4 +1,4 @@
-namespace Wellemex.Fault
+namespace Vmomi.Fault
 {
    /// <summary>
    /// Device-spec fault with no fields of its own; its details come from InvalidDeviceSpec.

@@ -1,4 +1,4 @@
-namespace Wellemex.Fault
+namespace Vmomi.Fault
 {
    /// <summary>
    /// Typed list of MissingController faults, kept in ArrayObject's untyped storage.

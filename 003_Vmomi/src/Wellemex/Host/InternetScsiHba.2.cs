@@ -2,7 +2,7 @@ using System;
 
 using VirtualInfrastructure;
 
-namespace Wellemex.Host
+namespace Vmomi.Host
 {
    /// <summary>
    /// Data object for one network storage adapter: what it can do (the Capabilities members), how
@@ -20,25 +20,25 @@ namespace Wellemex.Host
       /// </summary>
       protected bool mIsSoftwareBased;
       protected System.Nullable<bool> mCanBeDisabled = null;
-      protected System.Nullable<Wellemex.Host.InternetScsiHba.NetworkBindingSupportType> mNetworkBindingSupport = null;
-      protected Wellemex.Host.InternetScsiHba.DiscoveryCapabilities mDiscoveryCapabilities_;
-      protected Wellemex.Host.InternetScsiHba.DiscoveryProperties mDiscoveryProperties_;
-      protected Wellemex.Host.InternetScsiHba.AuthenticationCapabilities mAuthenticationCapabilities_;
-      protected Wellemex.Host.InternetScsiHba.AuthenticationProperties mAuthenticationProperties_;
-      protected Wellemex.Host.InternetScsiHba.DigestCapabilities mDigestCapabilities_;
-      protected Wellemex.Host.InternetScsiHba.DigestProperties mDigestProperties_;
-      protected Wellemex.Host.InternetScsiHba.IPCapabilities mIpCapabilities;
-      protected Wellemex.Host.InternetScsiHba.IPProperties mIpProperties;
-      protected Wellemex.Option.OptionDefArray mSupportedAdvancedOptions;
-      protected Wellemex.Host.InternetScsiHba.ParamValueArray mAdvancedOptions;
+      protected System.Nullable<Vmomi.Host.InternetScsiHba.NetworkBindingSupportType> mNetworkBindingSupport = null;
+      protected Vmomi.Host.InternetScsiHba.DiscoveryCapabilities mDiscoveryCapabilities_;
+      protected Vmomi.Host.InternetScsiHba.DiscoveryProperties mDiscoveryProperties_;
+      protected Vmomi.Host.InternetScsiHba.AuthenticationCapabilities mAuthenticationCapabilities_;
+      protected Vmomi.Host.InternetScsiHba.AuthenticationProperties mAuthenticationProperties_;
+      protected Vmomi.Host.InternetScsiHba.DigestCapabilities mDigestCapabilities_;
+      protected Vmomi.Host.InternetScsiHba.DigestProperties mDigestProperties_;
+      protected Vmomi.Host.InternetScsiHba.IPCapabilities mIpCapabilities;
+      protected Vmomi.Host.InternetScsiHba.IPProperties mIpProperties;
+      protected Vmomi.Option.OptionDefArray mSupportedAdvancedOptions;
+      protected Vmomi.Host.InternetScsiHba.ParamValueArray mAdvancedOptions;
       /// <summary>
       /// A required name, so it starts as an empty string rather than null. The optional alias
       /// below starts as null. The setter still accepts null.
       /// </summary>
       protected string mIScsiName = "";
       protected string mIScsiAlias;
-      protected Wellemex.Host.InternetScsiHba.SendTargetArray mConfiguredSendTarget;
-      protected Wellemex.Host.InternetScsiHba.StaticTargetArray mConfiguredStaticTarget;
+      protected Vmomi.Host.InternetScsiHba.SendTargetArray mConfiguredSendTarget;
+      protected Vmomi.Host.InternetScsiHba.StaticTargetArray mConfiguredStaticTarget;
       protected System.Nullable<int> mMaxSpeedMb = null;
       protected System.Nullable<int> mCurrentSpeedMb = null;
 
@@ -46,9 +46,9 @@ namespace Wellemex.Host
       /// Creates the object through DataObject.New rather than the constructor, and casts the
       /// result back. A changed type argument would fail at that cast at run time.
       /// </summary>
-      public static Wellemex.Host.InternetScsiHba NewInstance()
+      public static Vmomi.Host.InternetScsiHba NewInstance()
       {
-         return (Wellemex.Host.InternetScsiHba)(VirtualInfrastructure.DataObject.New(typeof(Wellemex.Host.InternetScsiHba)));
+         return (Vmomi.Host.InternetScsiHba)(VirtualInfrastructure.DataObject.New(typeof(Vmomi.Host.InternetScsiHba)));
       }
 
       [VirtualInfrastructure.FilteredAsAttribute("isSoftwareBased")]
@@ -82,7 +82,7 @@ namespace Wellemex.Host
       [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version7")]
       [VirtualInfrastructure.FilteredAsAttribute("networkBindingSupport")]
       [VirtualInfrastructure.OptionalAttribute]
-      public System.Nullable<Wellemex.Host.InternetScsiHba.NetworkBindingSupportType> NetworkBindingSupport
+      public System.Nullable<Vmomi.Host.InternetScsiHba.NetworkBindingSupportType> NetworkBindingSupport
       {
          get
          {
@@ -100,7 +100,7 @@ namespace Wellemex.Host
       /// properties below that end in an underscore.
       /// </summary>
       [VirtualInfrastructure.FilteredAsAttribute("discoveryCapabilities")]
-      public Wellemex.Host.InternetScsiHba.DiscoveryCapabilities DiscoveryCapabilities_
+      public Vmomi.Host.InternetScsiHba.DiscoveryCapabilities DiscoveryCapabilities_
       {
          get
          {
@@ -113,7 +113,7 @@ namespace Wellemex.Host
       }
 
       [VirtualInfrastructure.FilteredAsAttribute("discoveryProperties")]
-      public Wellemex.Host.InternetScsiHba.DiscoveryProperties DiscoveryProperties_
+      public Vmomi.Host.InternetScsiHba.DiscoveryProperties DiscoveryProperties_
       {
          get
          {
@@ -126,7 +126,7 @@ namespace Wellemex.Host
       }
 
       [VirtualInfrastructure.FilteredAsAttribute("authenticationCapabilities")]
-      public Wellemex.Host.InternetScsiHba.AuthenticationCapabilities AuthenticationCapabilities_
+      public Vmomi.Host.InternetScsiHba.AuthenticationCapabilities AuthenticationCapabilities_
       {
          get
          {
@@ -139,7 +139,7 @@ namespace Wellemex.Host
       }
 
       [VirtualInfrastructure.FilteredAsAttribute("authenticationProperties")]
-      public Wellemex.Host.InternetScsiHba.AuthenticationProperties AuthenticationProperties_
+      public Vmomi.Host.InternetScsiHba.AuthenticationProperties AuthenticationProperties_
       {
          get
          {
@@ -154,7 +154,7 @@ namespace Wellemex.Host
       [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version5")]
       [VirtualInfrastructure.FilteredAsAttribute("digestCapabilities")]
       [VirtualInfrastructure.OptionalAttribute]
-      public Wellemex.Host.InternetScsiHba.DigestCapabilities DigestCapabilities_
+      public Vmomi.Host.InternetScsiHba.DigestCapabilities DigestCapabilities_
       {
          get
          {
@@ -169,7 +169,7 @@ namespace Wellemex.Host
       [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version5")]
       [VirtualInfrastructure.FilteredAsAttribute("digestProperties")]
       [VirtualInfrastructure.OptionalAttribute]
-      public Wellemex.Host.InternetScsiHba.DigestProperties DigestProperties_
+      public Vmomi.Host.InternetScsiHba.DigestProperties DigestProperties_
       {
          get
          {
@@ -182,7 +182,7 @@ namespace Wellemex.Host
       }
 
       [VirtualInfrastructure.FilteredAsAttribute("ipCapabilities")]
-      public Wellemex.Host.InternetScsiHba.IPCapabilities IpCapabilities
+      public Vmomi.Host.InternetScsiHba.IPCapabilities IpCapabilities
       {
          get
          {
@@ -195,7 +195,7 @@ namespace Wellemex.Host
       }
 
       [VirtualInfrastructure.FilteredAsAttribute("ipProperties")]
-      public Wellemex.Host.InternetScsiHba.IPProperties IpProperties
+      public Vmomi.Host.InternetScsiHba.IPProperties IpProperties
       {
          get
          {
@@ -210,7 +210,7 @@ namespace Wellemex.Host
       [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version5")]
       [VirtualInfrastructure.FilteredAsAttribute("supportedAdvancedOptions")]
       [VirtualInfrastructure.OptionalAttribute]
-      public Wellemex.Option.OptionDefArray SupportedAdvancedOptions
+      public Vmomi.Option.OptionDefArray SupportedAdvancedOptions
       {
          get
          {
@@ -225,7 +225,7 @@ namespace Wellemex.Host
       [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version5")]
       [VirtualInfrastructure.FilteredAsAttribute("advancedOptions")]
       [VirtualInfrastructure.OptionalAttribute]
-      public Wellemex.Host.InternetScsiHba.ParamValueArray AdvancedOptions
+      public Vmomi.Host.InternetScsiHba.ParamValueArray AdvancedOptions
       {
          get
          {
@@ -270,7 +270,7 @@ namespace Wellemex.Host
       /// </summary>
       [VirtualInfrastructure.FilteredAsAttribute("configuredSendTarget")]
       [VirtualInfrastructure.OptionalAttribute]
-      public Wellemex.Host.InternetScsiHba.SendTargetArray ConfiguredSendTarget
+      public Vmomi.Host.InternetScsiHba.SendTargetArray ConfiguredSendTarget
       {
          get
          {
@@ -284,7 +284,7 @@ namespace Wellemex.Host
 
       [VirtualInfrastructure.FilteredAsAttribute("configuredStaticTarget")]
       [VirtualInfrastructure.OptionalAttribute]
-      public Wellemex.Host.InternetScsiHba.StaticTargetArray ConfiguredStaticTarget
+      public Vmomi.Host.InternetScsiHba.StaticTargetArray ConfiguredStaticTarget
       {
          get
          {
@@ -333,15 +333,15 @@ namespace Wellemex.Host
       /// </summary>
       [Serializable]
       [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version5")]
-      public class ParamValue : Wellemex.Option.OptionValue
+      public class ParamValue : Vmomi.Option.OptionValue
       {
          /// <summary>
          /// 'new' hides OptionValue's factory, so calls made through this type build a ParamValue.
          /// A call through the base type still builds the base type.
          /// </summary>
-         public static new Wellemex.Host.InternetScsiHba.ParamValue NewInstance()
+         public static new Vmomi.Host.InternetScsiHba.ParamValue NewInstance()
          {
-            return (Wellemex.Host.InternetScsiHba.ParamValue)(VirtualInfrastructure.DataObject.New(typeof(Wellemex.Host.InternetScsiHba.ParamValue)));
+            return (Vmomi.Host.InternetScsiHba.ParamValue)(VirtualInfrastructure.DataObject.New(typeof(Vmomi.Host.InternetScsiHba.ParamValue)));
          }
 
          /// <summary>
@@ -373,19 +373,19 @@ namespace Wellemex.Host
       {
          public ParamValueArray() : base() {}
          public ParamValueArray(int capacity) : base(capacity)  {}
-         public ParamValueArray(Wellemex.Host.InternetScsiHba.ParamValue[] c) : base(c) {}
+         public ParamValueArray(Vmomi.Host.InternetScsiHba.ParamValue[] c) : base(c) {}
          /// <summary>
          /// Lets a plain ParamValue[] be assigned where this wrapper is expected. A new wrapper is
          /// built on every conversion.
          /// </summary>
-         public static implicit operator ParamValueArray(Wellemex.Host.InternetScsiHba.ParamValue[] rhs)
+         public static implicit operator ParamValueArray(Vmomi.Host.InternetScsiHba.ParamValue[] rhs)
          {
             return (new ParamValueArray(rhs));
          }
-         public Wellemex.Host.InternetScsiHba.ParamValue this[int index] {get{return (Wellemex.Host.InternetScsiHba.ParamValue)(GetElement(index));}}
-         public void Append(Wellemex.Host.InternetScsiHba.ParamValue item) {base.Append(item);}
-         public void Insert(int index, Wellemex.Host.InternetScsiHba.ParamValue val) {base.Insert(index, val);}
-         public void Remove(Wellemex.Host.InternetScsiHba.ParamValue item) {base.Remove(item);}
+         public Vmomi.Host.InternetScsiHba.ParamValue this[int index] {get{return (Vmomi.Host.InternetScsiHba.ParamValue)(GetElement(index));}}
+         public void Append(Vmomi.Host.InternetScsiHba.ParamValue item) {base.Append(item);}
+         public void Insert(int index, Vmomi.Host.InternetScsiHba.ParamValue val) {base.Insert(index, val);}
+         public void Remove(Vmomi.Host.InternetScsiHba.ParamValue item) {base.Remove(item);}
       }
 
       /// <summary>
@@ -396,9 +396,9 @@ namespace Wellemex.Host
       [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version1")]
       public class DiscoveryCapabilities : DynamicData
       {
-         public static Wellemex.Host.InternetScsiHba.DiscoveryCapabilities NewInstance()
+         public static Vmomi.Host.InternetScsiHba.DiscoveryCapabilities NewInstance()
          {
-            return (Wellemex.Host.InternetScsiHba.DiscoveryCapabilities)(VirtualInfrastructure.DataObject.New(typeof(Wellemex.Host.InternetScsiHba.DiscoveryCapabilities)));
+            return (Vmomi.Host.InternetScsiHba.DiscoveryCapabilities)(VirtualInfrastructure.DataObject.New(typeof(Vmomi.Host.InternetScsiHba.DiscoveryCapabilities)));
          }
 
          protected bool mISnsDiscoverySettable;
@@ -465,15 +465,15 @@ namespace Wellemex.Host
       {
          public DiscoveryCapabilitiesArray() : base() {}
          public DiscoveryCapabilitiesArray(int capacity) : base(capacity)  {}
-         public DiscoveryCapabilitiesArray(Wellemex.Host.InternetScsiHba.DiscoveryCapabilities[] c) : base(c) {}
-         public static implicit operator DiscoveryCapabilitiesArray(Wellemex.Host.InternetScsiHba.DiscoveryCapabilities[] rhs)
+         public DiscoveryCapabilitiesArray(Vmomi.Host.InternetScsiHba.DiscoveryCapabilities[] c) : base(c) {}
+         public static implicit operator DiscoveryCapabilitiesArray(Vmomi.Host.InternetScsiHba.DiscoveryCapabilities[] rhs)
          {
             return (new DiscoveryCapabilitiesArray(rhs));
          }
-         public Wellemex.Host.InternetScsiHba.DiscoveryCapabilities this[int index] {get{return (Wellemex.Host.InternetScsiHba.DiscoveryCapabilities)(GetElement(index));}}
-         public void Append(Wellemex.Host.InternetScsiHba.DiscoveryCapabilities item) {base.Append(item);}
-         public void Insert(int index, Wellemex.Host.InternetScsiHba.DiscoveryCapabilities val) {base.Insert(index, val);}
-         public void Remove(Wellemex.Host.InternetScsiHba.DiscoveryCapabilities item) {base.Remove(item);}
+         public Vmomi.Host.InternetScsiHba.DiscoveryCapabilities this[int index] {get{return (Vmomi.Host.InternetScsiHba.DiscoveryCapabilities)(GetElement(index));}}
+         public void Append(Vmomi.Host.InternetScsiHba.DiscoveryCapabilities item) {base.Append(item);}
+         public void Insert(int index, Vmomi.Host.InternetScsiHba.DiscoveryCapabilities val) {base.Insert(index, val);}
+         public void Remove(Vmomi.Host.InternetScsiHba.DiscoveryCapabilities item) {base.Remove(item);}
       }
 
       /// <summary>
@@ -483,9 +483,9 @@ namespace Wellemex.Host
       [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version1")]
       public class DiscoveryProperties : DynamicData
       {
-         public static Wellemex.Host.InternetScsiHba.DiscoveryProperties NewInstance()
+         public static Vmomi.Host.InternetScsiHba.DiscoveryProperties NewInstance()
          {
-            return (Wellemex.Host.InternetScsiHba.DiscoveryProperties)(VirtualInfrastructure.DataObject.New(typeof(Wellemex.Host.InternetScsiHba.DiscoveryProperties)));
+            return (Vmomi.Host.InternetScsiHba.DiscoveryProperties)(VirtualInfrastructure.DataObject.New(typeof(Vmomi.Host.InternetScsiHba.DiscoveryProperties)));
          }
 
          /// <summary>
@@ -635,15 +635,15 @@ namespace Wellemex.Host
          {
             public ISnsDiscoveryMethodArray() : base() {}
             public ISnsDiscoveryMethodArray(int capacity) : base(capacity)  {}
-            public ISnsDiscoveryMethodArray(Wellemex.Host.InternetScsiHba.DiscoveryProperties.ISnsDiscoveryMethod[] c) : base(c) {}
-            public static implicit operator ISnsDiscoveryMethodArray(Wellemex.Host.InternetScsiHba.DiscoveryProperties.ISnsDiscoveryMethod[] rhs)
+            public ISnsDiscoveryMethodArray(Vmomi.Host.InternetScsiHba.DiscoveryProperties.ISnsDiscoveryMethod[] c) : base(c) {}
+            public static implicit operator ISnsDiscoveryMethodArray(Vmomi.Host.InternetScsiHba.DiscoveryProperties.ISnsDiscoveryMethod[] rhs)
             {
                return (new ISnsDiscoveryMethodArray(rhs));
             }
-            public Wellemex.Host.InternetScsiHba.DiscoveryProperties.ISnsDiscoveryMethod this[int index] {get{return (Wellemex.Host.InternetScsiHba.DiscoveryProperties.ISnsDiscoveryMethod)(GetElement(index));}}
-            public void Append(Wellemex.Host.InternetScsiHba.DiscoveryProperties.ISnsDiscoveryMethod item) {base.Append(item);}
-            public void Insert(int index, Wellemex.Host.InternetScsiHba.DiscoveryProperties.ISnsDiscoveryMethod val) {base.Insert(index, val);}
-            public void Remove(Wellemex.Host.InternetScsiHba.DiscoveryProperties.ISnsDiscoveryMethod item) {base.Remove(item);}
+            public Vmomi.Host.InternetScsiHba.DiscoveryProperties.ISnsDiscoveryMethod this[int index] {get{return (Vmomi.Host.InternetScsiHba.DiscoveryProperties.ISnsDiscoveryMethod)(GetElement(index));}}
+            public void Append(Vmomi.Host.InternetScsiHba.DiscoveryProperties.ISnsDiscoveryMethod item) {base.Append(item);}
+            public void Insert(int index, Vmomi.Host.InternetScsiHba.DiscoveryProperties.ISnsDiscoveryMethod val) {base.Insert(index, val);}
+            public void Remove(Vmomi.Host.InternetScsiHba.DiscoveryProperties.ISnsDiscoveryMethod item) {base.Remove(item);}
          }
 
          [Serializable]
@@ -651,15 +651,15 @@ namespace Wellemex.Host
          {
             public SlpDiscoveryMethodArray() : base() {}
             public SlpDiscoveryMethodArray(int capacity) : base(capacity)  {}
-            public SlpDiscoveryMethodArray(Wellemex.Host.InternetScsiHba.DiscoveryProperties.SlpDiscoveryMethod[] c) : base(c) {}
-            public static implicit operator SlpDiscoveryMethodArray(Wellemex.Host.InternetScsiHba.DiscoveryProperties.SlpDiscoveryMethod[] rhs)
+            public SlpDiscoveryMethodArray(Vmomi.Host.InternetScsiHba.DiscoveryProperties.SlpDiscoveryMethod[] c) : base(c) {}
+            public static implicit operator SlpDiscoveryMethodArray(Vmomi.Host.InternetScsiHba.DiscoveryProperties.SlpDiscoveryMethod[] rhs)
             {
                return (new SlpDiscoveryMethodArray(rhs));
             }
-            public Wellemex.Host.InternetScsiHba.DiscoveryProperties.SlpDiscoveryMethod this[int index] {get{return (Wellemex.Host.InternetScsiHba.DiscoveryProperties.SlpDiscoveryMethod)(GetElement(index));}}
-            public void Append(Wellemex.Host.InternetScsiHba.DiscoveryProperties.SlpDiscoveryMethod item) {base.Append(item);}
-            public void Insert(int index, Wellemex.Host.InternetScsiHba.DiscoveryProperties.SlpDiscoveryMethod val) {base.Insert(index, val);}
-            public void Remove(Wellemex.Host.InternetScsiHba.DiscoveryProperties.SlpDiscoveryMethod item) {base.Remove(item);}
+            public Vmomi.Host.InternetScsiHba.DiscoveryProperties.SlpDiscoveryMethod this[int index] {get{return (Vmomi.Host.InternetScsiHba.DiscoveryProperties.SlpDiscoveryMethod)(GetElement(index));}}
+            public void Append(Vmomi.Host.InternetScsiHba.DiscoveryProperties.SlpDiscoveryMethod item) {base.Append(item);}
+            public void Insert(int index, Vmomi.Host.InternetScsiHba.DiscoveryProperties.SlpDiscoveryMethod val) {base.Insert(index, val);}
+            public void Remove(Vmomi.Host.InternetScsiHba.DiscoveryProperties.SlpDiscoveryMethod item) {base.Remove(item);}
          }
 
       }
@@ -669,15 +669,15 @@ namespace Wellemex.Host
       {
          public DiscoveryPropertiesArray() : base() {}
          public DiscoveryPropertiesArray(int capacity) : base(capacity)  {}
-         public DiscoveryPropertiesArray(Wellemex.Host.InternetScsiHba.DiscoveryProperties[] c) : base(c) {}
-         public static implicit operator DiscoveryPropertiesArray(Wellemex.Host.InternetScsiHba.DiscoveryProperties[] rhs)
+         public DiscoveryPropertiesArray(Vmomi.Host.InternetScsiHba.DiscoveryProperties[] c) : base(c) {}
+         public static implicit operator DiscoveryPropertiesArray(Vmomi.Host.InternetScsiHba.DiscoveryProperties[] rhs)
          {
             return (new DiscoveryPropertiesArray(rhs));
          }
-         public Wellemex.Host.InternetScsiHba.DiscoveryProperties this[int index] {get{return (Wellemex.Host.InternetScsiHba.DiscoveryProperties)(GetElement(index));}}
-         public void Append(Wellemex.Host.InternetScsiHba.DiscoveryProperties item) {base.Append(item);}
-         public void Insert(int index, Wellemex.Host.InternetScsiHba.DiscoveryProperties val) {base.Insert(index, val);}
-         public void Remove(Wellemex.Host.InternetScsiHba.DiscoveryProperties item) {base.Remove(item);}
+         public Vmomi.Host.InternetScsiHba.DiscoveryProperties this[int index] {get{return (Vmomi.Host.InternetScsiHba.DiscoveryProperties)(GetElement(index));}}
+         public void Append(Vmomi.Host.InternetScsiHba.DiscoveryProperties item) {base.Append(item);}
+         public void Insert(int index, Vmomi.Host.InternetScsiHba.DiscoveryProperties val) {base.Insert(index, val);}
+         public void Remove(Vmomi.Host.InternetScsiHba.DiscoveryProperties item) {base.Remove(item);}
       }
 
       /// <summary>
@@ -689,15 +689,15 @@ namespace Wellemex.Host
       {
          public ChapAuthenticationTypeArray() : base() {}
          public ChapAuthenticationTypeArray(int capacity) : base(capacity)  {}
-         public ChapAuthenticationTypeArray(Wellemex.Host.InternetScsiHba.ChapAuthenticationType[] c) : base(c) {}
-         public static implicit operator ChapAuthenticationTypeArray(Wellemex.Host.InternetScsiHba.ChapAuthenticationType[] rhs)
+         public ChapAuthenticationTypeArray(Vmomi.Host.InternetScsiHba.ChapAuthenticationType[] c) : base(c) {}
+         public static implicit operator ChapAuthenticationTypeArray(Vmomi.Host.InternetScsiHba.ChapAuthenticationType[] rhs)
          {
             return (new ChapAuthenticationTypeArray(rhs));
          }
-         public Wellemex.Host.InternetScsiHba.ChapAuthenticationType this[int index] {get{return (Wellemex.Host.InternetScsiHba.ChapAuthenticationType)(GetElement(index));}}
-         public void Append(Wellemex.Host.InternetScsiHba.ChapAuthenticationType item) {base.Append(item);}
-         public void Insert(int index, Wellemex.Host.InternetScsiHba.ChapAuthenticationType val) {base.Insert(index, val);}
-         public void Remove(Wellemex.Host.InternetScsiHba.ChapAuthenticationType item) {base.Remove(item);}
+         public Vmomi.Host.InternetScsiHba.ChapAuthenticationType this[int index] {get{return (Vmomi.Host.InternetScsiHba.ChapAuthenticationType)(GetElement(index));}}
+         public void Append(Vmomi.Host.InternetScsiHba.ChapAuthenticationType item) {base.Append(item);}
+         public void Insert(int index, Vmomi.Host.InternetScsiHba.ChapAuthenticationType val) {base.Insert(index, val);}
+         public void Remove(Vmomi.Host.InternetScsiHba.ChapAuthenticationType item) {base.Remove(item);}
       }
       /// <summary>
       /// Declared order fixes the numeric values, from 0 for ChapProhibited to 3 for ChapRequired.
@@ -714,9 +714,9 @@ namespace Wellemex.Host
       [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version1")]
       public class AuthenticationCapabilities : DynamicData
       {
-         public static Wellemex.Host.InternetScsiHba.AuthenticationCapabilities NewInstance()
+         public static Vmomi.Host.InternetScsiHba.AuthenticationCapabilities NewInstance()
          {
-            return (Wellemex.Host.InternetScsiHba.AuthenticationCapabilities)(VirtualInfrastructure.DataObject.New(typeof(Wellemex.Host.InternetScsiHba.AuthenticationCapabilities)));
+            return (Vmomi.Host.InternetScsiHba.AuthenticationCapabilities)(VirtualInfrastructure.DataObject.New(typeof(Vmomi.Host.InternetScsiHba.AuthenticationCapabilities)));
          }
 
          protected bool mChapAuthSettable;
@@ -831,15 +831,15 @@ namespace Wellemex.Host
       {
          public AuthenticationCapabilitiesArray() : base() {}
          public AuthenticationCapabilitiesArray(int capacity) : base(capacity)  {}
-         public AuthenticationCapabilitiesArray(Wellemex.Host.InternetScsiHba.AuthenticationCapabilities[] c) : base(c) {}
-         public static implicit operator AuthenticationCapabilitiesArray(Wellemex.Host.InternetScsiHba.AuthenticationCapabilities[] rhs)
+         public AuthenticationCapabilitiesArray(Vmomi.Host.InternetScsiHba.AuthenticationCapabilities[] c) : base(c) {}
+         public static implicit operator AuthenticationCapabilitiesArray(Vmomi.Host.InternetScsiHba.AuthenticationCapabilities[] rhs)
          {
             return (new AuthenticationCapabilitiesArray(rhs));
          }
-         public Wellemex.Host.InternetScsiHba.AuthenticationCapabilities this[int index] {get{return (Wellemex.Host.InternetScsiHba.AuthenticationCapabilities)(GetElement(index));}}
-         public void Append(Wellemex.Host.InternetScsiHba.AuthenticationCapabilities item) {base.Append(item);}
-         public void Insert(int index, Wellemex.Host.InternetScsiHba.AuthenticationCapabilities val) {base.Insert(index, val);}
-         public void Remove(Wellemex.Host.InternetScsiHba.AuthenticationCapabilities item) {base.Remove(item);}
+         public Vmomi.Host.InternetScsiHba.AuthenticationCapabilities this[int index] {get{return (Vmomi.Host.InternetScsiHba.AuthenticationCapabilities)(GetElement(index));}}
+         public void Append(Vmomi.Host.InternetScsiHba.AuthenticationCapabilities item) {base.Append(item);}
+         public void Insert(int index, Vmomi.Host.InternetScsiHba.AuthenticationCapabilities val) {base.Insert(index, val);}
+         public void Remove(Vmomi.Host.InternetScsiHba.AuthenticationCapabilities item) {base.Remove(item);}
       }
 
       /// <summary>
@@ -850,9 +850,9 @@ namespace Wellemex.Host
       [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version1")]
       public class AuthenticationProperties : DynamicData
       {
-         public static Wellemex.Host.InternetScsiHba.AuthenticationProperties NewInstance()
+         public static Vmomi.Host.InternetScsiHba.AuthenticationProperties NewInstance()
          {
-            return (Wellemex.Host.InternetScsiHba.AuthenticationProperties)(VirtualInfrastructure.DataObject.New(typeof(Wellemex.Host.InternetScsiHba.AuthenticationProperties)));
+            return (Vmomi.Host.InternetScsiHba.AuthenticationProperties)(VirtualInfrastructure.DataObject.New(typeof(Vmomi.Host.InternetScsiHba.AuthenticationProperties)));
          }
 
          protected bool mChapAuthEnabled;
@@ -1009,15 +1009,15 @@ namespace Wellemex.Host
       {
          public AuthenticationPropertiesArray() : base() {}
          public AuthenticationPropertiesArray(int capacity) : base(capacity)  {}
-         public AuthenticationPropertiesArray(Wellemex.Host.InternetScsiHba.AuthenticationProperties[] c) : base(c) {}
-         public static implicit operator AuthenticationPropertiesArray(Wellemex.Host.InternetScsiHba.AuthenticationProperties[] rhs)
+         public AuthenticationPropertiesArray(Vmomi.Host.InternetScsiHba.AuthenticationProperties[] c) : base(c) {}
+         public static implicit operator AuthenticationPropertiesArray(Vmomi.Host.InternetScsiHba.AuthenticationProperties[] rhs)
          {
             return (new AuthenticationPropertiesArray(rhs));
          }
-         public Wellemex.Host.InternetScsiHba.AuthenticationProperties this[int index] {get{return (Wellemex.Host.InternetScsiHba.AuthenticationProperties)(GetElement(index));}}
-         public void Append(Wellemex.Host.InternetScsiHba.AuthenticationProperties item) {base.Append(item);}
-         public void Insert(int index, Wellemex.Host.InternetScsiHba.AuthenticationProperties val) {base.Insert(index, val);}
-         public void Remove(Wellemex.Host.InternetScsiHba.AuthenticationProperties item) {base.Remove(item);}
+         public Vmomi.Host.InternetScsiHba.AuthenticationProperties this[int index] {get{return (Vmomi.Host.InternetScsiHba.AuthenticationProperties)(GetElement(index));}}
+         public void Append(Vmomi.Host.InternetScsiHba.AuthenticationProperties item) {base.Append(item);}
+         public void Insert(int index, Vmomi.Host.InternetScsiHba.AuthenticationProperties val) {base.Insert(index, val);}
+         public void Remove(Vmomi.Host.InternetScsiHba.AuthenticationProperties item) {base.Remove(item);}
       }
 
       [Serializable]
@@ -1025,15 +1025,15 @@ namespace Wellemex.Host
       {
          public DigestTypeArray() : base() {}
          public DigestTypeArray(int capacity) : base(capacity)  {}
-         public DigestTypeArray(Wellemex.Host.InternetScsiHba.DigestType[] c) : base(c) {}
-         public static implicit operator DigestTypeArray(Wellemex.Host.InternetScsiHba.DigestType[] rhs)
+         public DigestTypeArray(Vmomi.Host.InternetScsiHba.DigestType[] c) : base(c) {}
+         public static implicit operator DigestTypeArray(Vmomi.Host.InternetScsiHba.DigestType[] rhs)
          {
             return (new DigestTypeArray(rhs));
          }
-         public Wellemex.Host.InternetScsiHba.DigestType this[int index] {get{return (Wellemex.Host.InternetScsiHba.DigestType)(GetElement(index));}}
-         public void Append(Wellemex.Host.InternetScsiHba.DigestType item) {base.Append(item);}
-         public void Insert(int index, Wellemex.Host.InternetScsiHba.DigestType val) {base.Insert(index, val);}
-         public void Remove(Wellemex.Host.InternetScsiHba.DigestType item) {base.Remove(item);}
+         public Vmomi.Host.InternetScsiHba.DigestType this[int index] {get{return (Vmomi.Host.InternetScsiHba.DigestType)(GetElement(index));}}
+         public void Append(Vmomi.Host.InternetScsiHba.DigestType item) {base.Append(item);}
+         public void Insert(int index, Vmomi.Host.InternetScsiHba.DigestType val) {base.Insert(index, val);}
+         public void Remove(Vmomi.Host.InternetScsiHba.DigestType item) {base.Remove(item);}
       }
       /// <summary>
       /// Declared order fixes the numeric values, from 0 for DigestProhibited to 3 for
@@ -1050,9 +1050,9 @@ namespace Wellemex.Host
       [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version5")]
       public class DigestCapabilities : DynamicData
       {
-         public static Wellemex.Host.InternetScsiHba.DigestCapabilities NewInstance()
+         public static Vmomi.Host.InternetScsiHba.DigestCapabilities NewInstance()
          {
-            return (Wellemex.Host.InternetScsiHba.DigestCapabilities)(VirtualInfrastructure.DataObject.New(typeof(Wellemex.Host.InternetScsiHba.DigestCapabilities)));
+            return (Vmomi.Host.InternetScsiHba.DigestCapabilities)(VirtualInfrastructure.DataObject.New(typeof(Vmomi.Host.InternetScsiHba.DigestCapabilities)));
          }
 
          protected System.Nullable<bool> mHeaderDigestSettable = null;
@@ -1123,24 +1123,24 @@ namespace Wellemex.Host
       {
          public DigestCapabilitiesArray() : base() {}
          public DigestCapabilitiesArray(int capacity) : base(capacity)  {}
-         public DigestCapabilitiesArray(Wellemex.Host.InternetScsiHba.DigestCapabilities[] c) : base(c) {}
-         public static implicit operator DigestCapabilitiesArray(Wellemex.Host.InternetScsiHba.DigestCapabilities[] rhs)
+         public DigestCapabilitiesArray(Vmomi.Host.InternetScsiHba.DigestCapabilities[] c) : base(c) {}
+         public static implicit operator DigestCapabilitiesArray(Vmomi.Host.InternetScsiHba.DigestCapabilities[] rhs)
          {
             return (new DigestCapabilitiesArray(rhs));
          }
-         public Wellemex.Host.InternetScsiHba.DigestCapabilities this[int index] {get{return (Wellemex.Host.InternetScsiHba.DigestCapabilities)(GetElement(index));}}
-         public void Append(Wellemex.Host.InternetScsiHba.DigestCapabilities item) {base.Append(item);}
-         public void Insert(int index, Wellemex.Host.InternetScsiHba.DigestCapabilities val) {base.Insert(index, val);}
-         public void Remove(Wellemex.Host.InternetScsiHba.DigestCapabilities item) {base.Remove(item);}
+         public Vmomi.Host.InternetScsiHba.DigestCapabilities this[int index] {get{return (Vmomi.Host.InternetScsiHba.DigestCapabilities)(GetElement(index));}}
+         public void Append(Vmomi.Host.InternetScsiHba.DigestCapabilities item) {base.Append(item);}
+         public void Insert(int index, Vmomi.Host.InternetScsiHba.DigestCapabilities val) {base.Insert(index, val);}
+         public void Remove(Vmomi.Host.InternetScsiHba.DigestCapabilities item) {base.Remove(item);}
       }
 
       [Serializable]
       [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version5")]
       public class DigestProperties : DynamicData
       {
-         public static Wellemex.Host.InternetScsiHba.DigestProperties NewInstance()
+         public static Vmomi.Host.InternetScsiHba.DigestProperties NewInstance()
          {
-            return (Wellemex.Host.InternetScsiHba.DigestProperties)(VirtualInfrastructure.DataObject.New(typeof(Wellemex.Host.InternetScsiHba.DigestProperties)));
+            return (Vmomi.Host.InternetScsiHba.DigestProperties)(VirtualInfrastructure.DataObject.New(typeof(Vmomi.Host.InternetScsiHba.DigestProperties)));
          }
 
          /// <summary>
@@ -1214,15 +1214,15 @@ namespace Wellemex.Host
       {
          public DigestPropertiesArray() : base() {}
          public DigestPropertiesArray(int capacity) : base(capacity)  {}
-         public DigestPropertiesArray(Wellemex.Host.InternetScsiHba.DigestProperties[] c) : base(c) {}
-         public static implicit operator DigestPropertiesArray(Wellemex.Host.InternetScsiHba.DigestProperties[] rhs)
+         public DigestPropertiesArray(Vmomi.Host.InternetScsiHba.DigestProperties[] c) : base(c) {}
+         public static implicit operator DigestPropertiesArray(Vmomi.Host.InternetScsiHba.DigestProperties[] rhs)
          {
             return (new DigestPropertiesArray(rhs));
          }
-         public Wellemex.Host.InternetScsiHba.DigestProperties this[int index] {get{return (Wellemex.Host.InternetScsiHba.DigestProperties)(GetElement(index));}}
-         public void Append(Wellemex.Host.InternetScsiHba.DigestProperties item) {base.Append(item);}
-         public void Insert(int index, Wellemex.Host.InternetScsiHba.DigestProperties val) {base.Insert(index, val);}
-         public void Remove(Wellemex.Host.InternetScsiHba.DigestProperties item) {base.Remove(item);}
+         public Vmomi.Host.InternetScsiHba.DigestProperties this[int index] {get{return (Vmomi.Host.InternetScsiHba.DigestProperties)(GetElement(index));}}
+         public void Append(Vmomi.Host.InternetScsiHba.DigestProperties item) {base.Append(item);}
+         public void Insert(int index, Vmomi.Host.InternetScsiHba.DigestProperties val) {base.Insert(index, val);}
+         public void Remove(Vmomi.Host.InternetScsiHba.DigestProperties item) {base.Remove(item);}
       }
 
       /// <summary>
@@ -1233,9 +1233,9 @@ namespace Wellemex.Host
       [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version1")]
       public class IPCapabilities : DynamicData
       {
-         public static Wellemex.Host.InternetScsiHba.IPCapabilities NewInstance()
+         public static Vmomi.Host.InternetScsiHba.IPCapabilities NewInstance()
          {
-            return (Wellemex.Host.InternetScsiHba.IPCapabilities)(VirtualInfrastructure.DataObject.New(typeof(Wellemex.Host.InternetScsiHba.IPCapabilities)));
+            return (Vmomi.Host.InternetScsiHba.IPCapabilities)(VirtualInfrastructure.DataObject.New(typeof(Vmomi.Host.InternetScsiHba.IPCapabilities)));
          }
 
          protected bool mAddressSettable;
@@ -1410,15 +1410,15 @@ namespace Wellemex.Host
       {
          public IPCapabilitiesArray() : base() {}
          public IPCapabilitiesArray(int capacity) : base(capacity)  {}
-         public IPCapabilitiesArray(Wellemex.Host.InternetScsiHba.IPCapabilities[] c) : base(c) {}
-         public static implicit operator IPCapabilitiesArray(Wellemex.Host.InternetScsiHba.IPCapabilities[] rhs)
+         public IPCapabilitiesArray(Vmomi.Host.InternetScsiHba.IPCapabilities[] c) : base(c) {}
+         public static implicit operator IPCapabilitiesArray(Vmomi.Host.InternetScsiHba.IPCapabilities[] rhs)
          {
             return (new IPCapabilitiesArray(rhs));
          }
-         public Wellemex.Host.InternetScsiHba.IPCapabilities this[int index] {get{return (Wellemex.Host.InternetScsiHba.IPCapabilities)(GetElement(index));}}
-         public void Append(Wellemex.Host.InternetScsiHba.IPCapabilities item) {base.Append(item);}
-         public void Insert(int index, Wellemex.Host.InternetScsiHba.IPCapabilities val) {base.Insert(index, val);}
-         public void Remove(Wellemex.Host.InternetScsiHba.IPCapabilities item) {base.Remove(item);}
+         public Vmomi.Host.InternetScsiHba.IPCapabilities this[int index] {get{return (Vmomi.Host.InternetScsiHba.IPCapabilities)(GetElement(index));}}
+         public void Append(Vmomi.Host.InternetScsiHba.IPCapabilities item) {base.Append(item);}
+         public void Insert(int index, Vmomi.Host.InternetScsiHba.IPCapabilities val) {base.Insert(index, val);}
+         public void Remove(Vmomi.Host.InternetScsiHba.IPCapabilities item) {base.Remove(item);}
       }
 
       /// <summary>
@@ -1429,9 +1429,9 @@ namespace Wellemex.Host
       [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version1")]
       public class IPProperties : DynamicData
       {
-         public static Wellemex.Host.InternetScsiHba.IPProperties NewInstance()
+         public static Vmomi.Host.InternetScsiHba.IPProperties NewInstance()
          {
-            return (Wellemex.Host.InternetScsiHba.IPProperties)(VirtualInfrastructure.DataObject.New(typeof(Wellemex.Host.InternetScsiHba.IPProperties)));
+            return (Vmomi.Host.InternetScsiHba.IPProperties)(VirtualInfrastructure.DataObject.New(typeof(Vmomi.Host.InternetScsiHba.IPProperties)));
          }
 
          protected string mMac;
@@ -1645,15 +1645,15 @@ namespace Wellemex.Host
       {
          public IPPropertiesArray() : base() {}
          public IPPropertiesArray(int capacity) : base(capacity)  {}
-         public IPPropertiesArray(Wellemex.Host.InternetScsiHba.IPProperties[] c) : base(c) {}
-         public static implicit operator IPPropertiesArray(Wellemex.Host.InternetScsiHba.IPProperties[] rhs)
+         public IPPropertiesArray(Vmomi.Host.InternetScsiHba.IPProperties[] c) : base(c) {}
+         public static implicit operator IPPropertiesArray(Vmomi.Host.InternetScsiHba.IPProperties[] rhs)
          {
             return (new IPPropertiesArray(rhs));
          }
-         public Wellemex.Host.InternetScsiHba.IPProperties this[int index] {get{return (Wellemex.Host.InternetScsiHba.IPProperties)(GetElement(index));}}
-         public void Append(Wellemex.Host.InternetScsiHba.IPProperties item) {base.Append(item);}
-         public void Insert(int index, Wellemex.Host.InternetScsiHba.IPProperties val) {base.Insert(index, val);}
-         public void Remove(Wellemex.Host.InternetScsiHba.IPProperties item) {base.Remove(item);}
+         public Vmomi.Host.InternetScsiHba.IPProperties this[int index] {get{return (Vmomi.Host.InternetScsiHba.IPProperties)(GetElement(index));}}
+         public void Append(Vmomi.Host.InternetScsiHba.IPProperties item) {base.Append(item);}
+         public void Insert(int index, Vmomi.Host.InternetScsiHba.IPProperties val) {base.Insert(index, val);}
+         public void Remove(Vmomi.Host.InternetScsiHba.IPProperties item) {base.Remove(item);}
       }
 
       /// <summary>
@@ -1664,9 +1664,9 @@ namespace Wellemex.Host
       [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version1")]
       public class SendTarget : DynamicData
       {
-         public static Wellemex.Host.InternetScsiHba.SendTarget NewInstance()
+         public static Vmomi.Host.InternetScsiHba.SendTarget NewInstance()
          {
-            return (Wellemex.Host.InternetScsiHba.SendTarget)(VirtualInfrastructure.DataObject.New(typeof(Wellemex.Host.InternetScsiHba.SendTarget)));
+            return (Vmomi.Host.InternetScsiHba.SendTarget)(VirtualInfrastructure.DataObject.New(typeof(Vmomi.Host.InternetScsiHba.SendTarget)));
          }
 
          protected string mAddress = "";
@@ -1677,10 +1677,10 @@ namespace Wellemex.Host
          /// <summary>
          /// This target's own authentication settings, separate from the adapter-level ones.
          /// </summary>
-         protected Wellemex.Host.InternetScsiHba.AuthenticationProperties mAuthenticationProperties;
-         protected Wellemex.Host.InternetScsiHba.DigestProperties mDigestProperties;
-         protected Wellemex.Option.OptionDefArray mSupportedAdvancedOptions;
-         protected Wellemex.Host.InternetScsiHba.ParamValueArray mAdvancedOptions;
+         protected Vmomi.Host.InternetScsiHba.AuthenticationProperties mAuthenticationProperties;
+         protected Vmomi.Host.InternetScsiHba.DigestProperties mDigestProperties;
+         protected Vmomi.Option.OptionDefArray mSupportedAdvancedOptions;
+         protected Vmomi.Host.InternetScsiHba.ParamValueArray mAdvancedOptions;
          /// <summary>
          /// Optional string naming the level this target's settings belong under. It stays null
          /// unless set.
@@ -1721,7 +1721,7 @@ namespace Wellemex.Host
          [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version5")]
          [VirtualInfrastructure.FilteredAsAttribute("authenticationProperties")]
          [VirtualInfrastructure.OptionalAttribute]
-         public Wellemex.Host.InternetScsiHba.AuthenticationProperties AuthenticationProperties
+         public Vmomi.Host.InternetScsiHba.AuthenticationProperties AuthenticationProperties
          {
             get
             {
@@ -1736,7 +1736,7 @@ namespace Wellemex.Host
          [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version5")]
          [VirtualInfrastructure.FilteredAsAttribute("digestProperties")]
          [VirtualInfrastructure.OptionalAttribute]
-         public Wellemex.Host.InternetScsiHba.DigestProperties DigestProperties
+         public Vmomi.Host.InternetScsiHba.DigestProperties DigestProperties
          {
             get
             {
@@ -1751,7 +1751,7 @@ namespace Wellemex.Host
          [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version5")]
          [VirtualInfrastructure.FilteredAsAttribute("supportedAdvancedOptions")]
          [VirtualInfrastructure.OptionalAttribute]
-         public Wellemex.Option.OptionDefArray SupportedAdvancedOptions
+         public Vmomi.Option.OptionDefArray SupportedAdvancedOptions
          {
             get
             {
@@ -1766,7 +1766,7 @@ namespace Wellemex.Host
          [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version5")]
          [VirtualInfrastructure.FilteredAsAttribute("advancedOptions")]
          [VirtualInfrastructure.OptionalAttribute]
-         public Wellemex.Host.InternetScsiHba.ParamValueArray AdvancedOptions
+         public Vmomi.Host.InternetScsiHba.ParamValueArray AdvancedOptions
          {
             get
             {
@@ -1800,15 +1800,15 @@ namespace Wellemex.Host
       {
          public SendTargetArray() : base() {}
          public SendTargetArray(int capacity) : base(capacity)  {}
-         public SendTargetArray(Wellemex.Host.InternetScsiHba.SendTarget[] c) : base(c) {}
-         public static implicit operator SendTargetArray(Wellemex.Host.InternetScsiHba.SendTarget[] rhs)
+         public SendTargetArray(Vmomi.Host.InternetScsiHba.SendTarget[] c) : base(c) {}
+         public static implicit operator SendTargetArray(Vmomi.Host.InternetScsiHba.SendTarget[] rhs)
          {
             return (new SendTargetArray(rhs));
          }
-         public Wellemex.Host.InternetScsiHba.SendTarget this[int index] {get{return (Wellemex.Host.InternetScsiHba.SendTarget)(GetElement(index));}}
-         public void Append(Wellemex.Host.InternetScsiHba.SendTarget item) {base.Append(item);}
-         public void Insert(int index, Wellemex.Host.InternetScsiHba.SendTarget val) {base.Insert(index, val);}
-         public void Remove(Wellemex.Host.InternetScsiHba.SendTarget item) {base.Remove(item);}
+         public Vmomi.Host.InternetScsiHba.SendTarget this[int index] {get{return (Vmomi.Host.InternetScsiHba.SendTarget)(GetElement(index));}}
+         public void Append(Vmomi.Host.InternetScsiHba.SendTarget item) {base.Append(item);}
+         public void Insert(int index, Vmomi.Host.InternetScsiHba.SendTarget val) {base.Insert(index, val);}
+         public void Remove(Vmomi.Host.InternetScsiHba.SendTarget item) {base.Remove(item);}
       }
 
       /// <summary>
@@ -1818,18 +1818,18 @@ namespace Wellemex.Host
       [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version1")]
       public class StaticTarget : DynamicData
       {
-         public static Wellemex.Host.InternetScsiHba.StaticTarget NewInstance()
+         public static Vmomi.Host.InternetScsiHba.StaticTarget NewInstance()
          {
-            return (Wellemex.Host.InternetScsiHba.StaticTarget)(VirtualInfrastructure.DataObject.New(typeof(Wellemex.Host.InternetScsiHba.StaticTarget)));
+            return (Vmomi.Host.InternetScsiHba.StaticTarget)(VirtualInfrastructure.DataObject.New(typeof(Vmomi.Host.InternetScsiHba.StaticTarget)));
          }
 
          protected string mAddress = "";
          protected System.Nullable<int> mPort = null;
          protected string mIScsiName = "";
-         protected Wellemex.Host.InternetScsiHba.AuthenticationProperties mAuthenticationProperties;
-         protected Wellemex.Host.InternetScsiHba.DigestProperties mDigestProperties;
-         protected Wellemex.Option.OptionDefArray mSupportedAdvancedOptions;
-         protected Wellemex.Host.InternetScsiHba.ParamValueArray mAdvancedOptions;
+         protected Vmomi.Host.InternetScsiHba.AuthenticationProperties mAuthenticationProperties;
+         protected Vmomi.Host.InternetScsiHba.DigestProperties mDigestProperties;
+         protected Vmomi.Option.OptionDefArray mSupportedAdvancedOptions;
+         protected Vmomi.Host.InternetScsiHba.ParamValueArray mAdvancedOptions;
          protected string mParent;
 
          [VirtualInfrastructure.FilteredAsAttribute("address")]
@@ -1875,7 +1875,7 @@ namespace Wellemex.Host
          [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version5")]
          [VirtualInfrastructure.FilteredAsAttribute("authenticationProperties")]
          [VirtualInfrastructure.OptionalAttribute]
-         public Wellemex.Host.InternetScsiHba.AuthenticationProperties AuthenticationProperties
+         public Vmomi.Host.InternetScsiHba.AuthenticationProperties AuthenticationProperties
          {
             get
             {
@@ -1890,7 +1890,7 @@ namespace Wellemex.Host
          [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version5")]
          [VirtualInfrastructure.FilteredAsAttribute("digestProperties")]
          [VirtualInfrastructure.OptionalAttribute]
-         public Wellemex.Host.InternetScsiHba.DigestProperties DigestProperties
+         public Vmomi.Host.InternetScsiHba.DigestProperties DigestProperties
          {
             get
             {
@@ -1905,7 +1905,7 @@ namespace Wellemex.Host
          [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version5")]
          [VirtualInfrastructure.FilteredAsAttribute("supportedAdvancedOptions")]
          [VirtualInfrastructure.OptionalAttribute]
-         public Wellemex.Option.OptionDefArray SupportedAdvancedOptions
+         public Vmomi.Option.OptionDefArray SupportedAdvancedOptions
          {
             get
             {
@@ -1920,7 +1920,7 @@ namespace Wellemex.Host
          [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version5")]
          [VirtualInfrastructure.FilteredAsAttribute("advancedOptions")]
          [VirtualInfrastructure.OptionalAttribute]
-         public Wellemex.Host.InternetScsiHba.ParamValueArray AdvancedOptions
+         public Vmomi.Host.InternetScsiHba.ParamValueArray AdvancedOptions
          {
             get
             {
@@ -1954,15 +1954,15 @@ namespace Wellemex.Host
       {
          public StaticTargetArray() : base() {}
          public StaticTargetArray(int capacity) : base(capacity)  {}
-         public StaticTargetArray(Wellemex.Host.InternetScsiHba.StaticTarget[] c) : base(c) {}
-         public static implicit operator StaticTargetArray(Wellemex.Host.InternetScsiHba.StaticTarget[] rhs)
+         public StaticTargetArray(Vmomi.Host.InternetScsiHba.StaticTarget[] c) : base(c) {}
+         public static implicit operator StaticTargetArray(Vmomi.Host.InternetScsiHba.StaticTarget[] rhs)
          {
             return (new StaticTargetArray(rhs));
          }
-         public Wellemex.Host.InternetScsiHba.StaticTarget this[int index] {get{return (Wellemex.Host.InternetScsiHba.StaticTarget)(GetElement(index));}}
-         public void Append(Wellemex.Host.InternetScsiHba.StaticTarget item) {base.Append(item);}
-         public void Insert(int index, Wellemex.Host.InternetScsiHba.StaticTarget val) {base.Insert(index, val);}
-         public void Remove(Wellemex.Host.InternetScsiHba.StaticTarget item) {base.Remove(item);}
+         public Vmomi.Host.InternetScsiHba.StaticTarget this[int index] {get{return (Vmomi.Host.InternetScsiHba.StaticTarget)(GetElement(index));}}
+         public void Append(Vmomi.Host.InternetScsiHba.StaticTarget item) {base.Append(item);}
+         public void Insert(int index, Vmomi.Host.InternetScsiHba.StaticTarget val) {base.Insert(index, val);}
+         public void Remove(Vmomi.Host.InternetScsiHba.StaticTarget item) {base.Remove(item);}
       }
 
       /// <summary>
@@ -1973,17 +1973,17 @@ namespace Wellemex.Host
       [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version5")]
       public class TargetSet : DynamicData
       {
-         public static Wellemex.Host.InternetScsiHba.TargetSet NewInstance()
+         public static Vmomi.Host.InternetScsiHba.TargetSet NewInstance()
          {
-            return (Wellemex.Host.InternetScsiHba.TargetSet)(VirtualInfrastructure.DataObject.New(typeof(Wellemex.Host.InternetScsiHba.TargetSet)));
+            return (Vmomi.Host.InternetScsiHba.TargetSet)(VirtualInfrastructure.DataObject.New(typeof(Vmomi.Host.InternetScsiHba.TargetSet)));
          }
 
-         protected Wellemex.Host.InternetScsiHba.StaticTargetArray mStaticTargets;
-         protected Wellemex.Host.InternetScsiHba.SendTargetArray mSendTargets;
+         protected Vmomi.Host.InternetScsiHba.StaticTargetArray mStaticTargets;
+         protected Vmomi.Host.InternetScsiHba.SendTargetArray mSendTargets;
 
          [VirtualInfrastructure.FilteredAsAttribute("staticTargets")]
          [VirtualInfrastructure.OptionalAttribute]
-         public Wellemex.Host.InternetScsiHba.StaticTargetArray StaticTargets
+         public Vmomi.Host.InternetScsiHba.StaticTargetArray StaticTargets
          {
             get
             {
@@ -1997,7 +1997,7 @@ namespace Wellemex.Host
 
          [VirtualInfrastructure.FilteredAsAttribute("sendTargets")]
          [VirtualInfrastructure.OptionalAttribute]
-         public Wellemex.Host.InternetScsiHba.SendTargetArray SendTargets
+         public Vmomi.Host.InternetScsiHba.SendTargetArray SendTargets
          {
             get
             {
@@ -2016,15 +2016,15 @@ namespace Wellemex.Host
       {
          public TargetSetArray() : base() {}
          public TargetSetArray(int capacity) : base(capacity)  {}
-         public TargetSetArray(Wellemex.Host.InternetScsiHba.TargetSet[] c) : base(c) {}
-         public static implicit operator TargetSetArray(Wellemex.Host.InternetScsiHba.TargetSet[] rhs)
+         public TargetSetArray(Vmomi.Host.InternetScsiHba.TargetSet[] c) : base(c) {}
+         public static implicit operator TargetSetArray(Vmomi.Host.InternetScsiHba.TargetSet[] rhs)
          {
             return (new TargetSetArray(rhs));
          }
-         public Wellemex.Host.InternetScsiHba.TargetSet this[int index] {get{return (Wellemex.Host.InternetScsiHba.TargetSet)(GetElement(index));}}
-         public void Append(Wellemex.Host.InternetScsiHba.TargetSet item) {base.Append(item);}
-         public void Insert(int index, Wellemex.Host.InternetScsiHba.TargetSet val) {base.Insert(index, val);}
-         public void Remove(Wellemex.Host.InternetScsiHba.TargetSet item) {base.Remove(item);}
+         public Vmomi.Host.InternetScsiHba.TargetSet this[int index] {get{return (Vmomi.Host.InternetScsiHba.TargetSet)(GetElement(index));}}
+         public void Append(Vmomi.Host.InternetScsiHba.TargetSet item) {base.Append(item);}
+         public void Insert(int index, Vmomi.Host.InternetScsiHba.TargetSet val) {base.Insert(index, val);}
+         public void Remove(Vmomi.Host.InternetScsiHba.TargetSet item) {base.Remove(item);}
       }
 
       [Serializable]
@@ -2032,15 +2032,15 @@ namespace Wellemex.Host
       {
          public NetworkBindingSupportTypeArray() : base() {}
          public NetworkBindingSupportTypeArray(int capacity) : base(capacity)  {}
-         public NetworkBindingSupportTypeArray(Wellemex.Host.InternetScsiHba.NetworkBindingSupportType[] c) : base(c) {}
-         public static implicit operator NetworkBindingSupportTypeArray(Wellemex.Host.InternetScsiHba.NetworkBindingSupportType[] rhs)
+         public NetworkBindingSupportTypeArray(Vmomi.Host.InternetScsiHba.NetworkBindingSupportType[] c) : base(c) {}
+         public static implicit operator NetworkBindingSupportTypeArray(Vmomi.Host.InternetScsiHba.NetworkBindingSupportType[] rhs)
          {
             return (new NetworkBindingSupportTypeArray(rhs));
          }
-         public Wellemex.Host.InternetScsiHba.NetworkBindingSupportType this[int index] {get{return (Wellemex.Host.InternetScsiHba.NetworkBindingSupportType)(GetElement(index));}}
-         public void Append(Wellemex.Host.InternetScsiHba.NetworkBindingSupportType item) {base.Append(item);}
-         public void Insert(int index, Wellemex.Host.InternetScsiHba.NetworkBindingSupportType val) {base.Insert(index, val);}
-         public void Remove(Wellemex.Host.InternetScsiHba.NetworkBindingSupportType item) {base.Remove(item);}
+         public Vmomi.Host.InternetScsiHba.NetworkBindingSupportType this[int index] {get{return (Vmomi.Host.InternetScsiHba.NetworkBindingSupportType)(GetElement(index));}}
+         public void Append(Vmomi.Host.InternetScsiHba.NetworkBindingSupportType item) {base.Append(item);}
+         public void Insert(int index, Vmomi.Host.InternetScsiHba.NetworkBindingSupportType val) {base.Insert(index, val);}
+         public void Remove(Vmomi.Host.InternetScsiHba.NetworkBindingSupportType item) {base.Remove(item);}
       }
       /// <summary>
       /// Declared order gives Notsupported 0, Optional 1 and Required 2. Keep this order stable.

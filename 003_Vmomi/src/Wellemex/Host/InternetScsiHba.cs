@@ -1,7 +1,7 @@
 using System;
 using VirtualInfrastructure;
 
-namespace Wellemex.Host {
+namespace Vmomi.Host {
    ///<summary>Configurations specific to iSCSI HBA</summary>
    [Serializable]
    [VmodlVersionAttribute("vim.version.version1")]
@@ -108,18 +108,18 @@ set {  this.mIpProperties = value; }
 protected InternetScsiHba.IPProperties mIpProperties ;
 
 /// <summary>
-/// Option definitions use the shared Wellemex.Option.OptionDefArray, while the values below use
+/// Option definitions use the shared Vmomi.Option.OptionDefArray, while the values below use
 /// this class's own ParamValueArray. They are two separate lists, and nothing in these types checks
 /// that each value has a matching definition.
 /// </summary>
 [Optional]
 [VmodlVersion("vim.version.version5")]
 [ FilteredAs("supportedAdvancedOptions") ]
-public Wellemex.Option.OptionDefArray SupportedAdvancedOptions {
+public Vmomi.Option.OptionDefArray SupportedAdvancedOptions {
 get { return this.mSupportedAdvancedOptions; }
 set {  this.mSupportedAdvancedOptions = value; }
 } /* SupportedAdvancedOptions */
-protected Wellemex.Option.OptionDefArray mSupportedAdvancedOptions ;
+protected Vmomi.Option.OptionDefArray mSupportedAdvancedOptions ;
 
 [Optional]
 [VmodlVersion("vim.version.version5")]
@@ -195,7 +195,7 @@ protected int? mCurrentSpeedMb = null;
    ///<summary>Structure to store the key/value as string in the advanced options OptionDef properties</summary>
    [Serializable]   [VmodlVersion("vim.version.version5")]
    public class ParamValue
-      : Wellemex.Option.OptionValue
+      : Vmomi.Option.OptionValue
    {
    //**********************************
    //Factory Method : NewInstance
@@ -222,7 +222,7 @@ protected bool? mIsInherited = null;
 
 } /* End : Class : ParamValue */
 
-   ///<summary>A List of <see cref="Wellemex.Host.InternetScsiHba.ParamValue"/></summary>
+   ///<summary>A List of <see cref="Vmomi.Host.InternetScsiHba.ParamValue"/></summary>
    [Serializable]
    public class ParamValueArray
       : ArrayObject
@@ -339,7 +339,7 @@ protected bool mSendTargetsDiscoverySettable ;
 
 } /* End : Class : DiscoveryCapabilities */
 
-   ///<summary>A List of <see cref="Wellemex.Host.InternetScsiHba.DiscoveryCapabilities"/></summary>
+   ///<summary>A List of <see cref="Vmomi.Host.InternetScsiHba.DiscoveryCapabilities"/></summary>
    [Serializable]
    public class DiscoveryCapabilitiesArray
       : ArrayObject
@@ -615,7 +615,7 @@ protected bool mSendTargetsDiscoveryEnabled ;
 
 } /* End : Class : DiscoveryProperties */
 
-   ///<summary>A List of <see cref="Wellemex.Host.InternetScsiHba.DiscoveryProperties"/></summary>
+   ///<summary>A List of <see cref="Vmomi.Host.InternetScsiHba.DiscoveryProperties"/></summary>
    [Serializable]
    public class DiscoveryPropertiesArray
       : ArrayObject
@@ -814,7 +814,7 @@ protected bool? mTargetMutualChapSettable = null;
 
 } /* End : Class : AuthenticationCapabilities */
 
-   ///<summary>A List of <see cref="Wellemex.Host.InternetScsiHba.AuthenticationCapabilities"/></summary>
+   ///<summary>A List of <see cref="Vmomi.Host.InternetScsiHba.AuthenticationCapabilities"/></summary>
    [Serializable]
    public class AuthenticationCapabilitiesArray
       : ArrayObject
@@ -970,7 +970,7 @@ protected bool? mMutualChapInherited = null;
 
 } /* End : Class : AuthenticationProperties */
 
-   ///<summary>A List of <see cref="Wellemex.Host.InternetScsiHba.AuthenticationProperties"/></summary>
+   ///<summary>A List of <see cref="Vmomi.Host.InternetScsiHba.AuthenticationProperties"/></summary>
    [Serializable]
    public class AuthenticationPropertiesArray
       : ArrayObject
@@ -1124,7 +1124,7 @@ protected bool? mTargetDataDigestSettable = null;
 
 } /* End : Class : DigestCapabilities */
 
-   ///<summary>A List of <see cref="Wellemex.Host.InternetScsiHba.DigestCapabilities"/></summary>
+   ///<summary>A List of <see cref="Vmomi.Host.InternetScsiHba.DigestCapabilities"/></summary>
    [Serializable]
    public class DigestCapabilitiesArray
       : ArrayObject
@@ -1226,7 +1226,7 @@ protected bool? mDataDigestInherited = null;
 
 } /* End : Class : DigestProperties */
 
-   ///<summary>A List of <see cref="Wellemex.Host.InternetScsiHba.DigestProperties"/></summary>
+   ///<summary>A List of <see cref="Vmomi.Host.InternetScsiHba.DigestProperties"/></summary>
    [Serializable]
    public class DigestPropertiesArray
       : ArrayObject
@@ -1388,7 +1388,7 @@ protected bool? mNameAliasSettable = null;
 
 } /* End : Class : IPCapabilities */
 
-   ///<summary>A List of <see cref="Wellemex.Host.InternetScsiHba.IPCapabilities"/></summary>
+   ///<summary>A List of <see cref="Vmomi.Host.InternetScsiHba.IPCapabilities"/></summary>
    [Serializable]
    public class IPCapabilitiesArray
       : ArrayObject
@@ -1574,7 +1574,7 @@ protected bool? mJumboFramesEnabled = null;
 
 } /* End : Class : IPProperties */
 
-   ///<summary>A List of <see cref="Wellemex.Host.InternetScsiHba.IPProperties"/></summary>
+   ///<summary>A List of <see cref="Vmomi.Host.InternetScsiHba.IPProperties"/></summary>
    [Serializable]
    public class IPPropertiesArray
       : ArrayObject
@@ -1679,11 +1679,11 @@ protected InternetScsiHba.DigestProperties mDigestProperties ;
 [Optional]
 [VmodlVersion("vim.version.version5")]
 [ FilteredAs("supportedAdvancedOptions") ]
-public Wellemex.Option.OptionDefArray SupportedAdvancedOptions {
+public Vmomi.Option.OptionDefArray SupportedAdvancedOptions {
 get { return this.mSupportedAdvancedOptions; }
 set {  this.mSupportedAdvancedOptions = value; }
 } /* SupportedAdvancedOptions */
-protected Wellemex.Option.OptionDefArray mSupportedAdvancedOptions ;
+protected Vmomi.Option.OptionDefArray mSupportedAdvancedOptions ;
 
 [Optional]
 [VmodlVersion("vim.version.version5")]
@@ -1706,7 +1706,7 @@ protected string mParent ;
 
 } /* End : Class : SendTarget */
 
-   ///<summary>A List of <see cref="Wellemex.Host.InternetScsiHba.SendTarget"/></summary>
+   ///<summary>A List of <see cref="Vmomi.Host.InternetScsiHba.SendTarget"/></summary>
    [Serializable]
    public class SendTargetArray
       : ArrayObject
@@ -1815,11 +1815,11 @@ protected InternetScsiHba.DigestProperties mDigestProperties ;
 [Optional]
 [VmodlVersion("vim.version.version5")]
 [ FilteredAs("supportedAdvancedOptions") ]
-public Wellemex.Option.OptionDefArray SupportedAdvancedOptions {
+public Vmomi.Option.OptionDefArray SupportedAdvancedOptions {
 get { return this.mSupportedAdvancedOptions; }
 set {  this.mSupportedAdvancedOptions = value; }
 } /* SupportedAdvancedOptions */
-protected Wellemex.Option.OptionDefArray mSupportedAdvancedOptions ;
+protected Vmomi.Option.OptionDefArray mSupportedAdvancedOptions ;
 
 [Optional]
 [VmodlVersion("vim.version.version5")]
@@ -1842,7 +1842,7 @@ protected string mParent ;
 
 } /* End : Class : StaticTarget */
 
-   ///<summary>A List of <see cref="Wellemex.Host.InternetScsiHba.StaticTarget"/></summary>
+   ///<summary>A List of <see cref="Vmomi.Host.InternetScsiHba.StaticTarget"/></summary>
    [Serializable]
    public class StaticTargetArray
       : ArrayObject
@@ -1926,7 +1926,7 @@ protected InternetScsiHba.SendTargetArray mSendTargets ;
 
 } /* End : Class : TargetSet */
 
-   ///<summary>A List of <see cref="Wellemex.Host.InternetScsiHba.TargetSet"/></summary>
+   ///<summary>A List of <see cref="Vmomi.Host.InternetScsiHba.TargetSet"/></summary>
    [Serializable]
    public class TargetSetArray
       : ArrayObject

@@ -1,4 +1,4 @@
-namespace Wellemex.Host
+namespace Vmomi.Host
 {
     using System;
     using System.Collections.Generic;

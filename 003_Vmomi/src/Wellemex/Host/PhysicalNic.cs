@@ -1,10 +1,11 @@
 using System;
-using VI = Wellemex.VirtualInfrastructure;
-namespace Wellemex.Host {
+using VirtualInfrastructure;
+using VI = Vmomi.VirtualInfrastructure;
+namespace Vmomi.Host {
 /// <summary>
 /// <para>Information about a physical network adapter.</para>
 /// </summary>
-/// <see cref="Wellemex.Host.NetworkSystem" />
+/// <see cref="Vmomi.Host.NetworkSystem" />
 [ System.Serializable ]
 [ VI.VmodlVersion( "vim.version.version1" ) ]
 public class PhysicalNic : DynamicData, VI.Identifiable {
@@ -20,37 +21,37 @@ public class PhysicalNic : DynamicData, VI.Identifiable {
     /// </summary>
     [ VI.Optional ]
     [ VI.FilteredAs( "ip" ) ]
-    public Wellemex.Host.IpConfig Ip {
+    public Vmomi.Host.IpConfig Ip {
       get { return this.mIp; }
       set { this.mIp = value; }
     }
     /// <summary>
     /// Null by default, so a fresh Specification carries no IP configuration.
     /// </summary>
-    protected Wellemex.Host.IpConfig mIp;
+    protected Vmomi.Host.IpConfig mIp;
     /// <summary>
     /// Unlike the fields inside LinkSpeedDuplex, this member is optional, so the speed and duplex
     /// pair is either wholly present or wholly absent.
     /// </summary>
     [ VI.Optional ]
     [ VI.FilteredAs( "linkSpeed" ) ]
-    public Wellemex.Host.PhysicalNic.LinkSpeedDuplex LinkSpeed {
+    public Vmomi.Host.PhysicalNic.LinkSpeedDuplex LinkSpeed {
       get { return this.mLinkSpeed; }
       set { this.mLinkSpeed = value; }
     }
     /// <summary>
     /// Null by default, so a fresh Specification carries no link speed/duplex setting.
     /// </summary>
-    protected Wellemex.Host.PhysicalNic.LinkSpeedDuplex mLinkSpeed;
+    protected Vmomi.Host.PhysicalNic.LinkSpeedDuplex mLinkSpeed;
     /// <summary>
     /// allows reflection, populates a new instance of this type. For .NET reflection compatibility.
-    /// Refer method <see cref="Wellemex.VirtualInfrastructure.DataObject.New" /> .
+    /// Refer method <see cref="Vmomi.VirtualInfrastructure.DataObject.New" /> .
     /// </summary>
-    public static new Wellemex.Host.PhysicalNic.Specification NewInstance() {
+    public static new Vmomi.Host.PhysicalNic.Specification NewInstance() {
       // The `new` modifier hides the base NewInstance so the result is typed as Specification. The
       // cast throws InvalidCastException if DataObject.New builds an object of another type. Every
       // NewInstance below follows the same pattern.
-      return (Wellemex.Host.PhysicalNic.Specification)VI.DataObject.New(typeof(Wellemex.Host.PhysicalNic.Specification));
+      return (Vmomi.Host.PhysicalNic.Specification)VI.DataObject.New(typeof(Vmomi.Host.PhysicalNic.Specification));
     }
   }
   /// <summary>
@@ -61,37 +62,37 @@ public class PhysicalNic : DynamicData, VI.Identifiable {
   public class SpecificationArray : VI.ArrayObject {
     public SpecificationArray() : base() {}
     public SpecificationArray( int capacity ) : base( capacity ) {}
-    public SpecificationArray( Wellemex.Host.PhysicalNic.Specification[] c ) : base( c ) {}
+    public SpecificationArray( Vmomi.Host.PhysicalNic.Specification[] c ) : base( c ) {}
     /// <summary>
     /// Each conversion wraps the given array in a new SpecificationArray. This lets a
     /// Specification[] be passed wherever a SpecificationArray is expected.
     /// </summary>
-    public static implicit operator Wellemex.Host.PhysicalNic.SpecificationArray( Wellemex.Host.PhysicalNic.Specification[] rhs ) {
-      return new Wellemex.Host.PhysicalNic.SpecificationArray(rhs);
+    public static implicit operator Vmomi.Host.PhysicalNic.SpecificationArray( Vmomi.Host.PhysicalNic.Specification[] rhs ) {
+      return new Vmomi.Host.PhysicalNic.SpecificationArray(rhs);
     }
-    public new Wellemex.Host.PhysicalNic.Specification this[ int index ] {
+    public new Vmomi.Host.PhysicalNic.Specification this[ int index ] {
       // The cast throws InvalidCastException if an element of another type was added through the
       // base class. Range checking of index is left to GetElement.
-      get { return (Wellemex.Host.PhysicalNic.Specification) GetElement( index ); }
+      get { return (Vmomi.Host.PhysicalNic.Specification) GetElement( index ); }
     }
-    public void Append( Wellemex.Host.PhysicalNic.Specification item ) {
+    public void Append( Vmomi.Host.PhysicalNic.Specification item ) {
       base.Append( item );
     }
     /// <summary>
     /// The `new` modifier hides the base Insert so that a typed reference only accepts a
     /// Specification.
     /// </summary>
-    public new void Insert( int index, Wellemex.Host.PhysicalNic.Specification val ) {
+    public new void Insert( int index, Vmomi.Host.PhysicalNic.Specification val ) {
       base.Insert( index, val );
     }
-    public void Remove( Wellemex.Host.PhysicalNic.Specification item ) {
+    public void Remove( Vmomi.Host.PhysicalNic.Specification item ) {
       base.Remove( item );
     }
   }
   /// <summary>
   /// <para>Properties specified for a physical network adapter via &lt;code&gt;HostNetworkSystem::UpdatePhysicalNicLinkSpeed&lt;/code&gt;.</para>
   /// </summary>
-  /// <see cref="Wellemex.Host.NetworkSystem" />
+  /// <see cref="Vmomi.Host.NetworkSystem" />
   [ System.Serializable ]
   [ VI.VmodlVersion( "vim.version.version1" ) ]
   public class Config : DynamicData {
@@ -109,7 +110,7 @@ public class PhysicalNic : DynamicData, VI.Identifiable {
     /// </summary>
     protected System.String mDevice = "";
     [ VI.FilteredAs( "spec" ) ]
-    public Wellemex.Host.PhysicalNic.Specification Spec {
+    public Vmomi.Host.PhysicalNic.Specification Spec {
       get { return this.mSpec; }
       set { this.mSpec = value; }
     }
@@ -117,13 +118,13 @@ public class PhysicalNic : DynamicData, VI.Identifiable {
     /// Spec is not marked optional, yet the field starts as null. A Config needs both Device and
     /// Spec assigned before it describes a change.
     /// </summary>
-    protected Wellemex.Host.PhysicalNic.Specification mSpec;
+    protected Vmomi.Host.PhysicalNic.Specification mSpec;
     /// <summary>
     /// allows reflection, populates a new instance of this type. For .NET reflection compatibility.
-    /// Refer method <see cref="Wellemex.VirtualInfrastructure.DataObject.New" /> .
+    /// Refer method <see cref="Vmomi.VirtualInfrastructure.DataObject.New" /> .
     /// </summary>
-    public static new Wellemex.Host.PhysicalNic.Config NewInstance() {
-      return (Wellemex.Host.PhysicalNic.Config)VI.DataObject.New(typeof(Wellemex.Host.PhysicalNic.Config));
+    public static new Vmomi.Host.PhysicalNic.Config NewInstance() {
+      return (Vmomi.Host.PhysicalNic.Config)VI.DataObject.New(typeof(Vmomi.Host.PhysicalNic.Config));
     }
   }
   /// <summary>
@@ -134,28 +135,28 @@ public class PhysicalNic : DynamicData, VI.Identifiable {
   public class ConfigArray : VI.ArrayObject {
     public ConfigArray() : base() {}
     public ConfigArray( int capacity ) : base( capacity ) {}
-    public ConfigArray( Wellemex.Host.PhysicalNic.Config[] c ) : base( c ) {}
-    public static implicit operator Wellemex.Host.PhysicalNic.ConfigArray( Wellemex.Host.PhysicalNic.Config[] rhs ) {
-      return new Wellemex.Host.PhysicalNic.ConfigArray(rhs);
+    public ConfigArray( Vmomi.Host.PhysicalNic.Config[] c ) : base( c ) {}
+    public static implicit operator Vmomi.Host.PhysicalNic.ConfigArray( Vmomi.Host.PhysicalNic.Config[] rhs ) {
+      return new Vmomi.Host.PhysicalNic.ConfigArray(rhs);
     }
-    public new Wellemex.Host.PhysicalNic.Config this[ int index ] {
-      get { return (Wellemex.Host.PhysicalNic.Config) GetElement( index ); }
+    public new Vmomi.Host.PhysicalNic.Config this[ int index ] {
+      get { return (Vmomi.Host.PhysicalNic.Config) GetElement( index ); }
     }
-    public void Append( Wellemex.Host.PhysicalNic.Config item ) {
+    public void Append( Vmomi.Host.PhysicalNic.Config item ) {
       base.Append( item );
     }
-    public new void Insert( int index, Wellemex.Host.PhysicalNic.Config val ) {
+    public new void Insert( int index, Vmomi.Host.PhysicalNic.Config val ) {
       base.Insert( index, val );
     }
-    public void Remove( Wellemex.Host.PhysicalNic.Config item ) {
+    public void Remove( Vmomi.Host.PhysicalNic.Config item ) {
       base.Remove( item );
     }
   }
   /// <summary>
   /// <para>Properties of a physical network adapter link speed/duplex setting.</para>
   /// </summary>
-  /// <see cref="Wellemex.Host.PhysicalNic" />
-  /// <see cref="Wellemex.Host.PhysicalNicHintInfo" />
+  /// <see cref="Vmomi.Host.PhysicalNic" />
+  /// <see cref="Vmomi.Host.PhysicalNicHintInfo" />
   [ System.Serializable ]
   [ VI.VmodlVersion( "vim.version.version1" ) ]
   public class LinkSpeedDuplex : DynamicData {
@@ -188,10 +189,10 @@ public class PhysicalNic : DynamicData, VI.Identifiable {
     protected System.Boolean mDuplex;
     /// <summary>
     /// allows reflection, populates a new instance of this type. For .NET reflection compatibility.
-    /// Refer method <see cref="Wellemex.VirtualInfrastructure.DataObject.New" /> .
+    /// Refer method <see cref="Vmomi.VirtualInfrastructure.DataObject.New" /> .
     /// </summary>
-    public static new Wellemex.Host.PhysicalNic.LinkSpeedDuplex NewInstance() {
-      return (Wellemex.Host.PhysicalNic.LinkSpeedDuplex)VI.DataObject.New(typeof(Wellemex.Host.PhysicalNic.LinkSpeedDuplex));
+    public static new Vmomi.Host.PhysicalNic.LinkSpeedDuplex NewInstance() {
+      return (Vmomi.Host.PhysicalNic.LinkSpeedDuplex)VI.DataObject.New(typeof(Vmomi.Host.PhysicalNic.LinkSpeedDuplex));
     }
   }
   /// <summary>
@@ -202,20 +203,20 @@ public class PhysicalNic : DynamicData, VI.Identifiable {
   public class LinkSpeedDuplexArray : VI.ArrayObject {
     public LinkSpeedDuplexArray() : base() {}
     public LinkSpeedDuplexArray( int capacity ) : base( capacity ) {}
-    public LinkSpeedDuplexArray( Wellemex.Host.PhysicalNic.LinkSpeedDuplex[] c ) : base( c ) {}
-    public static implicit operator Wellemex.Host.PhysicalNic.LinkSpeedDuplexArray( Wellemex.Host.PhysicalNic.LinkSpeedDuplex[] rhs ) {
-      return new Wellemex.Host.PhysicalNic.LinkSpeedDuplexArray(rhs);
+    public LinkSpeedDuplexArray( Vmomi.Host.PhysicalNic.LinkSpeedDuplex[] c ) : base( c ) {}
+    public static implicit operator Vmomi.Host.PhysicalNic.LinkSpeedDuplexArray( Vmomi.Host.PhysicalNic.LinkSpeedDuplex[] rhs ) {
+      return new Vmomi.Host.PhysicalNic.LinkSpeedDuplexArray(rhs);
     }
-    public new Wellemex.Host.PhysicalNic.LinkSpeedDuplex this[ int index ] {
-      get { return (Wellemex.Host.PhysicalNic.LinkSpeedDuplex) GetElement( index ); }
+    public new Vmomi.Host.PhysicalNic.LinkSpeedDuplex this[ int index ] {
+      get { return (Vmomi.Host.PhysicalNic.LinkSpeedDuplex) GetElement( index ); }
     }
-    public void Append( Wellemex.Host.PhysicalNic.LinkSpeedDuplex item ) {
+    public void Append( Vmomi.Host.PhysicalNic.LinkSpeedDuplex item ) {
       base.Append( item );
     }
-    public new void Insert( int index, Wellemex.Host.PhysicalNic.LinkSpeedDuplex val ) {
+    public new void Insert( int index, Vmomi.Host.PhysicalNic.LinkSpeedDuplex val ) {
       base.Insert( index, val );
     }
-    public void Remove( Wellemex.Host.PhysicalNic.LinkSpeedDuplex item ) {
+    public void Remove( Vmomi.Host.PhysicalNic.LinkSpeedDuplex item ) {
       base.Remove( item );
     }
   }
@@ -248,10 +249,10 @@ public class PhysicalNic : DynamicData, VI.Identifiable {
       protected System.Nullable<System.Int32> mVlanId = new System.Nullable<System.Int32>();
       /// <summary>
       /// allows reflection, populates a new instance of this type. For .NET reflection compatibility.
-      /// Refer method <see cref="Wellemex.VirtualInfrastructure.DataObject.New" /> .
+      /// Refer method <see cref="Vmomi.VirtualInfrastructure.DataObject.New" /> .
       /// </summary>
-      public static new Wellemex.Host.PhysicalNic.NetworkHint.HintElement NewInstance() {
-        return (Wellemex.Host.PhysicalNic.NetworkHint.HintElement)VI.DataObject.New(typeof(Wellemex.Host.PhysicalNic.NetworkHint.HintElement));
+      public static new Vmomi.Host.PhysicalNic.NetworkHint.HintElement NewInstance() {
+        return (Vmomi.Host.PhysicalNic.NetworkHint.HintElement)VI.DataObject.New(typeof(Vmomi.Host.PhysicalNic.NetworkHint.HintElement));
       }
     }
     /// <summary>
@@ -262,20 +263,20 @@ public class PhysicalNic : DynamicData, VI.Identifiable {
     public class HintElementArray : VI.ArrayObject {
       public HintElementArray() : base() {}
       public HintElementArray( int capacity ) : base( capacity ) {}
-      public HintElementArray( Wellemex.Host.PhysicalNic.NetworkHint.HintElement[] c ) : base( c ) {}
-      public static implicit operator Wellemex.Host.PhysicalNic.NetworkHint.HintElementArray( Wellemex.Host.PhysicalNic.NetworkHint.HintElement[] rhs ) {
-        return new Wellemex.Host.PhysicalNic.NetworkHint.HintElementArray(rhs);
+      public HintElementArray( Vmomi.Host.PhysicalNic.NetworkHint.HintElement[] c ) : base( c ) {}
+      public static implicit operator Vmomi.Host.PhysicalNic.NetworkHint.HintElementArray( Vmomi.Host.PhysicalNic.NetworkHint.HintElement[] rhs ) {
+        return new Vmomi.Host.PhysicalNic.NetworkHint.HintElementArray(rhs);
       }
-      public new Wellemex.Host.PhysicalNic.NetworkHint.HintElement this[ int index ] {
-        get { return (Wellemex.Host.PhysicalNic.NetworkHint.HintElement) GetElement( index ); }
+      public new Vmomi.Host.PhysicalNic.NetworkHint.HintElement this[ int index ] {
+        get { return (Vmomi.Host.PhysicalNic.NetworkHint.HintElement) GetElement( index ); }
       }
-      public void Append( Wellemex.Host.PhysicalNic.NetworkHint.HintElement item ) {
+      public void Append( Vmomi.Host.PhysicalNic.NetworkHint.HintElement item ) {
         base.Append( item );
       }
-      public new void Insert( int index, Wellemex.Host.PhysicalNic.NetworkHint.HintElement val ) {
+      public new void Insert( int index, Vmomi.Host.PhysicalNic.NetworkHint.HintElement val ) {
         base.Insert( index, val );
       }
-      public void Remove( Wellemex.Host.PhysicalNic.NetworkHint.HintElement item ) {
+      public void Remove( Vmomi.Host.PhysicalNic.NetworkHint.HintElement item ) {
         base.Remove( item );
       }
     }
@@ -285,7 +286,7 @@ public class PhysicalNic : DynamicData, VI.Identifiable {
     /// </summary>
     [ System.Serializable ]
     [ VI.VmodlVersion( "vim.version.version1" ) ]
-    public class IpNetwork : Wellemex.Host.PhysicalNic.NetworkHint.HintElement {
+    public class IpNetwork : Vmomi.Host.PhysicalNic.NetworkHint.HintElement {
       /// <summary>
       /// <para>The IP network that the PNIC is visible to.</para>
       /// </summary>
@@ -300,10 +301,10 @@ public class PhysicalNic : DynamicData, VI.Identifiable {
       protected System.String mIpSubnet = "";
       /// <summary>
       /// allows reflection, populates a new instance of this type. For .NET reflection compatibility.
-      /// Refer method <see cref="Wellemex.VirtualInfrastructure.DataObject.New" /> .
+      /// Refer method <see cref="Vmomi.VirtualInfrastructure.DataObject.New" /> .
       /// </summary>
-      public static new Wellemex.Host.PhysicalNic.NetworkHint.IpNetwork NewInstance() {
-        return (Wellemex.Host.PhysicalNic.NetworkHint.IpNetwork)VI.DataObject.New(typeof(Wellemex.Host.PhysicalNic.NetworkHint.IpNetwork));
+      public static new Vmomi.Host.PhysicalNic.NetworkHint.IpNetwork NewInstance() {
+        return (Vmomi.Host.PhysicalNic.NetworkHint.IpNetwork)VI.DataObject.New(typeof(Vmomi.Host.PhysicalNic.NetworkHint.IpNetwork));
       }
     }
     /// <summary>
@@ -313,20 +314,20 @@ public class PhysicalNic : DynamicData, VI.Identifiable {
     public class IpNetworkArray : VI.ArrayObject {
       public IpNetworkArray() : base() {}
       public IpNetworkArray( int capacity ) : base( capacity ) {}
-      public IpNetworkArray( Wellemex.Host.PhysicalNic.NetworkHint.IpNetwork[] c ) : base( c ) {}
-      public static implicit operator Wellemex.Host.PhysicalNic.NetworkHint.IpNetworkArray( Wellemex.Host.PhysicalNic.NetworkHint.IpNetwork[] rhs ) {
-        return new Wellemex.Host.PhysicalNic.NetworkHint.IpNetworkArray(rhs);
+      public IpNetworkArray( Vmomi.Host.PhysicalNic.NetworkHint.IpNetwork[] c ) : base( c ) {}
+      public static implicit operator Vmomi.Host.PhysicalNic.NetworkHint.IpNetworkArray( Vmomi.Host.PhysicalNic.NetworkHint.IpNetwork[] rhs ) {
+        return new Vmomi.Host.PhysicalNic.NetworkHint.IpNetworkArray(rhs);
       }
-      public new Wellemex.Host.PhysicalNic.NetworkHint.IpNetwork this[ int index ] {
-        get { return (Wellemex.Host.PhysicalNic.NetworkHint.IpNetwork) GetElement( index ); }
+      public new Vmomi.Host.PhysicalNic.NetworkHint.IpNetwork this[ int index ] {
+        get { return (Vmomi.Host.PhysicalNic.NetworkHint.IpNetwork) GetElement( index ); }
       }
-      public void Append( Wellemex.Host.PhysicalNic.NetworkHint.IpNetwork item ) {
+      public void Append( Vmomi.Host.PhysicalNic.NetworkHint.IpNetwork item ) {
         base.Append( item );
       }
-      public new void Insert( int index, Wellemex.Host.PhysicalNic.NetworkHint.IpNetwork val ) {
+      public new void Insert( int index, Vmomi.Host.PhysicalNic.NetworkHint.IpNetwork val ) {
         base.Insert( index, val );
       }
-      public void Remove( Wellemex.Host.PhysicalNic.NetworkHint.IpNetwork item ) {
+      public void Remove( Vmomi.Host.PhysicalNic.NetworkHint.IpNetwork item ) {
         base.Remove( item );
       }
     }
@@ -335,7 +336,7 @@ public class PhysicalNic : DynamicData, VI.Identifiable {
     /// </summary>
     [ System.Serializable ]
     [ VI.VmodlVersion( "vim.version.version1" ) ]
-    public class NamedNetwork : Wellemex.Host.PhysicalNic.NetworkHint.HintElement {
+    public class NamedNetwork : Vmomi.Host.PhysicalNic.NetworkHint.HintElement {
       /// <summary>
       /// <para>The network that this NIC is visible to.</para>
       /// </summary>
@@ -350,10 +351,10 @@ public class PhysicalNic : DynamicData, VI.Identifiable {
       protected System.String mNetwork = "";
       /// <summary>
       /// allows reflection, populates a new instance of this type. For .NET reflection compatibility.
-      /// Refer method <see cref="Wellemex.VirtualInfrastructure.DataObject.New" /> .
+      /// Refer method <see cref="Vmomi.VirtualInfrastructure.DataObject.New" /> .
       /// </summary>
-      public static new Wellemex.Host.PhysicalNic.NetworkHint.NamedNetwork NewInstance() {
-        return (Wellemex.Host.PhysicalNic.NetworkHint.NamedNetwork)VI.DataObject.New(typeof(Wellemex.Host.PhysicalNic.NetworkHint.NamedNetwork));
+      public static new Vmomi.Host.PhysicalNic.NetworkHint.NamedNetwork NewInstance() {
+        return (Vmomi.Host.PhysicalNic.NetworkHint.NamedNetwork)VI.DataObject.New(typeof(Vmomi.Host.PhysicalNic.NetworkHint.NamedNetwork));
       }
     }
     /// <summary>
@@ -363,20 +364,20 @@ public class PhysicalNic : DynamicData, VI.Identifiable {
     public class NamedNetworkArray : VI.ArrayObject {
       public NamedNetworkArray() : base() {}
       public NamedNetworkArray( int capacity ) : base( capacity ) {}
-      public NamedNetworkArray( Wellemex.Host.PhysicalNic.NetworkHint.NamedNetwork[] c ) : base( c ) {}
-      public static implicit operator Wellemex.Host.PhysicalNic.NetworkHint.NamedNetworkArray( Wellemex.Host.PhysicalNic.NetworkHint.NamedNetwork[] rhs ) {
-        return new Wellemex.Host.PhysicalNic.NetworkHint.NamedNetworkArray(rhs);
+      public NamedNetworkArray( Vmomi.Host.PhysicalNic.NetworkHint.NamedNetwork[] c ) : base( c ) {}
+      public static implicit operator Vmomi.Host.PhysicalNic.NetworkHint.NamedNetworkArray( Vmomi.Host.PhysicalNic.NetworkHint.NamedNetwork[] rhs ) {
+        return new Vmomi.Host.PhysicalNic.NetworkHint.NamedNetworkArray(rhs);
       }
-      public new Wellemex.Host.PhysicalNic.NetworkHint.NamedNetwork this[ int index ] {
-        get { return (Wellemex.Host.PhysicalNic.NetworkHint.NamedNetwork) GetElement( index ); }
+      public new Vmomi.Host.PhysicalNic.NetworkHint.NamedNetwork this[ int index ] {
+        get { return (Vmomi.Host.PhysicalNic.NetworkHint.NamedNetwork) GetElement( index ); }
       }
-      public void Append( Wellemex.Host.PhysicalNic.NetworkHint.NamedNetwork item ) {
+      public void Append( Vmomi.Host.PhysicalNic.NetworkHint.NamedNetwork item ) {
         base.Append( item );
       }
-      public new void Insert( int index, Wellemex.Host.PhysicalNic.NetworkHint.NamedNetwork val ) {
+      public new void Insert( int index, Vmomi.Host.PhysicalNic.NetworkHint.NamedNetwork val ) {
         base.Insert( index, val );
       }
-      public void Remove( Wellemex.Host.PhysicalNic.NetworkHint.NamedNetwork item ) {
+      public void Remove( Vmomi.Host.PhysicalNic.NetworkHint.NamedNetwork item ) {
         base.Remove( item );
       }
     }
@@ -400,21 +401,21 @@ public class PhysicalNic : DynamicData, VI.Identifiable {
     /// </summary>
     [ VI.FilteredAs( "subnet" ) ]
     [ VI.Optional ]
-    public Wellemex.Host.PhysicalNic.NetworkHint.IpNetworkArray Subnet {
+    public Vmomi.Host.PhysicalNic.NetworkHint.IpNetworkArray Subnet {
       get { return this.mSubnet; }
       set { this.mSubnet = value; }
     }
     /// <summary>
     /// Optional and null by default. Check for null before indexing or enumerating.
     /// </summary>
-    protected Wellemex.Host.PhysicalNic.NetworkHint.IpNetworkArray mSubnet;
+    protected Vmomi.Host.PhysicalNic.NetworkHint.IpNetworkArray mSubnet;
     /// <summary>
     /// <para>Named network list.</para>
     /// <para>Refer to property <see cref="PhysicalNic.NetworkHint.network" /> .</para>
     /// </summary>
     [ VI.FilteredAs( "network" ) ]
     [ VI.Optional ]
-    public Wellemex.Host.PhysicalNic.NetworkHint.NamedNetworkArray Network {
+    public Vmomi.Host.PhysicalNic.NetworkHint.NamedNetworkArray Network {
       get { return this.mNetwork; }
       set { this.mNetwork = value; }
     }
@@ -423,7 +424,7 @@ public class PhysicalNic : DynamicData, VI.Identifiable {
     /// NamedNetwork.Network is a single string, so the same name has a different type at each
     /// level.
     /// </summary>
-    protected Wellemex.Host.PhysicalNic.NetworkHint.NamedNetworkArray mNetwork;
+    protected Vmomi.Host.PhysicalNic.NetworkHint.NamedNetworkArray mNetwork;
     /// <summary>
     /// <para>Connected switch port, as reported via CDP.</para>
     /// <para>Refer to property <see cref="PhysicalNic.NetworkHint.connectedSwitchPort" /> .</para>
@@ -431,7 +432,7 @@ public class PhysicalNic : DynamicData, VI.Identifiable {
     [ VI.Optional ]
     [ VI.VmodlVersion( "vim.version.version2" ) ]
     [ VI.FilteredAs( "connectedSwitchPort" ) ]
-    public Wellemex.Host.PhysicalNic.CdpInfo ConnectedSwitchPort {
+    public Vmomi.Host.PhysicalNic.CdpInfo ConnectedSwitchPort {
       get { return this.mConnectedSwitchPort; }
       set { this.mConnectedSwitchPort = value; }
     }
@@ -439,13 +440,13 @@ public class PhysicalNic : DynamicData, VI.Identifiable {
     /// This member carries a later VmodlVersion than NetworkHint itself and is optional. Null is
     /// its default and stands for no switch-port data.
     /// </summary>
-    protected Wellemex.Host.PhysicalNic.CdpInfo mConnectedSwitchPort;
+    protected Vmomi.Host.PhysicalNic.CdpInfo mConnectedSwitchPort;
     /// <summary>
     /// allows reflection, populates a new instance of this type. For .NET reflection compatibility.
-    /// Refer method <see cref="Wellemex.VirtualInfrastructure.DataObject.New" /> .
+    /// Refer method <see cref="Vmomi.VirtualInfrastructure.DataObject.New" /> .
     /// </summary>
-    public static new Wellemex.Host.PhysicalNic.NetworkHint NewInstance() {
-      return (Wellemex.Host.PhysicalNic.NetworkHint)VI.DataObject.New(typeof(Wellemex.Host.PhysicalNic.NetworkHint));
+    public static new Vmomi.Host.PhysicalNic.NetworkHint NewInstance() {
+      return (Vmomi.Host.PhysicalNic.NetworkHint)VI.DataObject.New(typeof(Vmomi.Host.PhysicalNic.NetworkHint));
     }
   }
   /// <summary>
@@ -455,20 +456,20 @@ public class PhysicalNic : DynamicData, VI.Identifiable {
   public class NetworkHintArray : VI.ArrayObject {
     public NetworkHintArray() : base() {}
     public NetworkHintArray( int capacity ) : base( capacity ) {}
-    public NetworkHintArray( Wellemex.Host.PhysicalNic.NetworkHint[] c ) : base( c ) {}
-    public static implicit operator Wellemex.Host.PhysicalNic.NetworkHintArray( Wellemex.Host.PhysicalNic.NetworkHint[] rhs ) {
-      return new Wellemex.Host.PhysicalNic.NetworkHintArray(rhs);
+    public NetworkHintArray( Vmomi.Host.PhysicalNic.NetworkHint[] c ) : base( c ) {}
+    public static implicit operator Vmomi.Host.PhysicalNic.NetworkHintArray( Vmomi.Host.PhysicalNic.NetworkHint[] rhs ) {
+      return new Vmomi.Host.PhysicalNic.NetworkHintArray(rhs);
     }
-    public new Wellemex.Host.PhysicalNic.NetworkHint this[ int index ] {
-      get { return (Wellemex.Host.PhysicalNic.NetworkHint) GetElement( index ); }
+    public new Vmomi.Host.PhysicalNic.NetworkHint this[ int index ] {
+      get { return (Vmomi.Host.PhysicalNic.NetworkHint) GetElement( index ); }
     }
-    public void Append( Wellemex.Host.PhysicalNic.NetworkHint item ) {
+    public void Append( Vmomi.Host.PhysicalNic.NetworkHint item ) {
       base.Append( item );
     }
-    public new void Insert( int index, Wellemex.Host.PhysicalNic.NetworkHint val ) {
+    public new void Insert( int index, Vmomi.Host.PhysicalNic.NetworkHint val ) {
       base.Insert( index, val );
     }
-    public void Remove( Wellemex.Host.PhysicalNic.NetworkHint item ) {
+    public void Remove( Vmomi.Host.PhysicalNic.NetworkHint item ) {
       base.Remove( item );
     }
   }
@@ -547,10 +548,10 @@ public class PhysicalNic : DynamicData, VI.Identifiable {
     protected System.Boolean mRepeater;
     /// <summary>
     /// allows reflection, populates a new instance of this type. For .NET reflection compatibility.
-    /// Refer method <see cref="Wellemex.VirtualInfrastructure.DataObject.New" /> .
+    /// Refer method <see cref="Vmomi.VirtualInfrastructure.DataObject.New" /> .
     /// </summary>
-    public static new Wellemex.Host.PhysicalNic.CdpDeviceCapability NewInstance() {
-      return (Wellemex.Host.PhysicalNic.CdpDeviceCapability)VI.DataObject.New(typeof(Wellemex.Host.PhysicalNic.CdpDeviceCapability));
+    public static new Vmomi.Host.PhysicalNic.CdpDeviceCapability NewInstance() {
+      return (Vmomi.Host.PhysicalNic.CdpDeviceCapability)VI.DataObject.New(typeof(Vmomi.Host.PhysicalNic.CdpDeviceCapability));
     }
   }
   /// <summary>
@@ -560,20 +561,20 @@ public class PhysicalNic : DynamicData, VI.Identifiable {
   public class CdpDeviceCapabilityArray : VI.ArrayObject {
     public CdpDeviceCapabilityArray() : base() {}
     public CdpDeviceCapabilityArray( int capacity ) : base( capacity ) {}
-    public CdpDeviceCapabilityArray( Wellemex.Host.PhysicalNic.CdpDeviceCapability[] c ) : base( c ) {}
-    public static implicit operator Wellemex.Host.PhysicalNic.CdpDeviceCapabilityArray( Wellemex.Host.PhysicalNic.CdpDeviceCapability[] rhs ) {
-      return new Wellemex.Host.PhysicalNic.CdpDeviceCapabilityArray(rhs);
+    public CdpDeviceCapabilityArray( Vmomi.Host.PhysicalNic.CdpDeviceCapability[] c ) : base( c ) {}
+    public static implicit operator Vmomi.Host.PhysicalNic.CdpDeviceCapabilityArray( Vmomi.Host.PhysicalNic.CdpDeviceCapability[] rhs ) {
+      return new Vmomi.Host.PhysicalNic.CdpDeviceCapabilityArray(rhs);
     }
-    public new Wellemex.Host.PhysicalNic.CdpDeviceCapability this[ int index ] {
-      get { return (Wellemex.Host.PhysicalNic.CdpDeviceCapability) GetElement( index ); }
+    public new Vmomi.Host.PhysicalNic.CdpDeviceCapability this[ int index ] {
+      get { return (Vmomi.Host.PhysicalNic.CdpDeviceCapability) GetElement( index ); }
     }
-    public void Append( Wellemex.Host.PhysicalNic.CdpDeviceCapability item ) {
+    public void Append( Vmomi.Host.PhysicalNic.CdpDeviceCapability item ) {
       base.Append( item );
     }
-    public new void Insert( int index, Wellemex.Host.PhysicalNic.CdpDeviceCapability val ) {
+    public new void Insert( int index, Vmomi.Host.PhysicalNic.CdpDeviceCapability val ) {
       base.Insert( index, val );
     }
-    public void Remove( Wellemex.Host.PhysicalNic.CdpDeviceCapability item ) {
+    public void Remove( Vmomi.Host.PhysicalNic.CdpDeviceCapability item ) {
       base.Remove( item );
     }
   }
@@ -674,11 +675,11 @@ public class PhysicalNic : DynamicData, VI.Identifiable {
     /// </summary>
     [ VI.Optional ]
     [ VI.FilteredAs( "deviceCapability" ) ]
-    public Wellemex.Host.PhysicalNic.CdpDeviceCapability DeviceCapability {
+    public Vmomi.Host.PhysicalNic.CdpDeviceCapability DeviceCapability {
       get { return this.mDeviceCapability; }
       set { this.mDeviceCapability = value; }
     }
-    protected Wellemex.Host.PhysicalNic.CdpDeviceCapability mDeviceCapability;
+    protected Vmomi.Host.PhysicalNic.CdpDeviceCapability mDeviceCapability;
     /// <summary>
     /// <para>Software version of the remote device. This information is optional.</para>
     /// <para>Refer to property <see cref="PhysicalNic.CdpInfo.softwareVersion" /> .</para>
@@ -811,10 +812,10 @@ public class PhysicalNic : DynamicData, VI.Identifiable {
     protected System.String mLocation;
     /// <summary>
     /// allows reflection, populates a new instance of this type. For .NET reflection compatibility.
-    /// Refer method <see cref="Wellemex.VirtualInfrastructure.DataObject.New" /> .
+    /// Refer method <see cref="Vmomi.VirtualInfrastructure.DataObject.New" /> .
     /// </summary>
-    public static new Wellemex.Host.PhysicalNic.CdpInfo NewInstance() {
-      return (Wellemex.Host.PhysicalNic.CdpInfo)VI.DataObject.New(typeof(Wellemex.Host.PhysicalNic.CdpInfo));
+    public static new Vmomi.Host.PhysicalNic.CdpInfo NewInstance() {
+      return (Vmomi.Host.PhysicalNic.CdpInfo)VI.DataObject.New(typeof(Vmomi.Host.PhysicalNic.CdpInfo));
     }
   }
   /// <summary>
@@ -824,20 +825,20 @@ public class PhysicalNic : DynamicData, VI.Identifiable {
   public class CdpInfoArray : VI.ArrayObject {
     public CdpInfoArray() : base() {}
     public CdpInfoArray( int capacity ) : base( capacity ) {}
-    public CdpInfoArray( Wellemex.Host.PhysicalNic.CdpInfo[] c ) : base( c ) {}
-    public static implicit operator Wellemex.Host.PhysicalNic.CdpInfoArray( Wellemex.Host.PhysicalNic.CdpInfo[] rhs ) {
-      return new Wellemex.Host.PhysicalNic.CdpInfoArray(rhs);
+    public CdpInfoArray( Vmomi.Host.PhysicalNic.CdpInfo[] c ) : base( c ) {}
+    public static implicit operator Vmomi.Host.PhysicalNic.CdpInfoArray( Vmomi.Host.PhysicalNic.CdpInfo[] rhs ) {
+      return new Vmomi.Host.PhysicalNic.CdpInfoArray(rhs);
     }
-    public new Wellemex.Host.PhysicalNic.CdpInfo this[ int index ] {
-      get { return (Wellemex.Host.PhysicalNic.CdpInfo) GetElement( index ); }
+    public new Vmomi.Host.PhysicalNic.CdpInfo this[ int index ] {
+      get { return (Vmomi.Host.PhysicalNic.CdpInfo) GetElement( index ); }
     }
-    public void Append( Wellemex.Host.PhysicalNic.CdpInfo item ) {
+    public void Append( Vmomi.Host.PhysicalNic.CdpInfo item ) {
       base.Append( item );
     }
-    public new void Insert( int index, Wellemex.Host.PhysicalNic.CdpInfo val ) {
+    public new void Insert( int index, Vmomi.Host.PhysicalNic.CdpInfo val ) {
       base.Insert( index, val );
     }
-    public void Remove( Wellemex.Host.PhysicalNic.CdpInfo item ) {
+    public void Remove( Vmomi.Host.PhysicalNic.CdpInfo item ) {
       base.Remove( item );
     }
   }
@@ -862,22 +863,22 @@ public class PhysicalNic : DynamicData, VI.Identifiable {
   public class ResourcePoolSchedulerDisallowedReasonArray : VI.ArrayObject {
     public ResourcePoolSchedulerDisallowedReasonArray() : base() {}
     public ResourcePoolSchedulerDisallowedReasonArray( int capacity ) : base( capacity ) {}
-    public ResourcePoolSchedulerDisallowedReasonArray( Wellemex.Host.PhysicalNic.ResourcePoolSchedulerDisallowedReason[] c ) : base( c ) {}
-    public static implicit operator Wellemex.Host.PhysicalNic.ResourcePoolSchedulerDisallowedReasonArray( Wellemex.Host.PhysicalNic.ResourcePoolSchedulerDisallowedReason[] rhs ) {
-      return new Wellemex.Host.PhysicalNic.ResourcePoolSchedulerDisallowedReasonArray(rhs);
+    public ResourcePoolSchedulerDisallowedReasonArray( Vmomi.Host.PhysicalNic.ResourcePoolSchedulerDisallowedReason[] c ) : base( c ) {}
+    public static implicit operator Vmomi.Host.PhysicalNic.ResourcePoolSchedulerDisallowedReasonArray( Vmomi.Host.PhysicalNic.ResourcePoolSchedulerDisallowedReason[] rhs ) {
+      return new Vmomi.Host.PhysicalNic.ResourcePoolSchedulerDisallowedReasonArray(rhs);
     }
-    public new Wellemex.Host.PhysicalNic.ResourcePoolSchedulerDisallowedReason this[ int index ] {
+    public new Vmomi.Host.PhysicalNic.ResourcePoolSchedulerDisallowedReason this[ int index ] {
       // The read unboxes each stored element to the enum, so elements are expected to be values of
       // this enum.
-      get { return (Wellemex.Host.PhysicalNic.ResourcePoolSchedulerDisallowedReason) GetElement( index ); }
+      get { return (Vmomi.Host.PhysicalNic.ResourcePoolSchedulerDisallowedReason) GetElement( index ); }
     }
-    public void Append( Wellemex.Host.PhysicalNic.ResourcePoolSchedulerDisallowedReason item ) {
+    public void Append( Vmomi.Host.PhysicalNic.ResourcePoolSchedulerDisallowedReason item ) {
       base.Append( item );
     }
-    public new void Insert( int index, Wellemex.Host.PhysicalNic.ResourcePoolSchedulerDisallowedReason val ) {
+    public new void Insert( int index, Vmomi.Host.PhysicalNic.ResourcePoolSchedulerDisallowedReason val ) {
       base.Insert( index, val );
     }
-    public void Remove( Wellemex.Host.PhysicalNic.ResourcePoolSchedulerDisallowedReason item ) {
+    public void Remove( Vmomi.Host.PhysicalNic.ResourcePoolSchedulerDisallowedReason item ) {
       base.Remove( item );
     }
   }
@@ -898,20 +899,20 @@ public class PhysicalNic : DynamicData, VI.Identifiable {
   public class VmDirectPathGen2SupportedModeArray : VI.ArrayObject {
     public VmDirectPathGen2SupportedModeArray() : base() {}
     public VmDirectPathGen2SupportedModeArray( int capacity ) : base( capacity ) {}
-    public VmDirectPathGen2SupportedModeArray( Wellemex.Host.PhysicalNic.VmDirectPathGen2SupportedMode[] c ) : base( c ) {}
-    public static implicit operator Wellemex.Host.PhysicalNic.VmDirectPathGen2SupportedModeArray( Wellemex.Host.PhysicalNic.VmDirectPathGen2SupportedMode[] rhs ) {
-      return new Wellemex.Host.PhysicalNic.VmDirectPathGen2SupportedModeArray(rhs);
+    public VmDirectPathGen2SupportedModeArray( Vmomi.Host.PhysicalNic.VmDirectPathGen2SupportedMode[] c ) : base( c ) {}
+    public static implicit operator Vmomi.Host.PhysicalNic.VmDirectPathGen2SupportedModeArray( Vmomi.Host.PhysicalNic.VmDirectPathGen2SupportedMode[] rhs ) {
+      return new Vmomi.Host.PhysicalNic.VmDirectPathGen2SupportedModeArray(rhs);
     }
-    public new Wellemex.Host.PhysicalNic.VmDirectPathGen2SupportedMode this[ int index ] {
-      get { return (Wellemex.Host.PhysicalNic.VmDirectPathGen2SupportedMode) GetElement( index ); }
+    public new Vmomi.Host.PhysicalNic.VmDirectPathGen2SupportedMode this[ int index ] {
+      get { return (Vmomi.Host.PhysicalNic.VmDirectPathGen2SupportedMode) GetElement( index ); }
     }
-    public void Append( Wellemex.Host.PhysicalNic.VmDirectPathGen2SupportedMode item ) {
+    public void Append( Vmomi.Host.PhysicalNic.VmDirectPathGen2SupportedMode item ) {
       base.Append( item );
     }
-    public new void Insert( int index, Wellemex.Host.PhysicalNic.VmDirectPathGen2SupportedMode val ) {
+    public new void Insert( int index, Vmomi.Host.PhysicalNic.VmDirectPathGen2SupportedMode val ) {
       base.Insert( index, val );
     }
-    public void Remove( Wellemex.Host.PhysicalNic.VmDirectPathGen2SupportedMode item ) {
+    public void Remove( Vmomi.Host.PhysicalNic.VmDirectPathGen2SupportedMode item ) {
       base.Remove( item );
     }
   }
@@ -974,7 +975,7 @@ public class PhysicalNic : DynamicData, VI.Identifiable {
   /// </summary>
   [ VI.FilteredAs( "linkSpeed" ) ]
   [ VI.Optional ]
-  public Wellemex.Host.PhysicalNic.LinkSpeedDuplex LinkSpeed {
+  public Vmomi.Host.PhysicalNic.LinkSpeedDuplex LinkSpeed {
     get { return this.mLinkSpeed; }
     set { this.mLinkSpeed = value; }
   }
@@ -982,27 +983,27 @@ public class PhysicalNic : DynamicData, VI.Identifiable {
   /// Null covers two cases: a fresh instance, and a link that is not up. Check for null before
   /// reading SpeedMb or Duplex.
   /// </summary>
-  protected Wellemex.Host.PhysicalNic.LinkSpeedDuplex mLinkSpeed;
+  protected Vmomi.Host.PhysicalNic.LinkSpeedDuplex mLinkSpeed;
   /// <summary>
   /// <para>A list of valid settings for the &lt;code&gt;PhysicalNic.linkSpeed&lt;/code&gt; property. Only the predefined link speed/duplex settings are allowed.</para>
   /// <para>Refer to property <see cref="PhysicalNic.validLinkSpecification" /> .</para>
   /// </summary>
   [ VI.FilteredAs( "validLinkSpecification" ) ]
   [ VI.Optional ]
-  public Wellemex.Host.PhysicalNic.LinkSpeedDuplexArray ValidLinkSpecification {
+  public Vmomi.Host.PhysicalNic.LinkSpeedDuplexArray ValidLinkSpecification {
     get { return this.mValidLinkSpecification; }
     set { this.mValidLinkSpecification = value; }
   }
   /// <summary>
   /// Null means no list was reported, which is distinct from an empty array.
   /// </summary>
-  protected Wellemex.Host.PhysicalNic.LinkSpeedDuplexArray mValidLinkSpecification;
+  protected Vmomi.Host.PhysicalNic.LinkSpeedDuplexArray mValidLinkSpecification;
   /// <summary>
   /// <para>The link speed/duplex setting desired for this entity. It is used to persist the setting operation conducted via HostNetworkSystem#UpdatePhysicalNicLinkSpeed.</para>
   /// <para>Refer to property <see cref="PhysicalNic.spec" /> .</para>
   /// </summary>
   [ VI.FilteredAs( "spec" ) ]
-  public Wellemex.Host.PhysicalNic.Specification Spec {
+  public Vmomi.Host.PhysicalNic.Specification Spec {
     get { return this.mSpec; }
     set { this.mSpec = value; }
   }
@@ -1010,7 +1011,7 @@ public class PhysicalNic : DynamicData, VI.Identifiable {
   /// Spec is not marked optional, yet the field starts as null. A fresh PhysicalNic has no desired
   /// setting until one is assigned.
   /// </summary>
-  protected Wellemex.Host.PhysicalNic.Specification mSpec;
+  protected Vmomi.Host.PhysicalNic.Specification mSpec;
   /// <summary>
   /// <para>Indicate whether or not the physical network adapter supports wake on LAN. Only one virtual network interface on a given tuple of a physical network adapter and virtual network may enable one or more of its virtual machines to use this feature.</para>
   /// </summary>
@@ -1118,12 +1119,12 @@ public class PhysicalNic : DynamicData, VI.Identifiable {
   protected System.Nullable<System.Boolean> mAutoNegotiateSupported = new System.Nullable<System.Boolean>();
   /// <summary>
   /// allows reflection, populates a new instance of this type. For .NET reflection compatibility.
-  /// Refer method <see cref="Wellemex.VirtualInfrastructure.DataObject.New" /> .
+  /// Refer method <see cref="Vmomi.VirtualInfrastructure.DataObject.New" /> .
   /// </summary>
-  public static new Wellemex.Host.PhysicalNic NewInstance() {
+  public static new Vmomi.Host.PhysicalNic NewInstance() {
     // The `new` modifier hides the base NewInstance so the result is typed as PhysicalNic. The
     // cast fails if DataObject.New returns an object of another type.
-    return (Wellemex.Host.PhysicalNic)VI.DataObject.New(typeof(Wellemex.Host.PhysicalNic));
+    return (Vmomi.Host.PhysicalNic)VI.DataObject.New(typeof(Vmomi.Host.PhysicalNic));
   }
 }
 }

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Xml.Serialization;
 using VirtualInfrastructure;
-namespace Wellemex.Host {
+namespace Vmomi.Host {
    [Serializable]
    public class StorageSystemArray : ArrayObject {
      public StorageSystemArray() {

@@ -1,6 +1,6 @@
-namespace Wellemex.Host {
-   using Wellemex.Vim;
-   using Wellemex.Host;
+namespace Vmomi.Host {
+   using Vmomi.Vim;
+   using Vmomi.Host;
    using VirtualInfrastructure;
 
    /// <summary>
@@ -15,13 +15,13 @@ namespace Wellemex.Host {
       /// overload taking a handler returns a MethodInvocation instead.
       /// </summary>
       [RequiresPrivilegeAttribute("Global.VCServer")]
-      public Task RegisterSecondary(Wellemex.Vim.VirtualMachine primary, System.String instanceUuid, System.String cfgPath, [OptionalAttribute()] System.String host) {
+      public Task RegisterSecondary(Vmomi.Vim.VirtualMachine primary, System.String instanceUuid, System.String cfgPath, [OptionalAttribute()] System.String host) {
          // The argument order in cargs must match the order the server-side method declares, since
          // arguments are passed by position, not by name.
          object[] cargs = new object[]{primary, instanceUuid, cfgPath, host};
          // The result comes back untyped and is cast to Task, so a different return type from the
          // server surfaces here as an InvalidCastException.
-         object rv = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.FaultToleranceManager.RegisterSecondary, cargs);
+         object rv = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.FaultToleranceManager.RegisterSecondary, cargs);
          return ((Task)rv);
       }
 
@@ -31,11 +31,11 @@ namespace Wellemex.Host {
       /// </summary>
       [RequiresPrivilegeAttribute("Global.VCServer")]
       [AsyncAttribute()]
-      public MethodInvocation RegisterSecondary(Wellemex.Vim.VirtualMachine primary, System.String instanceUuid, System.String cfgPath, [OptionalAttribute()] System.String host, MethodInvocationReturnHandler h) {
+      public MethodInvocation RegisterSecondary(Vmomi.Vim.VirtualMachine primary, System.String instanceUuid, System.String cfgPath, [OptionalAttribute()] System.String host, MethodInvocationReturnHandler h) {
          // The optional host is still placed in the array even when null, keeping the positions of
          // later arguments fixed.
          object[] cargs = new object[]{primary, instanceUuid, cfgPath, host};
-         return (InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Host.FaultToleranceManager.RegisterSecondary, cargs));
+         return (InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.FaultToleranceManager.RegisterSecondary, cargs));
       }
 
       /// <summary>
@@ -43,73 +43,73 @@ namespace Wellemex.Host {
       /// arguments.
       /// </summary>
       [RequiresPrivilegeAttribute("Global.VCServer")]
-      public Task UnregisterSecondary(Wellemex.Vim.VirtualMachine primary, [OptionalAttribute()] System.String instanceUuid) {
+      public Task UnregisterSecondary(Vmomi.Vim.VirtualMachine primary, [OptionalAttribute()] System.String instanceUuid) {
          object[] cargs = new object[]{primary, instanceUuid};
-         object rv = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.FaultToleranceManager.UnregisterSecondary, cargs);
+         object rv = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.FaultToleranceManager.UnregisterSecondary, cargs);
          return ((Task)rv);
       }
 
       [RequiresPrivilegeAttribute("Global.VCServer")]
       [AsyncAttribute()]
-      public MethodInvocation UnregisterSecondary(Wellemex.Vim.VirtualMachine primary, [OptionalAttribute()] System.String instanceUuid, MethodInvocationReturnHandler h) {
+      public MethodInvocation UnregisterSecondary(Vmomi.Vim.VirtualMachine primary, [OptionalAttribute()] System.String instanceUuid, MethodInvocationReturnHandler h) {
          object[] cargs = new object[]{primary, instanceUuid};
-         return (InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Host.FaultToleranceManager.UnregisterSecondary, cargs));
+         return (InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.FaultToleranceManager.UnregisterSecondary, cargs));
       }
 
       [RequiresPrivilegeAttribute("Global.VCServer")]
-      public Task MakePrimary(Wellemex.Vim.VirtualMachine primary, System.String instanceUuid) {
+      public Task MakePrimary(Vmomi.Vim.VirtualMachine primary, System.String instanceUuid) {
          object[] cargs = new object[]{primary, instanceUuid};
-         object rv = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.FaultToleranceManager.MakePrimary, cargs);
+         object rv = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.FaultToleranceManager.MakePrimary, cargs);
          return ((Task)rv);
       }
 
       [RequiresPrivilegeAttribute("Global.VCServer")]
       [AsyncAttribute()]
-      public MethodInvocation MakePrimary(Wellemex.Vim.VirtualMachine primary, System.String instanceUuid, MethodInvocationReturnHandler h) {
+      public MethodInvocation MakePrimary(Vmomi.Vim.VirtualMachine primary, System.String instanceUuid, MethodInvocationReturnHandler h) {
          object[] cargs = new object[]{primary, instanceUuid};
-         return (InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Host.FaultToleranceManager.MakePrimary, cargs));
+         return (InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.FaultToleranceManager.MakePrimary, cargs));
       }
 
       [RequiresPrivilegeAttribute("Global.VCServer")]
-      public Task TerminateFaultTolerantVM(Wellemex.Vim.VirtualMachine primary, System.String instanceUuid) {
+      public Task TerminateFaultTolerantVM(Vmomi.Vim.VirtualMachine primary, System.String instanceUuid) {
          object[] cargs = new object[]{primary, instanceUuid};
-         object rv = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.FaultToleranceManager.TerminateFaultTolerantVM, cargs);
+         object rv = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.FaultToleranceManager.TerminateFaultTolerantVM, cargs);
          return ((Task)rv);
       }
 
       [RequiresPrivilegeAttribute("Global.VCServer")]
       [AsyncAttribute()]
-      public MethodInvocation TerminateFaultTolerantVM(Wellemex.Vim.VirtualMachine primary, System.String instanceUuid, MethodInvocationReturnHandler h) {
+      public MethodInvocation TerminateFaultTolerantVM(Vmomi.Vim.VirtualMachine primary, System.String instanceUuid, MethodInvocationReturnHandler h) {
          object[] cargs = new object[]{primary, instanceUuid};
-         return (InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Host.FaultToleranceManager.TerminateFaultTolerantVM, cargs));
+         return (InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.FaultToleranceManager.TerminateFaultTolerantVM, cargs));
       }
 
       [RequiresPrivilegeAttribute("Global.VCServer")]
-      public Task DisableSecondary(Wellemex.Vim.VirtualMachine primary, System.String instanceUuid) {
+      public Task DisableSecondary(Vmomi.Vim.VirtualMachine primary, System.String instanceUuid) {
          object[] cargs = new object[]{primary, instanceUuid};
-         object rv = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.FaultToleranceManager.DisableSecondary, cargs);
+         object rv = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.FaultToleranceManager.DisableSecondary, cargs);
          return ((Task)rv);
       }
 
       [RequiresPrivilegeAttribute("Global.VCServer")]
       [AsyncAttribute()]
-      public MethodInvocation DisableSecondary(Wellemex.Vim.VirtualMachine primary, System.String instanceUuid, MethodInvocationReturnHandler h) {
+      public MethodInvocation DisableSecondary(Vmomi.Vim.VirtualMachine primary, System.String instanceUuid, MethodInvocationReturnHandler h) {
          object[] cargs = new object[]{primary, instanceUuid};
-         return (InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Host.FaultToleranceManager.DisableSecondary, cargs));
+         return (InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.FaultToleranceManager.DisableSecondary, cargs));
       }
 
       [RequiresPrivilegeAttribute("Global.VCServer")]
-      public Task EnableSecondary(Wellemex.Vim.VirtualMachine primary, System.String instanceUuid) {
+      public Task EnableSecondary(Vmomi.Vim.VirtualMachine primary, System.String instanceUuid) {
          object[] cargs = new object[]{primary, instanceUuid};
-         object rv = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.FaultToleranceManager.EnableSecondary, cargs);
+         object rv = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.FaultToleranceManager.EnableSecondary, cargs);
          return ((Task)rv);
       }
 
       [RequiresPrivilegeAttribute("Global.VCServer")]
       [AsyncAttribute()]
-      public MethodInvocation EnableSecondary(Wellemex.Vim.VirtualMachine primary, System.String instanceUuid, MethodInvocationReturnHandler h) {
+      public MethodInvocation EnableSecondary(Vmomi.Vim.VirtualMachine primary, System.String instanceUuid, MethodInvocationReturnHandler h) {
          object[] cargs = new object[]{primary, instanceUuid};
-         return (InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Host.FaultToleranceManager.EnableSecondary, cargs));
+         return (InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.FaultToleranceManager.EnableSecondary, cargs));
       }
 
       /// <summary>
@@ -117,17 +117,17 @@ namespace Wellemex.Host {
       /// client.
       /// </summary>
       [RequiresPrivilegeAttribute("Global.VCServer")]
-      public Task StartSecondaryOnRemoteHost(Wellemex.Vim.VirtualMachine primary, System.String secondaryCfgPath, System.String host, System.Int32 port) {
+      public Task StartSecondaryOnRemoteHost(Vmomi.Vim.VirtualMachine primary, System.String secondaryCfgPath, System.String host, System.Int32 port) {
          object[] cargs = new object[]{primary, secondaryCfgPath, host, port};
-         object rv = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.FaultToleranceManager.StartSecondaryOnRemoteHost, cargs);
+         object rv = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.FaultToleranceManager.StartSecondaryOnRemoteHost, cargs);
          return ((Task)rv);
       }
 
       [RequiresPrivilegeAttribute("Global.VCServer")]
       [AsyncAttribute()]
-      public MethodInvocation StartSecondaryOnRemoteHost(Wellemex.Vim.VirtualMachine primary, System.String secondaryCfgPath, System.String host, System.Int32 port, MethodInvocationReturnHandler h) {
+      public MethodInvocation StartSecondaryOnRemoteHost(Vmomi.Vim.VirtualMachine primary, System.String secondaryCfgPath, System.String host, System.Int32 port, MethodInvocationReturnHandler h) {
          object[] cargs = new object[]{primary, secondaryCfgPath, host, port};
-         return (InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Host.FaultToleranceManager.StartSecondaryOnRemoteHost, cargs));
+         return (InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.FaultToleranceManager.StartSecondaryOnRemoteHost, cargs));
       }
 
       /// <summary>
@@ -135,16 +135,16 @@ namespace Wellemex.Host {
       /// InvokeMethod's result.
       /// </summary>
       [RequiresPrivilegeAttribute("Global.VCServer")]
-      public void Unregister(Wellemex.Vim.VirtualMachine vm) {
+      public void Unregister(Vmomi.Vim.VirtualMachine vm) {
          object[] cargs = new object[]{vm};
-         InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Host.FaultToleranceManager.Unregister, cargs);
+         InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Host.FaultToleranceManager.Unregister, cargs);
       }
 
       [RequiresPrivilegeAttribute("Global.VCServer")]
       [AsyncAttribute()]
-      public MethodInvocation Unregister(Wellemex.Vim.VirtualMachine vm, MethodInvocationReturnHandler h) {
+      public MethodInvocation Unregister(Vmomi.Vim.VirtualMachine vm, MethodInvocationReturnHandler h) {
          object[] cargs = new object[]{vm};
-         return (InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Host.FaultToleranceManager.Unregister, cargs));
+         return (InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Host.FaultToleranceManager.Unregister, cargs));
       }
 
       /// <summary>
@@ -173,37 +173,37 @@ namespace Wellemex.Host {
       }
 
       public FaultToleranceManagerArray(
-                  Wellemex.Host.FaultToleranceManager[] c) : 
+                  Vmomi.Host.FaultToleranceManager[] c) : 
             base(c) {
       }
 
       /// <summary>
       /// Lets a plain FaultToleranceManager[] be passed wherever the wrapper type is expected.
       /// </summary>
-      public static implicit operator Wellemex.Host.FaultToleranceManagerArray(
-                  Wellemex.Host.FaultToleranceManager[] rhs) {
-         return (new Wellemex.Host.FaultToleranceManagerArray(rhs));
+      public static implicit operator Vmomi.Host.FaultToleranceManagerArray(
+                  Vmomi.Host.FaultToleranceManager[] rhs) {
+         return (new Vmomi.Host.FaultToleranceManagerArray(rhs));
       }
 
       /// <summary>
       /// Read-only here: the typed indexer hides the base one and has no setter, so elements change
       /// only through Append, Insert and Remove.
       /// </summary>
-      public new Wellemex.Host.FaultToleranceManager this[int index]  { 
+      public new Vmomi.Host.FaultToleranceManager this[int index]  { 
          get { 
-            return ((Wellemex.Host.FaultToleranceManager)this.GetElement(index)); 
+            return ((Vmomi.Host.FaultToleranceManager)this.GetElement(index)); 
          }
       }
 
-      public void Append(Wellemex.Host.FaultToleranceManager item) {
+      public void Append(Vmomi.Host.FaultToleranceManager item) {
          base.Append (item);
       }
 
-      public void Insert(int index, Wellemex.Host.FaultToleranceManager val) {
+      public void Insert(int index, Vmomi.Host.FaultToleranceManager val) {
          base.Insert(index, val);
       }
 
-      public void Remove(Wellemex.Host.FaultToleranceManager item) {
+      public void Remove(Vmomi.Host.FaultToleranceManager item) {
          base.Remove (item);
       }
 

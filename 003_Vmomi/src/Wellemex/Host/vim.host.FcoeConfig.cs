@@ -1,6 +1,6 @@
-namespace Wellemex.Host {
-   using Wellemex.Vim;
-   using Wellemex.Host;
+namespace Vmomi.Host {
+   using Vmomi.Vim;
+   using Vmomi.Host;
    using VirtualInfrastructure;
 
    /// <summary>
@@ -389,30 +389,30 @@ namespace Wellemex.Host {
       }
 
       public FcoeConfigArray(
-                  Wellemex.Host.FcoeConfig[] c) : 
+                  Vmomi.Host.FcoeConfig[] c) : 
             base(c) {
       }
 
-      public static implicit operator Wellemex.Host.FcoeConfigArray(
-                  Wellemex.Host.FcoeConfig[] rhs) {
-         return (new Wellemex.Host.FcoeConfigArray(rhs));
+      public static implicit operator Vmomi.Host.FcoeConfigArray(
+                  Vmomi.Host.FcoeConfig[] rhs) {
+         return (new Vmomi.Host.FcoeConfigArray(rhs));
       }
 
-      public new Wellemex.Host.FcoeConfig this[int index]  { 
+      public new Vmomi.Host.FcoeConfig this[int index]  { 
          get { 
-            return ((Wellemex.Host.FcoeConfig)this.GetElement(index)); 
+            return ((Vmomi.Host.FcoeConfig)this.GetElement(index)); 
          }
       }
 
-      public void Append(Wellemex.Host.FcoeConfig item) {
+      public void Append(Vmomi.Host.FcoeConfig item) {
          base.Append (item);
       }
 
-      public void Insert(int index, Wellemex.Host.FcoeConfig val) {
+      public void Insert(int index, Vmomi.Host.FcoeConfig val) {
          base.Insert(index, val);
       }
 
-      public void Remove(Wellemex.Host.FcoeConfig item) {
+      public void Remove(Vmomi.Host.FcoeConfig item) {
          base.Remove (item);
       }
 

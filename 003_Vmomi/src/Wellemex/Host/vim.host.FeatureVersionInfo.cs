@@ -1,6 +1,6 @@
-namespace Wellemex.Host {
-   using Wellemex.Vim;
-   using Wellemex.Host;
+namespace Vmomi.Host {
+   using Vmomi.Vim;
+   using Vmomi.Host;
    using VirtualInfrastructure;
 
    /// <summary>
@@ -110,30 +110,30 @@ namespace Wellemex.Host {
       }
 
       public FeatureVersionInfoArray(
-                  Wellemex.Host.FeatureVersionInfo[] c) : 
+                  Vmomi.Host.FeatureVersionInfo[] c) : 
             base(c) {
       }
 
-      public static implicit operator Wellemex.Host.FeatureVersionInfoArray(
-                  Wellemex.Host.FeatureVersionInfo[] rhs) {
-         return (new Wellemex.Host.FeatureVersionInfoArray(rhs));
+      public static implicit operator Vmomi.Host.FeatureVersionInfoArray(
+                  Vmomi.Host.FeatureVersionInfo[] rhs) {
+         return (new Vmomi.Host.FeatureVersionInfoArray(rhs));
       }
 
-      public new Wellemex.Host.FeatureVersionInfo this[int index]  { 
+      public new Vmomi.Host.FeatureVersionInfo this[int index]  { 
          get { 
-            return ((Wellemex.Host.FeatureVersionInfo)this.GetElement(index)); 
+            return ((Vmomi.Host.FeatureVersionInfo)this.GetElement(index)); 
          }
       }
 
-      public void Append(Wellemex.Host.FeatureVersionInfo item) {
+      public void Append(Vmomi.Host.FeatureVersionInfo item) {
          base.Append (item);
       }
 
-      public void Insert(int index, Wellemex.Host.FeatureVersionInfo val) {
+      public void Insert(int index, Vmomi.Host.FeatureVersionInfo val) {
          base.Insert(index, val);
       }
 
-      public void Remove(Wellemex.Host.FeatureVersionInfo item) {
+      public void Remove(Vmomi.Host.FeatureVersionInfo item) {
          base.Remove (item);
       }
 

@@ -1,6 +1,6 @@
-namespace Wellemex.Host {
-   using Wellemex.Vim;
-   using Wellemex.Host;
+namespace Vmomi.Host {
+   using Vmomi.Vim;
+   using Vmomi.Host;
    using VirtualInfrastructure;
 
    /// <summary>
@@ -182,30 +182,30 @@ namespace Wellemex.Host {
       }
 
       public FileAccessArray(
-                  Wellemex.Host.FileAccess[] c) : 
+                  Vmomi.Host.FileAccess[] c) : 
             base(c) {
       }
 
-      public static implicit operator Wellemex.Host.FileAccessArray(
-                  Wellemex.Host.FileAccess[] rhs) {
-         return (new Wellemex.Host.FileAccessArray(rhs));
+      public static implicit operator Vmomi.Host.FileAccessArray(
+                  Vmomi.Host.FileAccess[] rhs) {
+         return (new Vmomi.Host.FileAccessArray(rhs));
       }
 
-      public new Wellemex.Host.FileAccess this[int index]  { 
+      public new Vmomi.Host.FileAccess this[int index]  { 
          get { 
-            return ((Wellemex.Host.FileAccess)this.GetElement(index)); 
+            return ((Vmomi.Host.FileAccess)this.GetElement(index)); 
          }
       }
 
-      public void Append(Wellemex.Host.FileAccess item) {
+      public void Append(Vmomi.Host.FileAccess item) {
          base.Append (item);
       }
 
-      public void Insert(int index, Wellemex.Host.FileAccess val) {
+      public void Insert(int index, Vmomi.Host.FileAccess val) {
          base.Insert(index, val);
       }
 
-      public void Remove(Wellemex.Host.FileAccess item) {
+      public void Remove(Vmomi.Host.FileAccess item) {
          base.Remove (item);
       }
 

@@ -1,6 +1,6 @@
-namespace Wellemex.Host {
-   using Wellemex.Vim;
-   using Wellemex.Host;
+namespace Vmomi.Host {
+   using Vmomi.Vim;
+   using Vmomi.Host;
    using VirtualInfrastructure;
 
    /// <summary>
@@ -32,7 +32,7 @@ namespace Wellemex.Host {
       protected MountInfo mMountInfo;
 
       [FilteredAsAttribute("volume")]
-      public Wellemex.Host.FileSystemVolume Volume  {
+      public Vmomi.Host.FileSystemVolume Volume  {
          get {
             return this.mVolume;
          }
@@ -40,7 +40,7 @@ namespace Wellemex.Host {
             this.mVolume = value;
          }
       }
-      protected Wellemex.Host.FileSystemVolume mVolume;
+      protected Vmomi.Host.FileSystemVolume mVolume;
 
       /// <summary>
       /// Added in a later schema than the class, so servers of the older schema never send it and
@@ -123,30 +123,30 @@ namespace Wellemex.Host {
       }
 
       public FileSystemMountInfoArray(
-                  Wellemex.Host.FileSystemMountInfo[] c) : 
+                  Vmomi.Host.FileSystemMountInfo[] c) : 
             base(c) {
       }
 
-      public static implicit operator Wellemex.Host.FileSystemMountInfoArray(
-                  Wellemex.Host.FileSystemMountInfo[] rhs) {
-         return (new Wellemex.Host.FileSystemMountInfoArray(rhs));
+      public static implicit operator Vmomi.Host.FileSystemMountInfoArray(
+                  Vmomi.Host.FileSystemMountInfo[] rhs) {
+         return (new Vmomi.Host.FileSystemMountInfoArray(rhs));
       }
 
-      public new Wellemex.Host.FileSystemMountInfo this[int index]  { 
+      public new Vmomi.Host.FileSystemMountInfo this[int index]  { 
          get { 
-            return ((Wellemex.Host.FileSystemMountInfo)this.GetElement(index)); 
+            return ((Vmomi.Host.FileSystemMountInfo)this.GetElement(index)); 
          }
       }
 
-      public void Append(Wellemex.Host.FileSystemMountInfo item) {
+      public void Append(Vmomi.Host.FileSystemMountInfo item) {
          base.Append (item);
       }
 
-      public void Insert(int index, Wellemex.Host.FileSystemMountInfo val) {
+      public void Insert(int index, Vmomi.Host.FileSystemMountInfo val) {
          base.Insert(index, val);
       }
 
-      public void Remove(Wellemex.Host.FileSystemMountInfo item) {
+      public void Remove(Vmomi.Host.FileSystemMountInfo item) {
          base.Remove (item);
       }
 

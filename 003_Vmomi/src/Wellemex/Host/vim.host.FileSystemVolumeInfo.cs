@@ -1,6 +1,6 @@
-namespace Wellemex.Host {
-   using Wellemex.Vim;
-   using Wellemex.Host;
+namespace Vmomi.Host {
+   using Vmomi.Vim;
+   using Vmomi.Host;
    using VirtualInfrastructure;
 
    /// <summary>
@@ -28,7 +28,7 @@ namespace Wellemex.Host {
 
       [FilteredAsAttribute("mountInfo")]
       [OptionalAttribute()]
-      public Wellemex.Host.FileSystemMountInfoArray MountInfo  {
+      public Vmomi.Host.FileSystemMountInfoArray MountInfo  {
          get {
             return this.mMountInfo;
          }
@@ -36,7 +36,7 @@ namespace Wellemex.Host {
             this.mMountInfo = value;
          }
       }
-      protected Wellemex.Host.FileSystemMountInfoArray mMountInfo;
+      protected Vmomi.Host.FileSystemMountInfoArray mMountInfo;
 
       public new static FileSystemVolumeInfo NewInstance() {
          return ((FileSystemVolumeInfo)(FileSystemVolumeInfo)DataObject.New(typeof(FileSystemVolumeInfo)));
@@ -59,30 +59,30 @@ namespace Wellemex.Host {
       }
 
       public FileSystemVolumeInfoArray(
-                  Wellemex.Host.FileSystemVolumeInfo[] c) : 
+                  Vmomi.Host.FileSystemVolumeInfo[] c) : 
             base(c) {
       }
 
-      public static implicit operator Wellemex.Host.FileSystemVolumeInfoArray(
-                  Wellemex.Host.FileSystemVolumeInfo[] rhs) {
-         return (new Wellemex.Host.FileSystemVolumeInfoArray(rhs));
+      public static implicit operator Vmomi.Host.FileSystemVolumeInfoArray(
+                  Vmomi.Host.FileSystemVolumeInfo[] rhs) {
+         return (new Vmomi.Host.FileSystemVolumeInfoArray(rhs));
       }
 
-      public new Wellemex.Host.FileSystemVolumeInfo this[int index]  { 
+      public new Vmomi.Host.FileSystemVolumeInfo this[int index]  { 
          get { 
-            return ((Wellemex.Host.FileSystemVolumeInfo)this.GetElement(index)); 
+            return ((Vmomi.Host.FileSystemVolumeInfo)this.GetElement(index)); 
          }
       }
 
-      public void Append(Wellemex.Host.FileSystemVolumeInfo item) {
+      public void Append(Vmomi.Host.FileSystemVolumeInfo item) {
          base.Append (item);
       }
 
-      public void Insert(int index, Wellemex.Host.FileSystemVolumeInfo val) {
+      public void Insert(int index, Vmomi.Host.FileSystemVolumeInfo val) {
          base.Insert(index, val);
       }
 
-      public void Remove(Wellemex.Host.FileSystemVolumeInfo item) {
+      public void Remove(Vmomi.Host.FileSystemVolumeInfo item) {
          base.Remove (item);
       }
 

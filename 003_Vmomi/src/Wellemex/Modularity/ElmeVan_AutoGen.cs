@@ -1,8 +1,8 @@
 using System;
-using WellemexSupport;
+using VmomiSupport;
 using VirtualInfrastructure;
 
-namespace Wellemex.Modularity
+namespace Vmomi.Modularity
 {
 	/// <summary>
 	/// Client proxy for the workflow manager. Each operation packs its arguments and hands them to
@@ -25,7 +25,7 @@ namespace Wellemex.Modularity
   			// shift.
   			object[] _args = { wsdlMethodName,(object)dependency,(object)metadata,(object)stepName,(object)handlerInfo };
 
-  			InvokeMethod( MetaTypes.Wellemex . Modularity . WorkflowManager . RegisterWorkflowStep,_args );
+  			InvokeMethod( VmomiSupport.MetaTypes.Vmomi . Modularity . WorkflowManager . RegisterWorkflowStep,_args );
   			return;
   		}
 
@@ -40,7 +40,7 @@ namespace Wellemex.Modularity
   			object[] _args = { wsdlMethodName,(object)dependency,(object)metadata,(object)stepName,(object)handlerInfo };
 
   			// The caller keeps the returned MethodInvocation to track the pending call.
-  			return InvokeMethod( h,MetaTypes.Wellemex . Modularity . WorkflowManager . RegisterWorkflowStep,_args );
+  			return InvokeMethod( h,VmomiSupport.MetaTypes.Vmomi . Modularity . WorkflowManager . RegisterWorkflowStep,_args );
   		}
 
 		[ RequiresPrivilege( "Global.VCServer" ) ]
@@ -48,7 +48,7 @@ namespace Wellemex.Modularity
   		{
   			object[] _args = { wsdlMethodName,(object)stepName };
 
-  			InvokeMethod( MetaTypes.Wellemex . Modularity . WorkflowManager . UnregisterStep,_args );
+  			InvokeMethod( VmomiSupport.MetaTypes.Vmomi . Modularity . WorkflowManager . UnregisterStep,_args );
   			return;
   		}
 
@@ -58,7 +58,7 @@ namespace Wellemex.Modularity
 		{
   			object[] _args = { wsdlMethodName,(object)stepName };
 
-  			return InvokeMethod( h,MetaTypes.Wellemex . Modularity . WorkflowManager . UnregisterStep,_args );
+  			return InvokeMethod( h,VmomiSupport.MetaTypes.Vmomi . Modularity . WorkflowManager . UnregisterStep,_args );
   		}
 
 		[ RequiresPrivilege( "Global.VCServer" ) ]
@@ -66,7 +66,7 @@ namespace Wellemex.Modularity
   		{
   			object[] _args = { wsdlMethodName,(object)stepName };
 
-  			InvokeMethod( MetaTypes.Wellemex . Modularity . WorkflowManager . DisableStep,_args );
+  			InvokeMethod( VmomiSupport.MetaTypes.Vmomi . Modularity . WorkflowManager . DisableStep,_args );
   			return;
   		}
 
@@ -76,7 +76,7 @@ namespace Wellemex.Modularity
 		{
   			object[] _args = { wsdlMethodName,(object)stepName };
 
-  			return InvokeMethod( h,MetaTypes.Wellemex . Modularity . WorkflowManager . DisableStep,_args );
+  			return InvokeMethod( h,VmomiSupport.MetaTypes.Vmomi . Modularity . WorkflowManager . DisableStep,_args );
   		}
 
 		[ RequiresPrivilege( "Global.VCServer" ) ]
@@ -84,7 +84,7 @@ namespace Wellemex.Modularity
   		{
   			object[] _args = { wsdlMethodName,(object)stepName };
 
-  			InvokeMethod( MetaTypes.Wellemex . Modularity . WorkflowManager . EnableStep,_args );
+  			InvokeMethod( VmomiSupport.MetaTypes.Vmomi . Modularity . WorkflowManager . EnableStep,_args );
   			return;
   		}
 
@@ -94,7 +94,7 @@ namespace Wellemex.Modularity
 		{
   			object[] _args = { wsdlMethodName,(object)stepName };
 
-  			return InvokeMethod( h,MetaTypes.Wellemex . Modularity . WorkflowManager . EnableStep,_args );
+  			return InvokeMethod( h,VmomiSupport.MetaTypes.Vmomi . Modularity . WorkflowManager . EnableStep,_args );
   		}
 
 		/// <summary>
@@ -106,7 +106,7 @@ namespace Wellemex.Modularity
   		{
   			object[] _args = { wsdlMethodName,(object)stepToJoin,(object)stepName,(object)handlerInfo };
 
-  			InvokeMethod( MetaTypes.Wellemex . Modularity . WorkflowManager . RegisterPrecheck,_args );
+  			InvokeMethod( VmomiSupport.MetaTypes.Vmomi . Modularity . WorkflowManager . RegisterPrecheck,_args );
   			return;
   		}
 
@@ -116,7 +116,7 @@ namespace Wellemex.Modularity
 		{
   			object[] _args = { wsdlMethodName,(object)stepToJoin,(object)stepName,(object)handlerInfo };
 
-  			return InvokeMethod( h,MetaTypes.Wellemex . Modularity . WorkflowManager . RegisterPrecheck,_args );
+  			return InvokeMethod( h,VmomiSupport.MetaTypes.Vmomi . Modularity . WorkflowManager . RegisterPrecheck,_args );
   		}
 
 		/// <summary>
@@ -127,7 +127,7 @@ namespace Wellemex.Modularity
   		{
   			object[] _args = { wsdlMethodName,(object)stepsToEnclose,(object)stepName,(object)handlerInfo };
 
-  			InvokeMethod( MetaTypes.Wellemex . Modularity . WorkflowManager . RegisterLockHandler,_args );
+  			InvokeMethod( VmomiSupport.MetaTypes.Vmomi . Modularity . WorkflowManager . RegisterLockHandler,_args );
   			return;
   		}
 
@@ -137,7 +137,7 @@ namespace Wellemex.Modularity
 		{
   			object[] _args = { wsdlMethodName,(object)stepsToEnclose,(object)stepName,(object)handlerInfo };
 
-  			return InvokeMethod( h,MetaTypes.Wellemex . Modularity . WorkflowManager . RegisterLockHandler,_args );
+  			return InvokeMethod( h,VmomiSupport.MetaTypes.Vmomi . Modularity . WorkflowManager . RegisterLockHandler,_args );
   		}
 
 		/// <summary>
@@ -148,7 +148,7 @@ namespace Wellemex.Modularity
   		{
   			object[] _args = { wsdlMethodName,(object)target,(object)args };
 
-  			InvokeMethod( MetaTypes.Wellemex . Modularity . WorkflowManager . Execute,_args );
+  			InvokeMethod( VmomiSupport.MetaTypes.Vmomi . Modularity . WorkflowManager . Execute,_args );
   			return;
   		}
 
@@ -158,7 +158,7 @@ namespace Wellemex.Modularity
 		{
   			object[] _args = { wsdlMethodName,(object)target,(object)args };
 
-  			return InvokeMethod( h,MetaTypes.Wellemex . Modularity . WorkflowManager . Execute,_args );
+  			return InvokeMethod( h,VmomiSupport.MetaTypes.Vmomi . Modularity . WorkflowManager . Execute,_args );
   		}
 
 		/// <summary>
@@ -432,7 +432,7 @@ namespace Wellemex.Modularity
 
 }
 
-namespace Wellemex.Vm
+namespace Vmomi.Vm
 {
 
 	/// <summary>
@@ -882,7 +882,7 @@ namespace Wellemex.Vm
 
 }
 
-namespace Wellemex.Vm.Device
+namespace Vmomi.Vm.Device
 {
 
 	[ Serializable ]

@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
-using Wellemex;
-using Wellemex.Net;
+using Vmomi;
+using Vmomi.Net;
 using VirtualInfrastructure;
 
-namespace Wellemex.Net {
+namespace Vmomi.Net {
  /// <summary>
  /// Groups the optional DHCP option sets for IPv4 and IPv6. Either may be null.
  /// </summary>
@@ -553,4 +553,4 @@ namespace Wellemex.Net {
    public void Insert(int index, IpRouteConfigInfo val) { base.Insert(index, val); }
    public void Remove(IpRouteConfigInfo item) { base.Remove(item); }
  }
-} // end namespace Wellemex.Net
+} // end namespace Vmomi.Net

@@ -1,9 +1,9 @@
 using System;
 using System.Collections;
 using VirtualInfrastructure;
-using Wellemex.Option;
+using Vmomi.Option;
 
-namespace Wellemex.Vm
+namespace Vmomi.Vm
 {
 	namespace Device
 	{

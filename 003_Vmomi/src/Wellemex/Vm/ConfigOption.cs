@@ -7,7 +7,7 @@
  */
 using System;
 using VI = VirtualInfrastructure;
-namespace Wellemex.Vm {
+namespace Vmomi.Vm {
   [Serializable]
   [VI.VmodlVersionAttribute("vim.version.version1")]
   public class ConfigOption : DynamicData {
@@ -29,7 +29,7 @@ namespace Wellemex.Vm {
     /// Like the other reference-typed fields without an initializer, this is null until set, so
     /// callers must check before iterating it.
     /// </summary>
-    protected Wellemex.Vm.Device.VirtualDeviceArray mDefaultDevice;
+    protected Vmomi.Vm.Device.VirtualDeviceArray mDefaultDevice;
     protected VI.StringArray mSupportedMonitorType;
     protected VI.StringArray mSupportedOvfEnvironmentTransport;
     protected VI.StringArray mSupportedOvfInstallTransport;
@@ -77,7 +77,7 @@ namespace Wellemex.Vm {
     }
     [VI.OptionalAttribute]
     [VI.FilteredAsAttribute("defaultDevice")]
-    public Wellemex.Vm.Device.VirtualDeviceArray DefaultDevice {
+    public Vmomi.Vm.Device.VirtualDeviceArray DefaultDevice {
       get { return mDefaultDevice; }
       set { mDefaultDevice = value; }
     }

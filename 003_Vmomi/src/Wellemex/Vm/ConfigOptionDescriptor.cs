@@ -6,7 +6,7 @@
  */
 using System;
 using VI = VirtualInfrastructure;
-namespace Wellemex.Vm {
+namespace Vmomi.Vm {
   [Serializable]
   [VI.VmodlVersionAttribute("vim.version.version1")]
   public class ConfigOptionDescriptor : DynamicData, VI.Identifiable {

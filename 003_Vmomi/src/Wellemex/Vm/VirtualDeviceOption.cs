@@ -1,8 +1,8 @@
 using System;
 using VirtualInfrastructure;
-using Wellemex.Option;
+using Vmomi.Option;
 
-namespace Wellemex.Vm
+namespace Vmomi.Vm
 {
 	namespace Device
 	{
@@ -29,7 +29,7 @@ namespace Wellemex.Vm
 			protected System.Type             mType;
 			protected VirtualDeviceOption.ConnectOption mConnectOption_;
 			protected System.Type             mControllerType;
-			protected Wellemex.Option.BoolOption mAutoAssignController;
+			protected Vmomi.Option.BoolOption mAutoAssignController;
 			protected VirtualDeviceOption.BackingOptionArray mBackingOption_;
 			/// <summary>
 			/// Null means no default backing is given; zero is a real index, the first entry of
@@ -310,13 +310,13 @@ namespace Wellemex.Vm
 			#endregion
 
 			#region fields
-			protected Wellemex.Option.ChoiceOption mFileNameExtensions;
+			protected Vmomi.Option.ChoiceOption mFileNameExtensions;
 			#endregion
 
 			#region properties
 			[FilteredAs("fileNameExtensions")]
 			[Optional]
-			public Wellemex.Option.ChoiceOption FileNameExtensions
+			public Vmomi.Option.ChoiceOption FileNameExtensions
 			{
 				get { return this.mFileNameExtensions; }
 				set { this.mFileNameExtensions = value; }		
@@ -390,13 +390,13 @@ namespace Wellemex.Vm
 			#endregion
 
 			#region fields
-			protected Wellemex.Option.BoolOption mAutoDetectAvailable;
+			protected Vmomi.Option.BoolOption mAutoDetectAvailable;
 			#endregion
 
 			#region properties
 			[VmodlVersion("vim.version.version2")]
 			[FilteredAs("autoDetectAvailable")]
-			public Wellemex.Option.BoolOption AutoDetectAvailable
+			public Vmomi.Option.BoolOption AutoDetectAvailable
 			{
 				get { return this.mAutoDetectAvailable; }
 				set { this.mAutoDetectAvailable = value; }
@@ -470,13 +470,13 @@ namespace Wellemex.Vm
 			#endregion
 
 			#region fields
-			protected Wellemex.Option.BoolOption mAutoDetectAvailable;
+			protected Vmomi.Option.BoolOption mAutoDetectAvailable;
 			#endregion
 
 			#region properties
 			[VmodlVersion("vim.version.version2")]
 			[FilteredAs("autoDetectAvailable")]
-			public Wellemex.Option.BoolOption AutoDetectAvailable
+			public Vmomi.Option.BoolOption AutoDetectAvailable
 			{
 				get { return this.mAutoDetectAvailable; }
 				set { this.mAutoDetectAvailable = value; }
@@ -670,12 +670,12 @@ namespace Wellemex.Vm
 			#endregion
 
 			#region fields
-			protected Wellemex.Option.ChoiceOption mDirections;
+			protected Vmomi.Option.ChoiceOption mDirections;
 			#endregion
 
 			#region properties
 			[FilteredAs("directions")]
-			public Wellemex.Option.ChoiceOption Directions
+			public Vmomi.Option.ChoiceOption Directions
 			{
 				get { return this.mDirections; }
 				set { this.mDirections = value; }
@@ -749,20 +749,20 @@ namespace Wellemex.Vm
 			#endregion
 
 			#region fields
-			protected Wellemex.Option.BoolOption mStartConnected;
-			protected Wellemex.Option.BoolOption mAllowGuestControl;
+			protected Vmomi.Option.BoolOption mStartConnected;
+			protected Vmomi.Option.BoolOption mAllowGuestControl;
 			#endregion
 
 			#region properties
 			[FilteredAs("startConnected")]
-			public Wellemex.Option.BoolOption StartConnected
+			public Vmomi.Option.BoolOption StartConnected
 			{
 				get { return this.mStartConnected; }
 				set { this.mStartConnected = value; }
 			}
 
 			[FilteredAs("allowGuestControl")]
-			public Wellemex.Option.BoolOption AllowGuestControl
+			public Vmomi.Option.BoolOption AllowGuestControl
 			{
 				get { return this.mAllowGuestControl; }
 				set { this.mAllowGuestControl = value; }

@@ -7,7 +7,7 @@ using VirtualInfrastructure;
 //   Wrapper class for VirtualDeviceSpec data object
 // 
 
-namespace Wellemex.Vm
+namespace Vmomi.Vm
 {
 	namespace Device
 	{

@@ -9,16 +9,13 @@
  * class's own tag.
  */
 using System;
-using Wellemex.CommonPbm;
-using Wellemex.Ext;
-using Wellemex.Guest;
-using Wellemex.Host;
-using Wellemex.Option;
-using Wellemex.Task;
-using Wellemex.VApp;
-using Wellemex.Vm.Device;
+using Vmomi.Ext;
+using Vmomi.Host;
+using Vmomi.Option;
+using Vmomi.VApp;
+using Vmomi.Vm.Device;
 
-namespace Wellemex.Vm {
+namespace Vmomi.Vm {
     #region Types
     /// <summary>
     /// Every member starts unset: reference-typed properties start null, and value-typed ones use
@@ -89,14 +86,14 @@ namespace Wellemex.Vm {
         [VirtualInfrastructure.VmodlVersion("vim.version.version2")]
         [VirtualInfrastructure.FilteredAs("npivNodeWorldWideName")]
         [VirtualInfrastructure.Optional]
-        public Wellemex.VirtualInfrastructure.LongArray NpivNodeWorldWideName {
+        public VirtualInfrastructure.LongArray NpivNodeWorldWideName {
             get { return mNpivNodeWorldWideName; }
             set { mNpivNodeWorldWideName = value; }
         }
         [VirtualInfrastructure.VmodlVersion("vim.version.version2")]
         [VirtualInfrastructure.FilteredAs("npivPortWorldWideName")]
         [VirtualInfrastructure.Optional]
-        public Wellemex.VirtualInfrastructure.LongArray NpivPortWorldWideName {
+        public VirtualInfrastructure.LongArray NpivPortWorldWideName {
             get { return mNpivPortWorldWideName; }
             set { mNpivPortWorldWideName = value; }
         }
@@ -232,31 +229,31 @@ namespace Wellemex.Vm {
         /// </summary>
         [VirtualInfrastructure.FilteredAs("files")]
         [VirtualInfrastructure.Optional]
-        public Wellemex.Vm.FileInfo Files {
+        public Vmomi.Vm.FileInfo Files {
             get { return mFiles; }
             set { mFiles = value; }
         }
         [VirtualInfrastructure.FilteredAs("tools")]
         [VirtualInfrastructure.Optional]
-        public Wellemex.Vm.ToolsConfigInfo Tools {
+        public Vmomi.Vm.ToolsConfigInfo Tools {
             get { return mTools; }
             set { mTools = value; }
         }
         [VirtualInfrastructure.Optional]
         [VirtualInfrastructure.FilteredAs("flags")]
-        public Wellemex.Vm.FlagInfo Flags {
+        public Vmomi.Vm.FlagInfo Flags {
             get { return mFlags; }
             set { mFlags = value; }
         }
         [VirtualInfrastructure.FilteredAs("consolePreferences")]
         [VirtualInfrastructure.Optional]
-        public Wellemex.Vm.ConsolePreferences ConsolePreferences {
+        public Vmomi.Vm.ConsolePreferences ConsolePreferences {
             get { return mConsolePreferences; }
             set { mConsolePreferences = value; }
         }
         [VirtualInfrastructure.FilteredAs("powerOpInfo")]
         [VirtualInfrastructure.Optional]
-        public Wellemex.Vm.DefaultPowerOpInfo PowerOpInfo {
+        public Vmomi.Vm.DefaultPowerOpInfo PowerOpInfo {
             get { return mPowerOpInfo; }
             set { mPowerOpInfo = value; }
         }
@@ -332,7 +329,7 @@ namespace Wellemex.Vm {
         /// </summary>
         [VirtualInfrastructure.FilteredAs("deviceChange")]
         [VirtualInfrastructure.Optional]
-        public Wellemex.Vm.Device.VirtualDeviceSpecArray DeviceChange {
+        public Vmomi.Vm.Device.VirtualDeviceSpecArray DeviceChange {
             get { return mDeviceChange; }
             set { mDeviceChange = value; }
         }
@@ -342,20 +339,20 @@ namespace Wellemex.Vm {
         /// </summary>
         [VirtualInfrastructure.FilteredAs("cpuAllocation")]
         [VirtualInfrastructure.Optional]
-        public Wellemex.Vm.ResourceAllocationInfo CpuAllocation {
+        public global::Vmomi.ResourceAllocationInfo CpuAllocation {
             get { return mCpuAllocation; }
             set { mCpuAllocation = value; }
         }
         [VirtualInfrastructure.FilteredAs("memoryAllocation")]
         [VirtualInfrastructure.Optional]
-        public Wellemex.Vm.ResourceAllocationInfo MemoryAllocation {
+        public global::Vmomi.ResourceAllocationInfo MemoryAllocation {
             get { return mMemoryAllocation; }
             set { mMemoryAllocation = value; }
         }
         [VirtualInfrastructure.VmodlVersion("vim.version.version8")]
         [VirtualInfrastructure.FilteredAs("latencySensitivity")]
         [VirtualInfrastructure.Optional]
-        public Wellemex.Vm.LatencySensitivity LatencySensitivity {
+        public global::Vmomi.LatencySensitivity LatencySensitivity {
             get { return mLatencySensitivity; }
             set { mLatencySensitivity = value; }
         }
@@ -365,19 +362,19 @@ namespace Wellemex.Vm {
         /// </summary>
         [VirtualInfrastructure.FilteredAs("cpuAffinity")]
         [VirtualInfrastructure.Optional]
-        public Wellemex.Vm.AffinityInfo CpuAffinity {
+        public Vmomi.Vm.AffinityInfo CpuAffinity {
             get { return mCpuAffinity; }
             set { mCpuAffinity = value; }
         }
         [VirtualInfrastructure.FilteredAs("memoryAffinity")]
         [VirtualInfrastructure.Optional]
-        public Wellemex.Vm.AffinityInfo MemoryAffinity {
+        public Vmomi.Vm.AffinityInfo MemoryAffinity {
             get { return mMemoryAffinity; }
             set { mMemoryAffinity = value; }
         }
         [VirtualInfrastructure.FilteredAs("networkShaper")]
         [VirtualInfrastructure.Optional]
-        public Wellemex.Vm.NetworkShaperInfo NetworkShaper {
+        public Vmomi.Vm.NetworkShaperInfo NetworkShaper {
             get { return mNetworkShaper; }
             set { mNetworkShaper = value; }
         }
@@ -387,7 +384,7 @@ namespace Wellemex.Vm {
         /// </summary>
         [VirtualInfrastructure.VmodlVersion("vim.version.version1")]
         [System.Serializable]
-        public class CpuIdInfoSpec : Wellemex.Option.ArrayUpdateSpec {
+        public class CpuIdInfoSpec : Vmomi.Option.ArrayUpdateSpec {
             /// <summary>
             /// Hides the inherited NewInstance in the same way ConfigSpec does, and casts the
             /// result of New to this nested type.
@@ -397,14 +394,14 @@ namespace Wellemex.Vm {
             }
             [VirtualInfrastructure.FilteredAs("info")]
             [VirtualInfrastructure.Optional]
-            public Wellemex.Host.CpuIdInfo Info {
+            public Vmomi.Host.CpuIdInfo Info {
                 get { return mInfo; }
                 set { mInfo = value; }
             }
             /// <summary>
             /// Protected, so subclasses can reach the value without going through Info.
             /// </summary>
-            protected Wellemex.Host.CpuIdInfo mInfo;
+            protected Vmomi.Host.CpuIdInfo mInfo;
         }
 
         /// <summary>
@@ -432,7 +429,7 @@ namespace Wellemex.Vm {
         /// </summary>
         [VirtualInfrastructure.FilteredAs("cpuFeatureMask")]
         [VirtualInfrastructure.Optional]
-        public Wellemex.Vm.ConfigSpec.CpuIdInfoSpecArray CpuFeatureMask {
+        public Vmomi.Vm.ConfigSpec.CpuIdInfoSpecArray CpuFeatureMask {
             get { return mCpuFeatureMask; }
             set { mCpuFeatureMask = value; }
         }
@@ -442,7 +439,7 @@ namespace Wellemex.Vm {
         /// </summary>
         [VirtualInfrastructure.FilteredAs("extraConfig")]
         [VirtualInfrastructure.Optional]
-        public Wellemex.Option.OptionValueArray ExtraConfig {
+        public Vmomi.Option.OptionValueArray ExtraConfig {
             get { return mExtraConfig; }
             set { mExtraConfig = value; }
         }
@@ -460,7 +457,7 @@ namespace Wellemex.Vm {
         [VirtualInfrastructure.VmodlVersion("vim.version.version2")]
         [VirtualInfrastructure.FilteredAs("bootOptions")]
         [VirtualInfrastructure.Optional]
-        public Wellemex.Vm.BootOptions BootOptions {
+        public Vmomi.Vm.BootOptions BootOptions {
             get { return mBootOptions; }
             set { mBootOptions = value; }
         }
@@ -471,14 +468,14 @@ namespace Wellemex.Vm {
         [VirtualInfrastructure.VmodlVersion("vim.version.version5")]
         [VirtualInfrastructure.FilteredAs("vAppConfig")]
         [VirtualInfrastructure.Optional]
-        public Wellemex.VApp.VmConfigSpec VAppConfig {
+        public Vmomi.VApp.VmConfigSpec VAppConfig {
             get { return mVAppConfig; }
             set { mVAppConfig = value; }
         }
         [VirtualInfrastructure.FilteredAs("ftInfo")]
         [VirtualInfrastructure.VmodlVersion("vim.version.version5")]
         [VirtualInfrastructure.Optional]
-        public Wellemex.Vm.FaultToleranceConfigInfo FtInfo {
+        public Vmomi.Vm.FaultToleranceConfigInfo FtInfo {
             get { return mFtInfo; }
             set { mFtInfo = value; }
         }
@@ -489,7 +486,7 @@ namespace Wellemex.Vm {
         [VirtualInfrastructure.VmodlVersion("vim.version.version10")]
         [VirtualInfrastructure.FilteredAs("repConfig")]
         [VirtualInfrastructure.Optional]
-        public Wellemex.Vm.ReplicationConfigSpec RepConfig {
+        public Vmomi.Vm.ReplicationConfigSpec RepConfig {
             get { return mRepConfig; }
             set { mRepConfig = value; }
         }
@@ -545,7 +542,7 @@ namespace Wellemex.Vm {
         [VirtualInfrastructure.VmodlVersion("vim.version.version7")]
         [VirtualInfrastructure.FilteredAs("managedBy")]
         [VirtualInfrastructure.Optional]
-        public Wellemex.Ext.ManagedByInfo ManagedBy {
+        public Vmomi.Ext.ManagedByInfo ManagedBy {
             get { return mManagedBy; }
             set { mManagedBy = value; }
         }
@@ -577,7 +574,7 @@ namespace Wellemex.Vm {
         [VirtualInfrastructure.VmodlVersion("vim.version.version8")]
         [VirtualInfrastructure.FilteredAs("scheduledHardwareUpgradeInfo")]
         [VirtualInfrastructure.Optional]
-        public Wellemex.Vm.ScheduledHardwareUpgradeInfo ScheduledHardwareUpgradeInfo {
+        public Vmomi.Vm.ScheduledHardwareUpgradeInfo ScheduledHardwareUpgradeInfo {
             get { return mScheduledHardwareUpgradeInfo; }
             set { mScheduledHardwareUpgradeInfo = value; }
         }
@@ -608,8 +605,8 @@ namespace Wellemex.Vm {
         protected string mVersion;
         protected string mUuid;
         protected string mInstanceUuid;
-        protected Wellemex.VirtualInfrastructure.LongArray mNpivNodeWorldWideName;
-        protected Wellemex.VirtualInfrastructure.LongArray mNpivPortWorldWideName;
+        protected VirtualInfrastructure.LongArray mNpivNodeWorldWideName;
+        protected VirtualInfrastructure.LongArray mNpivPortWorldWideName;
         protected string mNpivWorldWideNameType;
         /// <summary>
         /// The explicit default(short?) initializer, like the default(...) initializers on the
@@ -625,11 +622,11 @@ namespace Wellemex.Vm {
         protected string mGuestId;
         protected string mAlternateGuestName;
         protected string mAnnotation;
-        protected Wellemex.Vm.FileInfo mFiles;
-        protected Wellemex.Vm.ToolsConfigInfo mTools;
-        protected Wellemex.Vm.FlagInfo mFlags;
-        protected Wellemex.Vm.ConsolePreferences mConsolePreferences;
-        protected Wellemex.Vm.DefaultPowerOpInfo mPowerOpInfo;
+        protected Vmomi.Vm.FileInfo mFiles;
+        protected Vmomi.Vm.ToolsConfigInfo mTools;
+        protected Vmomi.Vm.FlagInfo mFlags;
+        protected Vmomi.Vm.ConsolePreferences mConsolePreferences;
+        protected Vmomi.Vm.DefaultPowerOpInfo mPowerOpInfo;
         protected int? mNumCPUs = default(int?);
         protected int? mNumCoresPerSocket = default(int?);
         protected long? mMemoryMB = default(long?);
@@ -641,31 +638,31 @@ namespace Wellemex.Vm {
         /// <summary>
         /// Reference-typed fields have no initializer and start null until a setter runs.
         /// </summary>
-        protected Wellemex.Vm.Device.VirtualDeviceSpecArray mDeviceChange;
-        protected Wellemex.Vm.ResourceAllocationInfo mCpuAllocation;
-        protected Wellemex.Vm.ResourceAllocationInfo mMemoryAllocation;
-        protected Wellemex.Vm.LatencySensitivity mLatencySensitivity;
-        protected Wellemex.Vm.AffinityInfo mCpuAffinity;
-        protected Wellemex.Vm.AffinityInfo mMemoryAffinity;
-        protected Wellemex.Vm.NetworkShaperInfo mNetworkShaper;
-        protected Wellemex.Vm.ConfigSpec.CpuIdInfoSpecArray mCpuFeatureMask;
-        protected Wellemex.Option.OptionValueArray mExtraConfig;
+        protected Vmomi.Vm.Device.VirtualDeviceSpecArray mDeviceChange;
+        protected global::Vmomi.ResourceAllocationInfo mCpuAllocation;
+        protected global::Vmomi.ResourceAllocationInfo mMemoryAllocation;
+        protected global::Vmomi.LatencySensitivity mLatencySensitivity;
+        protected Vmomi.Vm.AffinityInfo mCpuAffinity;
+        protected Vmomi.Vm.AffinityInfo mMemoryAffinity;
+        protected Vmomi.Vm.NetworkShaperInfo mNetworkShaper;
+        protected Vmomi.Vm.ConfigSpec.CpuIdInfoSpecArray mCpuFeatureMask;
+        protected Vmomi.Option.OptionValueArray mExtraConfig;
         protected string mSwapPlacement;
-        protected Wellemex.Vm.BootOptions mBootOptions;
-        protected Wellemex.VApp.VmConfigSpec mVAppConfig;
-        protected Wellemex.Vm.FaultToleranceConfigInfo mFtInfo;
-        protected Wellemex.Vm.ReplicationConfigSpec mRepConfig;
+        protected Vmomi.Vm.BootOptions mBootOptions;
+        protected Vmomi.VApp.VmConfigSpec mVAppConfig;
+        protected Vmomi.Vm.FaultToleranceConfigInfo mFtInfo;
+        protected Vmomi.Vm.ReplicationConfigSpec mRepConfig;
         protected bool? mVAppConfigRemoved = default(bool?);
         protected bool? mVAssertsEnabled = default(bool?);
         protected bool? mChangeTrackingEnabled = default(bool?);
         protected string mFirmware;
         protected int? mMaxMksConnections = default(int?);
         protected bool? mGuestAutoLockEnabled = default(bool?);
-        protected Wellemex.Ext.ManagedByInfo mManagedBy;
+        protected Vmomi.Ext.ManagedByInfo mManagedBy;
         protected bool? mMemoryReservationLockedToMax = default(bool?);
         protected bool? mNestedHVEnabled = default(bool?);
         protected bool? mVPMCEnabled = default(bool?);
-        protected Wellemex.Vm.ScheduledHardwareUpgradeInfo mScheduledHardwareUpgradeInfo;
+        protected Vmomi.Vm.ScheduledHardwareUpgradeInfo mScheduledHardwareUpgradeInfo;
         protected ProfileSpecArray mVmProfile;
         protected bool? mMessageBusTunnelEnabled = default(bool?);
     }
@@ -680,16 +677,16 @@ namespace Wellemex.Vm {
         /// Passes capacity straight to the base constructor, and the list starts empty.
         /// </summary>
         public ConfigSpecArray(int capacity) : base(capacity) {}
-        public ConfigSpecArray(Wellemex.Vm.ConfigSpec[] c) : base(c) {}
-        public static implicit operator ConfigSpecArray(Wellemex.Vm.ConfigSpec[] rhs) {return new ConfigSpecArray(rhs);} 
+        public ConfigSpecArray(Vmomi.Vm.ConfigSpec[] c) : base(c) {}
+        public static implicit operator ConfigSpecArray(Vmomi.Vm.ConfigSpec[] rhs) {return new ConfigSpecArray(rhs);} 
         /// <summary>
         /// The new modifier hides the base indexer and declares only a getter, so the result comes
         /// typed from GetElement.
         /// </summary>
-        public new Wellemex.Vm.ConfigSpec this[int index] { get { return (Wellemex.Vm.ConfigSpec)GetElement(index); } }
-        public void Append(Wellemex.Vm.ConfigSpec item) {base.Append(item);}
-        public void Insert(int index, Wellemex.Vm.ConfigSpec val) {base.Insert(index, val);}
-        public void Remove(Wellemex.Vm.ConfigSpec item) {base.Remove(item);}
+        public new Vmomi.Vm.ConfigSpec this[int index] { get { return (Vmomi.Vm.ConfigSpec)GetElement(index); } }
+        public void Append(Vmomi.Vm.ConfigSpec item) {base.Append(item);}
+        public void Insert(int index, Vmomi.Vm.ConfigSpec val) {base.Insert(index, val);}
+        public void Remove(Vmomi.Vm.ConfigSpec item) {base.Remove(item);}
     }
     /// <summary>
     /// Three nullable flags, each null, true or false, so an instance can hold 3 × 3 × 3 = 27
@@ -738,16 +735,16 @@ namespace Wellemex.Vm {
     public class ConsolePreferencesArray : VirtualInfrastructure.ArrayObject {
         public ConsolePreferencesArray() {}
         public ConsolePreferencesArray(int capacity) : base(capacity) {}
-        public ConsolePreferencesArray(Wellemex.Vm.ConsolePreferences[] c) : base(c) {}
-        public static implicit operator ConsolePreferencesArray(Wellemex.Vm.ConsolePreferences[] rhs) {return new ConsolePreferencesArray(rhs);} 
+        public ConsolePreferencesArray(Vmomi.Vm.ConsolePreferences[] c) : base(c) {}
+        public static implicit operator ConsolePreferencesArray(Vmomi.Vm.ConsolePreferences[] rhs) {return new ConsolePreferencesArray(rhs);} 
         /// <summary>
         /// Casts the stored element back to ConsolePreferences, and an out-of-range index is
         /// handled by GetElement.
         /// </summary>
-        public new Wellemex.Vm.ConsolePreferences this[int index] { get { return (Wellemex.Vm.ConsolePreferences)GetElement(index); } }
-        public void Append(Wellemex.Vm.ConsolePreferences item) {base.Append(item);}
-        public void Insert(int index, Wellemex.Vm.ConsolePreferences val) {base.Insert(index, val);}
-        public void Remove(Wellemex.Vm.ConsolePreferences item) {base.Remove(item);}
+        public new Vmomi.Vm.ConsolePreferences this[int index] { get { return (Vmomi.Vm.ConsolePreferences)GetElement(index); } }
+        public void Append(Vmomi.Vm.ConsolePreferences item) {base.Append(item);}
+        public void Insert(int index, Vmomi.Vm.ConsolePreferences val) {base.Insert(index, val);}
+        public void Remove(Vmomi.Vm.ConsolePreferences item) {base.Remove(item);}
     }
     /// <summary>
     /// Unlike the other classes here, this one mixes a plain bool that is not marked Optional with
@@ -764,7 +761,7 @@ namespace Wellemex.Vm {
         }
         [VirtualInfrastructure.Optional]
         [VirtualInfrastructure.FilteredAs("location")]
-        public Wellemex.Vm.RelocateSpec Location {
+        public Vmomi.Vm.RelocateSpec Location {
             get { return mLocation; }
             set { mLocation = value; }
         }
@@ -784,16 +781,16 @@ namespace Wellemex.Vm {
         /// </summary>
         [VirtualInfrastructure.Optional]
         [VirtualInfrastructure.FilteredAs("configParams")]
-        public Wellemex.Option.OptionValueArray ConfigParams {
+        public Vmomi.Option.OptionValueArray ConfigParams {
             get { return mConfigParams; }
             set { mConfigParams = value; }
         }
-        protected Wellemex.Vm.RelocateSpec mLocation;
+        protected Vmomi.Vm.RelocateSpec mLocation;
         /// <summary>
         /// There is no initializer, so the field starts as false until Persistent is set.
         /// </summary>
         protected bool mPersistent;
-        protected Wellemex.Option.OptionValueArray mConfigParams;
+        protected Vmomi.Option.OptionValueArray mConfigParams;
     }
     #endregion
 }

@@ -1,12 +1,12 @@
 using System;
 using System.Collections;
-using Wellemex.Ext;
-using Wellemex.Host;
-using Wellemex.Option;
-using Wellemex.Vm.Device;
-using Wellemex.VApp;
+using Vmomi.Ext;
+using Vmomi.Host;
+using Vmomi.Option;
+using Vmomi.Vm.Device;
+using Vmomi.VApp;
 
-namespace Wellemex.Vm {
+namespace Vmomi.Vm {
    // Data object describing one selectable configuration option set. Each property's FilteredAs
    // string is its exchanged name, so a C# property can be renamed only if that string is kept.
    [System.SerializableAttribute()]

@@ -1,12 +1,12 @@
 using System;
 using System.Collections;
-using Wellemex.Host;
-using Wellemex.Option;
-using Wellemex.Vm.Device;
-using Wellemex.VApp;
-using Wellemex.Ext;
+using Vmomi.Host;
+using Vmomi.Option;
+using Vmomi.Vm.Device;
+using Vmomi.VApp;
+using Vmomi.Ext;
 
-namespace Wellemex.Vm {
+namespace Vmomi.Vm {
    // Change request for a virtual machine. Every member is Optional, and reference and nullable
    // members start null, so a fresh spec carries no values. An unset member can thus be told apart
    // from false or zero.
@@ -535,10 +535,10 @@ namespace Wellemex.Vm {
       /// <summary>
       /// Free-form option values, carried as a list.
       /// </summary>
-      protected Wellemex.Option.OptionValueArray mExtraConfig;
+      protected Vmomi.Option.OptionValueArray mExtraConfig;
       [VirtualInfrastructure.FilteredAs("extraConfig")]
       [VirtualInfrastructure.Optional()]
-      public Wellemex.Option.OptionValueArray ExtraConfig {
+      public Vmomi.Option.OptionValueArray ExtraConfig {
          get {
             return mExtraConfig;
          }
@@ -574,11 +574,11 @@ namespace Wellemex.Vm {
       /// VAppConfig and VAppConfigRemoved are separate members. Nothing in this class stops both
       /// from being set at once.
       /// </summary>
-      protected Wellemex.VApp.VmConfigSpec mVAppConfig;
+      protected Vmomi.VApp.VmConfigSpec mVAppConfig;
       [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version5")]
       [VirtualInfrastructure.FilteredAs("vAppConfig")]
       [VirtualInfrastructure.Optional()]
-      public Wellemex.VApp.VmConfigSpec VAppConfig {
+      public Vmomi.VApp.VmConfigSpec VAppConfig {
          get {
             return mVAppConfig;
          }
@@ -676,11 +676,11 @@ namespace Wellemex.Vm {
             mGuestAutoLockEnabled = value;
          }
       }
-      protected Wellemex.Ext.ManagedByInfo mManagedBy;
+      protected Vmomi.Ext.ManagedByInfo mManagedBy;
       [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version7")]
       [VirtualInfrastructure.FilteredAs("managedBy")]
       [VirtualInfrastructure.Optional()]
-      public Wellemex.Ext.ManagedByInfo ManagedBy {
+      public Vmomi.Ext.ManagedByInfo ManagedBy {
          get {
             return mManagedBy;
          }
@@ -705,7 +705,7 @@ namespace Wellemex.Vm {
       }
       [System.SerializableAttribute()]
       [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version1")]
-      public partial class CpuIdInfoSpec : Wellemex.Option.ArrayUpdateSpec {
+      public partial class CpuIdInfoSpec : Vmomi.Option.ArrayUpdateSpec {
          /// <summary>
          /// Factory for the nested spec. It follows the same typeof/cast pairing rule as the outer
          /// NewInstance.
@@ -717,10 +717,10 @@ namespace Wellemex.Vm {
          /// Optional payload attached to one array-update entry; the base ArrayUpdateSpec supplies
          /// the rest of the entry.
          /// </summary>
-         protected Wellemex.Host.CpuIdInfo mInfo;
+         protected Vmomi.Host.CpuIdInfo mInfo;
          [VirtualInfrastructure.FilteredAs("info")]
          [VirtualInfrastructure.Optional()]
-         public Wellemex.Host.CpuIdInfo Info {
+         public Vmomi.Host.CpuIdInfo Info {
             get {
                return mInfo;
             }

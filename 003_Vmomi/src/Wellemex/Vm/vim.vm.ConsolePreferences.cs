@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 
-namespace Wellemex.Vm {
+namespace Vmomi.Vm {
    // Console behaviour settings. All three are nullable and Optional, so null leaves a setting
    // unspecified rather than meaning false.
    [System.SerializableAttribute()]

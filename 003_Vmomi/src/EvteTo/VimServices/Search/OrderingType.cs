@@ -14,6 +14,8 @@ namespace EvteTo.VimServices.Search
       Sort,
 
       /** The responses are grouped int ordered sets by their matching properties */
-      GroupByMatchedProperties
+      GroupByMatchedProperties,
+
+      byRelevance = Default, byApplicableProperties = Sort
    }
 }

@@ -236,6 +236,8 @@ namespace EvteTo.VimServices.Search {
       /// The union of all nested constraints
       /// </summary>
       Or = 1,
+
+      AND = And, OR = Or
    }
 
    /// <summary>

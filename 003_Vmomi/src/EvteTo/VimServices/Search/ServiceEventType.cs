@@ -5,6 +5,7 @@ namespace EvteTo.VimServices.Search
    /// </summary>
    public enum ServiceEventType
    {
-      SessionCookieUpdated
+      SessionCookieUpdated,
+      Connected
    }
 }

@@ -1,113 +1,5 @@
-namespace TalviZo.MetaTypes.Wellemex {
+namespace VmomiSupport.MetaTypes.Vmomi {
 	
-	public class LicenseAssignmentManager : PropertyContainer { 
-		/// <summary>
-		/// Hides the base class's MirroredType so that GetMyType and the provider lookups in this
-		/// class resolve against the license assignment manager type, not the container base.
-		/// </summary>
-		new private static System.Type MirroredType = typeof(global::Wellemex.LicenseAssignmentManager);
-		public LicenseAssignmentManager(System.Type pt, string pp) : base(pt, pp) { }
-		override protected System.Type GetMyType() { return MirroredType; }
-		/// <summary>
-		/// Returns a new root descriptor with an empty path on every call. Nothing is shared or
-		/// cached, so callers can chain from it without affecting other paths.
-		/// </summary>
-		public static LicenseAssignmentManager PropertyPath { get { return new LicenseAssignmentManager(MirroredType, ""); } }
-		public static readonly VirtualInfrastructure.MethodName UpdateAssignedLicense;
-		public static readonly VirtualInfrastructure.MethodName RemoveAssignedLicense;
-		public static readonly VirtualInfrastructure.MethodName QueryAssignedLicenses;
-		public static readonly VirtualInfrastructure.MethodName IsFeatureAvailable;
-		public static readonly VirtualInfrastructure.MethodName UpdateFeatureInUse;
-		public static readonly VirtualInfrastructure.MethodName RegisterEntity;
-		public static readonly VirtualInfrastructure.MethodName UnregisterEntity;
-		public static readonly VirtualInfrastructure.MethodName UpdateUsage;
-		public static readonly VirtualInfrastructure.MethodName UploadLicenseFile;
-		static LicenseAssignmentManager() {
-			UpdateAssignedLicense = null;
-			RemoveAssignedLicense = null;
-			QueryAssignedLicenses = null;
-			IsFeatureAvailable = null;
-			UpdateFeatureInUse = null;
-			RegisterEntity = null;
-			UnregisterEntity = null;
-			UpdateUsage = null;
-			UploadLicenseFile = null;
-			// Each method field stays null until its provider lookup below runs. Any static code
-			// reading these fields before this point sees null, not a name.
-			VirtualInfrastructure.MethodNameProvider M = new VirtualInfrastructure.MethodNameProvider(MirroredType);
-			// Each lookup pairs the member name with the operation name used in queries. For these
-			// operations the second name is the first in lower camel case, so
-			// "UpdateAssignedLicense" is paired with "updateAssignedLicense".
-			UpdateAssignedLicense = M["UpdateAssignedLicense", "updateAssignedLicense"];
-			RemoveAssignedLicense = M["RemoveAssignedLicense", "removeAssignedLicense"];
-			QueryAssignedLicenses = M["QueryAssignedLicenses", "queryAssignedLicenses"];
-			IsFeatureAvailable = M["IsFeatureAvailable", "isFeatureAvailable"];
-			UpdateFeatureInUse = M["UpdateFeatureInUse", "updateFeatureInUse"];
-			RegisterEntity = M["RegisterEntity", "registerEntity"];
-			UnregisterEntity = M["UnregisterEntity", "unregisterEntity"];
-			UpdateUsage = M["UpdateUsage", "updateUsage"];
-			UploadLicenseFile = M["UploadLicenseFile", "uploadLicenseFile"];
-		}
-		
-		
-		public class LicenseAssignment : TalviZo.MetaTypes.Wellemex.DynamicData { 
-			new private static System.Type MirroredType = typeof(global::Wellemex.LicenseAssignmentManager.LicenseAssignment);
-			public LicenseAssignment(System.Type pt, string pp) : base(pt, pp) { }
-			override protected System.Type GetMyType() { return MirroredType; }
-			public static LicenseAssignment PropertyPath { get { return new LicenseAssignment(MirroredType, ""); } }
-			/// <summary>
-			/// Child paths are built as the current path, then the resolver separator, then the
-			/// property name. On the root descriptor, EntityId becomes the empty path followed by
-			/// the resolver and "entityId".
-			/// </summary>
-			public VirtualInfrastructure.PropertyPath EntityId { get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "entityId", typeof(string)); } }
-			public VirtualInfrastructure.PropertyPath Scope { get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "scope", typeof(string)); } }
-			public VirtualInfrastructure.PropertyPath EntityDisplayName { get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "entityDisplayName", typeof(string)); } }
-			/// <summary>
-			/// Returns a typed nested descriptor rather than a plain path, so callers can keep
-			/// chaining into the license info's own properties.
-			/// </summary>
-			public TalviZo.MetaTypes.Wellemex.LicenseManager.LicenseInfo AssignedLicense { get { return new TalviZo.MetaTypes.Wellemex.LicenseManager.LicenseInfo(_Provider, _Path + _Resolver + "assignedLicense"); } }
-			public TalviZo.MetaTypes.Wellemex.KeyAnyValueArray Properties { get { return new TalviZo.MetaTypes.Wellemex.KeyAnyValueArray(_Provider, _Path + _Resolver + "properties"); } }
-		}
-		
-		public class EntityFeaturePair : TalviZo.MetaTypes.Wellemex.DynamicData { 
-			new private static System.Type MirroredType = typeof(global::Wellemex.LicenseAssignmentManager.EntityFeaturePair);
-			public EntityFeaturePair(System.Type pt, string pp) : base(pt, pp) { }
-			override protected System.Type GetMyType() { return MirroredType; }
-			public static EntityFeaturePair PropertyPath { get { return new EntityFeaturePair(MirroredType, ""); } }
-			public VirtualInfrastructure.PropertyPath EntityId { get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "entityId", typeof(string)); } }
-			public VirtualInfrastructure.PropertyPath Feature { get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "feature", typeof(string)); } }
-		}
-		
-		public class FeatureLicenseAvailability : TalviZo.MetaTypes.Wellemex.DynamicData { 
-			new private static System.Type MirroredType = typeof(global::Wellemex.LicenseAssignmentManager.FeatureLicenseAvailability);
-			public FeatureLicenseAvailability(System.Type pt, string pp) : base(pt, pp) { }
-			override protected System.Type GetMyType() { return MirroredType; }
-			public static FeatureLicenseAvailability PropertyPath { get { return new FeatureLicenseAvailability(MirroredType, ""); } }
-			/// <summary>
-			/// Nesting accumulates the path.
-			/// FeatureLicenseAvailability.PropertyPath.EntityFeature.EntityId yields the resolver,
-			/// "entityFeature", the resolver again, and then "entityId".
-			/// </summary>
-			public EntityFeaturePair EntityFeature {  get { return new EntityFeaturePair(_Provider, _Path + _Resolver + "entityFeature"); } }
-			/// <summary>
-			/// Typed as a non-nullable bool, unlike the nullable flags on ManagedEntity and
-			/// PosixUserSearchResult.
-			/// </summary>
-			public VirtualInfrastructure.PropertyPath Licensed { get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "licensed", typeof(bool)); } }
-		}
-		
-		public class LicenseFileDescriptor : TalviZo.MetaTypes.Wellemex.DynamicData { 
-			new private static System.Type MirroredType = typeof(global::Wellemex.LicenseAssignmentManager.LicenseFileDescriptor);
-			public LicenseFileDescriptor(System.Type pt, string pp) : base(pt, pp) { }
-			override protected System.Type GetMyType() { return MirroredType; }
-			public static LicenseFileDescriptor PropertyPath { get { return new LicenseFileDescriptor(MirroredType, ""); } }
-			public VirtualInfrastructure.PropertyPath Content { get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "content", typeof(string)); } }
-			public VirtualInfrastructure.PropertyPath Name { get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "name", typeof(string)); } }
-			public TalviZo.MetaTypes.Wellemex.KeyAnyValueArray Properties { get { return new TalviZo.MetaTypes.Wellemex.KeyAnyValueArray(_Provider, _Path + _Resolver + "properties"); } }
-		}
-	}
 	
 	public class LicenseAssignmentManagerArray : PropertyContainer { 
 		public LicenseAssignmentManagerArray(System.Type pt, string pp) : base(pt, pp) { }
@@ -116,7 +8,7 @@ namespace TalviZo.MetaTypes.Wellemex {
 		/// the element selector is attached to the array path itself. The key is cast to
 		/// ManagedObject before QK is called.
 		/// </summary>
-		public TalviZo.MetaTypes.Wellemex.LicenseAssignmentManager this[global::Wellemex.LicenseAssignmentManager key] { get { return new LicenseAssignmentManager(_Provider, _Path + PropertyContainer.QK((VirtualInfrastructure.ManagedObject)key)); } }
+		public VmomiSupport.MetaTypes.Vmomi.LicenseAssignmentManager this[global::Vmomi.LicenseAssignmentManager key] { get { return new LicenseAssignmentManager(_Provider, _Path + PropertyContainer.QK((VirtualInfrastructure.ManagedObject)key)); } }
 		/// <summary>
 		/// No value type is passed here, unlike the typed property paths, so this path carries only
 		/// its name.
@@ -124,8 +16,8 @@ namespace TalviZo.MetaTypes.Wellemex {
 		public VirtualInfrastructure.PropertyPath Length { get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "length"); } }
 	}
 	
-	public class ManagedEntity : TalviZo.MetaTypes.Wellemex.ExtensibleManagedObject { 
-		new private static System.Type MirroredType = typeof(global::Wellemex.ManagedEntity);
+	public class ManagedEntity : VmomiSupport.MetaTypes.Vmomi.ExtensibleManagedObject { 
+		new private static System.Type MirroredType = typeof(global::Vmomi.ManagedEntity);
 		public ManagedEntity(System.Type pt, string pp) : base(pt, pp) { }
 		override protected System.Type GetMyType() { return MirroredType; }
 		public static ManagedEntity PropertyPath { get { return new ManagedEntity(MirroredType, ""); } }
@@ -213,15 +105,15 @@ namespace TalviZo.MetaTypes.Wellemex {
 		/// <summary>
 		/// OverallStatus and ConfigStatus share the same status enum as their value type.
 		/// </summary>
-		public VirtualInfrastructure.PropertyPath OverallStatus { get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "overallStatus", typeof(global::Wellemex.ManagedEntity.Status)); } }
-		public VirtualInfrastructure.PropertyPath ConfigStatus { get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "configStatus", typeof(global::Wellemex.ManagedEntity.Status)); } }
-		public TalviZo.MetaTypes.Wellemex.Event.EventArray ConfigIssue {  get { return new TalviZo.MetaTypes.Wellemex.Event.EventArray(_Provider, _Path + _Resolver + "configIssue"); } }
+		public VirtualInfrastructure.PropertyPath OverallStatus { get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "overallStatus", typeof(global::Vmomi.ManagedEntity.Status)); } }
+		public VirtualInfrastructure.PropertyPath ConfigStatus { get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "configStatus", typeof(global::Vmomi.ManagedEntity.Status)); } }
+		public VmomiSupport.MetaTypes.Vmomi.Event.EventArray ConfigIssue {  get { return new VmomiSupport.MetaTypes.Vmomi.Event.EventArray(_Provider, _Path + _Resolver + "configIssue"); } }
 		public IntArray EffectiveRole { get { return new IntArray(_Provider, _Path + _Resolver + "effectiveRole"); } }
 		/// <summary>
 		/// Typed with the permission array type itself rather than a chainable array descriptor, so
 		/// this path cannot be indexed further.
 		/// </summary>
-		public VirtualInfrastructure.PropertyPath Permission { get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "permission", typeof(global::Wellemex.AuthorizationManager.PermissionArray)); } }
+		public VirtualInfrastructure.PropertyPath Permission { get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "permission", typeof(global::Vmomi.AuthorizationManager.PermissionArray)); } }
 		public VirtualInfrastructure.PropertyPath Name { get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "name", typeof(string)); } }
 		/// <summary>
 		/// Typed as a MethodNameArray, which matches the kind of value stored in the static method
@@ -229,8 +121,8 @@ namespace TalviZo.MetaTypes.Wellemex {
 		/// </summary>
 		public VirtualInfrastructure.PropertyPath DisabledMethod { get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "disabledMethod", typeof(VirtualInfrastructure.MethodNameArray)); } }
 		public TaskArray RecentTask {  get { return new TaskArray(_Provider, _Path + _Resolver + "recentTask"); } }
-		public TalviZo.MetaTypes.Wellemex.Alarm.AlarmStateArray DeclaredAlarmState { get { return new TalviZo.MetaTypes.Wellemex.Alarm.AlarmStateArray(_Provider, _Path + _Resolver + "declaredAlarmState"); } }
-		public TalviZo.MetaTypes.Wellemex.Alarm.AlarmStateArray TriggeredAlarmState { get { return new TalviZo.MetaTypes.Wellemex.Alarm.AlarmStateArray(_Provider, _Path + _Resolver + "triggeredAlarmState"); } }
+		public VmomiSupport.MetaTypes.Vmomi.Alarm.AlarmStateArray DeclaredAlarmState { get { return new VmomiSupport.MetaTypes.Vmomi.Alarm.AlarmStateArray(_Provider, _Path + _Resolver + "declaredAlarmState"); } }
+		public VmomiSupport.MetaTypes.Vmomi.Alarm.AlarmStateArray TriggeredAlarmState { get { return new VmomiSupport.MetaTypes.Vmomi.Alarm.AlarmStateArray(_Provider, _Path + _Resolver + "triggeredAlarmState"); } }
 		/// <summary>
 		/// Nullable bool: this path allows for the value being absent, not only true or false.
 		/// </summary>
@@ -244,16 +136,16 @@ namespace TalviZo.MetaTypes.Wellemex {
 		/// The element path follows the same pattern as the other array descriptors: the array path
 		/// followed directly by the QK text for the key.
 		/// </summary>
-		public TalviZo.MetaTypes.Wellemex.ManagedEntity this[global::Wellemex.ManagedEntity key] { get { return new ManagedEntity(_Provider, _Path + PropertyContainer.QK((VirtualInfrastructure.ManagedObject)key)); } }
+		public VmomiSupport.MetaTypes.Vmomi.ManagedEntity this[global::Vmomi.ManagedEntity key] { get { return new ManagedEntity(_Provider, _Path + PropertyContainer.QK((VirtualInfrastructure.ManagedObject)key)); } }
 		public VirtualInfrastructure.PropertyPath Length { get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "length"); } }
 	}
 	
-	public class Network : TalviZo.MetaTypes.Wellemex.ManagedEntity { 
+	public class Network : VmomiSupport.MetaTypes.Vmomi.ManagedEntity { 
 		/// <summary>
 		/// Hides ManagedEntity's MirroredType so that the method lookups in this class run against
 		/// the network type.
 		/// </summary>
-		new private static System.Type MirroredType = typeof(global::Wellemex.Network);
+		new private static System.Type MirroredType = typeof(global::Vmomi.Network);
 		public Network(System.Type pt, string pp) : base(pt, pp) { }
 		override protected System.Type GetMyType() { return MirroredType; }
 		public static Network PropertyPath { get { return new Network(MirroredType, ""); } }
@@ -356,12 +248,12 @@ namespace TalviZo.MetaTypes.Wellemex {
 		/// <summary>
 		/// (Summary) {The NetworkSummary object type contains overview information about a Network.}
 		/// </summary>
-		public class Summary : TalviZo.MetaTypes.Wellemex.DynamicData { 
+		public class Summary : VmomiSupport.MetaTypes.Vmomi.DynamicData { 
 			/// <summary>
 			/// Hides the outer MirroredType so that this nested summary resolves to the summary
 			/// type rather than the network type.
 			/// </summary>
-			new private static System.Type MirroredType = typeof(global::Wellemex.Network.Summary);
+			new private static System.Type MirroredType = typeof(global::Vmomi.Network.Summary);
 			public Summary(System.Type pt, string pp) : base(pt, pp) { }
 			override protected System.Type GetMyType() { return MirroredType; }
 			public static Summary PropertyPath { get { return new Summary(MirroredType, ""); } }
@@ -389,7 +281,7 @@ namespace TalviZo.MetaTypes.Wellemex {
 	
 	public class NetworkArray : PropertyContainer { 
 		public NetworkArray(System.Type pt, string pp) : base(pt, pp) { }
-		public TalviZo.MetaTypes.Wellemex.Network this[global::Wellemex.Network key] { get { return new Network(_Provider, _Path + PropertyContainer.QK((VirtualInfrastructure.ManagedObject)key)); } }
+		public VmomiSupport.MetaTypes.Vmomi.Network this[global::Vmomi.Network key] { get { return new Network(_Provider, _Path + PropertyContainer.QK((VirtualInfrastructure.ManagedObject)key)); } }
 		public VirtualInfrastructure.PropertyPath Length { get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "length"); } }
 	}
 	
@@ -398,7 +290,7 @@ namespace TalviZo.MetaTypes.Wellemex {
 		/// Hides the UserSearchResult mirrored type, so that GetMyType reports the POSIX result
 		/// type for paths built from this class.
 		/// </summary>
-		new private static System.Type MirroredType = typeof(global::Wellemex.PosixUserSearchResult);
+		new private static System.Type MirroredType = typeof(global::Vmomi.PosixUserSearchResult);
 		public PosixUserSearchResult(System.Type pt, string pp) : base(pt, pp) { }
 		override protected System.Type GetMyType() { return MirroredType; }
 		public static PosixUserSearchResult PropertyPath { get { return new PosixUserSearchResult(MirroredType, ""); } }

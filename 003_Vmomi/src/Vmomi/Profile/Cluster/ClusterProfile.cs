@@ -17,7 +17,7 @@ public class ClusterProfile : Profile {
       Object[] c = {
          config
       };
-      InvokeMethod(MetaTypes.Vmomi.Profile.Cluster.ClusterProfile.Update, c);
+      InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Profile.Cluster.ClusterProfile.Update, c);
    }
    /// <summary>
    /// Asynchronous form: returns at once and reports the outcome through the handler.
@@ -27,7 +27,7 @@ public class ClusterProfile : Profile {
       Object[] c = {
          config
       };
-      return InvokeMethod(h, MetaTypes.Vmomi.Profile.Cluster.ClusterProfile.Update, c);
+      return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Profile.Cluster.ClusterProfile.Update, c);
    }
    /// <summary>
    /// Not publicly constructible; instances come from the runtime as references to server objects.

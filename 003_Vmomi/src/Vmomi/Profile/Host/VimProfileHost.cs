@@ -31,7 +31,7 @@ namespace Vmomi.Profile.Host {
 			// Reads the referenceHost property through its property path. The property is
 			// optional, so the value may be null when no reference host is associated.
 			var retVal = InvokePropertyGet(
-			    MetaTypes.Vmomi.Profile.Host.HostProfile.PropertyPath.ReferenceHost); 
+			    VmomiSupport.MetaTypes.Vmomi.Profile.Host.HostProfile.PropertyPath.ReferenceHost); 
 			// Casting null to a reference type yields null, so an unset reference host comes back
 			// as null rather than throwing.
 			return (HostSystem) retVal;
@@ -52,7 +52,7 @@ namespace Vmomi.Profile.Host {
 			// The asynchronous form returns at once, and the host is delivered later to h. The
 			// returned invocation is the only handle for tracking or cancelling the request.
 			return InvokePropertyGet( 
-			    h, MetaTypes.Vmomi.Profile.Host.HostProfile.PropertyPath.ReferenceHost);
+			    h, VmomiSupport.MetaTypes.Vmomi.Profile.Host.HostProfile.PropertyPath.ReferenceHost);
 		}
 		
 	  /// <summary>
@@ -109,7 +109,7 @@ namespace Vmomi.Profile.Host {
 		  // The single slot is sent even when host is null, because a null reference host asks the
 		  // server to look the host up itself rather than being rejected here.
 		  var p = new object[] { host };
-		  InvokeMethod(MetaTypes.Vmomi.Profile.Host.HostProfile.UpdateReferenceHost, p);
+		  InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Profile.Host.HostProfile.UpdateReferenceHost, p);
 			return;
 		}
 		
@@ -171,7 +171,7 @@ namespace Vmomi.Profile.Host {
 		  // Null host keeps its slot, as in the synchronous overload, so the server performs the
 		  // lookup.
 		  var p = new object[] { host };
-		  return InvokeMethod(h, MetaTypes.Vmomi.Profile.Host.HostProfile.UpdateReferenceHost, p);
+		  return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Profile.Host.HostProfile.UpdateReferenceHost, p);
 		}
 		
 	  /// <summary>
@@ -236,7 +236,7 @@ namespace Vmomi.Profile.Host {
 		  // Any ConfigSpec subtype, such as CompleteConfigSpec or HostBasedConfigSpec, can be
 		  // supplied here.
 		  var p = new object[] { config };
-		  InvokeMethod(MetaTypes.Vmomi.Profile.Host.HostProfile.Update, p);
+		  InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Profile.Host.HostProfile.Update, p);
 			return;
 		}
 		
@@ -304,7 +304,7 @@ namespace Vmomi.Profile.Host {
 		  // Same single-slot layout as the synchronous Update. The outcome and any fault arrive
 		  // through h, not from this call.
 		  var p = new object[] { config };
-		  return InvokeMethod(h, MetaTypes.Vmomi.Profile.Host.HostProfile.Update, p);
+		  return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Profile.Host.HostProfile.Update, p);
 		}
 		
 	  /// <summary>
@@ -360,7 +360,7 @@ namespace Vmomi.Profile.Host {
 		  // The untyped result is cast to ExecuteResult. A reply of another type would raise
 		  // InvalidCastException here instead of returning a wrong object.
 		  var retVal = InvokeMethod(
-		    MetaTypes.Vmomi.Profile.Host.HostProfile.Execute, p); 
+		    VmomiSupport.MetaTypes.Vmomi.Profile.Host.HostProfile.Execute, p); 
 			return (ExecuteResult) retVal;
 		}
 		
@@ -415,7 +415,7 @@ namespace Vmomi.Profile.Host {
 		  // Same slot order as the synchronous Execute, host then deferredParam, with null kept in
 		  // place when the option is omitted.
 		  var p = new object[] { host, deferredParam };
-		  return InvokeMethod(h, MetaTypes.Vmomi.Profile.Host.HostProfile.Execute, p);
+		  return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Profile.Host.HostProfile.Execute, p);
 		}
 		
 		/// <summary>
@@ -454,7 +454,7 @@ namespace Vmomi.Profile.Host {
 	  /// </summary>
 			[OptionalAttribute]
 			[FilteredAsAttribute("applyProfile")]
-			public Vmomi.Profile.HostApplyProfile ApplyProfile {
+			public global::Vmomi.Profile.Host.HostApplyProfile ApplyProfile {
 				get {
 					return mApplyProfile;
 				}
@@ -710,7 +710,7 @@ namespace Vmomi.Profile.Host {
 	  /// </summary>
 			[FilteredAsAttribute("applyProfile")]
 			[OptionalAttribute]
-			public Vmomi.Profile.HostApplyProfile ApplyProfile {
+			public global::Vmomi.Profile.Host.HostApplyProfile ApplyProfile {
 				get {
 					return mApplyProfile;
 				}

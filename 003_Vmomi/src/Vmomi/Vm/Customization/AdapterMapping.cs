@@ -1,5 +1,5 @@
 using System;
-using Vmomi.VirtualInfrastructure;
+using VirtualInfrastructure;
 
 namespace Vmomi.Vm.Customization
 {
@@ -41,7 +41,7 @@ namespace Vmomi.Vm.Customization
    /// Typed list wrapper; reads cast to AdapterMapping and throw on a foreign element.
    /// </summary>
    [Serializable]
-   public class AdapterMappingArray : ArrayObject
+   public class AdapterMappingArray : VirtualInfrastructure.ArrayObject
    {
       public AdapterMappingArray() : base() {}
       public AdapterMappingArray(int capacity) : base(capacity) {}

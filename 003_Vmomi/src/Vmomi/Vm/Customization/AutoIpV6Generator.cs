@@ -1,5 +1,5 @@
 using System;
-using Vmomi.VirtualInfrastructure;
+using VirtualInfrastructure;
 
 namespace Vmomi.Vm.Customization
 {
@@ -24,7 +24,7 @@ namespace Vmomi.Vm.Customization
    /// Typed list wrapper; the indexer casts to AutoIpV6Generator and throws on a foreign element.
    /// </summary>
    [Serializable]
-   public class AutoIpV6GeneratorArray : ArrayObject
+   public class AutoIpV6GeneratorArray : VirtualInfrastructure.ArrayObject
    {
       public AutoIpV6GeneratorArray() : base() {}
       public AutoIpV6GeneratorArray(int capacity) : base(capacity) {}

@@ -1,5 +1,5 @@
 using System;
-using Vmomi.VirtualInfrastructure;
+using VirtualInfrastructure;
 
 namespace Vmomi.Vm.Customization
 {
@@ -30,7 +30,7 @@ namespace Vmomi.Vm.Customization
    /// Typed list wrapper; reads cast to CustomIpV6Generator and throw on a foreign element.
    /// </summary>
    [Serializable]
-   public class CustomIpV6GeneratorArray : ArrayObject
+   public class CustomIpV6GeneratorArray : VirtualInfrastructure.ArrayObject
    {
       public CustomIpV6GeneratorArray() : base() {}
       public CustomIpV6GeneratorArray(int capacity) : base(capacity) {}

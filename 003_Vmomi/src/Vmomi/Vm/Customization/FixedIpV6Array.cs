@@ -1,5 +1,5 @@
 using System;
-using Vmomi.VirtualInfrastructure;
+using VirtualInfrastructure;
 
 namespace Vmomi.Vm.Customization
 {
@@ -8,7 +8,7 @@ namespace Vmomi.Vm.Customization
    /// any other type throws InvalidCastException on read.
    /// </summary>
    [Serializable]
-   public class FixedIpV6Array : ArrayObject
+   public class FixedIpV6Array : VirtualInfrastructure.ArrayObject
    {
       public FixedIpV6Array() : base() {}
       public FixedIpV6Array(int capacity) : base(capacity) {}

@@ -1,5 +1,5 @@
 using System;
-using Vmomi.VirtualInfrastructure;
+using VirtualInfrastructure;
 
 namespace Vmomi.Vm.Customization
 {
@@ -24,7 +24,7 @@ namespace Vmomi.Vm.Customization
    /// InvalidCastException.
    /// </summary>
    [Serializable]
-   public class UnknownIpV6GeneratorArray : ArrayObject
+   public class UnknownIpV6GeneratorArray : VirtualInfrastructure.ArrayObject
    {
       public UnknownIpV6GeneratorArray() : base() {}
       public UnknownIpV6GeneratorArray(int capacity) : base(capacity) {}

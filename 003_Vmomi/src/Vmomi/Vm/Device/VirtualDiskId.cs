@@ -3,7 +3,6 @@ namespace Vmomi.Vm.Device
     using System;
     using Vmomi;
     using VirtualInfrastructure;
-    using VI.Utils;
 
 
     /// <summary>

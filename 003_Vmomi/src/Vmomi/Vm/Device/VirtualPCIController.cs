@@ -181,6 +181,9 @@ namespace Vmomi.Vm.Device
             get { return mNumParaVirtualSCSIControllers; }
             set { mNumParaVirtualSCSIControllers = value; }
         }
+       protected global::Vmomi.Option.IntOption mNumSATAControllers;
+       [FilteredAs("numSATAControllers")]
+       public global::Vmomi.Option.IntOption NumSATAControllers { get { return mNumSATAControllers; } set { mNumSATAControllers = value; } }
     }
     
     /// <summary>

@@ -2,7 +2,6 @@
 namespace Vmomi.Vm.Device {
     using System;
     using System.Collections;
-    using VimVersions;
     using VirtualInfrastructure;
     
     /// <summary>

@@ -18,7 +18,7 @@ namespace Vmomi.Vm.Guest
     [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version10")]
     public class AliasManager : VirtualInfrastructure.ManagedObject
     {
-        public void AddAlias([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.GuestOperations.ModifyAliases")] Vmomi.Vm.VirtualMachine vm, Vmomi.Vm.Guest.GuestAuthentication auth, System.String username, System.Boolean mapCert, System.String base64Cert, Vmomi.Vm.Guest.AliasManager.GuestAuthAliasInfo aliasInfo)
+        public void AddAlias([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.GuestOperations.ModifyAliases")] global::Vmomi.VirtualMachine vm, Vmomi.Vm.Guest.GuestAuthentication auth, System.String username, System.Boolean mapCert, System.String base64Cert, Vmomi.Vm.Guest.AliasManager.GuestAuthAliasInfo aliasInfo)
         {
             object[] args = new object[] {vm, auth, username, mapCert, base64Cert, aliasInfo};
             this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Vm.Guest.AliasManager.AddAlias, args);
@@ -35,7 +35,7 @@ namespace Vmomi.Vm.Guest
         /// <param name="base64Cert">base64 encoded PEM data describing the certificate of the user.</param>
         /// <param name="aliasInfo">Specification of the account authentication.</param>
         [VirtualInfrastructure.AsyncAttribute()]
-        public VirtualInfrastructure.MethodInvocation AddAlias([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.GuestOperations.ModifyAliases")] Vmomi.Vm.VirtualMachine vm, Vmomi.Vm.Guest.GuestAuthentication auth, System.String username, System.Boolean mapCert, System.String base64Cert, Vmomi.Vm.Guest.AliasManager.GuestAuthAliasInfo aliasInfo, VirtualInfrastructure.MethodInvocationReturnHandler h)
+        public VirtualInfrastructure.MethodInvocation AddAlias([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.GuestOperations.ModifyAliases")] global::Vmomi.VirtualMachine vm, Vmomi.Vm.Guest.GuestAuthentication auth, System.String username, System.Boolean mapCert, System.String base64Cert, Vmomi.Vm.Guest.AliasManager.GuestAuthAliasInfo aliasInfo, VirtualInfrastructure.MethodInvocationReturnHandler h)
         {
             object[] args = new object[] {vm, auth, username, mapCert, base64Cert, aliasInfo};
             return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.Guest.AliasManager.AddAlias, args);
@@ -49,7 +49,7 @@ namespace Vmomi.Vm.Guest
         /// <param name="username">Guest account name for which to remove authentication mapping.</param>
         /// <param name="base64Cert">base64 encoded PEM data describing the certificate of the user or unspecified. If left unset, the subject must be provided.</param>
         /// <param name="subject">Specifies the subject of the user. If base64Cert is set, this param is ignored.</param>
-        public void RemoveAlias([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.GuestOperations.ModifyAliases")] Vmomi.Vm.VirtualMachine vm, Vmomi.Vm.Guest.GuestAuthentication auth, System.String username, System.String base64Cert, Vmomi.Vm.Guest.AliasManager.GuestAuthSubject subject)
+        public void RemoveAlias([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.GuestOperations.ModifyAliases")] global::Vmomi.VirtualMachine vm, Vmomi.Vm.Guest.GuestAuthentication auth, System.String username, System.String base64Cert, Vmomi.Vm.Guest.AliasManager.GuestAuthSubject subject)
         {
             object[] args = new object[] {vm, auth, username, base64Cert, subject};
             this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Vm.Guest.AliasManager.RemoveAlias, args);
@@ -65,7 +65,7 @@ namespace Vmomi.Vm.Guest
         /// <param name="base64Cert">base64 encoded PEM data describing the certificate of the user or unspecified. If left unset, the subject must be provided.</param>
         /// <param name="subject">Specifies the subject of the user. If base64Cert is set, this param is ignored.</param>
         [VirtualInfrastructure.AsyncAttribute()]
-        public VirtualInfrastructure.MethodInvocation RemoveAlias([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.GuestOperations.ModifyAliases")] Vmomi.Vm.VirtualMachine vm, Vmomi.Vm.Guest.GuestAuthentication auth, System.String username, System.String base64Cert, Vmomi.Vm.Guest.AliasManager.GuestAuthSubject subject, VirtualInfrastructure.MethodInvocationReturnHandler h)
+        public VirtualInfrastructure.MethodInvocation RemoveAlias([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.GuestOperations.ModifyAliases")] global::Vmomi.VirtualMachine vm, Vmomi.Vm.Guest.GuestAuthentication auth, System.String username, System.String base64Cert, Vmomi.Vm.Guest.AliasManager.GuestAuthSubject subject, VirtualInfrastructure.MethodInvocationReturnHandler h)
         {
             object[] args = new object[] {vm, auth, username, base64Cert, subject};
             return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.Guest.AliasManager.RemoveAlias, args);
@@ -78,7 +78,7 @@ namespace Vmomi.Vm.Guest
         /// <param name="auth">Guest authentication data.</param>
         /// <param name="username">Guest account name for which to remove authentication mapping.</param>
         /// <param name="base64Cert">base64 encoded PEM data describing the certificate of the user.</param>
-        public void RemoveAliasByCert([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.GuestOperations.ModifyAliases")] Vmomi.Vm.VirtualMachine vm, Vmomi.Vm.Guest.GuestAuthentication auth, System.String username, System.String base64Cert)
+        public void RemoveAliasByCert([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.GuestOperations.ModifyAliases")] global::Vmomi.VirtualMachine vm, Vmomi.Vm.Guest.GuestAuthentication auth, System.String username, System.String base64Cert)
         {
             object[] args = new object[] {vm, auth, username, base64Cert};
             this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Vm.Guest.AliasManager.RemoveAliasByCert, args);
@@ -93,7 +93,7 @@ namespace Vmomi.Vm.Guest
         /// <param name="username">Guest account name for which to remove authentication mapping.</param>
         /// <param name="base64Cert">base64 encoded PEM data describing the certificate of the user.</param>
         [VirtualInfrastructure.AsyncAttribute()]
-        public VirtualInfrastructure.MethodInvocation RemoveAliasByCert([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.GuestOperations.ModifyAliases")] Vmomi.Vm.VirtualMachine vm, Vmomi.Vm.Guest.GuestAuthentication auth, System.String username, System.String base64Cert, VirtualInfrastructure.MethodInvocationReturnHandler h)
+        public VirtualInfrastructure.MethodInvocation RemoveAliasByCert([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.GuestOperations.ModifyAliases")] global::Vmomi.VirtualMachine vm, Vmomi.Vm.Guest.GuestAuthentication auth, System.String username, System.String base64Cert, VirtualInfrastructure.MethodInvocationReturnHandler h)
         {
             object[] args = new object[] {vm, auth, username, base64Cert};
             return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.Guest.AliasManager.RemoveAliasByCert, args);
@@ -105,7 +105,7 @@ namespace Vmomi.Vm.Guest
         /// <param name="vm"></param>
         /// <param name="auth">Guest authentication data.</param>
         /// <param name="username">Guest account name for which to query the authentication mapping. If unset, the result will include alias mappings for all users.</param>
-        public AliasManager.GuestAliasesArray ListAliases([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.GuestOperations.QueryAliases")] Vmomi.Vm.VirtualMachine vm, Vmomi.Vm.Guest.GuestAuthentication auth, System.String username)
+        public AliasManager.GuestAliasesArray ListAliases([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.GuestOperations.QueryAliases")] global::Vmomi.VirtualMachine vm, Vmomi.Vm.Guest.GuestAuthentication auth, System.String username)
         {
             object[] args = new object[] {vm, auth, username};
             object ret = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Vm.Guest.AliasManager.ListAliases, args);
@@ -120,7 +120,7 @@ namespace Vmomi.Vm.Guest
         /// <param name="auth">Guest authentication data.</param>
         /// <param name="username">Guest account name for which to query the authentication mapping. If unset, the result will include alias mappings for all users.</param>
         [VirtualInfrastructure.AsyncAttribute()]
-        public VirtualInfrastructure.MethodInvocation ListAliases([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.GuestOperations.QueryAliases")] Vmomi.Vm.VirtualMachine vm, Vmomi.Vm.Guest.GuestAuthentication auth, System.String username, VirtualInfrastructure.MethodInvocationReturnHandler h)
+        public VirtualInfrastructure.MethodInvocation ListAliases([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.GuestOperations.QueryAliases")] global::Vmomi.VirtualMachine vm, Vmomi.Vm.Guest.GuestAuthentication auth, System.String username, VirtualInfrastructure.MethodInvocationReturnHandler h)
         {
             object[] args = new object[] {vm, auth, username};
             return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.Guest.AliasManager.ListAliases, args);
@@ -131,7 +131,7 @@ namespace Vmomi.Vm.Guest
         /// </remarks>
         /// <param name="vm"></param>
         /// <param name="auth">Guest authentication data.</param>
-        public AliasManager.GuestMappedAliasesArray ListMappedAliases([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.GuestOperations.QueryAliases")] Vmomi.Vm.VirtualMachine vm, Vmomi.Vm.Guest.GuestAuthentication auth)
+        public AliasManager.GuestMappedAliasesArray ListMappedAliases([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.GuestOperations.QueryAliases")] global::Vmomi.VirtualMachine vm, Vmomi.Vm.Guest.GuestAuthentication auth)
         {
             object[] args = new object[] {vm, auth};
             object ret = this.InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Vm.Guest.AliasManager.ListMappedAliases, args);
@@ -145,7 +145,7 @@ namespace Vmomi.Vm.Guest
         /// <param name="vm"></param>
         /// <param name="auth">Guest authentication data.</param>
         [VirtualInfrastructure.AsyncAttribute()]
-        public VirtualInfrastructure.MethodInvocation ListMappedAliases([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.GuestOperations.QueryAliases")] Vmomi.Vm.VirtualMachine vm, Vmomi.Vm.Guest.GuestAuthentication auth, VirtualInfrastructure.MethodInvocationReturnHandler h)
+        public VirtualInfrastructure.MethodInvocation ListMappedAliases([VirtualInfrastructure.RequiresPrivilegeAttribute("VirtualMachine.GuestOperations.QueryAliases")] global::Vmomi.VirtualMachine vm, Vmomi.Vm.Guest.GuestAuthentication auth, VirtualInfrastructure.MethodInvocationReturnHandler h)
         {
             object[] args = new object[] {vm, auth};
             return this.InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.Guest.AliasManager.ListMappedAliases, args);
@@ -164,7 +164,7 @@ namespace Vmomi.Vm.Guest
         /// </remarks>
         [System.SerializableAttribute()]
         [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version10")]
-        public class GuestAuthSubject : VirtualInfrastructure.DynamicData
+        public class GuestAuthSubject : Vmomi.DynamicData
         {
             /// <remarks>
             /// This method is intended for internal use only.
@@ -447,7 +447,7 @@ namespace Vmomi.Vm.Guest
         /// </remarks>
         [System.SerializableAttribute()]
         [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version10")]
-        public class GuestAuthAliasInfo : VirtualInfrastructure.DynamicData
+        public class GuestAuthAliasInfo : Vmomi.DynamicData
         {
             /// <remarks>
             /// This method is intended for internal use only.
@@ -568,7 +568,7 @@ namespace Vmomi.Vm.Guest
         /// </remarks>
         [System.SerializableAttribute()]
         [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version10")]
-        public class GuestAliases : VirtualInfrastructure.DynamicData
+        public class GuestAliases : Vmomi.DynamicData
         {
             /// <remarks>
             /// This method is intended for internal use only.
@@ -689,7 +689,7 @@ namespace Vmomi.Vm.Guest
         /// </remarks>
         [System.SerializableAttribute()]
         [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version10")]
-        public class GuestMappedAliases : VirtualInfrastructure.DynamicData
+        public class GuestMappedAliases : Vmomi.DynamicData
         {
             /// <remarks>
             /// This method is intended for internal use only.

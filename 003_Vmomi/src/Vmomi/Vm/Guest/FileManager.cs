@@ -36,7 +36,7 @@ namespace Vmomi.Vm.Guest {
          // The array carries no parameter names, so its order must stay the same as the method's
          // parameter list; reordering it would send each value as a different parameter.
          object[] c = new object[] { vm, auth, directoryPath, createParentDirectories };
-         InvokeMethod(MetaTypes.Vmomi.Vm.Guest.FileManager.MakeDirectory, c);
+         InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Vm.Guest.FileManager.MakeDirectory, c);
       }
 #pragma warning disable 1591
       #region Async methods
@@ -63,7 +63,7 @@ namespace Vmomi.Vm.Guest {
          object[] c = new object[] { vm, auth, directoryPath, createParentDirectories } ;
          // Returns at once with the pending invocation; the result or failure reaches the handler
          // instead of being returned here.
-         return InvokeMethod(h, MetaTypes.Vmomi.Vm.Guest.FileManager.MakeDirectory, c);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.Guest.FileManager.MakeDirectory, c);
       }
 #pragma warning disable 1591
       #endregion
@@ -84,7 +84,7 @@ namespace Vmomi.Vm.Guest {
 #pragma warning restore 1591
       public  void DeleteFile([RequiresPrivilege("VirtualMachine.GuestOperations.Modify")] VirtualMachine vm, GuestAuthentication auth, string filePath) {
          object[] c = new object[] { vm, auth, filePath };
-         InvokeMethod(MetaTypes.Vmomi.Vm.Guest.FileManager.DeleteFile, c);
+         InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Vm.Guest.FileManager.DeleteFile, c);
       }
 #pragma warning disable 1591
       #region Async methods
@@ -104,7 +104,7 @@ namespace Vmomi.Vm.Guest {
       /// </param>
       public  MethodInvocation DeleteFile([RequiresPrivilege("VirtualMachine.GuestOperations.Modify")] VirtualMachine vm, GuestAuthentication auth, string filePath, MethodInvocationReturnHandler h) {
          object[] c = new object[] { vm, auth, filePath } ;
-         return InvokeMethod(h, MetaTypes.Vmomi.Vm.Guest.FileManager.DeleteFile, c);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.Guest.FileManager.DeleteFile, c);
       }
 #pragma warning disable 1591
       #endregion
@@ -128,7 +128,7 @@ namespace Vmomi.Vm.Guest {
 #pragma warning restore 1591
       public  void DeleteDirectory([RequiresPrivilege("VirtualMachine.GuestOperations.Modify")] VirtualMachine vm, GuestAuthentication auth, string directoryPath, bool recursive) {
          object[] c = new object[] { vm, auth, directoryPath, recursive };
-         InvokeMethod(MetaTypes.Vmomi.Vm.Guest.FileManager.DeleteDirectory, c);
+         InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Vm.Guest.FileManager.DeleteDirectory, c);
       }
 #pragma warning disable 1591
       #region Async methods
@@ -151,7 +151,7 @@ namespace Vmomi.Vm.Guest {
       /// </param>
       public  MethodInvocation DeleteDirectory([RequiresPrivilege("VirtualMachine.GuestOperations.Modify")] VirtualMachine vm, GuestAuthentication auth, string directoryPath, bool recursive, MethodInvocationReturnHandler h) {
          object[] c = new object[] { vm, auth, directoryPath, recursive } ;
-         return InvokeMethod(h, MetaTypes.Vmomi.Vm.Guest.FileManager.DeleteDirectory, c);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.Guest.FileManager.DeleteDirectory, c);
       }
 #pragma warning disable 1591
       #endregion
@@ -175,7 +175,7 @@ namespace Vmomi.Vm.Guest {
 #pragma warning restore 1591
       public  void MoveDirectory([RequiresPrivilege("VirtualMachine.GuestOperations.Modify")] VirtualMachine vm, GuestAuthentication auth, string srcDirectoryPath, string dstDirectoryPath) {
          object[] c = new object[] { vm, auth, srcDirectoryPath, dstDirectoryPath };
-         InvokeMethod(MetaTypes.Vmomi.Vm.Guest.FileManager.MoveDirectory, c);
+         InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Vm.Guest.FileManager.MoveDirectory, c);
       }
 #pragma warning disable 1591
       #region Async methods
@@ -198,7 +198,7 @@ namespace Vmomi.Vm.Guest {
       /// </param>
       public  MethodInvocation MoveDirectory([RequiresPrivilege("VirtualMachine.GuestOperations.Modify")] VirtualMachine vm, GuestAuthentication auth, string srcDirectoryPath, string dstDirectoryPath, MethodInvocationReturnHandler h) {
          object[] c = new object[] { vm, auth, srcDirectoryPath, dstDirectoryPath } ;
-         return InvokeMethod(h, MetaTypes.Vmomi.Vm.Guest.FileManager.MoveDirectory, c);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.Guest.FileManager.MoveDirectory, c);
       }
 #pragma warning disable 1591
       #endregion
@@ -225,7 +225,7 @@ namespace Vmomi.Vm.Guest {
 #pragma warning restore 1591
       public  void MoveFile([RequiresPrivilege("VirtualMachine.GuestOperations.Modify")] VirtualMachine vm, GuestAuthentication auth, string srcFilePath, string dstFilePath, bool overwrite) {
          object[] c = new object[] { vm, auth, srcFilePath, dstFilePath, overwrite };
-         InvokeMethod(MetaTypes.Vmomi.Vm.Guest.FileManager.MoveFile, c);
+         InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Vm.Guest.FileManager.MoveFile, c);
       }
 #pragma warning disable 1591
       #region Async methods
@@ -251,7 +251,7 @@ namespace Vmomi.Vm.Guest {
       /// </param>
       public  MethodInvocation MoveFile([RequiresPrivilege("VirtualMachine.GuestOperations.Modify")] VirtualMachine vm, GuestAuthentication auth, string srcFilePath, string dstFilePath, bool overwrite, MethodInvocationReturnHandler h) {
          object[] c = new object[] { vm, auth, srcFilePath, dstFilePath, overwrite } ;
-         return InvokeMethod(h, MetaTypes.Vmomi.Vm.Guest.FileManager.MoveFile, c);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.Guest.FileManager.MoveFile, c);
       }
 #pragma warning disable 1591
       #endregion
@@ -285,7 +285,7 @@ namespace Vmomi.Vm.Guest {
          // The optional path is kept in its slot even when null, so the later positions do not
          // shift; a null path leaves the choice of directory to the guest's temporary location.
          object[] c = new object[] { vm, auth, prefix, suffix, directoryPath };
-         object result = InvokeMethod(MetaTypes.Vmomi.Vm.Guest.FileManager.CreateTemporaryFile, c);
+         object result = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Vm.Guest.FileManager.CreateTemporaryFile, c);
          // The cast throws InvalidCastException if the reply is not a string; a null reply comes
          // back as null.
          return (string)result;
@@ -316,7 +316,7 @@ namespace Vmomi.Vm.Guest {
       /// </param>
       public  MethodInvocation CreateTemporaryFile([RequiresPrivilege("VirtualMachine.GuestOperations.Modify")] VirtualMachine vm, GuestAuthentication auth, string prefix, string suffix, [Optional] string directoryPath, MethodInvocationReturnHandler h) {
          object[] c = new object[] { vm, auth, prefix, suffix, directoryPath } ;
-         return InvokeMethod(h, MetaTypes.Vmomi.Vm.Guest.FileManager.CreateTemporaryFile, c);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.Guest.FileManager.CreateTemporaryFile, c);
       }
 #pragma warning disable 1591
       #endregion
@@ -348,7 +348,7 @@ namespace Vmomi.Vm.Guest {
 #pragma warning restore 1591
       public  string CreateTemporaryDirectory([RequiresPrivilege("VirtualMachine.GuestOperations.Modify")] VirtualMachine vm, GuestAuthentication auth, string prefix, string suffix, [Optional] string directoryPath) {
          object[] c = new object[] { vm, auth, prefix, suffix, directoryPath };
-         object result = InvokeMethod(MetaTypes.Vmomi.Vm.Guest.FileManager.CreateTemporaryDirectory, c);
+         object result = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Vm.Guest.FileManager.CreateTemporaryDirectory, c);
          // The cast throws InvalidCastException if the reply is not a string; a null reply comes
          // back as null.
          return (string)result;
@@ -379,7 +379,7 @@ namespace Vmomi.Vm.Guest {
       /// </param>
       public  MethodInvocation CreateTemporaryDirectory([RequiresPrivilege("VirtualMachine.GuestOperations.Modify")] VirtualMachine vm, GuestAuthentication auth, string prefix, string suffix, [Optional] string directoryPath, MethodInvocationReturnHandler h) {
          object[] c = new object[] { vm, auth, prefix, suffix, directoryPath } ;
-         return InvokeMethod(h, MetaTypes.Vmomi.Vm.Guest.FileManager.CreateTemporaryDirectory, c);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.Guest.FileManager.CreateTemporaryDirectory, c);
       }
 #pragma warning disable 1591
       #endregion
@@ -412,7 +412,7 @@ namespace Vmomi.Vm.Guest {
          // its position. To page, pass the count already read as the next index: with index 0,
          // maxResults 50 and Remaining 120, the next call uses index 50.
          object[] c = new object[] { vm, auth, filePath, index, maxResults, matchPattern };
-         object result = InvokeMethod(MetaTypes.Vmomi.Vm.Guest.FileManager.ListFiles, c);
+         object result = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Vm.Guest.FileManager.ListFiles, c);
          // A reply of another type throws InvalidCastException here rather than returning a
          // partial result.
          return (FileManager.ListFileInfo)result;
@@ -446,7 +446,7 @@ namespace Vmomi.Vm.Guest {
          // Nulls keep their positions here as in the blocking overload; paging works the same way
          // through the handler's result.
          object[] c = new object[] { vm, auth, filePath, index, maxResults, matchPattern } ;
-         return InvokeMethod(h, MetaTypes.Vmomi.Vm.Guest.FileManager.ListFiles, c);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.Guest.FileManager.ListFiles, c);
       }
 #pragma warning disable 1591
       #endregion
@@ -472,7 +472,7 @@ namespace Vmomi.Vm.Guest {
          // The attributes object may be the POSIX or the Windows subtype; it is passed as given,
          // with only the fields that were set carrying values.
          object[] c = new object[] { vm, auth, guestFilePath, fileAttributes };
-         InvokeMethod(MetaTypes.Vmomi.Vm.Guest.FileManager.ChangeFileAttributes, c);
+         InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Vm.Guest.FileManager.ChangeFileAttributes, c);
       }
 #pragma warning disable 1591
       #region Async methods
@@ -495,7 +495,7 @@ namespace Vmomi.Vm.Guest {
       /// </param>
       public  MethodInvocation ChangeFileAttributes([RequiresPrivilege("VirtualMachine.GuestOperations.Modify")] VirtualMachine vm, GuestAuthentication auth, string guestFilePath, FileManager.FileAttributes fileAttributes, MethodInvocationReturnHandler h) {
          object[] c = new object[] { vm, auth, guestFilePath, fileAttributes } ;
-         return InvokeMethod(h, MetaTypes.Vmomi.Vm.Guest.FileManager.ChangeFileAttributes, c);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.Guest.FileManager.ChangeFileAttributes, c);
       }
 #pragma warning disable 1591
       #endregion
@@ -516,7 +516,7 @@ namespace Vmomi.Vm.Guest {
 #pragma warning restore 1591
       public  FileManager.FileTransferInformation InitiateFileTransferFromGuest([RequiresPrivilege("VirtualMachine.GuestOperations.Query")] VirtualMachine vm, GuestAuthentication auth, string guestFilePath) {
          object[] c = new object[] { vm, auth, guestFilePath };
-         object result = InvokeMethod(MetaTypes.Vmomi.Vm.Guest.FileManager.InitiateFileTransferFromGuest, c);
+         object result = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Vm.Guest.FileManager.InitiateFileTransferFromGuest, c);
          // A reply of another type throws InvalidCastException here.
          return (FileManager.FileTransferInformation)result;
       }
@@ -538,7 +538,7 @@ namespace Vmomi.Vm.Guest {
       /// </param>
       public  MethodInvocation InitiateFileTransferFromGuest([RequiresPrivilege("VirtualMachine.GuestOperations.Query")] VirtualMachine vm, GuestAuthentication auth, string guestFilePath, MethodInvocationReturnHandler h) {
          object[] c = new object[] { vm, auth, guestFilePath } ;
-         return InvokeMethod(h, MetaTypes.Vmomi.Vm.Guest.FileManager.InitiateFileTransferFromGuest, c);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.Guest.FileManager.InitiateFileTransferFromGuest, c);
       }
 #pragma warning disable 1591
       #endregion
@@ -570,7 +570,7 @@ namespace Vmomi.Vm.Guest {
          // fileAttributes sits before fileSize in the array, matching the parameter list; fileSize
          // is a long, so sizes above 2 GB fit.
          object[] c = new object[] { vm, auth, guestFilePath, fileAttributes, fileSize, overwrite };
-         object result = InvokeMethod(MetaTypes.Vmomi.Vm.Guest.FileManager.InitiateFileTransferToGuest, c);
+         object result = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Vm.Guest.FileManager.InitiateFileTransferToGuest, c);
          // The returned string is the address to which the file contents are then sent; the cast
          // throws InvalidCastException if the reply is not a string.
          return (string)result;
@@ -599,7 +599,7 @@ namespace Vmomi.Vm.Guest {
       /// </param>
       public  MethodInvocation InitiateFileTransferToGuest([RequiresPrivilege("VirtualMachine.GuestOperations.Modify")] VirtualMachine vm, GuestAuthentication auth, string guestFilePath, FileManager.FileAttributes fileAttributes, long fileSize, bool overwrite, MethodInvocationReturnHandler h) {
          object[] c = new object[] { vm, auth, guestFilePath, fileAttributes, fileSize, overwrite } ;
-         return InvokeMethod(h, MetaTypes.Vmomi.Vm.Guest.FileManager.InitiateFileTransferToGuest, c);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.Guest.FileManager.InitiateFileTransferToGuest, c);
       }
 #pragma warning disable 1591
       #endregion

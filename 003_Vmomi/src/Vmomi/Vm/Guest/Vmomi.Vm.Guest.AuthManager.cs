@@ -1,6 +1,5 @@
 using System;
 using Vmomi;
-using VmomiSupport = Vmomi.VmomiSupport;
 using VirtualInfrastructure;
 
 namespace Vmomi.Vm.Guest

@@ -24,7 +24,7 @@ namespace Vmomi.Vm.Guest {
                                            classType };
             // The call runs synchronously and its result is discarded, since the operation returns
             // nothing. Any fault raised by the call propagates to the caller from here.
-            InvokeMethod(MetaTypes.Vmomi.Vm.Guest.WindowsRegistryManager.CreateRegistryKey,
+            InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Vm.Guest.WindowsRegistryManager.CreateRegistryKey,
                          args);
         }
 
@@ -44,7 +44,7 @@ namespace Vmomi.Vm.Guest {
                                            classType };
             // Returns at once with a MethodInvocation. The outcome, including any fault, reaches
             // the handler h instead of being thrown from this method.
-            return InvokeMethod(h, MetaTypes.Vmomi.Vm.Guest.WindowsRegistryManager.CreateRegistryKey,
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.Guest.WindowsRegistryManager.CreateRegistryKey,
                          args);
         }
 
@@ -60,7 +60,7 @@ namespace Vmomi.Vm.Guest {
                                            keyName,
                                            recursive,
                                            matchPattern };
-            object rslt = InvokeMethod(MetaTypes.Vmomi.Vm.Guest.WindowsRegistryManager.ListRegistryKeys,
+            object rslt = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Vm.Guest.WindowsRegistryManager.ListRegistryKeys,
                          args);
             // The cast assumes the metadata for ListRegistryKeys declares a RegistryKeyRecordArray
             // result. A mismatched result type throws InvalidCastException here, while a null
@@ -82,7 +82,7 @@ namespace Vmomi.Vm.Guest {
                                            keyName,
                                            recursive,
                                            matchPattern };
-            return InvokeMethod(h, MetaTypes.Vmomi.Vm.Guest.WindowsRegistryManager.ListRegistryKeys,
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.Guest.WindowsRegistryManager.ListRegistryKeys,
                          args);
         }
 
@@ -96,7 +96,7 @@ namespace Vmomi.Vm.Guest {
                                            auth,
                                            keyName,
                                            recursive };
-            InvokeMethod(MetaTypes.Vmomi.Vm.Guest.WindowsRegistryManager.DeleteRegistryKey,
+            InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Vm.Guest.WindowsRegistryManager.DeleteRegistryKey,
                          args);
         }
 
@@ -112,7 +112,7 @@ namespace Vmomi.Vm.Guest {
                                            auth,
                                            keyName,
                                            recursive };
-            return InvokeMethod(h, MetaTypes.Vmomi.Vm.Guest.WindowsRegistryManager.DeleteRegistryKey,
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.Guest.WindowsRegistryManager.DeleteRegistryKey,
                                 args);
         }
 
@@ -124,7 +124,7 @@ namespace Vmomi.Vm.Guest {
             object[] args = new object[] { vm,
                                            auth,
                                            value };
-            InvokeMethod(MetaTypes.Vmomi.Vm.Guest.WindowsRegistryManager.SetRegistryValue,
+            InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Vm.Guest.WindowsRegistryManager.SetRegistryValue,
                          args);
         }
 
@@ -137,7 +137,7 @@ namespace Vmomi.Vm.Guest {
             object[] args = new object[] { vm,
                                            auth,
                                            value };
-            return InvokeMethod(h, MetaTypes.Vmomi.Vm.Guest.WindowsRegistryManager.SetRegistryValue,
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.Guest.WindowsRegistryManager.SetRegistryValue,
                                 args);
         }
 
@@ -154,7 +154,7 @@ namespace Vmomi.Vm.Guest {
                                            keyName,
                                            expandStrings,
                                            matchPattern };
-            object rslt = InvokeMethod(MetaTypes.Vmomi.Vm.Guest.WindowsRegistryManager.ListRegistryValues,
+            object rslt = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Vm.Guest.WindowsRegistryManager.ListRegistryValues,
                        args);
             // The cast assumes a RegistryValueArray result. A null result stays null, and any
             // other type throws InvalidCastException.
@@ -174,7 +174,7 @@ namespace Vmomi.Vm.Guest {
                                            keyName,
                                            expandStrings,
                                            matchPattern };
-            return InvokeMethod(h, MetaTypes.Vmomi.Vm.Guest.WindowsRegistryManager.ListRegistryValues,
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.Guest.WindowsRegistryManager.ListRegistryValues,
                        args);
         }
 
@@ -185,7 +185,7 @@ namespace Vmomi.Vm.Guest {
             object[] args = new object[] { vm,
                                            auth,
                                            valueName };
-            InvokeMethod(MetaTypes.Vmomi.Vm.Guest.WindowsRegistryManager.DeleteRegistryValue,
+            InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Vm.Guest.WindowsRegistryManager.DeleteRegistryValue,
                          args);
         }
 
@@ -198,7 +198,7 @@ namespace Vmomi.Vm.Guest {
             object[] args = new object[] { vm,
                                            auth,
                                            valueName };
-            return InvokeMethod(h, MetaTypes.Vmomi.Vm.Guest.WindowsRegistryManager.DeleteRegistryValue,
+            return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.Guest.WindowsRegistryManager.DeleteRegistryValue,
                                 args);
         }
 

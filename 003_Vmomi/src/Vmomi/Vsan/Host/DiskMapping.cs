@@ -7,7 +7,7 @@ namespace Vmomi.Vsan.Host
    [Serializable]
    [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
    [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version9")]
-   public class DiskMapping : VirtualInfrastructure.DynamicData
+   public class DiskMapping : Vmomi.DynamicData
    {
       /// <summary>
       /// Null until assigned; unlike the string fields elsewhere in these types, this field has no

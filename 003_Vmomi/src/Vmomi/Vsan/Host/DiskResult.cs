@@ -7,7 +7,7 @@ namespace Vmomi.Vsan.Host
    [Serializable]
    [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
    [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version9")]
-   public class DiskResult : VirtualInfrastructure.DynamicData
+   public class DiskResult : Vmomi.DynamicData
    {
       protected Vmomi.Host.ScsiDisk mDisk;
       /// <summary>

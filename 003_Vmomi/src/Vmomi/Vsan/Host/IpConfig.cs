@@ -7,7 +7,7 @@ namespace Vmomi.Vsan.Host
    [Serializable]
    [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
    [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version9")]
-   public class IpConfig : VirtualInfrastructure.DynamicData
+   public class IpConfig : Vmomi.DynamicData
    {
       /// <summary>
       /// Both addresses start as empty strings rather than null, so reading a new IpConfig never

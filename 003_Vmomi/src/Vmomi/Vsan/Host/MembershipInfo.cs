@@ -7,7 +7,7 @@ namespace Vmomi.Vsan.Host
    [Serializable]
    [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
    [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version9")]
-   public class MembershipInfo : VirtualInfrastructure.DynamicData
+   public class MembershipInfo : Vmomi.DynamicData
    {
       /// <summary>
       /// Both fields start empty, not null; they carry no Optional attribute and so are expected to

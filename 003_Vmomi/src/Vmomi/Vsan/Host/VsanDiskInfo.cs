@@ -7,7 +7,7 @@ namespace Vmomi.Vsan.Host
    [Serializable]
    [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
    [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version10")]
-   public class VsanDiskInfo : VirtualInfrastructure.DynamicData
+   public class VsanDiskInfo : Vmomi.DynamicData
    {
       /// <summary>
       /// Both fields are required here; unlike DiskResult.VsanUuid, this one carries no Optional

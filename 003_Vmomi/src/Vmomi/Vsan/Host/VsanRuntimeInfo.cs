@@ -7,7 +7,7 @@ namespace Vmomi.Vsan.Host
    [Serializable]
    [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
    [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version9")]
-   public class VsanRuntimeInfo : VirtualInfrastructure.DynamicData
+   public class VsanRuntimeInfo : Vmomi.DynamicData
    {
       /// <summary>
       /// The two lists are null until set, and null means the server sent no list.
@@ -25,7 +25,7 @@ namespace Vmomi.Vsan.Host
       /// </summary>
       [Serializable]
       [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version9")]
-      public class DiskIssue : VirtualInfrastructure.DynamicData
+      public class DiskIssue : Vmomi.DynamicData
       {
          protected string mDiskId = "";
          protected string mIssue = "";

@@ -386,9 +386,9 @@ namespace VmomiSupport.MetaTypes.Vmomi
          /// Returns a StringArray descriptor rather than a PropertyPath, so the privilege list can
          /// be navigated further, unlike PrivilegeList on the manager.
          /// </summary>
-         public StringArray Privilege { 
+         public VmomiSupport.MetaTypes.StringArray Privilege { 
             get {
-               return new StringArray(_Provider, _Path + _Resolver + "privilege");
+               return new VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "privilege");
             }
          }
          

@@ -418,17 +418,17 @@ namespace VmomiSupport.MetaTypes.Vmomi {
                     return new HostSystem(this._Provider, this._Path + _Resolver + "ftHost");
                 }
             }
-            public MethodFault Errors {
+            public VmomiSupport.MetaTypes.MethodFault Errors {
                 get {
                     // errors and warnings each map to one MethodFault helper, built by the same
                     // path rule as the other members; the same pair recurs in the other FT result
                     // classes.
-                    return new MethodFault(this._Provider, this._Path + _Resolver + "errors");
+                    return new VmomiSupport.MetaTypes.MethodFault(this._Provider, this._Path + _Resolver + "errors");
                 }
             }
-            public MethodFault Warnings {
+            public VmomiSupport.MetaTypes.MethodFault Warnings {
                 get {
-                    return new MethodFault(this._Provider, this._Path + _Resolver + "warnings");
+                    return new VmomiSupport.MetaTypes.MethodFault(this._Provider, this._Path + _Resolver + "warnings");
                 }
             }
         }
@@ -477,14 +477,14 @@ namespace VmomiSupport.MetaTypes.Vmomi {
                     return new Vm.FaultToleranceConfigSpec(this._Provider, this._Path + _Resolver + "spec");
                 }
             }
-            public MethodFault Errors {
+            public VmomiSupport.MetaTypes.MethodFault Errors {
                 get {
-                    return new MethodFault(this._Provider, this._Path + _Resolver + "errors");
+                    return new VmomiSupport.MetaTypes.MethodFault(this._Provider, this._Path + _Resolver + "errors");
                 }
             }
-            public MethodFault Warnings {
+            public VmomiSupport.MetaTypes.MethodFault Warnings {
                 get {
-                    return new MethodFault(this._Provider, this._Path + _Resolver + "warnings");
+                    return new VmomiSupport.MetaTypes.MethodFault(this._Provider, this._Path + _Resolver + "warnings");
                 }
             }
         }
@@ -590,14 +590,14 @@ namespace VmomiSupport.MetaTypes.Vmomi {
 
             // nested class properties ...
 
-            public MethodFault Errors {
+            public VmomiSupport.MetaTypes.MethodFault Errors {
                 get {
-                    return new MethodFault(this._Provider, this._Path + _Resolver + "errors");
+                    return new VmomiSupport.MetaTypes.MethodFault(this._Provider, this._Path + _Resolver + "errors");
                 }
             }
-            public MethodFault Warnings {
+            public VmomiSupport.MetaTypes.MethodFault Warnings {
                 get {
-                    return new MethodFault(this._Provider, this._Path + _Resolver + "warnings");
+                    return new VmomiSupport.MetaTypes.MethodFault(this._Provider, this._Path + _Resolver + "warnings");
                 }
             }
         }
@@ -640,14 +640,14 @@ namespace VmomiSupport.MetaTypes.Vmomi {
 
             // nested class properties ...
 
-            public MethodFault Errors {
+            public VmomiSupport.MetaTypes.MethodFault Errors {
                 get {
-                    return new MethodFault(this._Provider, this._Path + _Resolver + "errors");
+                    return new VmomiSupport.MetaTypes.MethodFault(this._Provider, this._Path + _Resolver + "errors");
                 }
             }
-            public MethodFault Warnings {
+            public VmomiSupport.MetaTypes.MethodFault Warnings {
                 get {
-                    return new MethodFault(this._Provider, this._Path + _Resolver + "warnings");
+                    return new VmomiSupport.MetaTypes.MethodFault(this._Provider, this._Path + _Resolver + "warnings");
                 }
             }
         }

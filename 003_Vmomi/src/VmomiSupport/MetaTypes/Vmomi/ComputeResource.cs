@@ -475,7 +475,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
 
    /// <summary>Array of ComputeResource objects.</summary>
    public  class ComputeResourceArray
-   : global::VirtualInfrastructure.PropertyContainer
+   : global::VmomiSupport.PropertyContainer
    {
       /// <summary>
       /// The type argument is kept as given. The indexer below passes _Provider through to each

@@ -237,7 +237,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
         /**
           * Data encapsulation class Datacenter.ConfigInfo.
           */
-        public class ConfigInfo : VirtualInfrastructure.DynamicData
+        public class ConfigInfo : VmomiSupport.MetaTypes.Vmomi.DynamicData
         {
             /// <summary>
             /// Mirrors the nested configuration data type rather than the datacenter itself, so
@@ -290,7 +290,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
         /**
           * Data encapsulation class Datacenter.ConfigSpec.
           */
-        public class ConfigSpec : VirtualInfrastructure.DynamicData
+        public class ConfigSpec : VmomiSupport.MetaTypes.Vmomi.DynamicData
         {
             /// <summary>
             /// Mirrors a different nested type from ConfigInfo but exposes the same

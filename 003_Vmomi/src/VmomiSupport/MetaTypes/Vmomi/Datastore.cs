@@ -261,7 +261,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
         /**
           * Data encapsulation class Datastore.Summary.
           */
-        public class Summary : VirtualInfrastructure.DynamicData
+        public class Summary : VmomiSupport.MetaTypes.Vmomi.DynamicData
         {
             /// <summary>
             /// Mirrors the nested summary data type, so GetMyType on a Summary descriptor reports
@@ -420,7 +420,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
         /// Mirrors the nested info data type. Timestamp is its only DateTime leaf, and that leaf is
         /// nullable.
         /// </summary>
-        public class Info : VirtualInfrastructure.DynamicData
+        public class Info : VmomiSupport.MetaTypes.Vmomi.DynamicData
         {
             private static System.Type MirroredType = typeof(global::Vmomi.Datastore.Info);
 
@@ -549,7 +549,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
         /**
           * Data encapsulation class Datastore.Capability.
           */
-        public class Capability : VirtualInfrastructure.DynamicData
+        public class Capability : VmomiSupport.MetaTypes.Vmomi.DynamicData
         {
             /// <summary>
             /// Mirrors the nested capability data type that holds the datastore's support flags.
@@ -670,7 +670,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
         /**
           * Data encapsulation class Datastore.HostMount.
           */
-        public class HostMount : VirtualInfrastructure.DynamicData
+        public class HostMount : VmomiSupport.MetaTypes.Vmomi.DynamicData
         {
             /// <summary>
             /// Mirrors one host-mount entry, which pairs a host with its mount details.
@@ -737,7 +737,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
         /**
           * Array encapsulation class Datastore.HostMountArray.
           */
-        public class HostMountArray : VirtualInfrastructure.PropertyContainer
+        public class HostMountArray : VmomiSupport.PropertyContainer
         {
             /**
               * Constructor.
@@ -780,7 +780,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
         /**
           * Data encapsulation class Datastore.MountPathDatastorePair.
           */
-        public class MountPathDatastorePair : VirtualInfrastructure.DynamicData
+        public class MountPathDatastorePair : VmomiSupport.MetaTypes.Vmomi.DynamicData
         {
             /// <summary>
             /// Mirrors a pair that links an old mount path to a datastore; its root comes from its

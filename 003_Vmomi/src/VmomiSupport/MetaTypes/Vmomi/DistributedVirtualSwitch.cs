@@ -463,7 +463,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
         /// Array builder derived from PropertyContainer rather than DynamicData. It has no
         /// GetMyType or static root and offers only keyed element access and a length path.
         /// </summary>
-        public class HostInfrastructureTrafficResourceArray : VirtualInfrastructure.PropertyContainer
+        public class HostInfrastructureTrafficResourceArray : VmomiSupport.PropertyContainer
         {
             public HostInfrastructureTrafficResourceArray(System.Type pt, string pp) : base (pt, pp) {}
             /// <summary>

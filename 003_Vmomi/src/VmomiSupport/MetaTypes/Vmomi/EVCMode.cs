@@ -50,9 +50,9 @@ namespace VmomiSupport.MetaTypes.Vmomi
          }
       }
       
-      public StringArray Track { 
+      public VmomiSupport.MetaTypes.StringArray Track { 
          get {
-            return new StringArray(_Provider, _Path + _Resolver + "track");
+            return new VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "track");
          }
       }
       

@@ -121,11 +121,11 @@ namespace VmomiSupport.MetaTypes.Vmomi
          /// Returns a fault wrapper instead of a plain path so callers can drill into the fault's
          /// own members.
          /// </summary>
-         public MethodFault LastError
+         public VmomiSupport.MetaTypes.MethodFault LastError
          {
             get
             {
-               return new MethodFault(_Provider, _Path + _Resolver + "lastError");
+               return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "lastError");
             }
          }
          private static Type MirroredType = typeof(global::Vmomi.HbrManager.ReplicationVmInfo);
@@ -156,6 +156,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
       public static readonly MethodName StartOfflineInstance = null; 
       public static readonly MethodName StopOfflineInstance = null; 
       public static readonly MethodName QueryReplicationState = null; 
+      public static readonly MethodName QueryReplicationCapabilities = null;
       private static Type MirroredType = typeof(global::Vmomi.HbrManager);
 
       /// <summary>
@@ -176,6 +177,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
          StartOfflineInstance = Vmomi["StartOfflineInstance", "startOfflineInstance"]; 
          StopOfflineInstance = Vmomi["StopOfflineInstance", "stopOfflineInstance"]; 
          QueryReplicationState = Vmomi["QueryReplicationState", "queryReplicationState"]; 
+         QueryReplicationCapabilities = Vmomi["QueryReplicationCapabilities","queryReplicationCapabilities"];
       }
    }
 

@@ -153,6 +153,12 @@ namespace VmomiSupport.MetaTypes.Vmomi {
       public static readonly MethodName GetDatastoreBrowser = null;
         
       public static readonly MethodName GetSystemResources = null;
+      public static readonly MethodName ApplyEvcMode = null;
+      public static readonly MethodName ApplyMockupFeatures = null;
+      public static readonly MethodName CheckCertificateTrusted = null;
+      public static readonly MethodName QueryTpmAttestationReport = null;
+      public static readonly MethodName TestEvcMode = null;
+      public static readonly MethodName UpdateSystemSwapConfiguration = null;
       
       /// <summary>
       /// Starting point for building host paths. Its path is empty, so the first property added
@@ -232,6 +238,12 @@ namespace VmomiSupport.MetaTypes.Vmomi {
          GetNetwork = p["GetNetwork","GetNetwork"];
          GetDatastoreBrowser = p["GetDatastoreBrowser","GetDatastoreBrowser"];
          GetSystemResources = p["GetSystemResources","GetSystemResources"];
+         ApplyEvcMode = p["ApplyEvcMode","applyEvcMode"];
+         ApplyMockupFeatures = p["ApplyMockupFeatures","applyMockupFeatures"];
+         CheckCertificateTrusted = p["CheckCertificateTrusted","checkCertificateTrusted"];
+         QueryTpmAttestationReport = p["QueryTpmAttestationReport","queryTpmAttestationReport"];
+         TestEvcMode = p["TestEvcMode","testEvcMode"];
+         UpdateSystemSwapConfiguration = p["UpdateSystemSwapConfiguration","updateSystemSwapConfiguration"];
       }
       /// <summary>
       /// Used both for the root (empty pp) and by other descriptors that reach a host through a

@@ -350,11 +350,11 @@ namespace VmomiSupport.MetaTypes.Vmomi
       /// <summary>
       /// Wraps the fault so its members can be queried individually.
       /// </summary>
-      public MethodFault Error
+      public VmomiSupport.MetaTypes.MethodFault Error
       {
          get
          {
-            return new MethodFault(_Provider, _Path + _Resolver + "error");
+            return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "error");
          }
       }
       new public static HttpNfcLease PropertyPath

@@ -56,11 +56,11 @@ namespace VmomiSupport.MetaTypes.Vmomi
          /// <summary>
          /// Keywords and labels are string arrays, so they can be indexed or their length queried.
          /// </summary>
-         public StringArray Keyword
+         public VmomiSupport.MetaTypes.StringArray Keyword
          {
             get
             {
-               return new StringArray(_Provider, _Path + _Resolver + "keyword");
+               return new VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "keyword");
             }
          }
          public PropertyPath Version
@@ -70,11 +70,11 @@ namespace VmomiSupport.MetaTypes.Vmomi
                return new PropertyPath(_Provider, _Path + _Resolver + "version", typeof(String));
             }
          }
-         public StringArray Label
+         public VmomiSupport.MetaTypes.StringArray Label
          {
             get
             {
-               return new StringArray(_Provider, _Path + _Resolver + "label");
+               return new VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "label");
             }
          }
          /// <summary>

@@ -21,7 +21,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
          }
       }
       
-      public global::OvfConsumer.OstNode InstantiationOst { 
+      public VmomiSupport.MetaTypes.Vmomi.OvfConsumer.OstNode InstantiationOst { 
          get {
             return new OvfConsumer.OstNode(_Provider, _Path + _Resolver + "instantiationOst");
          }

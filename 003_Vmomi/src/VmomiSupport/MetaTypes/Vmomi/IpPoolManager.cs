@@ -32,6 +32,10 @@ public class IpPoolManager : PropertyContainer
    public static readonly MethodName UpdateIpPool = null;
 
    public static readonly MethodName DestroyIpPool = null;
+   public static readonly MethodName AllocateIpv4Address = null;
+   public static readonly MethodName AllocateIpv6Address = null;
+   public static readonly MethodName QueryIPAllocations = null;
+   public static readonly MethodName ReleaseIpAllocation = null;
 
    static IpPoolManager()
    {
@@ -45,6 +49,10 @@ public class IpPoolManager : PropertyContainer
       CreateIpPool = methodNameProvider["CreateIpPool", "createIpPool"];
       UpdateIpPool = methodNameProvider["UpdateIpPool", "updateIpPool"];
       DestroyIpPool = methodNameProvider["DestroyIpPool", "destroyIpPool"];
+      AllocateIpv4Address = methodNameProvider["AllocateIpv4Address","allocateIpv4Address"];
+      AllocateIpv6Address = methodNameProvider["AllocateIpv6Address","allocateIpv6Address"];
+      QueryIPAllocations = methodNameProvider["QueryIPAllocations","queryIPAllocations"];
+      ReleaseIpAllocation = methodNameProvider["ReleaseIpAllocation","releaseIpAllocation"];
    }
 }
 

@@ -244,7 +244,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
       /// Base wrapper for license source data. LicenseServer, LocalLicense and EvaluationLicense
       /// derive from it and add their own fields.
       /// </summary>
-      public class LicenseSource : VmomiSupport.DynamicData {
+      public class LicenseSource : VmomiSupport.MetaTypes.Vmomi.DynamicData {
 
          public LicenseSource(System.Type pt, string pp) : base(pt, pp) {}
 
@@ -379,7 +379,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
       /// <summary>
       /// Wrapper for one entry in the feature inventory.
       /// </summary>
-      public class FeatureInfo : VmomiSupport.DynamicData {
+      public class FeatureInfo : VmomiSupport.MetaTypes.Vmomi.DynamicData {
 
          public FeatureInfo(System.Type pt, string pp) : base(pt, pp) {}
 
@@ -462,9 +462,9 @@ namespace VmomiSupport.MetaTypes.Vmomi
          /// Dependent keys will be automatically disabled if the feature 
          /// is Disabled.
          /// </summary>
-         public StringArray DependentKey {
+         public VmomiSupport.MetaTypes.StringArray DependentKey {
             get {
-               return new StringArray(_Provider, _Path + _Resolver + "dependentKey");
+               return new VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "dependentKey");
             }
          }
 
@@ -513,7 +513,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
          }
       }
 
-      public class ReservationInfo : VmomiSupport.DynamicData {
+      public class ReservationInfo : VmomiSupport.MetaTypes.Vmomi.DynamicData {
 
          public ReservationInfo(System.Type pt, string pp) : base(pt, pp) {}
 
@@ -582,7 +582,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
          }
       }
 
-      public class AvailabilityInfo : VmomiSupport.DynamicData {
+      public class AvailabilityInfo : VmomiSupport.MetaTypes.Vmomi.DynamicData {
 
          public AvailabilityInfo(System.Type pt, string pp) : base(pt, pp) {}
 
@@ -637,7 +637,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
       /// <summary>
       /// Wrapper for the diagnostics reported by the license source.
       /// </summary>
-      public class DiagnosticInfo : VmomiSupport.DynamicData {
+      public class DiagnosticInfo : VmomiSupport.MetaTypes.Vmomi.DynamicData {
 
          public DiagnosticInfo(System.Type pt, string pp) : base(pt, pp) {}
 
@@ -747,7 +747,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
       /// Usage snapshot. It repeats the source fields of the manager and adds reservation and
       /// feature collections.
       /// </summary>
-      public class LicenseUsageInfo : VmomiSupport.DynamicData {
+      public class LicenseUsageInfo : VmomiSupport.MetaTypes.Vmomi.DynamicData {
 
          public LicenseUsageInfo(System.Type pt, string pp) : base(pt, pp) {}
 
@@ -798,7 +798,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
          }
       }
 
-      public class EvaluationInfo : VmomiSupport.DynamicData {
+      public class EvaluationInfo : VmomiSupport.MetaTypes.Vmomi.DynamicData {
 
          public EvaluationInfo(System.Type pt, string pp) : base(pt, pp) {}
 
@@ -830,7 +830,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
       /// <summary>
       /// Wrapper for the resource counts used in licensing.
       /// </summary>
-      public class LicensableResourceInfo : VmomiSupport.DynamicData {
+      public class LicensableResourceInfo : VmomiSupport.MetaTypes.Vmomi.DynamicData {
 
          public LicensableResourceInfo(System.Type pt, string pp) : base(pt, pp) {}
 
@@ -866,7 +866,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
       /// <summary>
       /// Wrapper for one license record.
       /// </summary>
-      public class LicenseInfo : VmomiSupport.DynamicData {
+      public class LicenseInfo : VmomiSupport.MetaTypes.Vmomi.DynamicData {
 
          public LicenseInfo(System.Type pt, string pp) : base(pt, pp) {}
 

@@ -63,7 +63,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
       /// <summary>
       /// Wrapper for one message catalog entry, describing a module, locale and file location.
       /// </summary>
-      public class MessageCatalog : VmomiSupport.DynamicData {
+      public class MessageCatalog : VmomiSupport.MetaTypes.Vmomi.DynamicData {
 
          public MessageCatalog(System.Type pt, string pp) : base(pt, pp) {}
 

@@ -5,7 +5,7 @@ using Vmomi;
 
 namespace VmomiSupport.MetaTypes.Vmomi
 {
-  public class EnvironmentBrowserArray : VirtualInfrastructure.PropertyContainer
+  public class EnvironmentBrowserArray : VmomiSupport.PropertyContainer
   {
     public EnvironmentBrowserArray(Type pt, String pp)
       : base(pt, pp) { }
@@ -33,7 +33,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
 
 
 
-  public class EsxAgentConfigManager : VirtualInfrastructure.PropertyContainer
+  public class EsxAgentConfigManager : VmomiSupport.PropertyContainer
   {
     /// <summary>
     /// The `new` modifier hides the base MirroredType, so code inside this class resolves to
@@ -93,7 +93,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
     /// This builder is nested so that its mirrored type matches the nested server type
     /// global::Vmomi.EsxAgentConfigManager.AgentVmInfo.
     /// </summary>
-    public class AgentVmInfo : VirtualInfrastructure.DynamicData
+    public class AgentVmInfo : VmomiSupport.MetaTypes.Vmomi.DynamicData
     {
       static System.Type MirroredType = typeof(global::Vmomi.EsxAgentConfigManager.AgentVmInfo);
 
@@ -129,7 +129,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
     /// This builder is nested under EsxAgentConfigManager so that its MirroredType names the nested
     /// server type.
     /// </summary>
-    public class ComputeResourceAgentInfo : VirtualInfrastructure.DynamicData
+    public class ComputeResourceAgentInfo : VmomiSupport.MetaTypes.Vmomi.DynamicData
     {
       static System.Type MirroredType = typeof(global::Vmomi.EsxAgentConfigManager.ComputeResourceAgentInfo);
 
@@ -159,7 +159,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
     }
   }
 
-  public class EsxAgentConfigManagerArray : VirtualInfrastructure.PropertyContainer
+  public class EsxAgentConfigManagerArray : VmomiSupport.PropertyContainer
   {
     public EsxAgentConfigManagerArray(Type pt, String pp)
       : base(pt, pp) { }
@@ -247,7 +247,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
     }
   }
 
-  public class ExtendedElementDescriptionArray : VirtualInfrastructure.PropertyContainer
+  public class ExtendedElementDescriptionArray : VmomiSupport.PropertyContainer
   {
     public ExtendedElementDescriptionArray(Type pt, String pp)
       : base(pt, pp) { }
@@ -265,7 +265,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
     }
   }
 
-  public class ExtensibleManagedObject : VirtualInfrastructure.PropertyContainer
+  public class ExtensibleManagedObject : VmomiSupport.PropertyContainer
   {
     /// <summary>
     /// The `new` modifier hides the base class's MirroredType. GetMyType below is the virtual route
@@ -328,7 +328,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
     }
   }
 
-  public class ExtensibleManagedObjectArray : VirtualInfrastructure.PropertyContainer
+  public class ExtensibleManagedObjectArray : VmomiSupport.PropertyContainer
   {
     public ExtensibleManagedObjectArray(Type pt, String pp)
       : base(pt, pp) { }
@@ -348,7 +348,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
     }
   }
 
-  public class Extension : VirtualInfrastructure.DynamicData
+  public class Extension : VmomiSupport.MetaTypes.Vmomi.DynamicData
   {
     static System.Type MirroredType = typeof(global::Vmomi.Extension);
 
@@ -504,7 +504,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
     /// The nested builders below mirror the element types of the list paths above. They are used on
     /// their own, through PropertyPath, to build paths inside one element.
     /// </summary>
-    public class ServerInfo : VirtualInfrastructure.DynamicData
+    public class ServerInfo : VmomiSupport.MetaTypes.Vmomi.DynamicData
     {
       static System.Type MirroredType = typeof(global::Vmomi.Extension.ServerInfo);
 
@@ -555,7 +555,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
       }
     }
 
-    public class ClientInfo : VirtualInfrastructure.DynamicData
+    public class ClientInfo : VmomiSupport.MetaTypes.Vmomi.DynamicData
     {
       static System.Type MirroredType = typeof(global::Vmomi.Extension.ClientInfo);
 
@@ -598,7 +598,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
       }
     }
 
-    public class TaskTypeInfo : VirtualInfrastructure.DynamicData
+    public class TaskTypeInfo : VmomiSupport.MetaTypes.Vmomi.DynamicData
     {
       static System.Type MirroredType = typeof(global::Vmomi.Extension.TaskTypeInfo);
 
@@ -621,7 +621,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
       }
     }
 
-    public class EventTypeInfo : VirtualInfrastructure.DynamicData
+    public class EventTypeInfo : VmomiSupport.MetaTypes.Vmomi.DynamicData
     {
       static System.Type MirroredType = typeof(global::Vmomi.Extension.EventTypeInfo);
 
@@ -649,7 +649,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
       }
     }
 
-    public class FaultTypeInfo : VirtualInfrastructure.DynamicData
+    public class FaultTypeInfo : VmomiSupport.MetaTypes.Vmomi.DynamicData
     {
       static System.Type MirroredType = typeof(global::Vmomi.Extension.FaultTypeInfo);
 
@@ -672,7 +672,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
       }
     }
 
-    public class PrivilegeInfo : VirtualInfrastructure.DynamicData
+    public class PrivilegeInfo : VmomiSupport.MetaTypes.Vmomi.DynamicData
     {
       static System.Type MirroredType = typeof(global::Vmomi.Extension.PrivilegeInfo);
 
@@ -700,7 +700,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
       }
     }
 
-    public class ResourceInfo : VirtualInfrastructure.DynamicData
+    public class ResourceInfo : VmomiSupport.MetaTypes.Vmomi.DynamicData
     {
       static System.Type MirroredType = typeof(global::Vmomi.Extension.ResourceInfo);
 
@@ -736,7 +736,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
       }
     }
 
-    public class HealthInfo : VirtualInfrastructure.DynamicData
+    public class HealthInfo : VmomiSupport.MetaTypes.Vmomi.DynamicData
     {
       static System.Type MirroredType = typeof(global::Vmomi.Extension.HealthInfo);
 
@@ -759,7 +759,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
       }
     }
 
-    public class OvfConsumerInfo : VirtualInfrastructure.DynamicData
+    public class OvfConsumerInfo : VmomiSupport.MetaTypes.Vmomi.DynamicData
     {
       static System.Type MirroredType = typeof(global::Vmomi.Extension.OvfConsumerInfo);
 
@@ -791,7 +791,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
     }
   }
 
-  public class ExtensionArray : VirtualInfrastructure.PropertyContainer
+  public class ExtensionArray : VmomiSupport.PropertyContainer
   {
     public ExtensionArray(Type pt, String pp)
       : base(pt, pp) { }
@@ -812,7 +812,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
     }
   }
 
-  public class ExtensionManager : VirtualInfrastructure.PropertyContainer
+  public class ExtensionManager : VmomiSupport.PropertyContainer
   {
     /// <summary>
     /// The `new` modifier hides the base MirroredType. The static constructor passes this value,
@@ -834,6 +834,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
     public static readonly VirtualInfrastructure.MethodName QueryExtensionDataUsage;
     public static readonly VirtualInfrastructure.MethodName QueryManagedBy;
     public static readonly VirtualInfrastructure.MethodName GetExtensionList;
+    public static readonly VirtualInfrastructure.MethodName QueryExtensionIpAllocationUsage;
 
     public ExtensionManager(Type pt, String pp)
       : base(pt, pp) { }
@@ -890,6 +891,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
       // Unlike the other operations on this class, GetExtensionList keeps a capital first letter
       // in its second name. Keep it as written.
       GetExtensionList = q["GetExtensionList", "GetExtensionList"];
+      QueryExtensionIpAllocationUsage = q["QueryExtensionIpAllocationUsage","queryExtensionIpAllocationUsage"];
     }
 
     /// <summary>
@@ -904,7 +906,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
     /// This builder is nested so that its mirrored type names
     /// global::Vmomi.ExtensionManager.ExtensionDataUsage.
     /// </summary>
-    public class ExtensionDataUsage : VirtualInfrastructure.DynamicData
+    public class ExtensionDataUsage : VmomiSupport.MetaTypes.Vmomi.DynamicData
     {
       static System.Type MirroredType = typeof(global::Vmomi.ExtensionManager.ExtensionDataUsage);
 
@@ -939,7 +941,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
     }
   }
 
-  public class ExtensionManagerArray : VirtualInfrastructure.PropertyContainer
+  public class ExtensionManagerArray : VmomiSupport.PropertyContainer
   {
     public ExtensionManagerArray(Type pt, String pp)
       : base(pt, pp) { }
@@ -959,7 +961,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
     }
   }
 
-  public class FileManager : VirtualInfrastructure.PropertyContainer
+  public class FileManager : VmomiSupport.PropertyContainer
   {
     /// <summary>
     /// The `new` modifier hides the base MirroredType, and the static constructor resolves method
@@ -1021,7 +1023,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
     }
   }
 
-  public class FileManagerArray : VirtualInfrastructure.PropertyContainer
+  public class FileManagerArray : VmomiSupport.PropertyContainer
   {
     public FileManagerArray(Type pt, String pp)
       : base(pt, pp) { }

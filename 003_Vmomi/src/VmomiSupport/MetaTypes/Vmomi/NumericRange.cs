@@ -7,7 +7,7 @@ namespace VmomiSupport.MetaTypes.Vmomi
    /// <summary>
    /// Integer range wrapper. This code does not check whether Start is greater than End.
    /// </summary>
-   public class NumericRange : VmomiSupport.DynamicData {
+   public class NumericRange : VmomiSupport.MetaTypes.Vmomi.DynamicData {
 
       public NumericRange(System.Type pt, string pp) : base(pt, pp) {}
 

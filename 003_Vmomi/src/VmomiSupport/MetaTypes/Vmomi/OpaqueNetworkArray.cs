@@ -6,7 +6,7 @@ namespace VmomiSupport.MetaTypes.Vmomi {
     /// <summary>
     /// Collection of OpaqueNetwork references, indexed by the referenced object itself.
     /// </summary>
-    public class OpaqueNetworkArray : global::VirtualInfrastructure.PropertyContainer {
+    public class OpaqueNetworkArray : global::VmomiSupport.PropertyContainer {
         
         public OpaqueNetworkArray(System.Type pt, string pp) : 
                 base(pt, pp) {
@@ -16,7 +16,7 @@ namespace VmomiSupport.MetaTypes.Vmomi {
             get {
                 // The whole reference is quoted by QK, not a Key property as with data-object
                 // arrays.
-                return new global::VmomiSupport.MetaTypes.Vmomi.OpaqueNetwork(this._Provider, (this._Path + global::VirtualInfrastructure.PropertyContainer.QK(key)));
+                return new global::VmomiSupport.MetaTypes.Vmomi.OpaqueNetwork(this._Provider, (this._Path + global::VmomiSupport.PropertyContainer.QK(key)));
             }
         }
         

@@ -3,8 +3,7 @@ using System.Xml;
 using VmomiSupport;
 using VmomiSupport.MetaTypes.Vmomi;
 using VmomiSupport.MetaTypes.Vmomi.VApp;
-using IPAddress = VirtualInfrastructure.StructConverter.IPAddress;
-using NegotiatedVersion = VirtualInfrastructure.StructConverter.NegotiatedVersion;
+using VirtualInfrastructure;
 namespace VmomiSupport.MetaTypes.Vmomi
 {
   /// <summary>
@@ -150,15 +149,15 @@ namespace VmomiSupport.MetaTypes.Vmomi
         get { return new Result(MirroredType, ""); }
       }
 
-      public MethodFault Error
+      public VmomiSupport.MetaTypes.MethodFault Error
       {
         get { return
-          new MethodFault(_Provider, _Path + _Resolver + "error");}
+          new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "error");}
       }
-      public MethodFault Warning
+      public VmomiSupport.MetaTypes.MethodFault Warning
       {
         get { return
-          new MethodFault(_Provider, _Path + _Resolver + "warning");}
+          new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "warning");}
       }
       private static System.Type MirroredType = typeof(global::Vmomi.OvfConsumer.Result);
     }

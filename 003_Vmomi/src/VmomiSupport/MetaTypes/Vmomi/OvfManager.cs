@@ -2,8 +2,7 @@ using System;
 using VmomiSupport;
 using VmomiSupport.MetaTypes.Vmomi;
 using VmomiSupport.MetaTypes.Vmomi.VApp;
-using IPAddress = VirtualInfrastructure.StructConverter.IPAddress;
-using NegotiatedVersion = VirtualInfrastructure.StructConverter.NegotiatedVersion;
+using VirtualInfrastructure;
 namespace VmomiSupport.MetaTypes.Vmomi
 {
   /// <summary>
@@ -192,15 +191,15 @@ namespace VmomiSupport.MetaTypes.Vmomi
         get { return
           new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "sparseDeploymentSize", typeof(long?));}
       }
-      public MethodFault Error
+      public VmomiSupport.MetaTypes.MethodFault Error
       {
         get { return
-          new MethodFault(_Provider, _Path + _Resolver + "error");}
+          new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "error");}
       }
-      public MethodFault Warning
+      public VmomiSupport.MetaTypes.MethodFault Warning
       {
         get { return
-          new MethodFault(_Provider, _Path + _Resolver + "warning");}
+          new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "warning");}
       }
       public StringArray SupportedDiskProvisioning
       {
@@ -345,15 +344,15 @@ namespace VmomiSupport.MetaTypes.Vmomi
         get { return
           new OvfConsumer.OstNode(_Provider, _Path + _Resolver + "annotatedOst");}
       }
-      public MethodFault Error
+      public VmomiSupport.MetaTypes.MethodFault Error
       {
         get { return
-          new MethodFault(_Provider, _Path + _Resolver + "error");}
+          new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "error");}
       }
-      public MethodFault Warning
+      public VmomiSupport.MetaTypes.MethodFault Warning
       {
         get { return
-          new MethodFault(_Provider, _Path + _Resolver + "warning");}
+          new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "warning");}
       }
       private static System.Type MirroredType = typeof(global::Vmomi.OvfManager.ParseDescriptorResult);
     }
@@ -561,15 +560,15 @@ namespace VmomiSupport.MetaTypes.Vmomi
         get { return
           new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "fileItem", typeof(global::Vmomi.OvfManager.FileItemArray));}
       }
-      public MethodFault Warning
+      public VmomiSupport.MetaTypes.MethodFault Warning
       {
         get { return
-          new MethodFault(_Provider, _Path + _Resolver + "warning");}
+          new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "warning");}
       }
-      public MethodFault Error
+      public VmomiSupport.MetaTypes.MethodFault Error
       {
         get { return
-          new MethodFault(_Provider, _Path + _Resolver + "error");}
+          new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "error");}
       }
       private static System.Type MirroredType = typeof(global::Vmomi.OvfManager.CreateImportSpecResult);
     }
@@ -699,15 +698,15 @@ namespace VmomiSupport.MetaTypes.Vmomi
         get { return
           new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "ovfDescriptor", typeof(string));}
       }
-      public MethodFault Error
+      public VmomiSupport.MetaTypes.MethodFault Error
       {
         get { return
-          new MethodFault(_Provider, _Path + _Resolver + "error");}
+          new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "error");}
       }
-      public MethodFault Warning
+      public VmomiSupport.MetaTypes.MethodFault Warning
       {
         get { return
-          new MethodFault(_Provider, _Path + _Resolver + "warning");}
+          new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "warning");}
       }
       public VirtualInfrastructure.PropertyPath IncludeImageFiles
       {
@@ -806,6 +805,8 @@ namespace VmomiSupport.MetaTypes.Vmomi
       ExportOvfToUrl = methodNameProvider["ExportOvfToUrl", "exportOvfToUrl"];
     }
     private static System.Type MirroredType;
+     public VirtualInfrastructure.PropertyPath OvfImportOption { get { return new VirtualInfrastructure.PropertyPath( _Provider,_Path+_Resolver+"ovfImportOption");} }
+     public VirtualInfrastructure.PropertyPath OvfExportOption { get { return new VirtualInfrastructure.PropertyPath( _Provider,_Path+_Resolver+"ovfExportOption");} }
   }
 }
 namespace VmomiSupport.MetaTypes.Vmomi

@@ -2,8 +2,7 @@ using System;
 using VmomiSupport;
 using VmomiSupport.MetaTypes.Vmomi;
 using VmomiSupport.MetaTypes.Vmomi.VApp;
-using IPAddress = VirtualInfrastructure.StructConverter.IPAddress;
-using NegotiatedVersion = VirtualInfrastructure.StructConverter.NegotiatedVersion;
+using VirtualInfrastructure;
 namespace VmomiSupport.MetaTypes.Vmomi
 {
   /// <summary>

@@ -1,5 +1,5 @@
 using System;
-using VirtualInfrastructure = VimMetaData.VirtualInfrastructure;
+using VirtualInfrastructure;
 
 namespace VmomiSupport.MetaTypes.Vmomi
 {

@@ -69,9 +69,9 @@ namespace VmomiSupport.MetaTypes.Vmomi {
         /// <summary>
         /// The path to the task's info, which later property getters extend further.
         /// </summary>
-        public TaskInfo Info {
+        public VmomiSupport.MetaTypes.Vmomi.TaskInfo Info {
             get {
-                return new TaskInfo(this._Provider, (this._Path + (this._Resolver + "info")));
+                return new VmomiSupport.MetaTypes.Vmomi.TaskInfo(this._Provider, (this._Path + (this._Resolver + "info")));
             }
         }
     }

@@ -72,27 +72,27 @@ namespace VmomiSupport.MetaTypes.Vmomi {
             }
         }
         
-        public IntArray EventChainId {
+        public VmomiSupport.MetaTypes.IntArray EventChainId {
             get {
-                return new IntArray(this._Provider, (this._Path + (this._Resolver + "eventChainId")));
+                return new VmomiSupport.MetaTypes.IntArray(this._Provider, (this._Path + (this._Resolver + "eventChainId")));
             }
         }
         
-        public StringArray Tag {
+        public VmomiSupport.MetaTypes.StringArray Tag {
             get {
-                return new StringArray(this._Provider, (this._Path + (this._Resolver + "tag")));
+                return new VmomiSupport.MetaTypes.StringArray(this._Provider, (this._Path + (this._Resolver + "tag")));
             }
         }
         
-        public StringArray ParentTaskKey {
+        public VmomiSupport.MetaTypes.StringArray ParentTaskKey {
             get {
-                return new StringArray(this._Provider, (this._Path + (this._Resolver + "parentTaskKey")));
+                return new VmomiSupport.MetaTypes.StringArray(this._Provider, (this._Path + (this._Resolver + "parentTaskKey")));
             }
         }
         
-        public StringArray RootTaskKey {
+        public VmomiSupport.MetaTypes.StringArray RootTaskKey {
             get {
-                return new StringArray(this._Provider, (this._Path + (this._Resolver + "rootTaskKey")));
+                return new VmomiSupport.MetaTypes.StringArray(this._Provider, (this._Path + (this._Resolver + "rootTaskKey")));
             }
         }
         
@@ -210,9 +210,9 @@ namespace VmomiSupport.MetaTypes.Vmomi {
                 }
             }
             
-            public StringArray UserList {
+            public VmomiSupport.MetaTypes.StringArray UserList {
                 get {
-                    return new StringArray(this._Provider, (this._Path + (this._Resolver + "userList")));
+                    return new VmomiSupport.MetaTypes.StringArray(this._Provider, (this._Path + (this._Resolver + "userList")));
                 }
             }
             

@@ -659,6 +659,26 @@ namespace VmomiSupport.MetaTypes.Vmomi
       
       public static readonly VirtualInfrastructure.MethodName
          GetGuestHeartbeatStatus = null;
+      public static readonly VirtualInfrastructure.MethodName
+         CreateForkChild = null;
+      public static readonly VirtualInfrastructure.MethodName
+         CreateSecondaryEx = null;
+      public static readonly VirtualInfrastructure.MethodName
+         DisableForkParent = null;
+      public static readonly VirtualInfrastructure.MethodName
+         EnableForkParent = null;
+      public static readonly VirtualInfrastructure.MethodName
+         QueryFaultToleranceCompatibilityEx = null;
+      public static readonly VirtualInfrastructure.MethodName
+         RetrieveForkChildren = null;
+      public static readonly VirtualInfrastructure.MethodName
+         RetrieveForkParent = null;
+      public static readonly VirtualInfrastructure.MethodName
+         SendNMI = null;
+      public static readonly VirtualInfrastructure.MethodName
+         ShrinkDisk = null;
+      public static readonly VirtualInfrastructure.MethodName
+         WipeDisk = null;
       #endregion
 
       // Allow static constructor for subcomponents to
@@ -866,6 +886,16 @@ namespace VmomiSupport.MetaTypes.Vmomi
          GetRootSnapshot = provider["GetRootSnapshot", "GetRootSnapshot"];
 
          GetGuestHeartbeatStatus = provider["GetGuestHeartbeatStatus", "GetGuestHeartbeatStatus"];
+         CreateForkChild = provider["CreateForkChild","createForkChild"];
+         CreateSecondaryEx = provider["CreateSecondaryEx","createSecondaryEx"];
+         DisableForkParent = provider["DisableForkParent","disableForkParent"];
+         EnableForkParent = provider["EnableForkParent","enableForkParent"];
+         QueryFaultToleranceCompatibilityEx = provider["QueryFaultToleranceCompatibilityEx","queryFaultToleranceCompatibilityEx"];
+         RetrieveForkChildren = provider["RetrieveForkChildren","retrieveForkChildren"];
+         RetrieveForkParent = provider["RetrieveForkParent","retrieveForkParent"];
+         SendNMI = provider["SendNMI","sendNMI"];
+         ShrinkDisk = provider["ShrinkDisk","shrinkDisk"];
+         WipeDisk = provider["WipeDisk","wipeDisk"];
 
       }
 

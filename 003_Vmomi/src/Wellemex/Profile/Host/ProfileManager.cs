@@ -2,7 +2,7 @@
  * Client-side proxy for a remote host-profile service, with the data and array types its calls
  * send and return. Every public method packs its arguments, in declared order, into an object
  * array and passes that array to the inherited InvokeMethod together with the matching descriptor
- * from WellemexSupport.MetaTypes. Each operation comes in pairs: a blocking form that casts
+ * from VmomiSupport.MetaTypes. Each operation comes in pairs: a blocking form that casts
  * InvokeMethod's result to the declared return type, and an Async form that takes a
  * MethodInvocationReturnHandler and returns the MethodInvocation directly. Shorter overloads fill
  * omitted optional arguments with null and delegate to the full form. The nested ArrayObject
@@ -14,26 +14,26 @@ using System.Xml.Serialization;
 
 using VirtualInfrastructure;
 
-namespace Wellemex.Profile.Host {
+namespace Vmomi.Profile.Host {
    /// <summary>
    /// Remote-call proxy for host profiles; it inherits InvokeMethod from
-   /// Wellemex.Profile.ProfileManager and keeps no state of its own, so every call depends only on
+   /// Vmomi.Profile.ProfileManager and keeps no state of its own, so every call depends only on
    /// its arguments and the descriptor passed with them.
    /// </summary>
    [VirtualInfrastructure.VmodlVersionAttribute("vim.version.version5")]
    [System.Serializable]
-   public class ProfileManager : Wellemex.Profile.ProfileManager {
+   public class ProfileManager : Vmomi.Profile.ProfileManager {
       /// <summary>
       /// Blocking convenience form that applies a configuration with no deferred user input.
       /// </summary>
-      public Task ApplyHostConfiguration(HostSystem host, Wellemex.Host.ConfigSpec configSpec) {
+      public Task ApplyHostConfiguration(HostSystem host, Vmomi.Host.ConfigSpec configSpec) {
          // The cast on null is required: without it, a call with three arguments would match both
          // the userInput overload and the handler overload, and the compiler would reject it as
          // ambiguous.
          return ApplyHostConfiguration (host, configSpec, (DeferredPolicyOptionParameterArray)null);
       }
 
-      public Task ApplyHostConfiguration(HostSystem host, Wellemex.Host.ConfigSpec configSpec, [VirtualInfrastructure.OptionalAttribute]  DeferredPolicyOptionParameterArray userInput)
+      public Task ApplyHostConfiguration(HostSystem host, Vmomi.Host.ConfigSpec configSpec, [VirtualInfrastructure.OptionalAttribute]  DeferredPolicyOptionParameterArray userInput)
       {
          // The array order host, configSpec, userInput follows the parameter order, and
          // InvokeMethod receives only this array and the descriptor, so reordering it changes
@@ -41,7 +41,7 @@ namespace Wellemex.Profile.Host {
          object[] c = new object[] { host, configSpec, userInput };
          // The descriptor names the remote operation; the same descriptor is used in the Async
          // overload so both forms reach the same operation.
-         object r = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Profile.Host.ProfileManager.ApplyHostConfiguration, c);
+         object r = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Profile.Host.ProfileManager.ApplyHostConfiguration, c);
          // A null result casts to null here; a result of any other type throws
          // InvalidCastException at this cast.
          return (Task)r;
@@ -52,20 +52,20 @@ namespace Wellemex.Profile.Host {
       /// it makes matches a single overload, so no cast is needed.
       /// </summary>
       [VirtualInfrastructure.Async]
-      public MethodInvocation ApplyHostConfiguration(HostSystem host, Wellemex.Host.ConfigSpec configSpec, MethodInvocationReturnHandler h)
+      public MethodInvocation ApplyHostConfiguration(HostSystem host, Vmomi.Host.ConfigSpec configSpec, MethodInvocationReturnHandler h)
       {
          return ApplyHostConfiguration(host, configSpec, null, h);
       }
 
       [VirtualInfrastructure.Async]
-      public MethodInvocation ApplyHostConfiguration(HostSystem host, Wellemex.Host.ConfigSpec configSpec, [VirtualInfrastructure.OptionalAttribute]  DeferredPolicyOptionParameterArray userInput, MethodInvocationReturnHandler h)
+      public MethodInvocation ApplyHostConfiguration(HostSystem host, Vmomi.Host.ConfigSpec configSpec, [VirtualInfrastructure.OptionalAttribute]  DeferredPolicyOptionParameterArray userInput, MethodInvocationReturnHandler h)
       {
          // Packs the same three values as the blocking form; the handler is not part of the
          // argument array but is passed to InvokeMethod separately.
          object[] c = new object[] { host, configSpec, userInput };
          // The MethodInvocation is returned uncast, so the result type is left to the handler
          // rather than checked here.
-         return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Profile.Host.ProfileManager.ApplyHostConfiguration, c);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Profile.Host.ProfileManager.ApplyHostConfiguration, c);
       }
 
       /// <summary>
@@ -73,12 +73,12 @@ namespace Wellemex.Profile.Host {
       /// argument array below keeps that order.
       /// </summary>
       [VirtualInfrastructure.RequiresPrivilege("System.View")]
-      public ConfigTaskList GenerateConfigTaskList(Wellemex.Host.ConfigSpec configSpec, HostSystem host)
+      public ConfigTaskList GenerateConfigTaskList(Vmomi.Host.ConfigSpec configSpec, HostSystem host)
       {
          // Order configSpec, host mirrors the parameters; callers moving between this and
          // ApplyHostConfiguration must not assume the same order.
          object[] c = new object[] { configSpec, host };
-         object r = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Profile.Host.ProfileManager.GenerateConfigTaskList, c);
+         object r = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Profile.Host.ProfileManager.GenerateConfigTaskList, c);
          // Returns the typed ConfigTaskList data object, in contrast to GenerateTaskList, which is
          // cast to Task.
          return (ConfigTaskList)r;
@@ -86,10 +86,10 @@ namespace Wellemex.Profile.Host {
 
       [VirtualInfrastructure.RequiresPrivilege("System.View")]
       [VirtualInfrastructure.Async]
-      public MethodInvocation GenerateConfigTaskList(Wellemex.Host.ConfigSpec configSpec, HostSystem host, MethodInvocationReturnHandler h)
+      public MethodInvocation GenerateConfigTaskList(Vmomi.Host.ConfigSpec configSpec, HostSystem host, MethodInvocationReturnHandler h)
       {
          object[] c = new object[] { configSpec, host };
-         return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Profile.Host.ProfileManager.GenerateConfigTaskList, c);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Profile.Host.ProfileManager.GenerateConfigTaskList, c);
       }
 
       /// <summary>
@@ -98,20 +98,20 @@ namespace Wellemex.Profile.Host {
       /// </summary>
       [VirtualInfrastructure.VmodlVersion("vim.version.version9")]
       [VirtualInfrastructure.RequiresPrivilege("System.View")]
-      public Task GenerateTaskList(Wellemex.Host.ConfigSpec configSpec, HostSystem host)
+      public Task GenerateTaskList(Vmomi.Host.ConfigSpec configSpec, HostSystem host)
       {
          object[] c = new object[] { configSpec, host };
-         object r = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Profile.Host.ProfileManager.GenerateTaskList, c);
+         object r = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Profile.Host.ProfileManager.GenerateTaskList, c);
          return (Task)r;
       }
 
       [VirtualInfrastructure.VmodlVersion("vim.version.version9")]
       [VirtualInfrastructure.RequiresPrivilege("System.View")]
       [VirtualInfrastructure.Async]
-      public MethodInvocation GenerateTaskList(Wellemex.Host.ConfigSpec configSpec, HostSystem host, MethodInvocationReturnHandler h)
+      public MethodInvocation GenerateTaskList(Vmomi.Host.ConfigSpec configSpec, HostSystem host, MethodInvocationReturnHandler h)
       {
          object[] c = new object[] { configSpec, host };
-         return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Profile.Host.ProfileManager.GenerateTaskList, c);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Profile.Host.ProfileManager.GenerateTaskList, c);
       }
 
       /// <summary>
@@ -132,7 +132,7 @@ namespace Wellemex.Profile.Host {
          // Order profileName, profile follows the parameters; either entry may be null since both
          // are marked optional.
          object[] c = new object[] { profileName, profile };
-         object r = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Profile.Host.ProfileManager.QueryProfileMetadata, c);
+         object r = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Profile.Host.ProfileManager.QueryProfileMetadata, c);
          return (ProfileMetadataArray)r;
       }
 
@@ -149,7 +149,7 @@ namespace Wellemex.Profile.Host {
       public MethodInvocation QueryProfileMetadata([VirtualInfrastructure.OptionalAttribute]  TypeArray profileName, [VirtualInfrastructure.OptionalAttribute]  Profile profile, MethodInvocationReturnHandler h)
       {
          object[] c = new object[] { profileName, profile };
-         return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Profile.Host.ProfileManager.QueryProfileMetadata, c);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Profile.Host.ProfileManager.QueryProfileMetadata, c);
       }
 
       /// <summary>
@@ -162,7 +162,7 @@ namespace Wellemex.Profile.Host {
       {
          // Both entries may be null because both parameters are marked optional.
          object[] c = new object[] { categoryName, profile };
-         object r = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Profile.Host.ProfileManager.QueryProfileCategoryMetadata, c);
+         object r = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Profile.Host.ProfileManager.QueryProfileCategoryMetadata, c);
          return (ProfileCategoryMetadataArray)r;
       }
 
@@ -172,7 +172,7 @@ namespace Wellemex.Profile.Host {
       public MethodInvocation QueryProfileCategoryMetadata([VirtualInfrastructure.OptionalAttribute]  StringArray categoryName, [VirtualInfrastructure.OptionalAttribute]  Profile profile, MethodInvocationReturnHandler h)
       {
          object[] c = new object[] { categoryName, profile };
-         return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Profile.Host.ProfileManager.QueryProfileCategoryMetadata, c);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Profile.Host.ProfileManager.QueryProfileCategoryMetadata, c);
       }
 
       /// <summary>
@@ -183,7 +183,7 @@ namespace Wellemex.Profile.Host {
       public ProfileComponentMetadataArray QueryProfileComponentMetadata([VirtualInfrastructure.OptionalAttribute]  StringArray componentName, [VirtualInfrastructure.OptionalAttribute]  Profile profile)
       {
          object[] c = new object[] { componentName, profile };
-         object r = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Profile.Host.ProfileManager.QueryProfileComponentMetadata, c);
+         object r = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Profile.Host.ProfileManager.QueryProfileComponentMetadata, c);
          return (ProfileComponentMetadataArray)r;
       }
 
@@ -193,7 +193,7 @@ namespace Wellemex.Profile.Host {
       public MethodInvocation QueryProfileComponentMetadata([VirtualInfrastructure.OptionalAttribute]  StringArray componentName, [VirtualInfrastructure.OptionalAttribute]  Profile profile, MethodInvocationReturnHandler h)
       {
          object[] c = new object[] { componentName, profile };
-         return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Profile.Host.ProfileManager.QueryProfileComponentMetadata, c);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Profile.Host.ProfileManager.QueryProfileComponentMetadata, c);
       }
 
       /// <summary>
@@ -207,7 +207,7 @@ namespace Wellemex.Profile.Host {
          // Even with one argument, the value is wrapped in an array because InvokeMethod takes all
          // arguments as an object array.
          object[] c = new object[] { profile };
-         object r = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Profile.Host.ProfileManager.QueryProfileStructure, c);
+         object r = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Profile.Host.ProfileManager.QueryProfileStructure, c);
          return (ProfileStructure)r;
       }
 
@@ -217,7 +217,7 @@ namespace Wellemex.Profile.Host {
       public MethodInvocation QueryProfileStructure([VirtualInfrastructure.OptionalAttribute]  Profile profile, MethodInvocationReturnHandler h)
       {
          object[] c = new object[] { profile };
-         return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Profile.Host.ProfileManager.QueryProfileStructure, c);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Profile.Host.ProfileManager.QueryProfileStructure, c);
       }
 
       /// <summary>
@@ -237,7 +237,7 @@ namespace Wellemex.Profile.Host {
          // Order profileType, profileTypeName, profile; the result is cast to ApplyProfile, so a
          // null result comes back as null.
          object[] c = new object[] { profileType, profileTypeName, profile };
-         object r = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Profile.Host.ProfileManager.CreateDefaultProfile, c);
+         object r = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Profile.Host.ProfileManager.CreateDefaultProfile, c);
          return (ApplyProfile)r;
       }
 
@@ -254,7 +254,7 @@ namespace Wellemex.Profile.Host {
       public MethodInvocation CreateDefaultProfile(Type profileType, [VirtualInfrastructure.OptionalAttribute]  string profileTypeName, [VirtualInfrastructure.OptionalAttribute]  Profile profile, MethodInvocationReturnHandler h)
       {
          object[] c = new object[] { profileType, profileTypeName, profile };
-         return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Profile.Host.ProfileManager.CreateDefaultProfile, c);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Profile.Host.ProfileManager.CreateDefaultProfile, c);
       }
 
       /// <summary>
@@ -268,7 +268,7 @@ namespace Wellemex.Profile.Host {
       {
          // Order host, configSpec; the result is cast to Task.
          object[] c = new object[] { host, configSpec };
-         object r = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Profile.Host.ProfileManager.UpdateAnswerFile, c);
+         object r = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Profile.Host.ProfileManager.UpdateAnswerFile, c);
          return (Task)r;
       }
 
@@ -278,7 +278,7 @@ namespace Wellemex.Profile.Host {
       public MethodInvocation UpdateAnswerFile(HostSystem host, AnswerFileCreateSpec configSpec, MethodInvocationReturnHandler h)
       {
          object[] c = new object[] { host, configSpec };
-         return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Profile.Host.ProfileManager.UpdateAnswerFile, c);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Profile.Host.ProfileManager.UpdateAnswerFile, c);
       }
 
       /// <summary>
@@ -291,7 +291,7 @@ namespace Wellemex.Profile.Host {
       {
          // applyProfile may be null since it is marked optional; it occupies the third slot.
          object[] c = new object[] { host, configSpec, applyProfile };
-         object r = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Profile.Host.ProfileManager.ValidateAnswerFile, c);
+         object r = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Profile.Host.ProfileManager.ValidateAnswerFile, c);
          return (AnswerFileValidationResult)r;
       }
 
@@ -301,7 +301,7 @@ namespace Wellemex.Profile.Host {
       public MethodInvocation ValidateAnswerFile(HostSystem host, AnswerFileCreateSpec configSpec, [VirtualInfrastructure.OptionalAttribute]  HostApplyProfile applyProfile, MethodInvocationReturnHandler h)
       {
          object[] c = new object[] { host, configSpec, applyProfile };
-         return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Profile.Host.ProfileManager.ValidateAnswerFile, c);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Profile.Host.ProfileManager.ValidateAnswerFile, c);
       }
 
       /// <summary>
@@ -312,7 +312,7 @@ namespace Wellemex.Profile.Host {
       {
          // A single host is sent; the result is cast to AnswerFile.
          object[] c = new object[] { host };
-         object r = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Profile.Host.ProfileManager.RetrieveAnswerFile, c);
+         object r = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Profile.Host.ProfileManager.RetrieveAnswerFile, c);
          return (AnswerFile)r;
       }
 
@@ -321,7 +321,7 @@ namespace Wellemex.Profile.Host {
       public MethodInvocation RetrieveAnswerFile([VirtualInfrastructure.RequiresPrivilege("Profile.Edit")]  HostSystem host, MethodInvocationReturnHandler h)
       {
          object[] c = new object[] { host };
-         return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Profile.Host.ProfileManager.RetrieveAnswerFile, c);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Profile.Host.ProfileManager.RetrieveAnswerFile, c);
       }
 
       /// <summary>
@@ -333,7 +333,7 @@ namespace Wellemex.Profile.Host {
       {
          // Order host, applyProfile follows the parameters.
          object[] c = new object[] { host, applyProfile };
-         object r = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Profile.Host.ProfileManager.RetrieveAnswerFileForProfile, c);
+         object r = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Profile.Host.ProfileManager.RetrieveAnswerFileForProfile, c);
          return (AnswerFile)r;
       }
 
@@ -342,7 +342,7 @@ namespace Wellemex.Profile.Host {
       public MethodInvocation RetrieveAnswerFileForProfile([VirtualInfrastructure.RequiresPrivilege("Profile.Edit")]  HostSystem host, HostApplyProfile applyProfile, MethodInvocationReturnHandler h)
       {
          object[] c = new object[] { host, applyProfile };
-         return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Profile.Host.ProfileManager.RetrieveAnswerFileForProfile, c);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Profile.Host.ProfileManager.RetrieveAnswerFileForProfile, c);
       }
 
       /// <summary>
@@ -354,7 +354,7 @@ namespace Wellemex.Profile.Host {
       public Task ExportAnswerFile(HostSystem host)
       {
          object[] c = new object[] { host };
-         object r = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Profile.Host.ProfileManager.ExportAnswerFile, c);
+         object r = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Profile.Host.ProfileManager.ExportAnswerFile, c);
          return (Task)r;
       }
 
@@ -364,7 +364,7 @@ namespace Wellemex.Profile.Host {
       public MethodInvocation ExportAnswerFile(HostSystem host, MethodInvocationReturnHandler h)
       {
          object[] c = new object[] { host };
-         return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Profile.Host.ProfileManager.ExportAnswerFile, c);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Profile.Host.ProfileManager.ExportAnswerFile, c);
       }
 
       /// <summary>
@@ -377,7 +377,7 @@ namespace Wellemex.Profile.Host {
       {
          // The whole HostSystemArray is passed as one argument, not spread across slots.
          object[] c = new object[] { host };
-         object r = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Profile.Host.ProfileManager.CheckAnswerFileStatus, c);
+         object r = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Profile.Host.ProfileManager.CheckAnswerFileStatus, c);
          return (Task)r;
       }
 
@@ -387,7 +387,7 @@ namespace Wellemex.Profile.Host {
       public MethodInvocation CheckAnswerFileStatus(HostSystemArray host, MethodInvocationReturnHandler h)
       {
          object[] c = new object[] { host };
-         return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Profile.Host.ProfileManager.CheckAnswerFileStatus, c);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Profile.Host.ProfileManager.CheckAnswerFileStatus, c);
       }
 
       /// <summary>
@@ -398,7 +398,7 @@ namespace Wellemex.Profile.Host {
       public AnswerFileStatusResultArray QueryAnswerFileStatus(HostSystemArray host)
       {
          object[] c = new object[] { host };
-         object r = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Profile.Host.ProfileManager.QueryAnswerFileStatus, c);
+         object r = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Profile.Host.ProfileManager.QueryAnswerFileStatus, c);
          return (AnswerFileStatusResultArray)r;
       }
 
@@ -408,7 +408,7 @@ namespace Wellemex.Profile.Host {
       public MethodInvocation QueryAnswerFileStatus(HostSystemArray host, MethodInvocationReturnHandler h)
       {
          object[] c = new object[] { host };
-         return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Profile.Host.ProfileManager.QueryAnswerFileStatus, c);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Profile.Host.ProfileManager.QueryAnswerFileStatus, c);
       }
 
       /// <summary>
@@ -471,7 +471,7 @@ namespace Wellemex.Profile.Host {
          /// <summary>
          /// The three fields are reached only through the properties below and start null.
          /// </summary>
-         protected Wellemex.Host.ConfigSpec mConfigSpec;
+         protected Vmomi.Host.ConfigSpec mConfigSpec;
          protected LocalizableMessageArray mTaskDescription;
          protected StringArray mTaskListRequirement;
 
@@ -488,7 +488,7 @@ namespace Wellemex.Profile.Host {
          /// </summary>
          [FilteredAs("configSpec")]
          [VirtualInfrastructure.OptionalAttribute]
-         public Wellemex.Host.ConfigSpec ConfigSpec {
+         public Vmomi.Host.ConfigSpec ConfigSpec {
             get {
                return mConfigSpec;
             }
@@ -791,7 +791,7 @@ namespace Wellemex.Profile.Host {
          /// <summary>
          /// Starts null; the Error property is optional.
          /// </summary>
-         protected Wellemex.Fault.AnswerFileUpdateFailed.UpdateFailureArray mError;
+         protected Vmomi.Fault.AnswerFileUpdateFailed.UpdateFailureArray mError;
 
          public static AnswerFileValidationResult NewInstance() {
             return (AnswerFileValidationResult) DataObject.New(typeof(AnswerFileValidationResult));
@@ -823,7 +823,7 @@ namespace Wellemex.Profile.Host {
          /// </summary>
          [FilteredAs("error")]
          [VirtualInfrastructure.OptionalAttribute]
-         public Wellemex.Fault.AnswerFileUpdateFailed.UpdateFailureArray Error {
+         public Vmomi.Fault.AnswerFileUpdateFailed.UpdateFailureArray Error {
             get {
                return mError;
             }

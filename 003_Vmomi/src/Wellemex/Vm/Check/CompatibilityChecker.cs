@@ -1,4 +1,4 @@
-namespace Wellemex.Vm.Check {
+namespace Vmomi.Vm.Check {
    using System;
    
    /// <summary>
@@ -33,7 +33,7 @@ namespace Wellemex.Vm.Check {
             testType
          };
          
-         object result = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Vm.Check.CompatibilityChecker.CheckCompatibility, actualArgs);
+         object result = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Vm.Check.CompatibilityChecker.CheckCompatibility, actualArgs);
 
          // The server returns a Task reference; the cast fails with InvalidCastException if the
          // result has any other type.
@@ -68,7 +68,7 @@ namespace Wellemex.Vm.Check {
             testType
          };
          
-         return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Vm.Check.CompatibilityChecker.CheckCompatibility, actualArgs);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.Check.CompatibilityChecker.CheckCompatibility, actualArgs);
       }
       
       /// <summary>
@@ -87,7 +87,7 @@ namespace Wellemex.Vm.Check {
             hosts
          };
          
-         object result = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Vm.Check.CompatibilityChecker.CheckVMCompatibility, actualArgs);
+         object result = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Vm.Check.CompatibilityChecker.CheckVMCompatibility, actualArgs);
 
          return (Task) result;
       }
@@ -106,7 +106,7 @@ namespace Wellemex.Vm.Check {
             hosts
          };
          
-         return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Vm.Check.CompatibilityChecker.CheckVMCompatibility, actualArgs);
+         return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.Check.CompatibilityChecker.CheckVMCompatibility, actualArgs);
       }
       
       /// <summary>

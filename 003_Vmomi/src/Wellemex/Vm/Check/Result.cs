@@ -1,4 +1,4 @@
-namespace Wellemex.Vm.Check {
+namespace Vmomi.Vm.Check {
    using System;
    
    /// <summary>

@@ -1,16 +1,16 @@
 using System;
 using System.Xml.Serialization;
 using VirtualInfrastructure;
-using Wellemex.Vm;
-using Wellemex.Vm.Customization;
-namespace Wellemex.Vm.Customization {
+using Vmomi.Vm;
+using Vmomi.Vm.Customization;
+namespace Vmomi.Vm.Customization {
 /// <summary>
 /// The SysprepText data object type, typically passed to modify
 /// a sysprep answer file.
 /// </summary>
 [System.SerializableAttribute()]
 [VmodlVersionAttribute("vim.version.version1")]
- public class SysprepText : Wellemex.Vm.Customization.IdentitySettings {
+ public class SysprepText : Vmomi.Vm.Customization.IdentitySettings {
  	
  	/// <summary>
  	/// Initialized so the getter returns a non-null string on a new object. The setter has no
@@ -68,22 +68,22 @@ public class SysprepTextArray : ArrayObject {
 /// </summary>
 [System.SerializableAttribute()]
 [VmodlVersionAttribute("vim.version.version1")]
- public class Sysprep : Wellemex.Vm.Customization.IdentitySettings {
+ public class Sysprep : Vmomi.Vm.Customization.IdentitySettings {
  	
  	/// <summary>
  	/// GuiUnattended, UserData and Identification carry no OptionalAttribute, while GuiRunOnce and
  	/// LicenseFilePrintData do. All five fields still start null, so the ones marked as required
  	/// hold nothing until assigned.
  	/// </summary>
- 	protected Wellemex.Vm.Customization.GuiUnattended  mGuiUnattended;
+ 	protected Vmomi.Vm.Customization.GuiUnattended  mGuiUnattended;
  	
- 	protected Wellemex.Vm.Customization.UserData  mUserData;
+ 	protected Vmomi.Vm.Customization.UserData  mUserData;
  	
- 	protected Wellemex.Vm.Customization.GuiRunOnce  mGuiRunOnce;
+ 	protected Vmomi.Vm.Customization.GuiRunOnce  mGuiRunOnce;
  	
- 	protected Wellemex.Vm.Customization.Identification  mIdentification;
+ 	protected Vmomi.Vm.Customization.Identification  mIdentification;
  
- 	protected Wellemex.Vm.Customization.LicenseFilePrintData  mLicenseFilePrintData;
+ 	protected Vmomi.Vm.Customization.LicenseFilePrintData  mLicenseFilePrintData;
 	/// <summary>
 	/// The factory constructor. This is the recommended way to instantiate a data object.
 	/// The factory initializes the fields with system-supplied default values.
@@ -94,7 +94,7 @@ public class SysprepTextArray : ArrayObject {
 		return (Sysprep)DataObject.New(typeof(Sysprep));
 	}
 	/// <summary>
-	/// The property value, of type Wellemex.Vm.Customization.GuiUnattended.
+	/// The property value, of type Vmomi.Vm.Customization.GuiUnattended.
 	/// </summary>
 	[FilteredAsAttribute("guiUnattended")]
 	public GuiUnattended GuiUnattended {
@@ -102,7 +102,7 @@ public class SysprepTextArray : ArrayObject {
 		set { mGuiUnattended = value; }
 	}
 	/// <summary>
-	/// The property value, of type Wellemex.Vm.Customization.UserData.
+	/// The property value, of type Vmomi.Vm.Customization.UserData.
 	/// </summary>
 	[FilteredAsAttribute("userData")]
 	public UserData UserData {
@@ -110,7 +110,7 @@ public class SysprepTextArray : ArrayObject {
 		set { mUserData = value; }
 	}
 	/// <summary>
-	/// The property value, of type Wellemex.Vm.Customization.GuiRunOnce.
+	/// The property value, of type Vmomi.Vm.Customization.GuiRunOnce.
 	/// </summary>
 	[FilteredAsAttribute("guiRunOnce")]
 	[OptionalAttribute]
@@ -119,7 +119,7 @@ public class SysprepTextArray : ArrayObject {
 		set { mGuiRunOnce = value; }
 	}
 	/// <summary>
-	/// The property value, of type Wellemex.Vm.Customization.Identification.
+	/// The property value, of type Vmomi.Vm.Customization.Identification.
 	/// </summary>
 	[FilteredAsAttribute("identification")]
 	public Identification Identification {
@@ -127,7 +127,7 @@ public class SysprepTextArray : ArrayObject {
 		set { mIdentification = value; }
 	}
 	/// <summary>
-	/// The property value, of type Wellemex.Vm.Customization.LicenseFilePrintData.
+	/// The property value, of type Vmomi.Vm.Customization.LicenseFilePrintData.
 	/// </summary>
 	[FilteredAsAttribute("licenseFilePrintData")]
 	[OptionalAttribute]
@@ -160,9 +160,9 @@ public class SysprepArray : ArrayObject {
 /// </summary>
 [System.SerializableAttribute()]
 [VmodlVersionAttribute("vim.version.version1")]
- public class LinuxPrep : Wellemex.Vm.Customization.IdentitySettings {
+ public class LinuxPrep : Vmomi.Vm.Customization.IdentitySettings {
  	
- 	protected Wellemex.Vm.Customization.NameGenerator  mHostName;
+ 	protected Vmomi.Vm.Customization.NameGenerator  mHostName;
  	
  	/// <summary>
  	/// Domain has no OptionalAttribute and starts non-null. TimeZone beside it is optional and
@@ -189,7 +189,7 @@ public class SysprepArray : ArrayObject {
 		return (LinuxPrep)DataObject.New(typeof(LinuxPrep));
 	}
 	/// <summary>
-	/// The property value, of type Wellemex.Vm.Customization.NameGenerator.
+	/// The property value, of type Vmomi.Vm.Customization.NameGenerator.
 	/// </summary>
 	[FilteredAsAttribute("hostName")]
 	public NameGenerator HostName {
@@ -316,7 +316,7 @@ public class GlobalIPSettingsArray : ArrayObject {
  	/// Typed as the base IpGenerator so that any subclass fits here. Several subclasses carry no
  	/// fields at all, so the runtime type of the assigned object is itself the addressing choice.
  	/// </summary>
- 	protected Wellemex.Vm.Customization.IpGenerator  mIp;
+ 	protected Vmomi.Vm.Customization.IpGenerator  mIp;
  
  	/// <summary>
  	/// Here the mask is a string, whereas FixedIpV6.SubnetMask is an int; the two cannot be copied
@@ -334,7 +334,7 @@ public class GlobalIPSettingsArray : ArrayObject {
  	/// The nested type is named through IPSettings. The field starts null and the property is
  	/// optional, so null leaves the IPv6 settings out entirely.
  	/// </summary>
- 	protected Wellemex.Vm.Customization.IPSettings.IpV6AddressSpec  mIpV6Spec;
+ 	protected Vmomi.Vm.Customization.IPSettings.IpV6AddressSpec  mIpV6Spec;
  
  	/// <summary>
  	/// This per-adapter list is separate from GlobalIPSettings.DnsServerList. Setting one does not
@@ -357,7 +357,7 @@ public class GlobalIPSettingsArray : ArrayObject {
  	/// start at 0, which is EnableNetBIOSViaDhcp, and an unset value would read as a choice of
  	/// DHCP.
  	/// </summary>
- 	protected System.Nullable<Wellemex.Vm.Customization.IPSettings.NetBIOSMode>  mNetBIOS = null;
+ 	protected System.Nullable<Vmomi.Vm.Customization.IPSettings.NetBIOSMode>  mNetBIOS = null;
 	/// <summary>
 	/// The factory constructor. This is the recommended way to instantiate a data object.
 	/// The factory initializes the fields with system-supplied default values.
@@ -368,7 +368,7 @@ public class GlobalIPSettingsArray : ArrayObject {
 		return (IPSettings)DataObject.New(typeof(IPSettings));
 	}
 	/// <summary>
-	/// The property value, of type Wellemex.Vm.Customization.IpGenerator.
+	/// The property value, of type Vmomi.Vm.Customization.IpGenerator.
 	/// </summary>
 	[FilteredAsAttribute("ip")]
 	public IpGenerator Ip {
@@ -394,7 +394,7 @@ public class GlobalIPSettingsArray : ArrayObject {
 		set { mGateway = value; }
 	}
 	/// <summary>
-	/// The optional property value, of type Wellemex.Vm.Customization.IPSettings+IpV6AddressSpec.
+	/// The optional property value, of type Vmomi.Vm.Customization.IPSettings+IpV6AddressSpec.
 	/// </summary>
 	[OptionalAttribute]
 	[VmodlVersionAttribute("vim.version.version5")]
@@ -440,7 +440,7 @@ public class GlobalIPSettingsArray : ArrayObject {
 		set { mSecondaryWINS = value; }
 	}
 	/// <summary>
-	/// The optional property value, of type System.Nullable<Wellemex.Vm.Customization.IPSettings+NetBIOSMode>.
+	/// The optional property value, of type System.Nullable<Vmomi.Vm.Customization.IPSettings+NetBIOSMode>.
 	/// </summary>
 	[OptionalAttribute]
 	[FilteredAsAttribute("netBIOS")]
@@ -470,32 +470,32 @@ public class GlobalIPSettingsArray : ArrayObject {
 	public class NetBIOSModeArray : ArrayObject {
 		public NetBIOSModeArray() : base() {}
 		public NetBIOSModeArray(int capacity) : base(capacity) {}
-		public NetBIOSModeArray(Wellemex.Vm.Customization.IPSettings.NetBIOSMode[] c) : base(c) {}
-		public static implicit operator NetBIOSModeArray(Wellemex.Vm.Customization.IPSettings.NetBIOSMode[] rhs) { return new NetBIOSModeArray(rhs); }
+		public NetBIOSModeArray(Vmomi.Vm.Customization.IPSettings.NetBIOSMode[] c) : base(c) {}
+		public static implicit operator NetBIOSModeArray(Vmomi.Vm.Customization.IPSettings.NetBIOSMode[] rhs) { return new NetBIOSModeArray(rhs); }
 		/// <summary>
 		/// Elements are held boxed, so this is an unboxing cast. A null element throws
 		/// NullReferenceException, and a boxed value of an unrelated type throws
 		/// InvalidCastException.
 		/// </summary>
-		public Wellemex.Vm.Customization.IPSettings.NetBIOSMode this[int index] { get { return (Wellemex.Vm.Customization.IPSettings.NetBIOSMode)GetElement(index); } }
+		public Vmomi.Vm.Customization.IPSettings.NetBIOSMode this[int index] { get { return (Vmomi.Vm.Customization.IPSettings.NetBIOSMode)GetElement(index); } }
 		/// <summary>
 		/// The cast to object is what keeps this call off this same overload. Without it, overload
 		/// resolution would pick Append(NetBIOSMode) again and recurse until the stack overflows.
 		/// With the cast, only the object overload inherited from ArrayObject applies, and the enum
 		/// value is boxed into it.
 		/// </summary>
-		public void Append(Wellemex.Vm.Customization.IPSettings.NetBIOSMode item) { Append((object)item); }
+		public void Append(Vmomi.Vm.Customization.IPSettings.NetBIOSMode item) { Append((object)item); }
 		/// <summary>
 		/// As in Append, the object cast sends the call to the inherited Insert rather than back
 		/// into this method.
 		/// </summary>
-		public void Insert(int index, Wellemex.Vm.Customization.IPSettings.NetBIOSMode val) { Insert(index, (object)val); }
+		public void Insert(int index, Vmomi.Vm.Customization.IPSettings.NetBIOSMode val) { Insert(index, (object)val); }
 		/// <summary>
 		/// The object cast routes the call to the inherited Remove. Each call boxes a fresh copy of
 		/// the enum, so a stored entry is found only if the base comparison uses Equals rather than
 		/// reference identity.
 		/// </summary>
-		public void Remove(Wellemex.Vm.Customization.IPSettings.NetBIOSMode item) { Remove((object)item); }
+		public void Remove(Vmomi.Vm.Customization.IPSettings.NetBIOSMode item) { Remove((object)item); }
 	}
 	/// <summary>
 	/// The IpV6AddressSpec data object type, typically passed for Windows
@@ -509,7 +509,7 @@ public class GlobalIPSettingsArray : ArrayObject {
 	 	/// Unlike IPSettings.Ip, which holds one generator, this holds an array, so one adapter can
 	 	/// list several IPv6 generators at once.
 	 	/// </summary>
-	 	protected Wellemex.Vm.Customization.IpV6GeneratorArray  mIp;
+	 	protected Vmomi.Vm.Customization.IpV6GeneratorArray  mIp;
 	 
 	 	protected VirtualInfrastructure.StringArray  mGateway;
 		/// <summary>
@@ -522,7 +522,7 @@ public class GlobalIPSettingsArray : ArrayObject {
 			return (IPSettings.IpV6AddressSpec)DataObject.New(typeof(IPSettings.IpV6AddressSpec));
 		}
 		/// <summary>
-		/// The property value, of type Wellemex.Vm.Customization.IpV6GeneratorArray.
+		/// The property value, of type Vmomi.Vm.Customization.IpV6GeneratorArray.
 		/// </summary>
 		[FilteredAsAttribute("ip")]
 		public IpV6GeneratorArray Ip {
@@ -550,14 +550,14 @@ public class GlobalIPSettingsArray : ArrayObject {
 	public class IpV6AddressSpecArray : ArrayObject {
 		public IpV6AddressSpecArray() : base() {}
 		public IpV6AddressSpecArray(int capacity) : base(capacity) {}
-		public IpV6AddressSpecArray(Wellemex.Vm.Customization.IPSettings.IpV6AddressSpec[] c) : base(c) {}
-		public static implicit operator IpV6AddressSpecArray(Wellemex.Vm.Customization.IPSettings.IpV6AddressSpec[] rhs) {return new IpV6AddressSpecArray(rhs);}
-		public Wellemex.Vm.Customization.IPSettings.IpV6AddressSpec this[int index] {
-			get { return (Wellemex.Vm.Customization.IPSettings.IpV6AddressSpec)GetElement(index); }
+		public IpV6AddressSpecArray(Vmomi.Vm.Customization.IPSettings.IpV6AddressSpec[] c) : base(c) {}
+		public static implicit operator IpV6AddressSpecArray(Vmomi.Vm.Customization.IPSettings.IpV6AddressSpec[] rhs) {return new IpV6AddressSpecArray(rhs);}
+		public Vmomi.Vm.Customization.IPSettings.IpV6AddressSpec this[int index] {
+			get { return (Vmomi.Vm.Customization.IPSettings.IpV6AddressSpec)GetElement(index); }
 		}
-		public void Append(Wellemex.Vm.Customization.IPSettings.IpV6AddressSpec item) { base.Append(item);}
-		public void Insert(int index, Wellemex.Vm.Customization.IPSettings.IpV6AddressSpec val) { base.Insert(index, val);}
-		public void Remove(Wellemex.Vm.Customization.IPSettings.IpV6AddressSpec item) { base.Remove(item);}
+		public void Append(Vmomi.Vm.Customization.IPSettings.IpV6AddressSpec item) { base.Append(item);}
+		public void Insert(int index, Vmomi.Vm.Customization.IPSettings.IpV6AddressSpec val) { base.Insert(index, val);}
+		public void Remove(Vmomi.Vm.Customization.IPSettings.IpV6AddressSpec item) { base.Remove(item);}
 	}
 }
 /// <summary>
@@ -614,7 +614,7 @@ public class IpGeneratorArray : ArrayObject {
 /// </summary>
 [System.SerializableAttribute()]
 [VmodlVersionAttribute("vim.version.version1")]
- public class DhcpIpGenerator : Wellemex.Vm.Customization.IpGenerator {
+ public class DhcpIpGenerator : Vmomi.Vm.Customization.IpGenerator {
 	/// <summary>
 	/// The factory constructor. This is the recommended way to instantiate a data object.
 	/// The factory initializes the fields with system-supplied default values.
@@ -647,7 +647,7 @@ public class DhcpIpGeneratorArray : ArrayObject {
 /// </summary>
 [System.SerializableAttribute()]
 [VmodlVersionAttribute("vim.version.version1")]
- public class FixedIp : Wellemex.Vm.Customization.IpGenerator {
+ public class FixedIp : Vmomi.Vm.Customization.IpGenerator {
  	
  	/// <summary>
  	/// Starts non-null like SysprepText.Value. The setter stores any string as given and does no
@@ -692,7 +692,7 @@ public class FixedIpArray : ArrayObject {
 /// </summary>
 [System.SerializableAttribute()]
 [VmodlVersionAttribute("vim.version.version1")]
- public class UnknownIpGenerator : Wellemex.Vm.Customization.IpGenerator {
+ public class UnknownIpGenerator : Vmomi.Vm.Customization.IpGenerator {
 	/// <summary>
 	/// The factory constructor. This is the recommended way to instantiate a data object.
 	/// The factory initializes the fields with system-supplied default values.
@@ -724,7 +724,7 @@ public class UnknownIpGeneratorArray : ArrayObject {
 /// </summary>
 [System.SerializableAttribute()]
 [VmodlVersionAttribute("vim.version.version1")]
- public class CustomIpGenerator : Wellemex.Vm.Customization.IpGenerator {
+ public class CustomIpGenerator : Vmomi.Vm.Customization.IpGenerator {
  	
  	/// <summary>
  	/// Optional and starts null. Nothing in this class reads or validates the argument's contents.
@@ -802,7 +802,7 @@ public class IpV6GeneratorArray : ArrayObject {
 /// </summary>
 [System.SerializableAttribute()]
 [VmodlVersionAttribute("vim.version.version5")]
- public class DhcpIpV6Generator : Wellemex.Vm.Customization.IpV6Generator {
+ public class DhcpIpV6Generator : Vmomi.Vm.Customization.IpV6Generator {
 	/// <summary>
 	/// The factory constructor. This is the recommended way to instantiate a data object.
 	/// The factory initializes the fields with system-supplied default values.
@@ -835,7 +835,7 @@ public class DhcpIpV6GeneratorArray : ArrayObject {
 /// </summary>
 [System.SerializableAttribute()]
 [VmodlVersionAttribute("vim.version.version5")]
- public class StatelessIpV6Generator : Wellemex.Vm.Customization.IpV6Generator {
+ public class StatelessIpV6Generator : Vmomi.Vm.Customization.IpV6Generator {
 	/// <summary>
 	/// The factory constructor. This is the recommended way to instantiate a data object.
 	/// The factory initializes the fields with system-supplied default values.
@@ -867,7 +867,7 @@ public class StatelessIpV6GeneratorArray : ArrayObject {
 /// </summary>
 [System.SerializableAttribute()]
 [VmodlVersionAttribute("vim.version.version5")]
- public class FixedIpV6 : Wellemex.Vm.Customization.IpV6Generator {
+ public class FixedIpV6 : Vmomi.Vm.Customization.IpV6Generator {
  	
  	/// <summary>
  	/// Starts non-null. Neither this nor the mask below is checked when set.
@@ -926,7 +926,7 @@ public class FixedIpV6Array : ArrayObject {
 /// </summary>
 [System.SerializableAttribute()]
 [VmodlVersionAttribute("vim.version.version5")]
- public class AutoIpV6Generator : Wellemex.Vm.Customization.IpV6Generator {
+ public class AutoIpV6Generator : Vmomi.Vm.Customization.IpV6Generator {
 	/// <summary>
 	/// The factory constructor. This is the recommended way to instantiate a data object.
 	/// The factory initializes the fields with system-supplied default values.
@@ -958,7 +958,7 @@ public class AutoIpV6GeneratorArray : ArrayObject {
 /// </summary>
 [System.SerializableAttribute()]
 [VmodlVersionAttribute("vim.version.version5")]
- public class UnknownIpV6Generator : Wellemex.Vm.Customization.IpV6Generator {
+ public class UnknownIpV6Generator : Vmomi.Vm.Customization.IpV6Generator {
 	/// <summary>
 	/// The factory constructor. This is the recommended way to instantiate a data object.
 	/// The factory initializes the fields with system-supplied default values.
@@ -990,7 +990,7 @@ public class UnknownIpV6GeneratorArray : ArrayObject {
 /// </summary>
 [System.SerializableAttribute()]
 [VmodlVersionAttribute("vim.version.version5")]
- public class CustomIpV6Generator : Wellemex.Vm.Customization.IpV6Generator {
+ public class CustomIpV6Generator : Vmomi.Vm.Customization.IpV6Generator {
  	
  	/// <summary>
  	/// Optional and starts null, the same as CustomIpGenerator.Argument. Nothing here validates it.

@@ -1,4 +1,4 @@
-namespace Wellemex.Vm.Customization {
+namespace Vmomi.Vm.Customization {
    using System;
    
    /// <summary>
@@ -58,13 +58,13 @@ namespace Wellemex.Vm.Customization {
       // Public properties
       //
 
-      protected Wellemex.Vm.Customization.IpGenerator mIp;
+      protected Vmomi.Vm.Customization.IpGenerator mIp;
       /// <summary>
       /// The Ip property.
       /// </summary>
       [
       VirtualInfrastructure.FilteredAs("ip")]
-      public Wellemex.Vm.Customization.IpGenerator Ip {
+      public Vmomi.Vm.Customization.IpGenerator Ip {
          get { return mIp; }
          set { mIp = value; }
       }
@@ -132,13 +132,13 @@ namespace Wellemex.Vm.Customization {
          // Public properties
          //
 
-         protected Wellemex.Vm.Customization.IpV6GeneratorArray mIp;
+         protected Vmomi.Vm.Customization.IpV6GeneratorArray mIp;
          /// <summary>
          /// The Ip property.
          /// </summary>
          [
          VirtualInfrastructure.FilteredAs("ip")]
-         public Wellemex.Vm.Customization.IpV6GeneratorArray Ip {
+         public Vmomi.Vm.Customization.IpV6GeneratorArray Ip {
             get { return mIp; }
             set { mIp = value; }
          }

@@ -1,4 +1,4 @@
-namespace Wellemex.Vm.Customization {
+namespace Vmomi.Vm.Customization {
    using System;
    
    /// <summary>
@@ -52,7 +52,7 @@ namespace Wellemex.Vm.Customization {
    Serializable]
    [
    VirtualInfrastructure.VmodlVersion("vim.version.version1")]
-   public class FixedName : Wellemex.Vm.Customization.NameGenerator {
+   public class FixedName : Vmomi.Vm.Customization.NameGenerator {
       public static new FixedName NewInstance() {
          return (FixedName) (object) VirtualInfrastructure.DataObject.New(typeof(FixedName));
       }
@@ -105,7 +105,7 @@ namespace Wellemex.Vm.Customization {
    Serializable]
    [
    VirtualInfrastructure.VmodlVersion("vim.version.version1")]
-   public class PrefixNameGenerator : Wellemex.Vm.Customization.NameGenerator {
+   public class PrefixNameGenerator : Vmomi.Vm.Customization.NameGenerator {
       public static new PrefixNameGenerator NewInstance() {
          return (PrefixNameGenerator) (object) VirtualInfrastructure.DataObject.New(typeof(PrefixNameGenerator));
       }
@@ -158,7 +158,7 @@ namespace Wellemex.Vm.Customization {
    Serializable]
    [
    VirtualInfrastructure.VmodlVersion("vim.version.version1")]
-   public class VirtualMachineNameGenerator : Wellemex.Vm.Customization.NameGenerator {
+   public class VirtualMachineNameGenerator : Vmomi.Vm.Customization.NameGenerator {
       public static new VirtualMachineNameGenerator NewInstance() {
          return (VirtualMachineNameGenerator) (object) VirtualInfrastructure.DataObject.New(typeof(VirtualMachineNameGenerator));
       }
@@ -199,7 +199,7 @@ namespace Wellemex.Vm.Customization {
    Serializable]
    [
    VirtualInfrastructure.VmodlVersion("vim.version.version1")]
-   public class UnknownNameGenerator : Wellemex.Vm.Customization.NameGenerator {
+   public class UnknownNameGenerator : Vmomi.Vm.Customization.NameGenerator {
       public static new UnknownNameGenerator NewInstance() {
          return (UnknownNameGenerator) (object) VirtualInfrastructure.DataObject.New(typeof(UnknownNameGenerator));
       }
@@ -240,7 +240,7 @@ namespace Wellemex.Vm.Customization {
    Serializable]
    [
    VirtualInfrastructure.VmodlVersion("vim.version.version1")]
-   public class CustomNameGenerator : Wellemex.Vm.Customization.NameGenerator {
+   public class CustomNameGenerator : Vmomi.Vm.Customization.NameGenerator {
       public static new CustomNameGenerator NewInstance() {
          return (CustomNameGenerator) (object) VirtualInfrastructure.DataObject.New(typeof(CustomNameGenerator));
       }

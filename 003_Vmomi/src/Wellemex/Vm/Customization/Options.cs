@@ -1,4 +1,4 @@
-namespace Wellemex.Vm.Customization {
+namespace Vmomi.Vm.Customization {
    using System;
    
    /// <summary>
@@ -51,7 +51,7 @@ namespace Wellemex.Vm.Customization {
    Serializable]
    [
    VirtualInfrastructure.VmodlVersion("vim.version.version1")]
-   public class WinOptions : Wellemex.Vm.Customization.Options {
+   public class WinOptions : Vmomi.Vm.Customization.Options {
       public static new WinOptions NewInstance() {
          return (WinOptions) (object) VirtualInfrastructure.DataObject.New(typeof(WinOptions));
       }
@@ -174,7 +174,7 @@ namespace Wellemex.Vm.Customization {
    Serializable]
    [
    VirtualInfrastructure.VmodlVersion("vim.version.version1")]
-   public class LinuxOptions : Wellemex.Vm.Customization.Options {
+   public class LinuxOptions : Vmomi.Vm.Customization.Options {
       public static new LinuxOptions NewInstance() {
          return (LinuxOptions) (object) VirtualInfrastructure.DataObject.New(typeof(LinuxOptions));
       }

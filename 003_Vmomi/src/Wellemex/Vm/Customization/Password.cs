@@ -1,4 +1,4 @@
-namespace Wellemex.Vm.Customization {
+namespace Vmomi.Vm.Customization {
    using System;
    
    /// <summary>

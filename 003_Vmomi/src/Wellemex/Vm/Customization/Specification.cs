@@ -1,4 +1,4 @@
-namespace Wellemex.Vm.Customization {
+namespace Vmomi.Vm.Customization {
    using System;
    
    /// <summary>
@@ -21,7 +21,7 @@ namespace Wellemex.Vm.Customization {
       // Public properties
       //
 
-      protected Wellemex.Vm.Customization.Options mOptions;
+      protected Vmomi.Vm.Customization.Options mOptions;
       /// <summary>
       /// The Options property.
       /// </summary>
@@ -29,7 +29,7 @@ namespace Wellemex.Vm.Customization {
       VirtualInfrastructure.Optional]
       [
       VirtualInfrastructure.FilteredAs("options")]
-      public Wellemex.Vm.Customization.Options Options {
+      public Vmomi.Vm.Customization.Options Options {
          get { return mOptions; }
          set { mOptions = value; }
       }
@@ -38,24 +38,24 @@ namespace Wellemex.Vm.Customization {
       /// Required, like GlobalIPSettings; only Options, NicSettingMap and EncryptionKey may be left
       /// null.
       /// </summary>
-      protected Wellemex.Vm.Customization.IdentitySettings mIdentity;
+      protected Vmomi.Vm.Customization.IdentitySettings mIdentity;
       /// <summary>
       /// The Identity property.
       /// </summary>
       [
       VirtualInfrastructure.FilteredAs("identity")]
-      public Wellemex.Vm.Customization.IdentitySettings Identity {
+      public Vmomi.Vm.Customization.IdentitySettings Identity {
          get { return mIdentity; }
          set { mIdentity = value; }
       }
       
-      protected Wellemex.Vm.Customization.GlobalIPSettings mGlobalIPSettings;
+      protected Vmomi.Vm.Customization.GlobalIPSettings mGlobalIPSettings;
       /// <summary>
       /// The GlobalIPSettings property.
       /// </summary>
       [
       VirtualInfrastructure.FilteredAs("globalIPSettings")]
-      public Wellemex.Vm.Customization.GlobalIPSettings GlobalIPSettings {
+      public Vmomi.Vm.Customization.GlobalIPSettings GlobalIPSettings {
          get { return mGlobalIPSettings; }
          set { mGlobalIPSettings = value; }
       }
@@ -63,7 +63,7 @@ namespace Wellemex.Vm.Customization {
       /// <summary>
       /// Per-adapter settings; null applies none.
       /// </summary>
-      protected Wellemex.Vm.Customization.AdapterMappingArray mNicSettingMap;
+      protected Vmomi.Vm.Customization.AdapterMappingArray mNicSettingMap;
       /// <summary>
       /// The NicSettingMap property.
       /// </summary>
@@ -71,7 +71,7 @@ namespace Wellemex.Vm.Customization {
       VirtualInfrastructure.Optional]
       [
       VirtualInfrastructure.FilteredAs("nicSettingMap")]
-      public Wellemex.Vm.Customization.AdapterMappingArray NicSettingMap {
+      public Vmomi.Vm.Customization.AdapterMappingArray NicSettingMap {
          get { return mNicSettingMap; }
          set { mNicSettingMap = value; }
       }

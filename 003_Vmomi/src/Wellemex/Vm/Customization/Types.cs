@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using VI = VirtualInfrastructure;
-namespace Wellemex.Vm.Customization {
+namespace Vmomi.Vm.Customization {
 ///<summary>
 ///Deprecated as of VI API 2.5.
 ///Represents the answers to GUI prompts that are answered by the end-user in a GUI

@@ -7,12 +7,10 @@
  * backings is walked by following Parent until it is null. Each list wrapper adds a typed indexer
  * and typed Append, Insert and Remove over the untyped ArrayObject store.
  */
-namespace Wellemex.Vm.Device{
+namespace Vmomi.Vm.Device{
 	using System;
-	using Wellemex.VcCommonUtils;
 	using VirtualInfrastructure;
-	using Wellemex.StorageResourceManager;
-	using Wellemex.Vm.Device;
+	using Vmomi.Vm.Device;
 	/// <summary>
 	/// Disk device record built on VirtualDevice that adds size, shares, storage I/O, flash cache
 	/// and I/O filter settings. It also holds every backing, option and choice type below as nested
@@ -56,8 +54,8 @@ namespace Wellemex.Vm.Device{
 		public SharesInfo Shares{ get { return mShares; } set { mShares = value; } }
 		protected SharesInfo mShares;
 		[FilteredAs("storageIOAllocation")][VmodlVersion("vim.version.version6")][Optional]
-		public IOAllocationInfo StorageIOAllocation{ get { return mStorageIOAllocation; } set { mStorageIOAllocation = value; } }
-		protected IOAllocationInfo mStorageIOAllocation;
+		public StorageResourceManager.IOAllocationInfo StorageIOAllocation{ get { return mStorageIOAllocation; } set { mStorageIOAllocation = value; } }
+		protected StorageResourceManager.IOAllocationInfo mStorageIOAllocation;
 		[FilteredAs("diskObjectId")][Optional][VmodlVersion("vim.version.version9")]
 		public string DiskObjectId{ get { return mDiskObjectId; } set { mDiskObjectId = value; } }
 		protected string mDiskObjectId;

@@ -1,9 +1,9 @@
-namespace Wellemex.Vm.Device
+namespace Vmomi.Vm.Device
 {
     using System;
     using System.Collections;
     using VirtualInfrastructure;
-    using Wellemex.Option;
+    using Vmomi.Option;
 
     /// <summary>
     /// Server-supplied limits and choices for configuring an ethernet adapter, rather than one

@@ -6,7 +6,7 @@
  * Insert and Remove, an index getter and an implicit conversion from a plain array. No state is
  * shared between these types; a floppy and its backing are separate objects.
  */
-namespace Wellemex.Vm.Device
+namespace Vmomi.Vm.Device
 {
     using System;
     using VirtualInfrastructure;

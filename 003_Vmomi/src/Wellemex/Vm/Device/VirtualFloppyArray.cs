@@ -3,7 +3,7 @@
  * VirtualFloppy, which keeps the indexer's cast valid. The implicit operator turns a
  * VirtualFloppy[] into this list through the array constructor.
  */
-namespace Wellemex.Vm.Device
+namespace Vmomi.Vm.Device
 {
     using System;
     using VirtualInfrastructure;

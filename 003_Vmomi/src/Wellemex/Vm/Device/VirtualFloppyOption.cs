@@ -6,7 +6,7 @@
  * NewInstance, which asks DataObject.New for the exact type and casts the result; the lists
  * forward to ArrayObject and cast on read.
  */
-namespace Wellemex.Vm.Device
+namespace Vmomi.Vm.Device
 {
     using System;
     using VirtualInfrastructure;

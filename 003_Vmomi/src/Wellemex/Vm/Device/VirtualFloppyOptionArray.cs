@@ -3,7 +3,7 @@
  * every element a VirtualFloppyOption so the indexer's cast holds. The implicit operator lets a
  * VirtualFloppyOption[] be used wherever this list is expected.
  */
-namespace Wellemex.Vm.Device
+namespace Vmomi.Vm.Device
 {
     using System;
     using VirtualInfrastructure;

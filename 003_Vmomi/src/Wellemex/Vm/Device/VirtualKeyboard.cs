@@ -2,7 +2,7 @@
  * Keyboard device type with no fields beyond VirtualDevice, built by NewInstance through
  * DataObject.New and a cast.
  */
-namespace Wellemex.Vm.Device
+namespace Vmomi.Vm.Device
 {
     using System;
     using VirtualInfrastructure;

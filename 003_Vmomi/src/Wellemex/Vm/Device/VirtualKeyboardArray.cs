@@ -3,7 +3,7 @@
  * VirtualKeyboard, so the indexer's cast succeeds. The implicit operator wraps a VirtualKeyboard[]
  * through the array constructor.
  */
-namespace Wellemex.Vm.Device
+namespace Vmomi.Vm.Device
 {
     using System;
     using VirtualInfrastructure;

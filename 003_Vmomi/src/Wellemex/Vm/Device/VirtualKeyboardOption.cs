@@ -2,7 +2,7 @@
  * Keyboard option type with no members beyond VirtualDeviceOption, built by NewInstance through
  * DataObject.New and a cast.
  */
-namespace Wellemex.Vm.Device
+namespace Vmomi.Vm.Device
 {
     using System;
     using VirtualInfrastructure;

@@ -3,7 +3,7 @@
  * only VirtualKeyboardOption, keeping the indexer's cast valid. The implicit operator wraps a
  * VirtualKeyboardOption[] through the array constructor.
  */
-namespace Wellemex.Vm.Device
+namespace Vmomi.Vm.Device
 {
     using System;
     using VirtualInfrastructure;

@@ -7,7 +7,7 @@
  * with a FilteredAs name. The plugin types carry a different VmodlVersion tag from the device and
  * its device backing.
  */
-namespace Wellemex.Vm.Device
+namespace Vmomi.Vm.Device
 {
     using System;
     using VirtualInfrastructure;

@@ -3,7 +3,7 @@
  * only VirtualPCIPassthrough, so the indexer's cast holds. The implicit operator wraps a
  * VirtualPCIPassthrough[] through the array constructor.
  */
-namespace Wellemex.Vm.Device
+namespace Vmomi.Vm.Device
 {
     using System;
     using VirtualInfrastructure;

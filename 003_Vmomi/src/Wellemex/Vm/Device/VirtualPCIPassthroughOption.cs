@@ -7,7 +7,7 @@
  * MaxInstances. Objects come from NewInstance through DataObject.New and a cast; lists forward to
  * ArrayObject.
  */
-namespace Wellemex.Vm.Device
+namespace Vmomi.Vm.Device
 {
     using System;
     using VirtualInfrastructure;
@@ -160,7 +160,7 @@ namespace Wellemex.Vm.Device
             /// No initializer, so this field is null until set. Unlike the vgpu string on the
             /// backing, its property carries no Optional tag.
             /// </summary>
-            protected Wellemex.Option.StringOption mVgpu;
+            protected Vmomi.Option.StringOption mVgpu;
             /// <summary>
             /// Starts at -1. The setter accepts any int, including negatives and zero, without
             /// checks.
@@ -173,7 +173,7 @@ namespace Wellemex.Vm.Device
             }
 
             [FilteredAs("vgpu")]
-            public Wellemex.Option.StringOption Vgpu
+            public Vmomi.Option.StringOption Vgpu
             {
                 get
                 {

@@ -3,7 +3,7 @@
  * admit only VirtualPCIPassthroughOption, so the indexer's cast succeeds. The implicit operator
  * wraps a VirtualPCIPassthroughOption[] through the array constructor.
  */
-namespace Wellemex.Vm.Device
+namespace Vmomi.Vm.Device
 {
     using System;
     using VirtualInfrastructure;

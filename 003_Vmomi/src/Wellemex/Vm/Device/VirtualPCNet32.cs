@@ -2,7 +2,7 @@
  * PCNet32 network card type with no fields beyond VirtualEthernetCard, built by NewInstance
  * through DataObject.New and a cast.
  */
-namespace Wellemex.Vm.Device
+namespace Vmomi.Vm.Device
 {
     using System;
     using VirtualInfrastructure;

@@ -3,7 +3,7 @@
  * VirtualPCNet32, so the indexer's cast holds. The implicit operator wraps a VirtualPCNet32[]
  * through the array constructor.
  */
-namespace Wellemex.Vm.Device
+namespace Vmomi.Vm.Device
 {
     using System;
     using VirtualInfrastructure;

@@ -2,7 +2,7 @@
  * Option type for the PCNet32 card that adds a single SupportsMorphing flag to
  * VirtualEthernetCardOption. Instances are built by NewInstance through DataObject.New.
  */
-namespace Wellemex.Vm.Device
+namespace Vmomi.Vm.Device
 {
     using System;
     using VirtualInfrastructure;

@@ -1,7 +1,7 @@
 using System;
 using VirtualInfrastructure;
 
-namespace Wellemex.Vm.Device
+namespace Vmomi.Vm.Device
 {
     /// <summary>
     /// Virtual USB device. The backing types and their arrays are nested in this class, so callers

@@ -1,4 +1,4 @@
-namespace Wellemex.Vm.Device {
+namespace Vmomi.Vm.Device {
     using System;
     using VirtualInfrastructure;
     [Serializable]
@@ -34,6 +34,23 @@ namespace Wellemex.Vm.Device {
             set {
                 mEhciEnabled = value;
             }
+        }
+        [System.Serializable]
+        public new class PciBusSlotInfo : VirtualDevice.PciBusSlotInfo {
+            protected int? mEhciPciSlotNumber;
+            [VirtualInfrastructure.FilteredAs("ehciPciSlotNumber")][VirtualInfrastructure.Optional]
+            public int? EhciPciSlotNumber { get { return mEhciPciSlotNumber; } set { mEhciPciSlotNumber = value; } }
+        }
+        [System.Serializable]
+        public new class PciBusSlotInfoArray : VirtualInfrastructure.ArrayObject {
+            public PciBusSlotInfoArray() : base() {}
+            public PciBusSlotInfoArray(int capacity) : base(capacity) {}
+            public PciBusSlotInfoArray(PciBusSlotInfo[] c) : base(c) {}
+            public static implicit operator PciBusSlotInfoArray(PciBusSlotInfo[] rhs) { return new PciBusSlotInfoArray(rhs); }
+            public new PciBusSlotInfo this[int index] { get { return (PciBusSlotInfo)GetElement(index); } }
+            public void Append(PciBusSlotInfo item) { Append((object)item); }
+            public void Insert(int index, PciBusSlotInfo val) { Insert(index, (object)val); }
+            public void Remove(PciBusSlotInfo item) { Remove((object)item); }
         }
     }
 }

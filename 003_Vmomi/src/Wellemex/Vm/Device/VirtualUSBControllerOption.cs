@@ -1,7 +1,7 @@
-namespace Wellemex.Vm.Device {
+namespace Vmomi.Vm.Device {
     using System;
     using VirtualInfrastructure;
-    using Wellemex.Option;
+    using Vmomi.Option;
     [Serializable]
     [VmodlVersionAttribute("vim.version.version1")]
     public class VirtualUSBControllerOption : VirtualControllerOption {

@@ -1,7 +1,7 @@
 using System;
 using VirtualInfrastructure;
 
-namespace Wellemex.Vm.Device
+namespace Vmomi.Vm.Device
 {
     /// <summary>
     /// In order to communicate through VMCI, a VM must install a guest driver

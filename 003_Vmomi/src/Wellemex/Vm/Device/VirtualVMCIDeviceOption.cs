@@ -1,7 +1,7 @@
 using System;
 using VirtualInfrastructure;
 
-namespace Wellemex.Vm.Device
+namespace Vmomi.Vm.Device
 {
     /// <summary>
     /// In order to communicate VMCI, a VM must install drivers and setup inter-VM
@@ -17,17 +17,17 @@ namespace Wellemex.Vm.Device
         }
 
         /// <summary>
-        /// This is Wellemex.Option.BoolOption, a different type from the BoolPolicy declared in
-        /// namespace Wellemex.
+        /// This is Vmomi.Option.BoolOption, a different type from the BoolPolicy declared in
+        /// namespace Vmomi.
         /// </summary>
-        protected Wellemex.Option.BoolOption mAllowUnrestrictedCommunication;
+        protected Vmomi.Option.BoolOption mAllowUnrestrictedCommunication;
 
         /// <summary>
         /// Unlike the option properties in the video card option class, this one carries no
         /// OptionalAttribute.
         /// </summary>
         [FilteredAs("allowUnrestrictedCommunication")]
-        public Wellemex.Option.BoolOption AllowUnrestrictedCommunication { get { return mAllowUnrestrictedCommunication; } set { mAllowUnrestrictedCommunication = value; } }
+        public Vmomi.Option.BoolOption AllowUnrestrictedCommunication { get { return mAllowUnrestrictedCommunication; } set { mAllowUnrestrictedCommunication = value; } }
 
     } /* VirtualVMCIDeviceOption end */
 

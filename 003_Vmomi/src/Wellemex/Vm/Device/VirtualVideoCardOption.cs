@@ -1,7 +1,7 @@
 using System;
 using VirtualInfrastructure;
 
-namespace Wellemex.Vm.Device
+namespace Vmomi.Vm.Device
 {
     /// <summary>
     /// Contains the default, minimum, and maximum values for virtual Video
@@ -20,30 +20,30 @@ namespace Wellemex.Vm.Device
         /// The option types follow the device field types: LongOption for the long? RAM size,
         /// IntOption for the int? display count.
         /// </summary>
-        protected Wellemex.Option.LongOption mVideoRamSizeInKB;
-        protected Wellemex.Option.IntOption mNumDisplays;
-        protected Wellemex.Option.BoolOption mUseAutoDetect;
+        protected Vmomi.Option.LongOption mVideoRamSizeInKB;
+        protected Vmomi.Option.IntOption mNumDisplays;
+        protected Vmomi.Option.BoolOption mUseAutoDetect;
         /// <summary>
         /// Named Support3D, not Enable3DSupport as on VirtualVideoCard. Code that pairs device
         /// fields with option fields by name will miss this one.
         /// </summary>
-        protected Wellemex.Option.BoolOption mSupport3D;
+        protected Vmomi.Option.BoolOption mSupport3D;
 
         [OptionalAttribute]
         [FilteredAs("videoRamSizeInKB")]
-        public Wellemex.Option.LongOption VideoRamSizeInKB { get { return mVideoRamSizeInKB; } set { mVideoRamSizeInKB = value; } }
+        public Vmomi.Option.LongOption VideoRamSizeInKB { get { return mVideoRamSizeInKB; } set { mVideoRamSizeInKB = value; } }
 
         /// Number of displays
         [VmodlVersion("vim.version.version4")]
         [FilteredAs("numDisplays")]
         [OptionalAttribute]
-        public Wellemex.Option.IntOption NumDisplays { get { return mNumDisplays; } set { mNumDisplays = value; } }
+        public Vmomi.Option.IntOption NumDisplays { get { return mNumDisplays; } set { mNumDisplays = value; } }
 
         /// Video Resolution Setting
         [OptionalAttribute]
         [VmodlVersion("vim.version.version4")]
         [FilteredAs("useAutoDetect")]
-        public Wellemex.Option.BoolOption UseAutoDetect { get { return mUseAutoDetect; } set { mUseAutoDetect = value; } }
+        public Vmomi.Option.BoolOption UseAutoDetect { get { return mUseAutoDetect; } set { mUseAutoDetect = value; } }
 
         /// <summary>
         /// Its FilteredAs name is "support3D", which differs from the device's "enable3DSupport".
@@ -51,7 +51,7 @@ namespace Wellemex.Vm.Device
         [VmodlVersion("vim.version.version4")]
         [OptionalAttribute]
         [FilteredAs("support3D")]
-        public Wellemex.Option.BoolOption Support3D { get { return mSupport3D; } set { mSupport3D = value; } }
+        public Vmomi.Option.BoolOption Support3D { get { return mSupport3D; } set { mSupport3D = value; } }
 
     } /* VirtualVideoCardOption end */
 

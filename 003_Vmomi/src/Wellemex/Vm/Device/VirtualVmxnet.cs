@@ -1,7 +1,7 @@
 using System;
 using VirtualInfrastructure;
 
-namespace Wellemex.Vm.Device
+namespace Vmomi.Vm.Device
 {
     /// <summary>
     /// Adds nothing to VirtualEthernetCard. VirtualVmxnet2 and VirtualVmxnet3 derive from it, so

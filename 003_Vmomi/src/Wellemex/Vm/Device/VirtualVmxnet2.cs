@@ -1,7 +1,7 @@
 using System;
 using VirtualInfrastructure;
 
-namespace Wellemex.Vm.Device
+namespace Vmomi.Vm.Device
 {
     /// <summary>
     /// Derives from VirtualVmxnet and so is also a VirtualEthernetCard. It declares no members of

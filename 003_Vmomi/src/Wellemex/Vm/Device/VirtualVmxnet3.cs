@@ -1,7 +1,7 @@
 using System;
 using VirtualInfrastructure;
 
-namespace Wellemex.Vm.Device
+namespace Vmomi.Vm.Device
 {
     /// <summary>
     /// Derives from VirtualVmxnet, not VirtualVmxnet2, so it is not a VirtualVmxnet2. It declares

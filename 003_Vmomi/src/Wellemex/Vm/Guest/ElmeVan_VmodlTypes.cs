@@ -1,7 +1,7 @@
 using System;
 using VirtualInfrastructure;
 
-namespace Wellemex.Vm.Guest {
+namespace Vmomi.Vm.Guest {
     [Serializable()]
     public class WindowsRegistryManagerArray : ArrayObject {
     
@@ -63,7 +63,7 @@ namespace Wellemex.Vm.Guest {
 }
 
 
-namespace Wellemex.Vsan.Cluster {
+namespace Vmomi.Vsan.Cluster {
     [Serializable()]
     [VmodlVersion("vim.version.version9")]
     public class ConfigInfo : DynamicData {
@@ -238,7 +238,7 @@ namespace Wellemex.Vsan.Cluster {
 }
 
 
-namespace Wellemex.Vsan.Host {
+namespace Vmomi.Vsan.Host {
     [Serializable()]
     [VmodlVersion("vim.version.version9")]
     public class ClusterStatus : DynamicData {

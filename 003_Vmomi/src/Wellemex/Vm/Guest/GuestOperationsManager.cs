@@ -1,9 +1,9 @@
 using System;
 using VirtualInfrastructure.Utilities;
 using VirtualInfrastructure;
-using WellemexSupport;
+using VmomiSupport;
 
-namespace Wellemex.Vm.Guest
+namespace Vmomi.Vm.Guest
 {
                /// <summary>
                /// Entry point for guest operations on a virtual machine; it only hands out the
@@ -20,10 +20,10 @@ namespace Wellemex.Vm.Guest
 /// check before calling through it.
 /// </summary>
 [Optional] [PropertyAccessor("authManager")] [RequiresPrivilege("System.Anonymous")]
-public Wellemex.Vm.Guest.AuthManager GetAuthManager()
+public Vmomi.Vm.Guest.AuthManager GetAuthManager()
 {
-   object result = InvokePropertyGet(WellemexSupport.MetaTypes.Wellemex.Vm.Guest.GuestOperationsManager.PropertyPath.AuthManager);
-   return (Wellemex.Vm.Guest.AuthManager)result;
+   object result = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.Vm.Guest.GuestOperationsManager.PropertyPath.AuthManager);
+   return (Vmomi.Vm.Guest.AuthManager)result;
 }
 /// <summary>
 /// Async form returns at once; the handler receives the value, so no cast happens here.
@@ -31,19 +31,19 @@ public Wellemex.Vm.Guest.AuthManager GetAuthManager()
 [Async] [Optional] [PropertyAccessor("authManager")] [RequiresPrivilege("System.Anonymous")]
 public PropertyInvocation GetAuthManager(PropertyInvocationReturnHandler h)
 {
-   return InvokePropertyGet(h, WellemexSupport.MetaTypes.Wellemex.Vm.Guest.GuestOperationsManager.PropertyPath.AuthManager);
+   return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.Vm.Guest.GuestOperationsManager.PropertyPath.AuthManager);
 }
 
 [RequiresPrivilege("System.Anonymous")] [Optional] [PropertyAccessor("fileManager")]
-public Wellemex.Vm.Guest.FileManager GetFileManager()
+public Vmomi.Vm.Guest.FileManager GetFileManager()
 {
-   object result = InvokePropertyGet(WellemexSupport.MetaTypes.Wellemex.Vm.Guest.GuestOperationsManager.PropertyPath.FileManager);
-   return (Wellemex.Vm.Guest.FileManager)result;
+   object result = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.Vm.Guest.GuestOperationsManager.PropertyPath.FileManager);
+   return (Vmomi.Vm.Guest.FileManager)result;
 }
 [Async] [PropertyAccessor("fileManager")] [Optional] [RequiresPrivilege("System.Anonymous")]
 public PropertyInvocation GetFileManager(PropertyInvocationReturnHandler h)
 {
-   return InvokePropertyGet(h, WellemexSupport.MetaTypes.Wellemex.Vm.Guest.GuestOperationsManager.PropertyPath.FileManager);
+   return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.Vm.Guest.GuestOperationsManager.PropertyPath.FileManager);
 }
 
 /// <summary>
@@ -51,15 +51,15 @@ public PropertyInvocation GetFileManager(PropertyInvocationReturnHandler h)
 /// is optional.
 /// </summary>
 [RequiresPrivilege("System.Anonymous")] [PropertyAccessor("processManager")] [Optional]
-public Wellemex.Vm.Guest.ProcessManager GetProcessManager()
+public Vmomi.Vm.Guest.ProcessManager GetProcessManager()
 {
-   object result = InvokePropertyGet(WellemexSupport.MetaTypes.Wellemex.Vm.Guest.GuestOperationsManager.PropertyPath.ProcessManager);
-   return (Wellemex.Vm.Guest.ProcessManager)result;
+   object result = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.Vm.Guest.GuestOperationsManager.PropertyPath.ProcessManager);
+   return (Vmomi.Vm.Guest.ProcessManager)result;
 }
 [PropertyAccessor("processManager")] [Optional] [RequiresPrivilege("System.Anonymous")] [Async]
 public PropertyInvocation GetProcessManager(PropertyInvocationReturnHandler h)
 {
-   return InvokePropertyGet(h, WellemexSupport.MetaTypes.Wellemex.Vm.Guest.GuestOperationsManager.PropertyPath.ProcessManager);
+   return InvokePropertyGet(h, VmomiSupport.MetaTypes.Vmomi.Vm.Guest.GuestOperationsManager.PropertyPath.ProcessManager);
 }
 
 #endregion

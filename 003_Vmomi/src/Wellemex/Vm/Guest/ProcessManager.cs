@@ -1,9 +1,8 @@
 using System;
-using VirtualInfrastructure.Utilities;
 using VirtualInfrastructure;
-using WellemexSupport;
+using VmomiSupport;
 
-namespace Wellemex.Vm.Guest
+namespace Vmomi.Vm.Guest
 {
                /// <summary>
                /// Runs, lists and stops processes inside a guest; every call needs the target VM
@@ -19,64 +18,64 @@ namespace Wellemex.Vm.Guest
 /// Returns the guest process id of the started program; that id is what TerminateProcess and
 /// ListProcesses take.
 /// </summary>
-public long StartProgram([RequiresPrivilege("VirtualMachine.GuestOperations.Execute")] Wellemex.Vm.VirtualMachine vm, Wellemex.Vm.Guest.GuestAuthentication auth, Wellemex.Vm.Guest.ProcessManager.ProgramSpec spec)
+public long StartProgram([RequiresPrivilege("VirtualMachine.GuestOperations.Execute")] global::Vmomi.VirtualMachine vm, Vmomi.Vm.Guest.GuestAuthentication auth, Vmomi.Vm.Guest.ProcessManager.ProgramSpec spec)
 {
    object[] _args = new object[]{vm, auth, spec};
    // The argument order vm, auth, spec must match the method's remote signature.
-   object _result = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Vm.Guest.ProcessManager.StartProgram, _args);
+   object _result = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Vm.Guest.ProcessManager.StartProgram, _args);
    return (long) _result;
 }
-[Async] public MethodInvocation StartProgram([RequiresPrivilege("VirtualMachine.GuestOperations.Execute")] Wellemex.Vm.VirtualMachine vm, Wellemex.Vm.Guest.GuestAuthentication auth, Wellemex.Vm.Guest.ProcessManager.ProgramSpec spec, MethodInvocationReturnHandler h)
+[Async] public MethodInvocation StartProgram([RequiresPrivilege("VirtualMachine.GuestOperations.Execute")] global::Vmomi.VirtualMachine vm, Vmomi.Vm.Guest.GuestAuthentication auth, Vmomi.Vm.Guest.ProcessManager.ProgramSpec spec, MethodInvocationReturnHandler h)
 {
    object[] _args = new object[]{vm, auth, spec};
-   return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Vm.Guest.ProcessManager.StartProgram, _args);
+   return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.Guest.ProcessManager.StartProgram, _args);
 }
 
 /// <summary>
 /// pids is optional; passing null leaves the process selection to the server.
 /// </summary>
-public Wellemex.Vm.Guest.ProcessManager.ProcessInfoArray ListProcesses([RequiresPrivilege("VirtualMachine.GuestOperations.Query")] Wellemex.Vm.VirtualMachine vm, Wellemex.Vm.Guest.GuestAuthentication auth, [Optional] VirtualInfrastructure.LongArray pids)
+public Vmomi.Vm.Guest.ProcessManager.ProcessInfoArray ListProcesses([RequiresPrivilege("VirtualMachine.GuestOperations.Query")] global::Vmomi.VirtualMachine vm, Vmomi.Vm.Guest.GuestAuthentication auth, [Optional] VirtualInfrastructure.LongArray pids)
 {
    object[] _args = new object[]{vm, auth, pids};
-   object _result = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Vm.Guest.ProcessManager.ListProcesses, _args);
-   return (Wellemex.Vm.Guest.ProcessManager.ProcessInfoArray) _result;
+   object _result = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Vm.Guest.ProcessManager.ListProcesses, _args);
+   return (Vmomi.Vm.Guest.ProcessManager.ProcessInfoArray) _result;
 }
 /// <summary>
 /// Async variants return a MethodInvocation right away and pass the result to the handler instead.
 /// </summary>
-[Async] public MethodInvocation ListProcesses([RequiresPrivilege("VirtualMachine.GuestOperations.Query")] Wellemex.Vm.VirtualMachine vm, Wellemex.Vm.Guest.GuestAuthentication auth, [Optional] VirtualInfrastructure.LongArray pids, MethodInvocationReturnHandler h)
+[Async] public MethodInvocation ListProcesses([RequiresPrivilege("VirtualMachine.GuestOperations.Query")] global::Vmomi.VirtualMachine vm, Vmomi.Vm.Guest.GuestAuthentication auth, [Optional] VirtualInfrastructure.LongArray pids, MethodInvocationReturnHandler h)
 {
    object[] _args = new object[]{vm, auth, pids};
-   return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Vm.Guest.ProcessManager.ListProcesses, _args);
+   return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.Guest.ProcessManager.ListProcesses, _args);
 }
 
 /// <summary>
 /// Needs the Execute privilege rather than Query, because it changes guest state.
 /// </summary>
-public void TerminateProcess([RequiresPrivilege("VirtualMachine.GuestOperations.Execute")] Wellemex.Vm.VirtualMachine vm, Wellemex.Vm.Guest.GuestAuthentication auth, long pid)
+public void TerminateProcess([RequiresPrivilege("VirtualMachine.GuestOperations.Execute")] global::Vmomi.VirtualMachine vm, Vmomi.Vm.Guest.GuestAuthentication auth, long pid)
 {
    object[] _args = new object[]{vm, auth, pid};
-   InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Vm.Guest.ProcessManager.TerminateProcess, _args);
+   InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Vm.Guest.ProcessManager.TerminateProcess, _args);
 }
-[Async] public MethodInvocation TerminateProcess([RequiresPrivilege("VirtualMachine.GuestOperations.Execute")] Wellemex.Vm.VirtualMachine vm, Wellemex.Vm.Guest.GuestAuthentication auth, long pid, MethodInvocationReturnHandler h)
+[Async] public MethodInvocation TerminateProcess([RequiresPrivilege("VirtualMachine.GuestOperations.Execute")] global::Vmomi.VirtualMachine vm, Vmomi.Vm.Guest.GuestAuthentication auth, long pid, MethodInvocationReturnHandler h)
 {
    object[] _args = new object[]{vm, auth, pid};
-   return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Vm.Guest.ProcessManager.TerminateProcess, _args);
+   return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.Guest.ProcessManager.TerminateProcess, _args);
 }
 
 /// <summary>
 /// names is optional; passing null leaves the choice of variables to the server.
 /// </summary>
-public VirtualInfrastructure.StringArray ReadEnvironmentVariable([RequiresPrivilege("VirtualMachine.GuestOperations.Query")] Wellemex.Vm.VirtualMachine vm, Wellemex.Vm.Guest.GuestAuthentication auth, [Optional] VirtualInfrastructure.StringArray names)
+public VirtualInfrastructure.StringArray ReadEnvironmentVariable([RequiresPrivilege("VirtualMachine.GuestOperations.Query")] global::Vmomi.VirtualMachine vm, Vmomi.Vm.Guest.GuestAuthentication auth, [Optional] VirtualInfrastructure.StringArray names)
 {
    object[] _args = new object[]{vm, auth, names};
-   object _result = InvokeMethod(WellemexSupport.MetaTypes.Wellemex.Vm.Guest.ProcessManager.ReadEnvironmentVariable, _args);
+   object _result = InvokeMethod(VmomiSupport.MetaTypes.Vmomi.Vm.Guest.ProcessManager.ReadEnvironmentVariable, _args);
    return (VirtualInfrastructure.StringArray) _result;
 }
-[Async] public MethodInvocation ReadEnvironmentVariable([RequiresPrivilege("VirtualMachine.GuestOperations.Query")] Wellemex.Vm.VirtualMachine vm, Wellemex.Vm.Guest.GuestAuthentication auth, [Optional] VirtualInfrastructure.StringArray names, MethodInvocationReturnHandler h)
+[Async] public MethodInvocation ReadEnvironmentVariable([RequiresPrivilege("VirtualMachine.GuestOperations.Query")] global::Vmomi.VirtualMachine vm, Vmomi.Vm.Guest.GuestAuthentication auth, [Optional] VirtualInfrastructure.StringArray names, MethodInvocationReturnHandler h)
 {
    object[] _args = new object[]{vm, auth, names};
-   return InvokeMethod(h, WellemexSupport.MetaTypes.Wellemex.Vm.Guest.ProcessManager.ReadEnvironmentVariable, _args);
+   return InvokeMethod(h, VmomiSupport.MetaTypes.Vmomi.Vm.Guest.ProcessManager.ReadEnvironmentVariable, _args);
 }
 
 #endregion

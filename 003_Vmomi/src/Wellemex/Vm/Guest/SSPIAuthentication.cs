@@ -1,9 +1,8 @@
 using System;
-using VirtualInfrastructure.Utilities;
 using VirtualInfrastructure;
-using WellemexSupport;
+using VmomiSupport;
 
-namespace Wellemex.Vm.Guest
+namespace Vmomi.Vm.Guest
 {
                /// <summary>
                /// Guest credentials passed as a Windows SSPI token instead of a name and password.

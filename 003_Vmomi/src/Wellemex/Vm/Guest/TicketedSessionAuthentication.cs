@@ -1,9 +1,8 @@
 using System;
-using VirtualInfrastructure.Utilities;
 using VirtualInfrastructure;
-using WellemexSupport;
+using VmomiSupport;
 
-namespace Wellemex.Vm.Guest
+namespace Vmomi.Vm.Guest
 {
                /// <summary>
                /// Guest credentials given as a session ticket instead of a password or SSPI token.

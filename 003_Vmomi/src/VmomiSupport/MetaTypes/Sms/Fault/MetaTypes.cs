@@ -278,7 +278,7 @@ namespace VmomiSupport.MetaTypes.Sms.Storage
 		/// <summary>
 		/// Nested fault exposed as a typed meta path, so its own members can be chained.
 		/// </summary>
-		public MethodFault Error => new MethodFault(_Provider, _Path + _Resolver + "error");
+		public MethodFault Error => new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "error");
 	}
 
 	public class BatchReturnStatus : Vmomi.DynamicData

@@ -1,35 +1,18 @@
 using System;
 using System.Collections.Generic;
 using VirtualInfrastructure;
-using VirtualInfrastructure.Types;
-using VirtualInfrastructure.ExceptionTypes;
 using VmomiSupport;
 using VmomiSupport.MetaTypes;
 using VmomiSupport.MetaTypes.Vmomi;
-using VmomiSupport.MetaTypes.Vmomi.Clustering;
-using VmomiSupport.MetaTypes.Vmomi.Cryptography;
-using VmomiSupport.MetaTypes.Vmomi.Facility;
 using VmomiSupport.MetaTypes.Vmomi.Fault;
-using VmomiSupport.MetaTypes.Vmomi.Health;
 using VmomiSupport.MetaTypes.Vmomi.Host;
-using VmomiSupport.MetaTypes.Vmomi.License;
-using VmomiSupport.MetaTypes.Vmomi.Notification;
 using VmomiSupport.MetaTypes.Vmomi.Profile;
-using VmomiSupport.MetaTypes.Vmomi.Profile.Diag;
 using VmomiSupport.MetaTypes.Vmomi.Profile.Host;
-using VmomiSupport.MetaTypes.Vmomi.Util;
 using vim = VmomiSupport.MetaTypes.Vmomi;
-using vimClustering = VmomiSupport.MetaTypes.Vmomi.Clustering;
-using vimFacility = VmomiSupport.MetaTypes.Vmomi.Facility;
 using vimFault = VmomiSupport.MetaTypes.Vmomi.Fault;
-using vimHealth = VmomiSupport.MetaTypes.Vmomi.Health;
 using vimHost = VmomiSupport.MetaTypes.Vmomi.Host;
-using vimLicense = VmomiSupport.MetaTypes.Vmomi.License;
-using vimNotification = VmomiSupport.MetaTypes.Vmomi.Notification;
 using vimProfile = VmomiSupport.MetaTypes.Vmomi.Profile;
-using vimProfileDiag = VmomiSupport.MetaTypes.Vmomi.Profile.Diag;
 using vimProfileHost = VmomiSupport.MetaTypes.Vmomi.Profile.Host;
-using vimUtil = VmomiSupport.MetaTypes.Vmomi.Util;
 // This module is the definition for the following managed type:
 // vim.sms.fault
 namespace VmomiSupport.MetaTypes.Sms.Fault
@@ -1026,6 +1009,10 @@ namespace VmomiSupport.MetaTypes.Sms.Provider
 
         /// <summary><c>sms.provider.Sync</c></summary>
         public static readonly MethodName Sync;
+        public static readonly MethodName Disconnect;
+        public static readonly MethodName Reconnect;
+        public static readonly MethodName RefreshCertificate;
+        public static readonly MethodName RevokeCertificate;
 
         /// <summary>Linked constructor internally required by the metadata infrastructure; MNDC.</summary>
         public VasaProvider(Type pt, string pp) : base(pt, pp)
@@ -1057,6 +1044,10 @@ namespace VmomiSupport.MetaTypes.Sms.Provider
             QueryProviderInfo = root["QueryProviderInfo", "queryProviderInfo"];
             // Sync exists only on VasaProvider and not on the base Provider.
             Sync = root["Sync", "sync"];
+            Disconnect = root["Disconnect","disconnect"];
+            Reconnect = root["Reconnect","reconnect"];
+            RefreshCertificate = root["RefreshCertificate","refreshCertificate"];
+            RevokeCertificate = root["RevokeCertificate","revokeCertificate"];
         }
 
         /// <summary>Factory singleton to represent the path to this instance; MNDC.</summary>

@@ -1,5 +1,5 @@
 namespace VmomiSupport.MetaTypes.Sps.Profile {
-    using Ns = VirtualInfrastructure.Utils.Namestr;
+    using VirtualInfrastructure;
     
     
     /// <summary>
@@ -346,15 +346,15 @@ namespace VmomiSupport.MetaTypes.Sps.Profile {
                 }
             }
             
-            public StringArray SystemLabel {
+            public VmomiSupport.MetaTypes.StringArray SystemLabel {
                 get {
-                    return new StringArray(_Provider, _Path + _Resolver + "systemLabel");
+                    return new VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "systemLabel");
                 }
             }
             
-            public StringArray CustomLabel {
+            public VmomiSupport.MetaTypes.StringArray CustomLabel {
                 get {
-                    return new StringArray(_Provider, _Path + _Resolver + "customLabel");
+                    return new VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "customLabel");
                 }
             }
         }
@@ -424,7 +424,6 @@ namespace VmomiSupport.MetaTypes.Sps.Profile {
     }
 }
 namespace VmomiSupport.MetaTypes.Sps.Datastore {
-    using Ns = VirtualInfrastructure.Utils.Namestr;
     
     
     /// <summary>
@@ -610,7 +609,6 @@ namespace VmomiSupport.MetaTypes.Sps.Datastore {
     }
 }
 namespace VmomiSupport.MetaTypes.Sps.Profile {
-    using Ns = VirtualInfrastructure.Utils.Namestr;
     
     
     /// <summary>
@@ -702,7 +700,6 @@ namespace VmomiSupport.MetaTypes.Sps.Profile {
     }
 }
 namespace VmomiSupport.NamemapSetters {
-    using Ns = VirtualInfrastructure.Utils.Namestr;
     
     
     /// <summary>

@@ -1,6 +1,5 @@
 namespace VmomiSupport.MetaTypes.Vmomi.Alarm {
    using VirtualInfrastructure;
-   using DynamicTypeMgrAssemblyProvider;
    using System;
    
    public class AlarmTriggeringAction : AlarmAction {

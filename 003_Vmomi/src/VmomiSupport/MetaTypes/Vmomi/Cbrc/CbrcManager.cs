@@ -1,6 +1,5 @@
 namespace VmomiSupport.MetaTypes.Vmomi.Cbrc {
    using VirtualInfrastructure;
-   using DynamicTypeMgrAssemblyProvider;
    using System;
    
    public class DigestConfigureResult : DigestOperationResult {

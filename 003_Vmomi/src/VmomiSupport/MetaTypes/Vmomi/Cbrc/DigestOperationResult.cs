@@ -11,6 +11,6 @@ namespace VmomiSupport.MetaTypes.Vmomi.Cbrc {
         /// <summary>
         /// Fault has a path of its own, so a result carries both the spec and a fault.
         /// </summary>
-        public MethodFault Fault { get { return new MethodFault(_Provider, _Path + _Resolver + "fault"); } }
+        public VmomiSupport.MetaTypes.MethodFault Fault { get { return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "fault"); } }
     }
 }

@@ -117,8 +117,8 @@ namespace VmomiSupport.MetaTypes.Vmomi.Cluster {
 			public PropertyPath EvcModeKey {
 				get { return new PropertyPath(_Provider, _Path + _Resolver + "evcModeKey", typeof(string)); }
 			}
-			public MethodFault Error {
-				get { return new MethodFault(_Provider, _Path + _Resolver + "error"); }
+			public VmomiSupport.MetaTypes.MethodFault Error {
+				get { return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "error"); }
 			}
 			public HostSystemArray Host {
 				get { return new HostSystemArray(_Provider, _Path + _Resolver + "host"); }

@@ -1,6 +1,5 @@
 namespace VmomiSupport.MetaTypes.Vmomi.Cluster {
    using VirtualInfrastructure;
-   using DynamicTypeMgrAssemblyProvider;
    using System;
    
    /// <summary>
@@ -133,9 +132,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.Cluster {
          }
       }
       
-      public StringArray PrimaryHosts {
+      public VmomiSupport.MetaTypes.StringArray PrimaryHosts {
          get {
-            return new StringArray(_Provider, _Path + _Resolver + "primaryHosts");
+            return new VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "primaryHosts");
          }
       }
    }

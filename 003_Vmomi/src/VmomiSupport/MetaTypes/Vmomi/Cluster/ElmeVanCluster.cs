@@ -845,10 +845,10 @@ namespace VmomiSupport.MetaTypes.Vmomi.Cluster {
       }
     }
     /// <summary>DataTypeNode DataTypeNode MethodFault.</summary>
-    public MethodFault Fault {
+    public VmomiSupport.MetaTypes.MethodFault Fault {
       get {
         // Fault is a MethodFault path, so callers can navigate into the fault.
-        return new MethodFault(_Provider, _Path + _Resolver + "fault");
+        return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "fault");
       }
     }
 
@@ -1208,10 +1208,10 @@ namespace VmomiSupport.MetaTypes.Vmomi.Cluster {
         }
       }
       /// <summary>DataTypeNode DataTypeNode MethodFault.</summary>
-      public MethodFault Error {
+      public VmomiSupport.MetaTypes.MethodFault Error {
         get {
           // Error is a MethodFault path, so callers can navigate into the fault.
-          return new MethodFault(_Provider, _Path + _Resolver + "error");
+          return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "error");
         }
       }
       /// <summary>DataTypeNode DataTypeNode VM/MO Type.</summary>

@@ -78,9 +78,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.Cluster {
             }
         }
         
-        public global::VmomiSupport.MetaTypes.Vmomi.RuleInfoArray Rules {
+        public global::VmomiSupport.MetaTypes.Vmomi.Cluster.RuleInfoArray Rules {
             get {
-                return new global::VmomiSupport.MetaTypes.Vmomi.RuleInfoArray(this._Provider, (this._Path + (this._Resolver + "rules")));
+                return new global::VmomiSupport.MetaTypes.Vmomi.Cluster.RuleInfoArray(this._Provider, (this._Path + (this._Resolver + "rules")));
             }
         }
         

@@ -6,7 +6,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Cluster {
     /// <summary>
     /// Collection of PlacementSpec data objects, indexed by each element's Key.
     /// </summary>
-    public class PlacementSpecArray : global::VirtualInfrastructure.PropertyContainer {
+    public class PlacementSpecArray : global::VmomiSupport.PropertyContainer {
         
         public PlacementSpecArray(System.Type pt, string pp) : 
                 base(pt, pp) {
@@ -15,7 +15,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Cluster {
         public global::VmomiSupport.MetaTypes.Vmomi.Cluster.PlacementSpec this[global::Vmomi.Cluster.PlacementSpec key] {
             get {
                 // key.Key is read directly, so a null element throws before any path is built.
-                return new global::VmomiSupport.MetaTypes.Vmomi.Cluster.PlacementSpec(this._Provider, (this._Path + global::VirtualInfrastructure.PropertyContainer.QK(key.Key)));
+                return new global::VmomiSupport.MetaTypes.Vmomi.Cluster.PlacementSpec(this._Provider, (this._Path + global::VmomiSupport.PropertyContainer.QK(key.Key)));
             }
         }
         

@@ -839,7 +839,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Cluster
             /// turn.
             /// </summary>
             public MethodFault Fault =>
-                new MethodFault(this._Provider, this._Path + this._Resolver + "fault");
+                new VmomiSupport.MetaTypes.MethodFault(this._Provider, this._Path + this._Resolver + "fault");
         }
     }
 }

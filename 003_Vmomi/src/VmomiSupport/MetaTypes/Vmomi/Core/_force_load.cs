@@ -577,9 +577,9 @@ public class PropertyCollector : PropertyContainer {
       /// <summary>
       /// Returns a MethodFault builder, so callers can go on into the fault's own fields.
       /// </summary>
-      public MethodFault Fault {
+      public VmomiSupport.MetaTypes.MethodFault Fault {
          get {
-            return new MethodFault(_Provider, _Path + _Resolver + "fault");
+            return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "fault");
          }
       }
 
@@ -608,9 +608,9 @@ public class PropertyCollector : PropertyContainer {
          }
       }
 
-      public MethodFault Fault {
+      public VmomiSupport.MetaTypes.MethodFault Fault {
          get {
-            return new MethodFault(_Provider, _Path + _Resolver + "fault");
+            return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "fault");
          }
       }
 

@@ -56,6 +56,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Dvs
         public static readonly MethodName GetKey = null;
         public static readonly MethodName GetConfig = null;
         public static readonly MethodName GetPortKeys = null;
+        public static readonly MethodName Rollback = null;
         /// <summary>
         /// Operations map a .NET name to a lower-camel remote name (for example "Reload" to
         /// "reload"), while property getters keep the same name on both sides; changing the second
@@ -96,6 +97,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Dvs
             GetKey = methodNameMap["GetKey", "GetKey"];
             GetConfig = methodNameMap["GetConfig", "GetConfig"];
             GetPortKeys = methodNameMap["GetPortKeys", "GetPortKeys"];
+            Rollback = methodNameMap["Rollback","rollback"];
         }
         /// <summary>
         /// The key is typed as a string, so a query on this path yields a string value.

@@ -12,7 +12,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Dvs {
 /// Every getter shown creates a new object and leaves this one unchanged, so one instance can serve
 /// as the shared prefix of several different paths.
 /// </summary>
-public class DistributedVirtualSwitchManager : VirtualInfrastructure.PropertyContainer
+public class DistributedVirtualSwitchManager : VmomiSupport.PropertyContainer
 {
    /// <summary>
    /// pt is the provider type carried along the whole path and pp is the path built so far. Nested
@@ -184,23 +184,23 @@ public class DistributedVirtualSwitchManager : VirtualInfrastructure.PropertyCon
          get { return new CompatibilityResult(MirroredType, ""); }
       }
       // Referenced properties (by path)
-      public VmomiSupport.MetaTypes.Vmomi.Host.HostSystem Host
+      public global::VmomiSupport.MetaTypes.Vmomi.HostSystem Host
       {
          get
          {
             // Returns a HostSystem wrapper rather than a PropertyPath, so a caller can go on into
             // host properties. The segment "host" is appended after _Resolver to whatever path
             // this result already has.
-            return new VmomiSupport.MetaTypes.Vmomi.Host.HostSystem(_Provider, _Path+_Resolver+"host");
+            return new global::VmomiSupport.MetaTypes.Vmomi.HostSystem(_Provider, _Path+_Resolver+"host");
          }
       }
-      public VmomiSupport.MetaTypes.Vmomi.Fault.MethodFault Error
+      public VmomiSupport.MetaTypes.MethodFault Error
       {
          get
          {
             // The error segment becomes a MethodFault wrapper, so a path can continue into the
             // fields of the fault object.
-            return new VmomiSupport.MetaTypes.Vmomi.Fault.MethodFault(_Provider, _Path+_Resolver+"error");
+            return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path+_Resolver+"error");
          }
       }
    }
@@ -227,11 +227,11 @@ public class DistributedVirtualSwitchManager : VirtualInfrastructure.PropertyCon
          get { return new HostContainer(MirroredType, ""); }
       }
       // Referenced properties (by path)
-      public VmomiSupport.MetaTypes.Vmomi.Core.ManagedEntity Container
+      public global::VmomiSupport.MetaTypes.Vmomi.ManagedEntity Container
       {
          get
          {
-            return new VmomiSupport.MetaTypes.Vmomi.Core.ManagedEntity(_Provider, _Path+_Resolver+"container");
+            return new global::VmomiSupport.MetaTypes.Vmomi.ManagedEntity(_Provider, _Path+_Resolver+"container");
          }
       }
       /// <summary>
@@ -313,13 +313,13 @@ public class DistributedVirtualSwitchManager : VirtualInfrastructure.PropertyCon
          get { return new HostArrayFilter(MirroredType, ""); }
       }
       // Referenced properties (by path)
-      public VmomiSupport.MetaTypes.Vmomi.Host.HostSystemArray Host
+      public global::VmomiSupport.MetaTypes.Vmomi.HostSystemArray Host
       {
          get
          {
             // The segment text "host" matches CompatibilityResult's, but here it is wrapped as an
             // array type, so the owning class decides which typed wrapper a segment yields.
-            return new VmomiSupport.MetaTypes.Vmomi.Host.HostSystemArray(_Provider, _Path+_Resolver+"host");
+            return new global::VmomiSupport.MetaTypes.Vmomi.HostSystemArray(_Provider, _Path+_Resolver+"host");
          }
       }
    }
@@ -378,13 +378,13 @@ public class DistributedVirtualSwitchManager : VirtualInfrastructure.PropertyCon
          get { return new HostDvsMembershipFilter(MirroredType, ""); }
       }
       // Referenced properties (by path)
-      public VmomiSupport.MetaTypes.Vmomi.Dvs.DistributedVirtualSwitch DistributedVirtualSwitch
+      public global::VmomiSupport.MetaTypes.Vmomi.DistributedVirtualSwitch DistributedVirtualSwitch
       {
          get
          {
             // Wraps the switch reference in the DistributedVirtualSwitch container, so a path can
             // continue into that type's properties.
-            return new VmomiSupport.MetaTypes.Vmomi.Dvs.DistributedVirtualSwitch(_Provider, _Path+_Resolver+"distributedVirtualSwitch");
+            return new global::VmomiSupport.MetaTypes.Vmomi.DistributedVirtualSwitch(_Provider, _Path+_Resolver+"distributedVirtualSwitch");
          }
       }
    }
@@ -420,11 +420,11 @@ public class DistributedVirtualSwitchManager : VirtualInfrastructure.PropertyCon
             return new VmomiSupport.MetaTypes.Vmomi.Dvs.ProductSpec(_Provider, _Path+_Resolver+"newSwitchProductSpec");
          }
       }
-      public VmomiSupport.MetaTypes.Vmomi.Dvs.DistributedVirtualSwitch DistributedVirtualSwitch
+      public global::VmomiSupport.MetaTypes.Vmomi.DistributedVirtualSwitch DistributedVirtualSwitch
       {
          get
          {
-            return new VmomiSupport.MetaTypes.Vmomi.Dvs.DistributedVirtualSwitch(_Provider, _Path+_Resolver+"distributedVirtualSwitch");
+            return new global::VmomiSupport.MetaTypes.Vmomi.DistributedVirtualSwitch(_Provider, _Path+_Resolver+"distributedVirtualSwitch");
          }
       }
    }
@@ -451,11 +451,11 @@ public class DistributedVirtualSwitchManager : VirtualInfrastructure.PropertyCon
          get { return new ImportResult(MirroredType, ""); }
       }
       // Referenced properties (by path)
-      public VmomiSupport.MetaTypes.Vmomi.Dvs.DistributedVirtualSwitchArray DistributedVirtualSwitch
+      public global::VmomiSupport.MetaTypes.Vmomi.DistributedVirtualSwitchArray DistributedVirtualSwitch
       {
          get
          {
-            return new VmomiSupport.MetaTypes.Vmomi.Dvs.DistributedVirtualSwitchArray(_Provider, _Path+_Resolver+"distributedVirtualSwitch");
+            return new global::VmomiSupport.MetaTypes.Vmomi.DistributedVirtualSwitchArray(_Provider, _Path+_Resolver+"distributedVirtualSwitch");
          }
       }
       public VmomiSupport.MetaTypes.Vmomi.Dvs.DistributedVirtualPortgroupArray DistributedVirtualPortgroup
@@ -507,11 +507,11 @@ public class DistributedVirtualSwitchManager : VirtualInfrastructure.PropertyCon
                _Provider,_Path+_Resolver+"dvpgKey",typeof(string));
          }
       }
-      public VmomiSupport.MetaTypes.Vmomi.StringArray Uplink
+      public global::VmomiSupport.MetaTypes.StringArray Uplink
       {
          get
          {
-            return new VmomiSupport.MetaTypes.Vmomi.StringArray(_Provider, _Path+_Resolver+"uplink");
+            return new global::VmomiSupport.MetaTypes.StringArray(_Provider, _Path+_Resolver+"uplink");
          }
       }
    }
@@ -574,14 +574,14 @@ public class DistributedVirtualSwitchManager : VirtualInfrastructure.PropertyCon
          get { return new HostDvpgNetworkResource(MirroredType, ""); }
       }
       // Referenced properties (by path)
-      public VmomiSupport.MetaTypes.Vmomi.StringArray UplinkNames
+      public global::VmomiSupport.MetaTypes.StringArray UplinkNames
       {
          get
          {
             // Traced: HostDvpgNetworkResource.PropertyPath.UplinkNames gives a StringArray at
             // _Resolver + "uplinkNames", and NetworkId from the same root gives _Resolver +
             // "networkId".
-            return new VmomiSupport.MetaTypes.Vmomi.StringArray(_Provider, _Path+_Resolver+"uplinkNames");
+            return new global::VmomiSupport.MetaTypes.StringArray(_Provider, _Path+_Resolver+"uplinkNames");
          }
       }
    }
@@ -607,13 +607,13 @@ public class DistributedVirtualSwitchManager : VirtualInfrastructure.PropertyCon
          get { return new HostOpaqueNetworkResource(MirroredType, ""); }
       }
       // Referenced properties (by path)
-      public VmomiSupport.MetaTypes.Vmomi.StringArray PnicZone
+      public global::VmomiSupport.MetaTypes.StringArray PnicZone
       {
          get
          {
             // The segment name "pnicZone" is spelled as the C# name with a lower-case first
             // letter, like the other segments.
-            return new VmomiSupport.MetaTypes.Vmomi.StringArray(_Provider, _Path+_Resolver+"pnicZone");
+            return new global::VmomiSupport.MetaTypes.StringArray(_Provider, _Path+_Resolver+"pnicZone");
          }
       }
    }

@@ -905,9 +905,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.Fault {
         /// The nested fault is exposed as a MethodFault builder. Paths for fields of a more
         /// specific fault type are not reachable through it.
         /// </summary>
-        public MethodFault Fault {
+        public VmomiSupport.MetaTypes.MethodFault Fault {
             get {
-                return new MethodFault(_Provider, _Path + _Resolver + "fault");
+                return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "fault");
             }
         }
         private static System.Type MirroredType = typeof(global::Vmomi.Fault.DisallowedMigrationDeviceAttached);

@@ -9,10 +9,6 @@
  * them can be read.
  */
 namespace VmomiSupport.MetaTypes.Vmomi.Dvs {
-using VmomiSupport.MetaTypes.Vmomi.BaseTypes;
-using VmomiSupport.MetaTypes.Vmomi.BaseServices;
-using BaseMethodProvider = VmomiSupport.MetaTypes.Vmomi.BaseTypes.BaseMethodProvider;
-	using PropertyCollector = VmomiSupport.CustomTypes.Vmomi.PropertyCollector;
 using Fault = VmomiSupport.MetaTypes.Vmomi.Fault;
 using Host = VmomiSupport.MetaTypes.Vmomi.Host;
 using Vm = VmomiSupport.MetaTypes.Vmomi.Vm;
@@ -571,10 +567,6 @@ using Vm = VmomiSupport.MetaTypes.Vmomi.Vm;
 
 namespace VmomiSupport.MetaTypes.Vmomi.Fault {
 
-using VmomiSupport.MetaTypes.Vmomi.BaseTypes;
-using VmomiSupport.MetaTypes.Vmomi.BaseServices;
-using BaseMethodProvider = VmomiSupport.MetaTypes.Vmomi.BaseTypes.BaseMethodProvider;
-	using PropertyCollector = VmomiSupport.CustomTypes.Vmomi.PropertyCollector;
 using Host = VmomiSupport.MetaTypes.Vmomi.Host;
 using Vm = VmomiSupport.MetaTypes.Vmomi.Vm;
 

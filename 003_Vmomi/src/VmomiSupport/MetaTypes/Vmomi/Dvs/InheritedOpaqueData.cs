@@ -6,7 +6,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Dvs {
     /// <summary>
     /// Descriptor for opaque data that adds an inherited flag.
     /// </summary>
-    public class InheritedOpaqueData : global::VmomiSupport.MetaTypes.Vmomi.OpaqueData {
+    public class InheritedOpaqueData : global::VmomiSupport.MetaTypes.Vmomi.Dvs.OpaqueData {
         
         private static System.Type MirroredType = typeof(global::Vmomi.Dvs.InheritedOpaqueData);
         

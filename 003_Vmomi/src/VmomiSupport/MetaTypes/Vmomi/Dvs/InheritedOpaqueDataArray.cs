@@ -6,7 +6,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Dvs {
     /// <summary>
     /// Collection of InheritedOpaqueData entries, indexed by each entry's Key.
     /// </summary>
-    public class InheritedOpaqueDataArray : global::VirtualInfrastructure.PropertyContainer {
+    public class InheritedOpaqueDataArray : global::VmomiSupport.PropertyContainer {
         
         public InheritedOpaqueDataArray(System.Type pt, string pp) : 
                 base(pt, pp) {
@@ -16,7 +16,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Dvs {
             get {
                 // A null element throws on key.Key; two entries with the same Key would give the
                 // same path.
-                return new global::VmomiSupport.MetaTypes.Vmomi.Dvs.InheritedOpaqueData(this._Provider, (this._Path + global::VirtualInfrastructure.PropertyContainer.QK(key.Key)));
+                return new global::VmomiSupport.MetaTypes.Vmomi.Dvs.InheritedOpaqueData(this._Provider, (this._Path + global::VmomiSupport.PropertyContainer.QK(key.Key)));
             }
         }
         

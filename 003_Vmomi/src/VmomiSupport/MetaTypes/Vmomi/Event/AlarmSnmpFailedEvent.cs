@@ -28,9 +28,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event {
         /// Reason yields a MethodFault descriptor, so the path can continue into the fault's
         /// fields.
         /// </summary>
-        public VmomiSupport.MetaTypes.Vmomi.Fault.MethodFault Reason {
+        public VmomiSupport.MetaTypes.MethodFault Reason {
             get { 
-                return new VmomiSupport.MetaTypes.Vmomi.Fault.MethodFault(_Provider, _Path + _Resolver + "reason");
+                return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "reason");
             }
         }
     }

@@ -1,7 +1,5 @@
 using System;
 using VirtualInfrastructure;
-using Vmomi.Core.Types;
-using Vmomi.Core.Types.Reflection;
 
 namespace VmomiSupport.MetaTypes.Vmomi.Event {
    /// <summary>

@@ -86,7 +86,7 @@ public class DvsHostLeftEventArray : VmomiSupport.PropertyContainer {
 /// Descriptor for the argument carried by a host-went-out-of-sync event. It derives from
 /// DynamicData rather than DvsEvent, so it has no event fields of its own.
 /// </summary>
-public class DvsOutOfSyncHostArgument : VmomiSupport.DynamicData {
+public class DvsOutOfSyncHostArgument : VmomiSupport.MetaTypes.Vmomi.DynamicData {
    public DvsOutOfSyncHostArgument(System.Type pt, string pp) : base(pt,pp) {}
    protected override System.Type GetMyType() { return MirroredType; }
 
@@ -102,8 +102,8 @@ public class DvsOutOfSyncHostArgument : VmomiSupport.DynamicData {
    /// The property name mirrors the quoted segment letter for letter. The string, not the C# name,
    /// decides the path, so the two can only be changed together if the remote property changes.
    /// </summary>
-   public VmomiSupport.StringArray ConfigParamters {
-      get { return new VmomiSupport.StringArray(_Provider, _Path + _Resolver + "configParamters"); }
+   public VmomiSupport.MetaTypes.StringArray ConfigParamters {
+      get { return new VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "configParamters"); }
    }
    
    private static new Type MirroredType = typeof(global::Vmomi.Event.DvsOutOfSyncHostArgument);
@@ -236,10 +236,10 @@ public class DvsPortCreatedEvent : DvsEvent {
 
    public static DvsPortCreatedEvent PropertyPath { get { return new DvsPortCreatedEvent(MirroredType, ""); }}
    
-   public VmomiSupport.StringArray PortKey {
+   public VmomiSupport.MetaTypes.StringArray PortKey {
       // Typed as a string array descriptor, so element and length paths can be built under
       // portKey.
-      get { return new VmomiSupport.StringArray(_Provider, _Path + _Resolver + "portKey"); }
+      get { return new VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "portKey"); }
    }
    
    private static new Type MirroredType = typeof(global::Vmomi.Event.DvsPortCreatedEvent);
@@ -262,8 +262,8 @@ public class DvsPortReconfiguredEvent : DvsEvent {
 
    public static DvsPortReconfiguredEvent PropertyPath { get { return new DvsPortReconfiguredEvent(MirroredType, ""); }}
    
-   public VmomiSupport.StringArray PortKey {
-      get { return new VmomiSupport.StringArray(_Provider, _Path + _Resolver + "portKey"); }
+   public VmomiSupport.MetaTypes.StringArray PortKey {
+      get { return new VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "portKey"); }
    }
    
    private static new Type MirroredType = typeof(global::Vmomi.Event.DvsPortReconfiguredEvent);
@@ -286,8 +286,8 @@ public class DvsPortDeletedEvent : DvsEvent {
 
    public static DvsPortDeletedEvent PropertyPath { get { return new DvsPortDeletedEvent(MirroredType, ""); }}
    
-   public VmomiSupport.StringArray PortKey {
-      get { return new VmomiSupport.StringArray(_Provider, _Path + _Resolver + "portKey"); }
+   public VmomiSupport.MetaTypes.StringArray PortKey {
+      get { return new VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "portKey"); }
    }
    
    private static new Type MirroredType = typeof(global::Vmomi.Event.DvsPortDeletedEvent);

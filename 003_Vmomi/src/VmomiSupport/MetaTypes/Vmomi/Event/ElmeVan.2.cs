@@ -180,9 +180,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event
   /// fault's own fields. Appending "reason" here matches the string Reason fields on other events
   /// in name only, not in type.
   /// </summary>
-  public MethodFault Reason
+  public VmomiSupport.MetaTypes.MethodFault Reason
   {
-   get { return new MethodFault(_Provider, _Path + _Resolver + "reason"); }
+   get { return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "reason"); }
   }
  }
  public class VmSecondaryDisabledBySystemEventArray : PropertyContainer
@@ -620,9 +620,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event
   /// Like VmSecondaryDisabledBySystemEvent, this Reason is a MethodFault builder, so nested fault
   /// fields can be named.
   /// </summary>
-  public MethodFault Reason
+  public VmomiSupport.MetaTypes.MethodFault Reason
   {
-   get { return new MethodFault(_Provider, _Path + _Resolver + "reason"); }
+   get { return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "reason"); }
   }
  }
  public class VmFailedRelayoutEventArray : PropertyContainer

@@ -25,7 +25,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event
     /// Array wrappers expose only keyed elements and Length. There is no positional indexer, so an
     /// element is reached only through an event object's Key.
     /// </summary>
-    public class VMFSDatastoreExpandedEventArray : VirtualInfrastructure.PropertyContainer
+    public class VMFSDatastoreExpandedEventArray : VmomiSupport.PropertyContainer
     {
         public VMFSDatastoreExpandedEventArray(System.Type pt, string pp) : base(pt, pp) { }
         /// <summary>
@@ -60,7 +60,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event
     /// This follows the same pattern as the other event arrays: keyed elements via QK and a
     /// "length" leaf.
     /// </summary>
-    public class DatastoreRemovedOnHostEventArray : VirtualInfrastructure.PropertyContainer
+    public class DatastoreRemovedOnHostEventArray : VmomiSupport.PropertyContainer
     {
         public DatastoreRemovedOnHostEventArray(System.Type pt, string pp) : base(pt, pp) { }
         public DatastoreRemovedOnHostEvent this[global::Vmomi.Event.DatastoreRemovedOnHostEvent key] {
@@ -90,7 +90,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event
     /// <summary>
     /// This follows the same keyed-element and length pattern as the other event arrays.
     /// </summary>
-    public class DatastoreRenamedOnHostEventArray : VirtualInfrastructure.PropertyContainer
+    public class DatastoreRenamedOnHostEventArray : VmomiSupport.PropertyContainer
     {
         public DatastoreRenamedOnHostEventArray(System.Type pt, string pp) : base(pt, pp) { }
         public DatastoreRenamedOnHostEvent this[global::Vmomi.Event.DatastoreRenamedOnHostEvent key] {
@@ -121,7 +121,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event
     /// <summary>
     /// This follows the same keyed-element and length pattern as the other event arrays.
     /// </summary>
-    public class DuplicateIpDetectedEventArray : VirtualInfrastructure.PropertyContainer
+    public class DuplicateIpDetectedEventArray : VmomiSupport.PropertyContainer
     {
         public DuplicateIpDetectedEventArray(System.Type pt, string pp) : base(pt, pp) { }
         public DuplicateIpDetectedEvent this[global::Vmomi.Event.DuplicateIpDetectedEvent key] {
@@ -145,7 +145,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event
     /// <summary>
     /// This follows the same keyed-element and length pattern as the other event arrays.
     /// </summary>
-    public class DatastoreDiscoveredEventArray : VirtualInfrastructure.PropertyContainer
+    public class DatastoreDiscoveredEventArray : VmomiSupport.PropertyContainer
     {
         public DatastoreDiscoveredEventArray(System.Type pt, string pp) : base(pt, pp) { }
         public DatastoreDiscoveredEvent this[global::Vmomi.Event.DatastoreDiscoveredEvent key] {
@@ -163,15 +163,15 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event
         private static System.Type MirroredType = typeof (global::Vmomi.Event.DrsResourceConfigureFailedEvent);
         public static DrsResourceConfigureFailedEvent PropertyPath {
             get { return new DrsResourceConfigureFailedEvent(MirroredType, ""); } }
-        public MethodFault Reason {
+        public VmomiSupport.MetaTypes.MethodFault Reason {
             // Reason returns a MethodFault wrapper, so further fault fields can be chained beneath
             // "reason" rather than it ending as a leaf.
-            get { return new MethodFault(_Provider,  _Path + _Resolver + "reason"); } }
+            get { return new VmomiSupport.MetaTypes.MethodFault(_Provider,  _Path + _Resolver + "reason"); } }
     }
     /// <summary>
     /// This follows the same keyed-element and length pattern as the other event arrays.
     /// </summary>
-    public class DrsResourceConfigureFailedEventArray : VirtualInfrastructure.PropertyContainer
+    public class DrsResourceConfigureFailedEventArray : VmomiSupport.PropertyContainer
     {
         public DrsResourceConfigureFailedEventArray(System.Type pt, string pp) : base(pt, pp) { }
         public DrsResourceConfigureFailedEvent this[global::Vmomi.Event.DrsResourceConfigureFailedEvent key] {
@@ -192,7 +192,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event
             // HostEvent.
             get { return new DrsResourceConfigureSyncedEvent(MirroredType, ""); } }
     }
-    public class DrsResourceConfigureSyncedEventArray : VirtualInfrastructure.PropertyContainer
+    public class DrsResourceConfigureSyncedEventArray : VmomiSupport.PropertyContainer
     {
         public DrsResourceConfigureSyncedEventArray(System.Type pt, string pp) : base(pt, pp) { }
         public DrsResourceConfigureSyncedEvent this[global::Vmomi.Event.DrsResourceConfigureSyncedEvent key] {
@@ -212,7 +212,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event
             // This event declares no fields beyond those inherited from HostEvent.
             get { return new HostGetShortNameFailedEvent(MirroredType, ""); } }
     }
-    public class HostGetShortNameFailedEventArray : VirtualInfrastructure.PropertyContainer
+    public class HostGetShortNameFailedEventArray : VmomiSupport.PropertyContainer
     {
         public HostGetShortNameFailedEventArray(System.Type pt, string pp) : base(pt, pp) { }
         public HostGetShortNameFailedEvent this[global::Vmomi.Event.HostGetShortNameFailedEvent key] {
@@ -234,7 +234,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event
             // "shortName" is a string leaf. The path is _Path + _Resolver + "shortName".
             get { return new VirtualInfrastructure.PropertyPath(_Provider,  _Path + _Resolver + "shortName", typeof(string)); } }
     }
-    public class HostShortNameToIpFailedEventArray : VirtualInfrastructure.PropertyContainer
+    public class HostShortNameToIpFailedEventArray : VmomiSupport.PropertyContainer
     {
         public HostShortNameToIpFailedEventArray(System.Type pt, string pp) : base(pt, pp) { }
         public HostShortNameToIpFailedEvent this[global::Vmomi.Event.HostShortNameToIpFailedEvent key] {
@@ -254,7 +254,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event
             // This event declares no fields beyond those inherited from HostEvent.
             get { return new HostIpToShortNameFailedEvent(MirroredType, ""); } }
     }
-    public class HostIpToShortNameFailedEventArray : VirtualInfrastructure.PropertyContainer
+    public class HostIpToShortNameFailedEventArray : VmomiSupport.PropertyContainer
     {
         public HostIpToShortNameFailedEventArray(System.Type pt, string pp) : base(pt, pp) { }
         public HostIpToShortNameFailedEvent this[global::Vmomi.Event.HostIpToShortNameFailedEvent key] {
@@ -280,7 +280,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event
             // "primaryAgent" is a string leaf appended to this event's path.
             get { return new VirtualInfrastructure.PropertyPath(_Provider,  _Path + _Resolver + "primaryAgent", typeof(string)); } }
     }
-    public class HostPrimaryAgentNotShortNameEventArray : VirtualInfrastructure.PropertyContainer
+    public class HostPrimaryAgentNotShortNameEventArray : VmomiSupport.PropertyContainer
     {
         public HostPrimaryAgentNotShortNameEventArray(System.Type pt, string pp) : base(pt, pp) { }
         public HostPrimaryAgentNotShortNameEvent this[global::Vmomi.Event.HostPrimaryAgentNotShortNameEvent key] {
@@ -302,7 +302,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event
         public static HostNotInClusterEvent PropertyPath {
             get { return new HostNotInClusterEvent(MirroredType, ""); } }
     }
-    public class HostNotInClusterEventArray : VirtualInfrastructure.PropertyContainer
+    public class HostNotInClusterEventArray : VmomiSupport.PropertyContainer
     {
         public HostNotInClusterEventArray(System.Type pt, string pp) : base(pt, pp) { }
         public HostNotInClusterEvent this[global::Vmomi.Event.HostNotInClusterEvent key] {
@@ -327,7 +327,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event
             // "isolationIp" is a string leaf under this event's path.
             get { return new VirtualInfrastructure.PropertyPath(_Provider,  _Path + _Resolver + "isolationIp", typeof(string)); } }
     }
-    public class HostIsolationIpPingFailedEventArray : VirtualInfrastructure.PropertyContainer
+    public class HostIsolationIpPingFailedEventArray : VmomiSupport.PropertyContainer
     {
         public HostIsolationIpPingFailedEventArray(System.Type pt, string pp) : base(pt, pp) { }
         public HostIsolationIpPingFailedEvent this[global::Vmomi.Event.HostIsolationIpPingFailedEvent key] {
@@ -352,7 +352,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event
         public VirtualInfrastructure.PropertyPath IpAddress2 {
             get { return new VirtualInfrastructure.PropertyPath(_Provider,  _Path + _Resolver + "ipAddress2", typeof(string)); } }
     }
-    public class HostIpInconsistentEventArray : VirtualInfrastructure.PropertyContainer
+    public class HostIpInconsistentEventArray : VmomiSupport.PropertyContainer
     {
         public HostIpInconsistentEventArray(System.Type pt, string pp) : base(pt, pp) { }
         public HostIpInconsistentEvent this[global::Vmomi.Event.HostIpInconsistentEvent key] {
@@ -372,7 +372,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event
             // This event declares no fields beyond those inherited from HostEvent.
             get { return new HostUserWorldSwapNotEnabledEvent(MirroredType, ""); } }
     }
-    public class HostUserWorldSwapNotEnabledEventArray : VirtualInfrastructure.PropertyContainer
+    public class HostUserWorldSwapNotEnabledEventArray : VmomiSupport.PropertyContainer
     {
         public HostUserWorldSwapNotEnabledEventArray(System.Type pt, string pp) : base(pt, pp) { }
         public HostUserWorldSwapNotEnabledEvent this[global::Vmomi.Event.HostUserWorldSwapNotEnabledEvent key] {
@@ -392,7 +392,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event
             // This event declares no fields beyond those inherited from HostEvent.
             get { return new HostNonCompliantEvent(MirroredType, ""); } }
     }
-    public class HostNonCompliantEventArray : VirtualInfrastructure.PropertyContainer
+    public class HostNonCompliantEventArray : VmomiSupport.PropertyContainer
     {
         public HostNonCompliantEventArray(System.Type pt, string pp) : base(pt, pp) { }
         public HostNonCompliantEvent this[global::Vmomi.Event.HostNonCompliantEvent key] {
@@ -412,7 +412,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event
             // This event declares no fields beyond those inherited from HostEvent.
             get { return new HostCompliantEvent(MirroredType, ""); } }
     }
-    public class HostCompliantEventArray : VirtualInfrastructure.PropertyContainer
+    public class HostCompliantEventArray : VmomiSupport.PropertyContainer
     {
         public HostCompliantEventArray(System.Type pt, string pp) : base(pt, pp) { }
         public HostCompliantEvent this[global::Vmomi.Event.HostCompliantEvent key] {
@@ -437,7 +437,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event
         public ProfileEventArgument Profile {
             get { return new ProfileEventArgument(_Provider, _Path + _Resolver + "profile"); } }
     }
-    public class HostComplianceCheckedEventArray : VirtualInfrastructure.PropertyContainer
+    public class HostComplianceCheckedEventArray : VmomiSupport.PropertyContainer
     {
         public HostComplianceCheckedEventArray(System.Type pt, string pp) : base(pt, pp) { }
         public HostComplianceCheckedEvent this[global::Vmomi.Event.HostComplianceCheckedEvent key] {
@@ -468,7 +468,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event
     /// Indexing yields ProfileEvent wrappers only. Subclass-specific fields need the matching typed
     /// array.
     /// </summary>
-    public class ProfileEventArray : VirtualInfrastructure.PropertyContainer
+    public class ProfileEventArray : VmomiSupport.PropertyContainer
     {
         public ProfileEventArray(System.Type pt, string pp) : base(pt, pp) { }
         public ProfileEvent this[global::Vmomi.Event.ProfileEvent key] {
@@ -489,7 +489,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event
             // beyond those of Event.
             get { return new ProfileCreatedEvent(MirroredType, ""); } }
     }
-    public class ProfileCreatedEventArray : VirtualInfrastructure.PropertyContainer
+    public class ProfileCreatedEventArray : VmomiSupport.PropertyContainer
     {
         public ProfileCreatedEventArray(System.Type pt, string pp) : base(pt, pp) { }
         public ProfileCreatedEvent this[global::Vmomi.Event.ProfileCreatedEvent key] {
@@ -509,7 +509,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event
             // This event adds no fields beyond ProfileEvent.
             get { return new ProfileRemovedEvent(MirroredType, ""); } }
     }
-    public class ProfileRemovedEventArray : VirtualInfrastructure.PropertyContainer
+    public class ProfileRemovedEventArray : VmomiSupport.PropertyContainer
     {
         public ProfileRemovedEventArray(System.Type pt, string pp) : base(pt, pp) { }
         public ProfileRemovedEvent this[global::Vmomi.Event.ProfileRemovedEvent key] {
@@ -529,7 +529,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event
             // This event adds no fields beyond ProfileEvent.
             get { return new ProfileAssociatedEvent(MirroredType, ""); } }
     }
-    public class ProfileAssociatedEventArray : VirtualInfrastructure.PropertyContainer
+    public class ProfileAssociatedEventArray : VmomiSupport.PropertyContainer
     {
         public ProfileAssociatedEventArray(System.Type pt, string pp) : base(pt, pp) { }
         public ProfileAssociatedEvent this[global::Vmomi.Event.ProfileAssociatedEvent key] {
@@ -549,7 +549,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event
             // This event adds no fields beyond ProfileEvent.
             get { return new ProfileDissociatedEvent(MirroredType, ""); } }
     }
-    public class ProfileDissociatedEventArray : VirtualInfrastructure.PropertyContainer
+    public class ProfileDissociatedEventArray : VmomiSupport.PropertyContainer
     {
         public ProfileDissociatedEventArray(System.Type pt, string pp) : base(pt, pp) { }
         public ProfileDissociatedEvent this[global::Vmomi.Event.ProfileDissociatedEvent key] {
@@ -571,7 +571,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event
         public static HostConfigAppliedEvent PropertyPath {
             get { return new HostConfigAppliedEvent(MirroredType, ""); } }
     }
-    public class HostConfigAppliedEventArray : VirtualInfrastructure.PropertyContainer
+    public class HostConfigAppliedEventArray : VmomiSupport.PropertyContainer
     {
         public HostConfigAppliedEventArray(System.Type pt, string pp) : base(pt, pp) { }
         public HostConfigAppliedEvent this[global::Vmomi.Event.HostConfigAppliedEvent key] {
@@ -597,7 +597,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event
     /// <summary>
     /// Elements expose ReferenceHost, which is not available through ProfileEventArray.
     /// </summary>
-    public class ProfileReferenceHostChangedEventArray : VirtualInfrastructure.PropertyContainer
+    public class ProfileReferenceHostChangedEventArray : VmomiSupport.PropertyContainer
     {
         public ProfileReferenceHostChangedEventArray(System.Type pt, string pp) : base(pt, pp) { }
         public ProfileReferenceHostChangedEvent this[global::Vmomi.Event.ProfileReferenceHostChangedEvent key] {
@@ -617,7 +617,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event
             // This event adds no fields beyond ProfileEvent.
             get { return new ProfileChangedEvent(MirroredType, ""); } }
     }
-    public class ProfileChangedEventArray : VirtualInfrastructure.PropertyContainer
+    public class ProfileChangedEventArray : VmomiSupport.PropertyContainer
     {
         public ProfileChangedEventArray(System.Type pt, string pp) : base(pt, pp) { }
         public ProfileChangedEvent this[global::Vmomi.Event.ProfileChangedEvent key] {

@@ -879,9 +879,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event {
         /// "fault" returns a MethodFault helper, so the fault's own members can be addressed below
         /// this path.
         /// </summary>
-        public VmomiSupport.MetaTypes.Vmomi.MethodFault Fault {
+        public global::VmomiSupport.MetaTypes.MethodFault Fault {
             get {
-                return new VmomiSupport.MetaTypes.Vmomi.MethodFault(_Provider, _Path + _Resolver + "fault");
+                return new global::VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "fault");
             }
         }
         

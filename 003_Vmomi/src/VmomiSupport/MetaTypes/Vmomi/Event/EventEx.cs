@@ -33,7 +33,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event {
 		/// <summary>
 		/// MethodFault descriptor, so fault properties can be chained below "fault".
 		/// </summary>
-		public MethodFault Fault { get { return new MethodFault(_Provider, (_Path + _Resolver + "fault")); } }
+		public VmomiSupport.MetaTypes.MethodFault Fault { get { return new VmomiSupport.MetaTypes.MethodFault(_Provider, (_Path + _Resolver + "fault")); } }
 	}
 	/// <summary>
 	/// Elements are keyed by the event's Key through QK.

@@ -33,11 +33,11 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event
       /// switchUuid is a string array, so it returns an array builder; the builder's Length and
       /// indexing then reach its elements.
       /// </summary>
-      public VmomiSupport.MetaTypes.Vmomi.StringArray SwitchUuid
+      public global::VmomiSupport.MetaTypes.StringArray SwitchUuid
       {
          get
          {
-            return new VmomiSupport.MetaTypes.Vmomi.StringArray(_Provider, _Path + _Resolver + "switchUuid");
+            return new global::VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "switchUuid");
          }
       }
    }

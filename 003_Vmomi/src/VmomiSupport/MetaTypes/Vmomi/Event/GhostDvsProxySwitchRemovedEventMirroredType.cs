@@ -33,11 +33,11 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event
       /// switchUuid is a string array, so this returns an array path builder rather than a single
       /// value.
       /// </summary>
-      public VmomiSupport.MetaTypes.Vmomi.StringArray SwitchUuid
+      public global::VmomiSupport.MetaTypes.StringArray SwitchUuid
       {
          get
          {
-            return new VmomiSupport.MetaTypes.Vmomi.StringArray(_Provider, _Path + _Resolver + "switchUuid");
+            return new global::VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "switchUuid");
          }
       }
    }

@@ -104,7 +104,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event
       /// Reason is a fault object, so it returns a MethodFault descriptor that can be drilled into
       /// instead of a typed leaf.
       /// </summary>
-      public MethodFault Reason { get { return new MethodFault(_Provider, _Path + _Resolver + "reason");}}
+      public VmomiSupport.MetaTypes.MethodFault Reason { get { return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "reason");}}
       private static Type MirroredType = typeof(global::Vmomi.Event.HostSyncFailedEvent);
     }
 

@@ -1,7 +1,5 @@
 using System;
 using VirtualInfrastructure;
-using Vmomi.Core.Types;
-using Vmomi.Core.Types.Reflection;
 
 namespace VmomiSupport.MetaTypes.Vmomi.Event {
    /// <summary>
@@ -19,11 +17,11 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event {
          }
       }
 
-      public TaskInfo Info {
+      public VmomiSupport.MetaTypes.Vmomi.TaskInfo Info {
          get {
             // Returns a task info builder, so the task's fields are reached by chaining onto this
             // path.
-            return new TaskInfo(_Provider, _Path + _Resolver + "info");
+            return new VmomiSupport.MetaTypes.Vmomi.TaskInfo(_Provider, _Path + _Resolver + "info");
          }
       }
 

@@ -19,8 +19,8 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event {
         /// <summary>
         /// Returns a MethodFault helper, so callers can go on into the fault's own properties.
         /// </summary>
-        public MethodFault Reason {
-            get { return new MethodFault(_Provider, _Path + _Resolver + "reason"); }
+        public VmomiSupport.MetaTypes.MethodFault Reason {
+            get { return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "reason"); }
         }
 
     }

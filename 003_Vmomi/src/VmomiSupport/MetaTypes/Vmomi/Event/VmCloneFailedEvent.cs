@@ -88,12 +88,12 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event
 		/// <summary>
 		/// Access to the 'reason' property.
 		/// </summary>
-		public MethodFault Reason
+		public VmomiSupport.MetaTypes.MethodFault Reason
 		{
 			get
 			{
 				// Returns a fault template, so fields of the fault can be chained from here.
-				return new MethodFault(this._Provider, this._Path + this._Resolver + "reason");
+				return new VmomiSupport.MetaTypes.MethodFault(this._Provider, this._Path + this._Resolver + "reason");
 			}
 		}
 	}

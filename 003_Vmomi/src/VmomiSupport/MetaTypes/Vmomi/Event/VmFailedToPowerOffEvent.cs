@@ -49,13 +49,13 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event
 		/// <summary>
 		/// Access to the 'reason' property.
 		/// </summary>
-		public MethodFault Reason
+		public VmomiSupport.MetaTypes.MethodFault Reason
 		{
 			get
 			{
 				// Returns a fault template, so fields of the fault can be chained. The literal
 				// must match the server's field name.
-				return new MethodFault(this._Provider, this._Path + this._Resolver + "reason");
+				return new VmomiSupport.MetaTypes.MethodFault(this._Provider, this._Path + this._Resolver + "reason");
 			}
 		}
 	}

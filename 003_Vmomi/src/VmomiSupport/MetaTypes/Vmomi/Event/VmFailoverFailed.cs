@@ -41,13 +41,13 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event
       /// <summary>
       /// Provides a reason for the failed failover.
       /// </summary>
-      public VmomiSupport.MetaTypes.Vmomi.
+      public VmomiSupport.MetaTypes.
       MethodFault
       Reason
       {
          // Returns a typed fault helper, so callers can chain into the fault's own fields instead
          // of getting an opaque path.
-         get { return new VmomiSupport.MetaTypes.Vmomi.
+         get { return new VmomiSupport.MetaTypes.
       MethodFault(_Provider, _Path + _Resolver + "reason"); }
       }
 

@@ -67,13 +67,13 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event
 		/// <summary>
 		/// Access to the 'reason' property.
 		/// </summary>
-		public MethodFault Reason
+		public VmomiSupport.MetaTypes.MethodFault Reason
 		{
 			get
 			{
 				// The string "reason" must match the server's field name exactly. Renaming it here
 				// silently breaks queries.
-				return new MethodFault(this._Provider, this._Path + this._Resolver + "reason");
+				return new VmomiSupport.MetaTypes.MethodFault(this._Provider, this._Path + this._Resolver + "reason");
 			}
 		}
 		/// <summary>

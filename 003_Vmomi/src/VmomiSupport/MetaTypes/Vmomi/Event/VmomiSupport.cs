@@ -215,7 +215,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event {
       /// reason is a MethodFault builder from the Fault namespace, so fault fields are reached
       /// through that type.
       /// </summary>
-      public VmomiSupport.MetaTypes.Vmomi.Fault.MethodFault Reason {get { return new VmomiSupport.MetaTypes.Vmomi.Fault.MethodFault(_Provider, _Path + _Resolver + "reason"); }}
+      public VmomiSupport.MetaTypes.MethodFault Reason {get { return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "reason"); }}
       private  static new System.Type MirroredType = typeof(global::Vmomi.Event.VmDeployFailedEvent);
    }
    public class VmDeployFailedEventArray : PropertyContainer {
@@ -364,7 +364,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event {
       /// reason sits between destHost and destDatacenter in declaration order. Order does not
       /// affect the paths, since each accessor builds its own path independently.
       /// </summary>
-      public VmomiSupport.MetaTypes.Vmomi.Fault.MethodFault Reason {get { return new VmomiSupport.MetaTypes.Vmomi.Fault.MethodFault(_Provider, _Path + _Resolver + "reason"); }}
+      public VmomiSupport.MetaTypes.MethodFault Reason {get { return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "reason"); }}
       public VmomiSupport.MetaTypes.Vmomi.Event.DatacenterEventArgument DestDatacenter {get { return new VmomiSupport.MetaTypes.Vmomi.Event.DatacenterEventArgument(_Provider, _Path + _Resolver + "destDatacenter"); }}
       public VmomiSupport.MetaTypes.Vmomi.Event.DatastoreEventArgument DestDatastore {get { return new VmomiSupport.MetaTypes.Vmomi.Event.DatastoreEventArgument(_Provider, _Path + _Resolver + "destDatastore"); }}
       private  static new System.Type MirroredType = typeof(global::Vmomi.Event.VmFailedMigrateEvent);

@@ -1,5 +1,4 @@
 using System;
-using vTabCompliance;
 
 namespace VmomiSupport.MetaTypes.Vmomi.Event
 {

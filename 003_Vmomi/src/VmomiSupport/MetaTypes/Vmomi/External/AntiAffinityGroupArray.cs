@@ -6,7 +6,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.External {
     /// <summary>
     /// Collection of AntiAffinityGroup references, indexed by the reference itself.
     /// </summary>
-    public class AntiAffinityGroupArray : global::VirtualInfrastructure.PropertyContainer {
+    public class AntiAffinityGroupArray : global::VmomiSupport.PropertyContainer {
         
         public AntiAffinityGroupArray(System.Type pt, string pp) : 
                 base(pt, pp) {
@@ -15,7 +15,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.External {
         public global::VmomiSupport.MetaTypes.Vmomi.External.AntiAffinityGroup this[global::Vmomi.External.AntiAffinityGroup key] {
             get {
                 // The whole reference is quoted by QK.
-                return new global::VmomiSupport.MetaTypes.Vmomi.External.AntiAffinityGroup(this._Provider, (this._Path + global::VirtualInfrastructure.PropertyContainer.QK(key)));
+                return new global::VmomiSupport.MetaTypes.Vmomi.External.AntiAffinityGroup(this._Provider, (this._Path + global::VmomiSupport.PropertyContainer.QK(key)));
             }
         }
         

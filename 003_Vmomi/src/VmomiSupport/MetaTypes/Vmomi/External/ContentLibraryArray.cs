@@ -6,7 +6,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.External {
     /// <summary>
     /// Collection of ContentLibrary references, indexed by the reference itself.
     /// </summary>
-    public class ContentLibraryArray : global::VirtualInfrastructure.PropertyContainer {
+    public class ContentLibraryArray : global::VmomiSupport.PropertyContainer {
         
         public ContentLibraryArray(System.Type pt, string pp) : 
                 base(pt, pp) {
@@ -15,7 +15,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.External {
         public global::VmomiSupport.MetaTypes.Vmomi.External.ContentLibrary this[global::Vmomi.External.ContentLibrary key] {
             get {
                 // The whole reference is quoted by QK.
-                return new global::VmomiSupport.MetaTypes.Vmomi.External.ContentLibrary(this._Provider, (this._Path + global::VirtualInfrastructure.PropertyContainer.QK(key)));
+                return new global::VmomiSupport.MetaTypes.Vmomi.External.ContentLibrary(this._Provider, (this._Path + global::VmomiSupport.PropertyContainer.QK(key)));
             }
         }
         

@@ -35,11 +35,11 @@ namespace VmomiSupport.MetaTypes.Vmomi.Fault
             return new PropertyPath(_Provider, _Path + _Resolver + "entityType", typeof(string));
          }
       }
-      public MethodFault Fault
+      public VmomiSupport.MetaTypes.MethodFault Fault
       {
          get
          {
-            return new MethodFault(_Provider, _Path + _Resolver + "fault");
+            return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "fault");
          }
       }
       private static Type MirroredType = typeof(global::Vmomi.Fault.BackupBlobReadFailure);

@@ -14,6 +14,6 @@ namespace VmomiSupport.MetaTypes.Vmomi.Fault
         protected override Type GetMyType() { return MirroredType; }
         public static CannotAccessVmConfig PropertyPath { get { return new CannotAccessVmConfig(MirroredType, ""); } }
         private static Type MirroredType = typeof(global::Vmomi.Fault.CannotAccessVmConfig);
-        public MethodFault Reason { get { return new MethodFault(_Provider,_Path+_Resolver+"reason"); } }
+        public VmomiSupport.MetaTypes.MethodFault Reason { get { return new VmomiSupport.MetaTypes.MethodFault(_Provider,_Path+_Resolver+"reason"); } }
     }
 }

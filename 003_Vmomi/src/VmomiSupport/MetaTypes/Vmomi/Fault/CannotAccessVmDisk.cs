@@ -17,6 +17,6 @@ namespace VmomiSupport.MetaTypes.Vmomi.Fault
         /// A MethodFault descriptor, so inner fault fields are reached by appending segments after
         /// "fault".
         /// </summary>
-        public MethodFault Fault { get { return new MethodFault(_Provider,_Path+_Resolver+"fault"); } }
+        public VmomiSupport.MetaTypes.MethodFault Fault { get { return new VmomiSupport.MetaTypes.MethodFault(_Provider,_Path+_Resolver+"fault"); } }
     }
 }

@@ -40,7 +40,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Fault {
       /// The field name "vm" is the path segment. Renaming the C# property leaves the path
       /// unchanged.
       /// </summary>
-      public VirtualInfrastructure.ServerObjects.VirtualMachine Vm { get { return new VirtualInfrastructure.ServerObjects.VirtualMachine(_Provider, _Path + _Resolver + "vm"); } }
+      public VmomiSupport.MetaTypes.Vmomi.VirtualMachine Vm { get { return new VmomiSupport.MetaTypes.Vmomi.VirtualMachine(_Provider, _Path + _Resolver + "vm"); } }
       /// <summary>
       /// Typed as String. This is the name, as opposed to the object reference on the line above.
       /// </summary>

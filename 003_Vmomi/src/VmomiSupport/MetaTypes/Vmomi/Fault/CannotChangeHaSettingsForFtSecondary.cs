@@ -39,7 +39,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Fault {
       /// <summary>
       /// Returns a VirtualMachine descriptor, so further paths can be chained beneath "vm".
       /// </summary>
-      public VirtualInfrastructure.ServerObjects.VirtualMachine Vm { get { return new VirtualInfrastructure.ServerObjects.VirtualMachine(_Provider, _Path + _Resolver + "vm"); } }
+      public VmomiSupport.MetaTypes.Vmomi.VirtualMachine Vm { get { return new VmomiSupport.MetaTypes.Vmomi.VirtualMachine(_Provider, _Path + _Resolver + "vm"); } }
       /// <summary>
       /// A leaf path typed as String. Nothing can be chained beneath it.
       /// </summary>

@@ -37,7 +37,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Fault {
       /// Here datastore is a DatastoreArray descriptor. In FileTooLarge a field with the same name
       /// is a String leaf, so the path types are not interchangeable.
       /// </summary>
-      public VmomiSupport.MetaTypes.Vmomi.VirtualInfrastructure.ServerObjects.DatastoreArray Datastore { get { return new VmomiSupport.MetaTypes.Vmomi.VirtualInfrastructure.ServerObjects.DatastoreArray(_Provider, _Path + _Resolver + "datastore"); } }
+      public VmomiSupport.MetaTypes.Vmomi.DatastoreArray Datastore { get { return new VmomiSupport.MetaTypes.Vmomi.DatastoreArray(_Provider, _Path + _Resolver + "datastore"); } }
       /// <summary>
       /// A String leaf path.
       /// </summary>

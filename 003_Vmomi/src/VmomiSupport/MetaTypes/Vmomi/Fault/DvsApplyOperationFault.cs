@@ -63,11 +63,11 @@ namespace VmomiSupport.MetaTypes.Vmomi.Fault
          /// <summary>
          /// Returns a MethodFault descriptor so the inner fault can be walked further.
          /// </summary>
-         public MethodFault Fault
+         public VmomiSupport.MetaTypes.MethodFault Fault
          {
             get
             {
-               return new MethodFault(_Provider, _Path + _Resolver + "fault");
+               return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "fault");
             }
          }
          private static Type MirroredType = typeof(global::Vmomi.Fault.DvsApplyOperationFault.FaultOnObject);

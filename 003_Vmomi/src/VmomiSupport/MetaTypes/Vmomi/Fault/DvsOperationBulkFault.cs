@@ -45,7 +45,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Fault {
       /// Descriptor for a single per-host entry, derived from DynamicData. It is nested so its name
       /// stays scoped under the outer fault.
       /// </summary>
-      public class FaultOnHost : VmomiSupport.MetaTypes.Vmomi.Base.DynamicData {
+      public class FaultOnHost : VmomiSupport.MetaTypes.Vmomi.DynamicData {
          #region Constructors
          /// <summary>
          /// Forwards the type and the path prefix to the base.
@@ -76,11 +76,11 @@ namespace VmomiSupport.MetaTypes.Vmomi.Fault {
          /// <summary>
          /// A HostSystem descriptor, so paths can be chained beneath "host".
          /// </summary>
-         public VirtualInfrastructure.ServerObjects.HostSystem Host { get { return new VirtualInfrastructure.ServerObjects.HostSystem(_Provider, _Path + _Resolver + "host"); } }
+         public VmomiSupport.MetaTypes.Vmomi.HostSystem Host { get { return new VmomiSupport.MetaTypes.Vmomi.HostSystem(_Provider, _Path + _Resolver + "host"); } }
          /// <summary>
          /// A MethodFault descriptor, so the entry's inner fault can be navigated further.
          /// </summary>
-         public VmomiSupport.MetaTypes.Vmomi.Fault.MethodFault Fault { get { return new VmomiSupport.MetaTypes.Vmomi.Fault.MethodFault(_Provider, _Path + _Resolver + "fault"); } }
+         public VmomiSupport.MetaTypes.MethodFault Fault { get { return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "fault"); } }
          #endregion
       }
       #endregion

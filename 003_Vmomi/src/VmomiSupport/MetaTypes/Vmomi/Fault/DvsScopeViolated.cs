@@ -37,11 +37,11 @@ namespace VmomiSupport.MetaTypes.Vmomi.Fault {
       /// An array descriptor for "scope". The Entity property on the next line is a single
       /// ManagedEntity, not an element of this array.
       /// </summary>
-      public VmomiSupport.MetaTypes.Vmomi.VirtualInfrastructure.ServerObjects.ManagedEntityArray Scope { get { return new VmomiSupport.MetaTypes.Vmomi.VirtualInfrastructure.ServerObjects.ManagedEntityArray(_Provider, _Path + _Resolver + "scope"); } }
+      public VmomiSupport.MetaTypes.Vmomi.ManagedEntityArray Scope { get { return new VmomiSupport.MetaTypes.Vmomi.ManagedEntityArray(_Provider, _Path + _Resolver + "scope"); } }
       /// <summary>
       /// A navigable ManagedEntity descriptor rooted at "entity".
       /// </summary>
-      public VirtualInfrastructure.ServerObjects.ManagedEntity Entity { get { return new VirtualInfrastructure.ServerObjects.ManagedEntity(_Provider, _Path + _Resolver + "entity"); } }
+      public VmomiSupport.MetaTypes.Vmomi.ManagedEntity Entity { get { return new VmomiSupport.MetaTypes.Vmomi.ManagedEntity(_Provider, _Path + _Resolver + "entity"); } }
       #endregion
    }
 }

@@ -41,11 +41,11 @@ namespace VmomiSupport.MetaTypes.Vmomi.Fault {
       /// A HostSystemArray descriptor over "host". It is separate from the hostName StringArray
       /// below, and nothing in this class ties their lengths together.
       /// </summary>
-      public VmomiSupport.MetaTypes.Vmomi.VirtualInfrastructure.ServerObjects.HostSystemArray Host { get { return new VmomiSupport.MetaTypes.Vmomi.VirtualInfrastructure.ServerObjects.HostSystemArray(_Provider, _Path + _Resolver + "host"); } }
+      public VmomiSupport.MetaTypes.Vmomi.HostSystemArray Host { get { return new VmomiSupport.MetaTypes.Vmomi.HostSystemArray(_Provider, _Path + _Resolver + "host"); } }
       /// <summary>
       /// A StringArray descriptor for the host names.
       /// </summary>
-      public VmomiSupport.MetaTypes.System.StringArray HostName { get { return new VmomiSupport.MetaTypes.System.StringArray(_Provider, _Path + _Resolver + "hostName"); } }
+      public VmomiSupport.MetaTypes.StringArray HostName { get { return new VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "hostName"); } }
       #endregion
    }
 }

@@ -36,11 +36,11 @@ namespace VmomiSupport.MetaTypes.Vmomi.Fault {
       /// <summary>
       /// A HostSystemArray descriptor over "host". The hostName array is a separate path.
       /// </summary>
-      public VmomiSupport.MetaTypes.Vmomi.VirtualInfrastructure.ServerObjects.HostSystemArray Host { get { return new VmomiSupport.MetaTypes.Vmomi.VirtualInfrastructure.ServerObjects.HostSystemArray(_Provider, _Path + _Resolver + "host"); } }
+      public VmomiSupport.MetaTypes.Vmomi.HostSystemArray Host { get { return new VmomiSupport.MetaTypes.Vmomi.HostSystemArray(_Provider, _Path + _Resolver + "host"); } }
       /// <summary>
       /// A StringArray descriptor for "hostName".
       /// </summary>
-      public VmomiSupport.MetaTypes.System.StringArray HostName { get { return new VmomiSupport.MetaTypes.System.StringArray(_Provider, _Path + _Resolver + "hostName"); } }
+      public VmomiSupport.MetaTypes.StringArray HostName { get { return new VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "hostName"); } }
       #endregion
    }
 }

@@ -40,7 +40,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Fault {
       /// The C# name ends in an underscore, but the path segment is "data". It returns a
       /// KeyValueArray descriptor, so paths into the elements can be built from it.
       /// </summary>
-      public VmomiSupport.MetaTypes.Vmomi.Base.ServerObjects.KeyValueArray Data_ { get { return new VmomiSupport.MetaTypes.Vmomi.Base.ServerObjects.KeyValueArray(_Provider, _Path + _Resolver + "data"); } }
+      public VmomiSupport.MetaTypes.Vmomi.KeyValueArray Data_ { get { return new VmomiSupport.MetaTypes.Vmomi.KeyValueArray(_Provider, _Path + _Resolver + "data"); } }
       #endregion
    }
 }

@@ -40,7 +40,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Fault {
       /// <summary>
       /// A VirtualMachine descriptor, so paths can be chained beneath "vm".
       /// </summary>
-      public VirtualInfrastructure.ServerObjects.VirtualMachine Vm { get { return new VirtualInfrastructure.ServerObjects.VirtualMachine(_Provider, _Path + _Resolver + "vm"); } }
+      public VmomiSupport.MetaTypes.Vmomi.VirtualMachine Vm { get { return new VmomiSupport.MetaTypes.Vmomi.VirtualMachine(_Provider, _Path + _Resolver + "vm"); } }
       #endregion
    }
 }

@@ -37,11 +37,11 @@ namespace VmomiSupport.MetaTypes.Vmomi.Fault {
       /// The secondaryVm and primaryVm getters differ only in their path string. Mixing up the two
       /// strings would silently swap which VM each property reads.
       /// </summary>
-      public VirtualInfrastructure.ServerObjects.VirtualMachine SecondaryVm { get { return new VirtualInfrastructure.ServerObjects.VirtualMachine(_Provider, _Path + _Resolver + "secondaryVm"); } }
+      public VmomiSupport.MetaTypes.Vmomi.VirtualMachine SecondaryVm { get { return new VmomiSupport.MetaTypes.Vmomi.VirtualMachine(_Provider, _Path + _Resolver + "secondaryVm"); } }
       /// <summary>
       /// A VirtualMachine descriptor rooted at "primaryVm".
       /// </summary>
-      public VirtualInfrastructure.ServerObjects.VirtualMachine PrimaryVm { get { return new VirtualInfrastructure.ServerObjects.VirtualMachine(_Provider, _Path + _Resolver + "primaryVm"); } }
+      public VmomiSupport.MetaTypes.Vmomi.VirtualMachine PrimaryVm { get { return new VmomiSupport.MetaTypes.Vmomi.VirtualMachine(_Provider, _Path + _Resolver + "primaryVm"); } }
       #endregion
    }
 }

@@ -36,7 +36,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Fault {
       /// <summary>
       /// A navigable VirtualMachine descriptor.
       /// </summary>
-      public VirtualInfrastructure.ServerObjects.VirtualMachine Vm { get { return new VirtualInfrastructure.ServerObjects.VirtualMachine(_Provider, _Path + _Resolver + "vm"); } }
+      public VmomiSupport.MetaTypes.Vmomi.VirtualMachine Vm { get { return new VmomiSupport.MetaTypes.Vmomi.VirtualMachine(_Provider, _Path + _Resolver + "vm"); } }
       /// <summary>
       /// A String leaf path.
       /// </summary>

@@ -35,13 +35,13 @@ namespace VmomiSupport.MetaTypes.Vmomi.Fault {
       /// <summary>
       /// A navigable HostSystem descriptor, distinct from the hostName string below.
       /// </summary>
-      public VirtualInfrastructure.ServerObjects.HostSystem Host { get { return new VirtualInfrastructure.ServerObjects.HostSystem(_Provider, _Path + _Resolver + "host"); } }
+      public VmomiSupport.MetaTypes.Vmomi.HostSystem Host { get { return new VmomiSupport.MetaTypes.Vmomi.HostSystem(_Provider, _Path + _Resolver + "host"); } }
       public VirtualInfrastructure.PropertyPath HostName { get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "hostName", typeof(String)); } }
       /// <summary>
       /// Typed as a single MethodFault descriptor even though the field name is plural. No array
       /// descriptor is used here.
       /// </summary>
-      public VmomiSupport.MetaTypes.Vmomi.Fault.MethodFault Errors { get { return new VmomiSupport.MetaTypes.Vmomi.Fault.MethodFault(_Provider, _Path + _Resolver + "errors"); } }
+      public VmomiSupport.MetaTypes.MethodFault Errors { get { return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "errors"); } }
       #endregion
    }
 }

@@ -36,7 +36,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Fault {
       /// Typed as a single MethodFault descriptor despite the plural name. Paths are chained
       /// beneath "hostFaults".
       /// </summary>
-      public VmomiSupport.MetaTypes.Vmomi.Fault.MethodFault HostFaults { get { return new VmomiSupport.MetaTypes.Vmomi.Fault.MethodFault(_Provider, _Path + _Resolver + "hostFaults"); } }
+      public VmomiSupport.MetaTypes.MethodFault HostFaults { get { return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "hostFaults"); } }
       #endregion
    }
 }

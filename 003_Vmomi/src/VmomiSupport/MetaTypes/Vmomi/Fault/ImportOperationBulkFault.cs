@@ -69,9 +69,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.Fault {
       /// <summary>
       /// Wrapped as MethodFault so the nested fault's own fields can be chained further.
       /// </summary>
-      public MethodFault Fault {
+      public VmomiSupport.MetaTypes.MethodFault Fault {
         get {
-          return (new MethodFault(_Provider, (_Path + (_Resolver + "fault"))));
+          return (new VmomiSupport.MetaTypes.MethodFault(_Provider, (_Path + (_Resolver + "fault"))));
         }
       }
       

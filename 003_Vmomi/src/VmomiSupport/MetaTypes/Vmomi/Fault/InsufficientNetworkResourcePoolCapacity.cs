@@ -58,11 +58,11 @@ namespace VmomiSupport.MetaTypes.Vmomi.Fault
       /// <summary>
       /// String array descriptor, so single device entries can be indexed.
       /// </summary>
-      public VmomiSupport.MetaTypes.Vmomi.StringArray Device
+      public global::VmomiSupport.MetaTypes.StringArray Device
       {
          get
          {
-            return new VmomiSupport.MetaTypes.Vmomi.StringArray(_Provider, _Path + _Resolver + "device");
+            return new global::VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "device");
          }
       }
       private static Type MirroredType = typeof(global::Vmomi.Fault.InsufficientNetworkResourcePoolCapacity);

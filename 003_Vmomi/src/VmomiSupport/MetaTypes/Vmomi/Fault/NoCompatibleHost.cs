@@ -24,9 +24,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.Fault {
         // <summary>
         //  The error that prevented the host from being considered.
         // </summary>
-        public MethodFault Error {
+        public VmomiSupport.MetaTypes.MethodFault Error {
             // Returns a MethodFault builder, so callers can go on into the nested fault's fields.
-            get { return new MethodFault(_Provider, _Path + _Resolver + "error"); }
+            get { return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "error"); }
         }
 
         private static System.Type MirroredType = typeof(global::Vmomi.Fault.NoCompatibleHost);

@@ -37,13 +37,13 @@ namespace VmomiSupport.MetaTypes.Vmomi.Fault
             }
         }
 
-        public StringArray Binary
+        public VmomiSupport.MetaTypes.StringArray Binary
         {
             get
             {
                 // Returns a string-array descriptor rather than a scalar path, so element access
                 // goes through StringArray.
-                return new StringArray(_Provider, _Path + _Resolver + "binary");
+                return new VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "binary");
             }
         }
     }

@@ -36,12 +36,12 @@ namespace VmomiSupport.MetaTypes.Vmomi.Fault
             }
         }
 
-        public StringArray MetaData
+        public VmomiSupport.MetaTypes.StringArray MetaData
         {
             get
             {
                 // The wire name is "metaData" with a capital D, mapped as a string array.
-                return new StringArray(_Provider, _Path + _Resolver + "metaData");
+                return new VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "metaData");
             }
         }
     }

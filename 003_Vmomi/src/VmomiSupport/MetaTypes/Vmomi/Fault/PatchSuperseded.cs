@@ -27,12 +27,12 @@ namespace VmomiSupport.MetaTypes.Vmomi.Fault
             }
         }
 
-        public StringArray Supersede
+        public VmomiSupport.MetaTypes.StringArray Supersede
         {
             get
             {
                 // A string array; each element is addressed through StringArray.
-                return new StringArray(_Provider, _Path + _Resolver + "supersede");
+                return new VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "supersede");
             }
         }
     }

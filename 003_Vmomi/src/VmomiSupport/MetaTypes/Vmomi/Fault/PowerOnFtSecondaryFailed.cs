@@ -56,21 +56,21 @@ namespace VmomiSupport.MetaTypes.Vmomi.Fault
             }
         }
 
-        public MethodFault HostErrors
+        public VmomiSupport.MetaTypes.MethodFault HostErrors
         {
             get
             {
                 // hostErrors and rootCause are both nested MethodFault descriptors, so any fault
                 // member can be reached through them.
-                return new MethodFault(_Provider, _Path + _Resolver + "hostErrors");
+                return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "hostErrors");
             }
         }
 
-        public MethodFault RootCause
+        public VmomiSupport.MetaTypes.MethodFault RootCause
         {
             get
             {
-                return new MethodFault(_Provider, _Path + _Resolver + "rootCause");
+                return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "rootCause");
             }
         }
     }

@@ -349,7 +349,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Fault
       /// Typed as the most general fault description, so only the fields common to all faults can
       /// be reached through this path.
       /// </summary>
-      public MethodFault Failure{ get { return new MethodFault(_Provider, _Path + _Resolver + "failure"); } }
+      public VmomiSupport.MetaTypes.MethodFault Failure{ get { return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "failure"); } }
 
       private static Type MirroredType = typeof(global::Vmomi.Fault.HostConfigFailed);
    }
@@ -647,7 +647,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Fault
       private static Type MirroredType = typeof(global::Vmomi.Fault.InvalidCAMCertificate);
    }
 
-   public class InvalidClientCertificate : InvalidLogin
+   public class InvalidClientCertificate : VmomiSupport.MetaTypes.Vmomi.Fault.InvalidLogin
    {
       public InvalidClientCertificate(Type pt, string pp) :
          base(pt, pp) {}

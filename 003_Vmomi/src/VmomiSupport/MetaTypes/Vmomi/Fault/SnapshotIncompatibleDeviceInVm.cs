@@ -27,12 +27,12 @@ namespace VmomiSupport.MetaTypes.Vmomi.Fault
             }
         }
 
-        public MethodFault Fault
+        public VmomiSupport.MetaTypes.MethodFault Fault
         {
             get
             {
                 // MethodFault descriptor, so paths can continue into the nested fault's members.
-                return new MethodFault(_Provider, _Path + _Resolver + "fault");
+                return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "fault");
             }
         }
     }

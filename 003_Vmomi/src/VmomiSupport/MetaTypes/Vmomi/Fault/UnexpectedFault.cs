@@ -19,6 +19,6 @@ namespace VmomiSupport.MetaTypes.Vmomi.Fault
       /// <summary>
       /// Returns a builder so the wrapped fault's msg can be addressed, as in "fault.msg".
       /// </summary>
-      public MethodFault Fault { get { return new MethodFault(_Provider, _Path + _Resolver + "fault"); } }
+      public VmomiSupport.MetaTypes.MethodFault Fault { get { return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "fault"); } }
    }
 }

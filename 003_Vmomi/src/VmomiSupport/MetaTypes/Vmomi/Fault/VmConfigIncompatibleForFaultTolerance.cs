@@ -18,10 +18,10 @@ namespace VmomiSupport.MetaTypes.Vmomi.Fault
       public static VmConfigIncompatibleForFaultTolerance PropertyPath {
          get { return new VmConfigIncompatibleForFaultTolerance(MirroredType, ""); }
       }
-      public MethodFault Fault {
+      public VmomiSupport.MetaTypes.MethodFault Fault {
          // The nested fault is described as a MethodFault, so only the fields that MethodFault
          // exposes are reachable through this path.
-         get { return new MethodFault(_Provider, _Path + _Resolver + "fault"); }
+         get { return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "fault"); }
       }
       private static Type MirroredType = typeof(global::Vmomi.Fault.VmConfigIncompatibleForFaultTolerance);
    }

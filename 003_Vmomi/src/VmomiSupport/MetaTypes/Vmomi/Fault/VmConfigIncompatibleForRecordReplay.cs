@@ -18,10 +18,10 @@ namespace VmomiSupport.MetaTypes.Vmomi.Fault
       public static VmConfigIncompatibleForRecordReplay PropertyPath {
          get { return new VmConfigIncompatibleForRecordReplay(MirroredType, ""); }
       }
-      public MethodFault Fault {
+      public VmomiSupport.MetaTypes.MethodFault Fault {
          // Appending the resolver and "fault" to the current path makes the child path relative to
          // wherever this descriptor sits.
-         get { return new MethodFault(_Provider, _Path + _Resolver + "fault"); }
+         get { return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "fault"); }
       }
       private static Type MirroredType = typeof(global::Vmomi.Fault.VmConfigIncompatibleForRecordReplay);
    }

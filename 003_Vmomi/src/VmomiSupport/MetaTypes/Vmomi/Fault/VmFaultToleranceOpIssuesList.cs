@@ -18,13 +18,13 @@ namespace VmomiSupport.MetaTypes.Vmomi.Fault
       public static VmFaultToleranceOpIssuesList PropertyPath {
          get { return new VmFaultToleranceOpIssuesList(MirroredType, ""); }
       }
-      public MethodFault Errors {
+      public VmomiSupport.MetaTypes.MethodFault Errors {
          // Errors and warnings are both typed as MethodFault paths, so they differ only in the
          // field name appended.
-         get { return new MethodFault(_Provider, _Path + _Resolver + "errors"); }
+         get { return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "errors"); }
       }
-      public MethodFault Warnings {
-         get { return new MethodFault(_Provider, _Path + _Resolver + "warnings"); }
+      public VmomiSupport.MetaTypes.MethodFault Warnings {
+         get { return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "warnings"); }
       }
       private static Type MirroredType = typeof(global::Vmomi.Fault.VmFaultToleranceOpIssuesList);
    }

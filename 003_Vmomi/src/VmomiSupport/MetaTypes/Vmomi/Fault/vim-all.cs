@@ -50,7 +50,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Fault {
             /// This returns a MethodFault path, which lets callers drill into the wrapped fault's
             /// own fields through the inherited members.
             /// </summary>
-            public MethodFault Error { get { return new MethodFault(_Provider, _Path + _Resolver + "error"); } }
+            public VmomiSupport.MetaTypes.MethodFault Error { get { return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "error"); } }
             private static System.Type MirroredType = typeof(global::Vmomi.Fault.VmFaultToleranceConfigIssueWrapper);
         }
         /// <summary><c>VmFaultToleranceInvalidFileBacking</c> is the managed representation of the service defined <see href="vim.Fault.VmFaultToleranceInvalidFileBacking">DynamicFault</see>.</summary>
@@ -243,49 +243,6 @@ namespace VmomiSupport.MetaTypes.Vmomi.Fault {
         }
 }
 namespace VmomiSupport.MetaTypes.Vmomi.Host {
-        /// <summary><c>ActiveDirectoryAuthentication</c> is the managed representation of the service defined <see href="vim.Host.ActiveDirectoryAuthentication">ManagedObject</see>.</summary>
-        public class ActiveDirectoryAuthentication : DirectoryStore {
-            /// <summary>
-            /// The null initializer runs first and the static constructor then overwrites it. A
-            /// readonly static can only be assigned in an initializer or in the static constructor,
-            /// so the lookup has to stay in one of those two places.
-            /// </summary>
-            public static readonly VirtualInfrastructure.MethodName GetInfo = null;
-            public static readonly VirtualInfrastructure.MethodName JoinDomain;
-            public static readonly VirtualInfrastructure.MethodName JoinDomainWithCAM;
-            public static readonly VirtualInfrastructure.MethodName ImportCertificateForCAM;
-            public static readonly VirtualInfrastructure.MethodName LeaveCurrentDomain;
-            /// <summary>
-            /// The constructor forwards to DirectoryStore. The static root below calls it with an
-            /// empty path.
-            /// </summary>
-            public ActiveDirectoryAuthentication(System.Type pt, string pp) : base(pt, pp) {}
-            protected override System.Type GetMyType() { return MirroredType; }
-            public new static ActiveDirectoryAuthentication PropertyPath { get { return new ActiveDirectoryAuthentication(MirroredType, ""); } }
-            private static System.Type MirroredType = typeof(global::Vmomi.Host.ActiveDirectoryAuthentication);
-            /// <summary>
-            /// Static field initializers run in textual order before this constructor body, so
-            /// MirroredType is already set when the provider below reads it. If MirroredType became
-            /// a property, or this work moved into a field initializer placed above it, the
-            /// provider would get a null type.
-            /// </summary>
-            static ActiveDirectoryAuthentication() {
-                    // One provider serves all lookups for this class, since every name below
-                    // belongs to the same mirrored service type. The first indexer argument is the
-                    // managed member name and the second is the service-side method name.
-                    VirtualInfrastructure.MethodNameProvider methodNameProvider = new VirtualInfrastructure.MethodNameProvider(MirroredType);
-                    // The second argument is the wire name sent to the service, and changing its
-                    // case changes which remote method is named.
-                    JoinDomain = methodNameProvider["JoinDomain", "joinDomain"];
-                    JoinDomainWithCAM = methodNameProvider["JoinDomainWithCAM", "joinDomainWithCAM"];
-                    ImportCertificateForCAM = methodNameProvider["ImportCertificateForCAM", "importCertificateForCAM"];
-                    LeaveCurrentDomain = methodNameProvider["LeaveCurrentDomain", "leaveCurrentDomain"];
-                    // Both arguments are "GetInfo", unlike the lower-camel names above, so the
-                    // service-side name here is not derived from the managed one. Keep the second
-                    // argument exactly as written.
-                    GetInfo = methodNameProvider["GetInfo", "GetInfo"];
-            }
-        }
         /// <summary>
         /// This is a path-only container for a collection of ActiveDirectoryAuthentication objects.
         /// It has no GetMyType override or static root and is reached only through an owning path.
@@ -392,93 +349,6 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
             /// </summary>
             public KeyAnyValueArray GenericConfig { get { return new KeyAnyValueArray(_Provider, _Path + _Resolver + "genericConfig"); } }
             private static System.Type MirroredType = typeof(global::Vmomi.Host.ConfigSpec);
-        }
-        /// <summary>The managed object interface to the service defined <see href="vim.Host.DatastoreSystem">DatastoreSystem</see>.
-        /// Provides access to the Datastores on the host.</summary>
-        public class DatastoreSystem : PropertyContainer {
-            public static readonly VirtualInfrastructure.MethodName UpdateLocalSwapDatastore;
-            public static readonly VirtualInfrastructure.MethodName QueryAvailableDisksForVmfs;
-            public static readonly VirtualInfrastructure.MethodName QueryVmfsDatastoreCreateOptions;
-            public static readonly VirtualInfrastructure.MethodName CreateVmfsDatastore;
-            public static readonly VirtualInfrastructure.MethodName QueryVmfsDatastoreExtendOptions;
-            public static readonly VirtualInfrastructure.MethodName QueryVmfsDatastoreExpandOptions;
-            public static readonly VirtualInfrastructure.MethodName ExtendVmfsDatastore;
-            public static readonly VirtualInfrastructure.MethodName ExpandVmfsDatastore;
-            public static readonly VirtualInfrastructure.MethodName CreateNasDatastore;
-            public static readonly VirtualInfrastructure.MethodName CreateLocalDatastore;
-            public static readonly VirtualInfrastructure.MethodName RemoveDatastore;
-            public static readonly VirtualInfrastructure.MethodName ConfigureDatastorePrincipal;
-            public static readonly VirtualInfrastructure.MethodName QueryUnresolvedVmfsVolumes;
-            public static readonly VirtualInfrastructure.MethodName ResignatureUnresolvedVmfsVolume;
-            public static readonly VirtualInfrastructure.MethodName GetDatastore = null;
-            public static readonly VirtualInfrastructure.MethodName GetCapabilities = null;
-            /// <summary>
-            /// This class derives from PropertyContainer, unlike the DynamicData mirrors in this
-            /// file.
-            /// </summary>
-            public DatastoreSystem(System.Type pt, string pp) : base(pt, pp) {}
-            protected override System.Type GetMyType() { return MirroredType; }
-            public new static DatastoreSystem PropertyPath { get { return new DatastoreSystem(MirroredType, ""); } }
-            private static System.Type MirroredType = typeof(global::Vmomi.Host.DatastoreSystem);
-            /// <summary>
-            /// This follows the same rule as the other static constructor. It depends on
-            /// MirroredType being initialized by its field initializer before this body runs. Every
-            /// readonly MethodName must be assigned here or in its declaration, or it stays null.
-            /// </summary>
-            static DatastoreSystem() {
-                    VirtualInfrastructure.MethodNameProvider methodNameProvider = new VirtualInfrastructure.MethodNameProvider(MirroredType);
-                    UpdateLocalSwapDatastore = methodNameProvider["UpdateLocalSwapDatastore", "updateLocalSwapDatastore"];
-                    QueryAvailableDisksForVmfs = methodNameProvider["QueryAvailableDisksForVmfs", "queryAvailableDisksForVmfs"];
-                    QueryVmfsDatastoreCreateOptions = methodNameProvider["QueryVmfsDatastoreCreateOptions", "queryVmfsDatastoreCreateOptions"];
-                    CreateVmfsDatastore = methodNameProvider["CreateVmfsDatastore", "createVmfsDatastore"];
-                    QueryVmfsDatastoreExtendOptions = methodNameProvider["QueryVmfsDatastoreExtendOptions", "queryVmfsDatastoreExtendOptions"];
-                    QueryVmfsDatastoreExpandOptions = methodNameProvider["QueryVmfsDatastoreExpandOptions", "queryVmfsDatastoreExpandOptions"];
-                    ExtendVmfsDatastore = methodNameProvider["ExtendVmfsDatastore", "extendVmfsDatastore"];
-                    ExpandVmfsDatastore = methodNameProvider["ExpandVmfsDatastore", "expandVmfsDatastore"];
-                    CreateNasDatastore = methodNameProvider["CreateNasDatastore", "createNasDatastore"];
-                    CreateLocalDatastore = methodNameProvider["CreateLocalDatastore", "createLocalDatastore"];
-                    RemoveDatastore = methodNameProvider["RemoveDatastore", "removeDatastore"];
-                    ConfigureDatastorePrincipal = methodNameProvider["ConfigureDatastorePrincipal", "configureDatastorePrincipal"];
-                    QueryUnresolvedVmfsVolumes = methodNameProvider["QueryUnresolvedVmfsVolumes", "queryUnresolvedVmfsVolumes"];
-                    ResignatureUnresolvedVmfsVolume = methodNameProvider["ResignatureUnresolvedVmfsVolume", "resignatureUnresolvedVmfsVolume"];
-                    // GetDatastore and GetCapabilities pass the same spelling twice, unlike the
-                    // mutating and query methods above. Do not lower-case these wire names to
-                    // match the others.
-                    GetDatastore = methodNameProvider["GetDatastore", "GetDatastore"];
-                    GetCapabilities = methodNameProvider["GetCapabilities", "GetCapabilities"];
-            }
-            /// <summary>
-            /// Datastores are exposed as a DatastoreArray path so that individual entries can be
-            /// indexed.
-            /// </summary>
-            public DatastoreArray Datastore { get { return new DatastoreArray(_Provider, _Path + _Resolver + "datastore"); } }
-            /// <summary>
-            /// The trailing underscore keeps this property distinct from the nested Capabilities
-            /// type. C# does not allow a member to share its name with a nested type in the same
-            /// class. The service path segment stays "capabilities".
-            /// </summary>
-            public Capabilities Capabilities_ { get { return new Capabilities(_Provider, _Path + _Resolver + "capabilities"); } }
-            /// <summary>
-            /// The nested type mirrors the nested service type DatastoreSystem.Capabilities, so its
-            /// MirroredType points at the nested global type rather than a top-level one.
-            /// </summary>
-            public class Capabilities : DynamicData {
-                /// <summary>
-                /// The nested class has its own constructor and root, just like the top-level
-                /// mirrors.
-                /// </summary>
-                public Capabilities(System.Type pt, string pp) : base(pt, pp) {}
-                protected override System.Type GetMyType() { return MirroredType; }
-                public new static Capabilities PropertyPath { get { return new Capabilities(MirroredType, ""); } }
-                /// <summary>
-                /// All four capability flags are typed as non-nullable bool.
-                /// </summary>
-                public VirtualInfrastructure.PropertyPath NfsMountCreationRequired { get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "nfsMountCreationRequired", typeof(bool)); } }
-                public VirtualInfrastructure.PropertyPath NfsMountCreationSupported { get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "nfsMountCreationSupported", typeof(bool)); } }
-                public VirtualInfrastructure.PropertyPath LocalDatastoreSupported { get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "localDatastoreSupported", typeof(bool)); } }
-                public VirtualInfrastructure.PropertyPath VmfsExtentExpansionSupported { get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "vmfsExtentExpansionSupported", typeof(bool)); } }
-                private static System.Type MirroredType = typeof(global::Vmomi.Host.DatastoreSystem.Capabilities);
-            }
         }
 }
 #pragma warning restore 1591, 0108, 1692

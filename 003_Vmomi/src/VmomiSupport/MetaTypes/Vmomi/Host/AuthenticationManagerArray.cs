@@ -9,7 +9,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host
    /// Path descriptor for an array of AuthenticationManager references, with elements selected by
    /// object key.
    /// </summary>
-   public class AuthenticationManagerArray : VirtualInfrastructure.PropertyContainer
+   public class AuthenticationManagerArray : VmomiSupport.PropertyContainer
    {
       ///<summary>Construct a mirror of AuthenticationManager[] which uses the propertypath p for all properties.</summary>
       public AuthenticationManagerArray(System.Type pt, string pp) : base(pt, pp) { }

@@ -9,7 +9,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host
    /// Path descriptor for an array of AuthenticationStore references, with elements selected by
    /// object key.
    /// </summary>
-   public class AuthenticationStoreArray : VirtualInfrastructure.PropertyContainer
+   public class AuthenticationStoreArray : VmomiSupport.PropertyContainer
    {
       ///<summary>Construct a mirror of AuthenticationStore[] which uses the propertypath p for all properties.</summary>
       public AuthenticationStoreArray(System.Type pt, string pp) : base(pt, pp) { }

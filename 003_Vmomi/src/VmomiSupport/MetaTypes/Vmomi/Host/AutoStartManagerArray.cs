@@ -5,7 +5,7 @@ using VmomiSupport;
 
 namespace VmomiSupport.MetaTypes.Vmomi.Host
 {
-   public class AutoStartManagerArray : VirtualInfrastructure.PropertyContainer
+   public class AutoStartManagerArray : VmomiSupport.PropertyContainer
    {
       ///<summary>Construct a mirror of AutoStartManager[] which uses the propertypath p for all properties.</summary>
       public AutoStartManagerArray(System.Type pt, string pp) : base(pt, pp) { }

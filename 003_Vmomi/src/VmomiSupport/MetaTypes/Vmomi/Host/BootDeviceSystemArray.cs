@@ -9,7 +9,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host
    /// Path descriptor for an array of BootDeviceSystem references, with elements selected by object
    /// key.
    /// </summary>
-   public class BootDeviceSystemArray : VirtualInfrastructure.PropertyContainer
+   public class BootDeviceSystemArray : VmomiSupport.PropertyContainer
    {
       ///<summary>Construct a mirror of BootDeviceSystem[] which uses the propertypath p for all properties.</summary>
       public BootDeviceSystemArray(System.Type pt, string pp) : base(pt, pp) { }

@@ -9,7 +9,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host
    /// Path descriptor for an array of CacheConfigurationManager references, with elements selected
    /// by object key.
    /// </summary>
-   public class CacheConfigurationManagerArray : VirtualInfrastructure.PropertyContainer
+   public class CacheConfigurationManagerArray : VmomiSupport.PropertyContainer
    {
       ///<summary>Construct a mirror of CacheConfigurationManager[] which uses the propertypath p for all properties.</summary>
       public CacheConfigurationManagerArray(System.Type pt, string pp) : base(pt, pp) { }

@@ -6,7 +6,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
    /// Typed path builder for a DHCP service object; each property appends one segment to the
    /// current path and returns a new descriptor, so nothing here touches a server.
    /// </summary>
-   public class DhcpService : global::VmomiSupport.MetaTypes.Vmomi.Host.DynamicData {
+   public class DhcpService : global::VmomiSupport.MetaTypes.Vmomi.DynamicData {
       public DhcpService(System.Type pt, string pp) : base(pt, pp) {}
 
       protected override System.Type GetMyType()
@@ -52,7 +52,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
       /// Settings block for one DHCP service; shared by the service descriptor and its config
       /// change record below.
       /// </summary>
-      public class Specification : global::VmomiSupport.MetaTypes.Vmomi.Host.DynamicData {
+      public class Specification : global::VmomiSupport.MetaTypes.Vmomi.DynamicData {
          public Specification(System.Type pt, string pp) : base(pt, pp) {}
 
          protected override System.Type GetMyType()
@@ -128,7 +128,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
       /// Describes one change entry: the change operation, the key of the service it targets, and
       /// the new settings.
       /// </summary>
-      public class Config : global::VmomiSupport.MetaTypes.Vmomi.Host.DynamicData {
+      public class Config : global::VmomiSupport.MetaTypes.Vmomi.DynamicData {
          public Config(System.Type pt, string pp) : base(pt, pp) {}
 
          protected override System.Type GetMyType()
@@ -167,7 +167,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
          }
       }
 
-      public class ConfigArray : VirtualInfrastructure.PropertyContainer {
+      public class ConfigArray : VmomiSupport.PropertyContainer {
          public ConfigArray(System.Type pt, string pp) : base(pt, pp) {}
 
          /// <summary>
@@ -189,7 +189,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
       }
    }
 
-   public class DhcpServiceArray : VirtualInfrastructure.PropertyContainer {
+   public class DhcpServiceArray : VmomiSupport.PropertyContainer {
       public DhcpServiceArray(System.Type pt, string pp) : base(pt, pp) {}
 
       /// <summary>

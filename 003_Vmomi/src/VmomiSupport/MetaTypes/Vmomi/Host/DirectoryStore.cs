@@ -1,5 +1,4 @@
 namespace VmomiSupport.MetaTypes.Vmomi.Host {
-   using VmomiSupport.MetaTypes.Vmomi.Authorization;
    using VirtualInfrastructure;
 
    /// <summary>
@@ -34,7 +33,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
       }
    }
 
-   public class DirectoryStoreArray : VirtualInfrastructure.PropertyContainer {
+   public class DirectoryStoreArray : VmomiSupport.PropertyContainer {
       public DirectoryStoreArray(System.Type pt, string pp) : base(pt, pp) {}
 
       public DirectoryStore this[global::Vmomi.Host.DirectoryStore key] {

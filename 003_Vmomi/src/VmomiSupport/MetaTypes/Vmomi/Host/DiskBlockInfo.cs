@@ -5,7 +5,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
    /// Block layout of a disk: size and granularity leaves, plus the list of mappings from elements
    /// to extents.
    /// </summary>
-   public class DiskBlockInfo : global::VmomiSupport.MetaTypes.Vmomi.Host.DynamicData {
+   public class DiskBlockInfo : global::VmomiSupport.MetaTypes.Vmomi.DynamicData {
       public DiskBlockInfo(System.Type pt, string pp) : base(pt, pp) {}
 
       protected override System.Type GetMyType()
@@ -25,7 +25,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
       /// One contiguous run that maps a logical start to a physical start over a given length, all
       /// as 64-bit values.
       /// </summary>
-      public class Extent : global::VmomiSupport.MetaTypes.Vmomi.Host.DynamicData {
+      public class Extent : global::VmomiSupport.MetaTypes.Vmomi.DynamicData {
          public Extent(System.Type pt, string pp) : base(pt, pp) {}
 
          protected override System.Type GetMyType()
@@ -78,7 +78,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
       /// Links one element name to its extents; the subtypes below add no leaves, only a different
       /// mirrored type.
       /// </summary>
-      public class Mapping : global::VmomiSupport.MetaTypes.Vmomi.Host.DynamicData {
+      public class Mapping : global::VmomiSupport.MetaTypes.Vmomi.DynamicData {
          public Mapping(System.Type pt, string pp) : base(pt, pp) {}
 
          protected override System.Type GetMyType()

@@ -4,7 +4,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
    /// <summary>
    /// Container for the two disk addressing forms, CHS and LBA; it has no leaves of its own.
    /// </summary>
-   public class DiskDimensions : global::VmomiSupport.MetaTypes.Vmomi.Host.DynamicData {
+   public class DiskDimensions : global::VmomiSupport.MetaTypes.Vmomi.DynamicData {
       public DiskDimensions(System.Type pt, string pp) : base(pt, pp) {}
 
       protected override System.Type GetMyType()
@@ -24,7 +24,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
       /// Cylinder-head-sector geometry; cylinder is 64-bit while head and sector are int, so only
       /// the cylinder count is expected to exceed the int range.
       /// </summary>
-      public class Chs : global::VmomiSupport.MetaTypes.Vmomi.Host.DynamicData {
+      public class Chs : global::VmomiSupport.MetaTypes.Vmomi.DynamicData {
          public Chs(System.Type pt, string pp) : base(pt, pp) {}
 
          protected override System.Type GetMyType()
@@ -63,7 +63,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
       /// Address in blocks with a block size; byte offset is Block times BlockSize, e.g. block 2048
       /// at size 512 is 1,048,576 bytes.
       /// </summary>
-      public class Lba : global::VmomiSupport.MetaTypes.Vmomi.Host.DynamicData {
+      public class Lba : global::VmomiSupport.MetaTypes.Vmomi.DynamicData {
          public Lba(System.Type pt, string pp) : base(pt, pp) {}
 
          protected override System.Type GetMyType()

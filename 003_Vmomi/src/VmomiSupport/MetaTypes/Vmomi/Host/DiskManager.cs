@@ -5,7 +5,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
    /// <summary>
    /// Disk manager descriptor; it holds method names for lease handling and the lease types.
    /// </summary>
-   public class DiskManager : VirtualInfrastructure.PropertyContainer {
+   public class DiskManager : VmomiSupport.PropertyContainer {
       public DiskManager(System.Type pt, string pp) : base(pt, pp) {}
 
       protected override System.Type GetMyType()
@@ -40,7 +40,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
       /// <summary>
       /// Lease object reference with methods only; indexing below uses the whole reference.
       /// </summary>
-      public class Lease : VirtualInfrastructure.PropertyContainer {
+      public class Lease : VmomiSupport.PropertyContainer {
          public Lease(System.Type pt, string pp) : base(pt, pp) {}
 
          protected override System.Type GetMyType()
@@ -76,7 +76,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
          }
       }
 
-      public class LeaseArray : VirtualInfrastructure.PropertyContainer {
+      public class LeaseArray : VmomiSupport.PropertyContainer {
          public LeaseArray(System.Type pt, string pp) : base(pt, pp) {}
 
          public Lease this[global::Vmomi.Host.DiskManager.Lease key] {
@@ -96,7 +96,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
       /// Result of acquiring a lease: the lease reference, option values, block layout, and an
       /// optional timeout.
       /// </summary>
-      public class LeaseInfo : global::VmomiSupport.MetaTypes.Vmomi.Host.DynamicData {
+      public class LeaseInfo : global::VmomiSupport.MetaTypes.Vmomi.DynamicData {
          public LeaseInfo(System.Type pt, string pp) : base(pt, pp) {}
 
          protected override System.Type GetMyType()
@@ -142,7 +142,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
       }
    }
 
-   public class DiskManagerArray : VirtualInfrastructure.PropertyContainer {
+   public class DiskManagerArray : VmomiSupport.PropertyContainer {
       public DiskManagerArray(System.Type pt, string pp) : base(pt, pp) {}
 
       public DiskManager this[global::Vmomi.Host.DiskManager key] {

@@ -4,7 +4,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
    /// <summary>
    /// Partition table of one device: its name, the requested spec, and the observed layout.
    /// </summary>
-   public class DiskPartitionInfo : global::VmomiSupport.MetaTypes.Vmomi.Host.DynamicData {
+   public class DiskPartitionInfo : global::VmomiSupport.MetaTypes.Vmomi.DynamicData {
       public DiskPartitionInfo(System.Type pt, string pp) : base(pt, pp) {}
 
       protected override System.Type GetMyType()
@@ -45,7 +45,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
       /// <summary>
       /// One partition entry addressed by sector range.
       /// </summary>
-      public class Partition : global::VmomiSupport.MetaTypes.Vmomi.Host.DynamicData {
+      public class Partition : global::VmomiSupport.MetaTypes.Vmomi.DynamicData {
          public Partition(System.Type pt, string pp) : base(pt, pp) {}
 
          protected override System.Type GetMyType()
@@ -122,7 +122,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
       /// <summary>
       /// Layout entry given as LBA start and end, with an optional partition number.
       /// </summary>
-      public class BlockRange : global::VmomiSupport.MetaTypes.Vmomi.Host.DynamicData {
+      public class BlockRange : global::VmomiSupport.MetaTypes.Vmomi.DynamicData {
          public BlockRange(System.Type pt, string pp) : base(pt, pp) {}
 
          protected override System.Type GetMyType()
@@ -168,7 +168,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
       /// <summary>
       /// Requested table: format, CHS geometry, optional sector total and partition list.
       /// </summary>
-      public class Specification : global::VmomiSupport.MetaTypes.Vmomi.Host.DynamicData {
+      public class Specification : global::VmomiSupport.MetaTypes.Vmomi.DynamicData {
          public Specification(System.Type pt, string pp) : base(pt, pp) {}
 
          protected override System.Type GetMyType()
@@ -216,7 +216,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
       /// <summary>
       /// Observed layout: the LBA total plus the block ranges.
       /// </summary>
-      public class Layout : global::VmomiSupport.MetaTypes.Vmomi.Host.DynamicData {
+      public class Layout : global::VmomiSupport.MetaTypes.Vmomi.DynamicData {
          public Layout(System.Type pt, string pp) : base(pt, pp) {}
 
          protected override System.Type GetMyType()

@@ -60,18 +60,18 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host
             return new VirtualInfrastructure.PropertyPath(_Provider, this._Path + this._Resolver + "domainName", typeof(string));
          }
       }
-      public StringArray Address
+      public global::VmomiSupport.MetaTypes.StringArray Address
       {
          get
          {
-            return new global::VmomiSupport.MetaTypes.Vmomi.StringArray(_Provider, this._Path + this._Resolver + "address");
+            return new global::VmomiSupport.MetaTypes.StringArray(_Provider, this._Path + this._Resolver + "address");
          }
       }
-      public StringArray SearchDomain
+      public global::VmomiSupport.MetaTypes.StringArray SearchDomain
       {
          get
          {
-            return new global::VmomiSupport.MetaTypes.Vmomi.StringArray(_Provider, this._Path + this._Resolver + "searchDomain");
+            return new global::VmomiSupport.MetaTypes.StringArray(_Provider, this._Path + this._Resolver + "searchDomain");
          }
       }
    }

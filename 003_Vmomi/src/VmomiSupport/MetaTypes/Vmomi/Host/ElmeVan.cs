@@ -109,7 +109,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
         /// Describes the specification data object nested under VvolVolume. It builds paths only
         /// and holds no values.
         /// </summary>
-        public class Specification : VmomiSupport.DynamicData {
+        public class Specification : VmomiSupport.MetaTypes.Vmomi.DynamicData {
             
             private static System.Type MirroredType = typeof(global::Vmomi.Host.VvolVolume.Specification);
             
@@ -165,7 +165,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
         /// One host-to-endpoint entry. Its Key is a HostSystem reference, and
         /// HostProtocolEndpointArray uses that Key to address the entry.
         /// </summary>
-        public class HostProtocolEndpoint : VmomiSupport.DynamicData {
+        public class HostProtocolEndpoint : VmomiSupport.MetaTypes.Vmomi.DynamicData {
             
             private static System.Type MirroredType = typeof(global::Vmomi.Host.VvolVolume.HostProtocolEndpoint);
             
@@ -187,9 +187,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
             /// Returns a HostSystem path builder, so HostSystem properties can be chained after
             /// "key".
             /// </summary>
-            public VmomiSupport.MetaTypes.Vmomi.Host.HostSystem Key {
+            public global::VmomiSupport.MetaTypes.Vmomi.HostSystem Key {
                 get {
-                    return new VmomiSupport.MetaTypes.Vmomi.Host.HostSystem(this._Provider, (this._Path + this._Resolver + "key"));
+                    return new global::VmomiSupport.MetaTypes.Vmomi.HostSystem(this._Provider, (this._Path + this._Resolver + "key"));
                 }
             }
             
@@ -238,7 +238,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Modularity {
     /// Path builder for the modularity Context data object. Its nested Data and Fault members
     /// return typed builders, so their inner properties can be chained.
     /// </summary>
-    public class Context : VmomiSupport.DynamicData {
+    public class Context : VmomiSupport.MetaTypes.Vmomi.DynamicData {
         
         private static System.Type MirroredType = typeof(global::Vmomi.Modularity.Context);
         
@@ -304,9 +304,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.Modularity {
         /// <summary>
         /// Returns the MethodFault builder, so fault properties can be chained after "fault".
         /// </summary>
-        public VmomiSupport.MetaTypes.Vmomi.MethodFault Fault {
+        public global::VmomiSupport.MetaTypes.MethodFault Fault {
             get {
-                return new VmomiSupport.MetaTypes.Vmomi.MethodFault(this._Provider, (this._Path + this._Resolver + "fault"));
+                return new global::VmomiSupport.MetaTypes.MethodFault(this._Provider, (this._Path + this._Resolver + "fault"));
             }
         }
     }
@@ -314,7 +314,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Modularity {
     /// <summary>
     /// Path builder for one lock requirement. It names the locked object and the lock kind.
     /// </summary>
-    public class LockRequirementSpec : VmomiSupport.DynamicData {
+    public class LockRequirementSpec : VmomiSupport.MetaTypes.Vmomi.DynamicData {
         
         private static System.Type MirroredType = typeof(global::Vmomi.Modularity.LockRequirementSpec);
         
@@ -399,7 +399,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Modularity {
         /// <summary>
         /// Result data returned by the locking handler. It holds the lock specs and any fault.
         /// </summary>
-        public class Result : VmomiSupport.DynamicData {
+        public class Result : VmomiSupport.MetaTypes.Vmomi.DynamicData {
             
             private static System.Type MirroredType = typeof(global::Vmomi.Modularity.LockingHandler.Result);
             
@@ -423,9 +423,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.Modularity {
                 }
             }
             
-            public VmomiSupport.MetaTypes.Vmomi.MethodFault Fault {
+            public global::VmomiSupport.MetaTypes.MethodFault Fault {
                 get {
-                    return new VmomiSupport.MetaTypes.Vmomi.MethodFault(this._Provider, (this._Path + this._Resolver + "fault"));
+                    return new global::VmomiSupport.MetaTypes.MethodFault(this._Provider, (this._Path + this._Resolver + "fault"));
                 }
             }
         }
@@ -434,7 +434,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Modularity {
         /// Pairs a service key with the LockingHandler reference. Handler returns the full handler
         /// builder for further navigation.
         /// </summary>
-        public class Info : VmomiSupport.DynamicData {
+        public class Info : VmomiSupport.MetaTypes.Vmomi.DynamicData {
             
             private static System.Type MirroredType = typeof(global::Vmomi.Modularity.LockingHandler.Info);
             
@@ -529,7 +529,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Modularity {
         /// <summary>
         /// The precheck result carries only a fault path, and there is no data member.
         /// </summary>
-        public class Result : VmomiSupport.DynamicData {
+        public class Result : VmomiSupport.MetaTypes.Vmomi.DynamicData {
             
             private static System.Type MirroredType = typeof(global::Vmomi.Modularity.PrecheckHandler.Result);
             
@@ -547,9 +547,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.Modularity {
                 }
             }
             
-            public VmomiSupport.MetaTypes.Vmomi.MethodFault Fault {
+            public global::VmomiSupport.MetaTypes.MethodFault Fault {
                 get {
-                    return new VmomiSupport.MetaTypes.Vmomi.MethodFault(this._Provider, (this._Path + this._Resolver + "fault"));
+                    return new global::VmomiSupport.MetaTypes.MethodFault(this._Provider, (this._Path + this._Resolver + "fault"));
                 }
             }
         }
@@ -557,7 +557,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Modularity {
         /// <summary>
         /// Links the service key to the PrecheckHandler reference.
         /// </summary>
-        public class Info : VmomiSupport.DynamicData {
+        public class Info : VmomiSupport.MetaTypes.Vmomi.DynamicData {
             
             private static System.Type MirroredType = typeof(global::Vmomi.Modularity.PrecheckHandler.Info);
             
@@ -917,7 +917,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Modularity {
         /// The step result carries a KeyAnyValue data array and a fault. Both are navigable
         /// builders.
         /// </summary>
-        public class Result : VmomiSupport.DynamicData {
+        public class Result : VmomiSupport.MetaTypes.Vmomi.DynamicData {
             
             private static System.Type MirroredType = typeof(global::Vmomi.Modularity.WorkflowStepHandler.Result);
             
@@ -941,9 +941,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.Modularity {
                 }
             }
             
-            public VmomiSupport.MetaTypes.Vmomi.MethodFault Fault {
+            public global::VmomiSupport.MetaTypes.MethodFault Fault {
                 get {
-                    return new VmomiSupport.MetaTypes.Vmomi.MethodFault(this._Provider, (this._Path + this._Resolver + "fault"));
+                    return new global::VmomiSupport.MetaTypes.MethodFault(this._Provider, (this._Path + this._Resolver + "fault"));
                 }
             }
         }
@@ -951,7 +951,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Modularity {
         /// <summary>
         /// Links the service key to the WorkflowStepHandler reference.
         /// </summary>
-        public class Info : VmomiSupport.DynamicData {
+        public class Info : VmomiSupport.MetaTypes.Vmomi.DynamicData {
             
             private static System.Type MirroredType = typeof(global::Vmomi.Modularity.WorkflowStepHandler.Info);
             
@@ -1013,7 +1013,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Profile {
     /// Category metadata for profiles. Id returns an ExtendedElementDescription builder, and
     /// ProfileComponents returns a string array builder.
     /// </summary>
-    public class ProfileCategoryMetadata : VmomiSupport.DynamicData {
+    public class ProfileCategoryMetadata : VmomiSupport.MetaTypes.Vmomi.DynamicData {
         
         private static System.Type MirroredType = typeof(global::Vmomi.Profile.ProfileCategoryMetadata);
         
@@ -1040,9 +1040,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.Profile {
         /// <summary>
         /// Returns the StringArray builder, so its own element navigation applies.
         /// </summary>
-        public VmomiSupport.MetaTypes.Vmomi.StringArray ProfileComponents {
+        public global::VmomiSupport.MetaTypes.StringArray ProfileComponents {
             get {
-                return new VmomiSupport.MetaTypes.Vmomi.StringArray(this._Provider, (this._Path + this._Resolver + "profileComponents"));
+                return new global::VmomiSupport.MetaTypes.StringArray(this._Provider, (this._Path + this._Resolver + "profileComponents"));
             }
         }
     }
@@ -1051,7 +1051,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Profile {
     /// Component metadata. The category is only a string path here, not a builder for the category
     /// object.
     /// </summary>
-    public class ProfileComponentMetadata : VmomiSupport.DynamicData {
+    public class ProfileComponentMetadata : VmomiSupport.MetaTypes.Vmomi.DynamicData {
         
         private static System.Type MirroredType = typeof(global::Vmomi.Profile.ProfileComponentMetadata);
         
@@ -1085,9 +1085,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.Profile {
             }
         }
         
-        public VmomiSupport.MetaTypes.Vmomi.StringArray ProfileTypeNames {
+        public global::VmomiSupport.MetaTypes.StringArray ProfileTypeNames {
             get {
-                return new VmomiSupport.MetaTypes.Vmomi.StringArray(this._Provider, (this._Path + this._Resolver + "profileTypeNames"));
+                return new global::VmomiSupport.MetaTypes.StringArray(this._Provider, (this._Path + this._Resolver + "profileTypeNames"));
             }
         }
         
@@ -1134,7 +1134,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Profile.Host {
     /// Path builder for NetStackInstanceProfile. It inherits the ApplyProfile paths and adds a
     /// string Key, DNS config and IP route config.
     /// </summary>
-    public class NetStackInstanceProfile : VmomiSupport.MetaTypes.Vmomi.Profile.Host.ApplyProfile {
+    public class NetStackInstanceProfile : global::VmomiSupport.MetaTypes.Vmomi.Profile.ApplyProfile {
         
         private static System.Type MirroredType = typeof(global::Vmomi.Profile.Host.NetStackInstanceProfile);
         

@@ -94,6 +94,9 @@ public class NetworkSystem : ExtensibleManagedObject {
    public static readonly MethodName GetDnsConfig;
    public static readonly MethodName GetIpRouteConfig;
    public static readonly MethodName GetConsoleIpRouteConfig;
+   public static readonly MethodName CommitTransaction;
+   public static readonly MethodName InvokeHostTransactionCall;
+   public static readonly MethodName PerformHostOpaqueNetworkDataOperation;
    public NetworkSystem(Type pt, string pp) : base(pt, pp) { } 
    protected override Type GetMyType() { return MirroredType; }
    public static NetworkSystem PropertyPath { get { return new NetworkSystem(MirroredType, ""); } }
@@ -175,6 +178,9 @@ public class NetworkSystem : ExtensibleManagedObject {
       GetDnsConfig = p["GetDnsConfig", "GetDnsConfig"];
       GetIpRouteConfig = p["GetIpRouteConfig", "GetIpRouteConfig"];
       GetConsoleIpRouteConfig = p["GetConsoleIpRouteConfig", "GetConsoleIpRouteConfig"];
+      CommitTransaction = p["CommitTransaction","commitTransaction"];
+      InvokeHostTransactionCall = p["InvokeHostTransactionCall","invokeHostTransactionCall"];
+      PerformHostOpaqueNetworkDataOperation = p["PerformHostOpaqueNetworkDataOperation","performHostOpaqueNetworkDataOperation"];
    }
    /// <summary>
    /// The string literals are the wire property names. Renaming the C# property leaves the path

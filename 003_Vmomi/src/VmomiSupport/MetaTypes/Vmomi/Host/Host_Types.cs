@@ -155,9 +155,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
       /// A leaf path. The typeof argument records the CLR type of the value at the end of the path,
       /// and no further nesting is possible from here.
       /// </summary>
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath DatastorePrincipal {
+      public VirtualInfrastructure.PropertyPath DatastorePrincipal {
          get {
-            return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "datastorePrincipal", typeof(String));
+            return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "datastorePrincipal", typeof(String));
          }
       }
       public Datastore LocalSwapDatastore {
@@ -184,9 +184,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
       /// Nullable&lt;bool&gt; marks a field the record may omit. A null result means the value was
       /// not set, not that it is false.
       /// </summary>
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath AdminDisabled {
+      public VirtualInfrastructure.PropertyPath AdminDisabled {
          get {
-            return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "adminDisabled", typeof(Nullable<bool>));
+            return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "adminDisabled", typeof(Nullable<bool>));
          }
       }
       public IpmiInfo Ipmi {
@@ -203,23 +203,23 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
       /// A leaf typed as the whole thumbprint array. Its elements cannot be addressed through this
       /// descriptor, unlike SslThumbprintInfo above, which is a nested descriptor.
       /// </summary>
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath SslThumbprintData {
+      public VirtualInfrastructure.PropertyPath SslThumbprintData {
          get {
-            return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "sslThumbprintData", typeof(global::Vmomi.Host.SslThumbprintInfoArray));
+            return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "sslThumbprintData", typeof(global::Vmomi.Host.SslThumbprintInfoArray));
          }
       }
       /// <summary>
       /// The certificate is carried as a signed byte array, so the leaf type is SbyteArray rather
       /// than byte[].
       /// </summary>
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath Certificate {
+      public VirtualInfrastructure.PropertyPath Certificate {
          get {
-            return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "certificate", typeof(VirtualInfrastructure.SbyteArray));
+            return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "certificate", typeof(VirtualInfrastructure.SbyteArray));
          }
       }
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath PciPassthruInfo {
+      public VirtualInfrastructure.PropertyPath PciPassthruInfo {
          get {
-            return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "pciPassthruInfo", typeof(global::Vmomi.Host.PciPassthruInfoArray));
+            return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "pciPassthruInfo", typeof(global::Vmomi.Host.PciPassthruInfoArray));
          }
       }
       public AuthenticationManagerInfo AuthenticationManagerInfo {
@@ -247,9 +247,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
             return new CacheConfigurationManager.CacheConfigurationInfoArray(_Provider, _Path + _Resolver + "cacheConfigurationInfo");
          }
       }
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath WakeOnLanCapable {
+      public VirtualInfrastructure.PropertyPath WakeOnLanCapable {
          get {
-            return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "wakeOnLanCapable", typeof(Nullable<bool>));
+            return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "wakeOnLanCapable", typeof(Nullable<bool>));
          }
       }
       /// <summary>
@@ -273,14 +273,14 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
             return new ConnectInfo(MirroredType, "");
          }
       }
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath ServerIp {
+      public VirtualInfrastructure.PropertyPath ServerIp {
          get {
-            return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "serverIp", typeof(String));
+            return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "serverIp", typeof(String));
          }
       }
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath InDasCluster {
+      public VirtualInfrastructure.PropertyPath InDasCluster {
          get {
-            return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "inDasCluster", typeof(Nullable<bool>));
+            return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "inDasCluster", typeof(Nullable<bool>));
          }
       }
       /// <summary>
@@ -292,33 +292,33 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
             return new Summary(_Provider, _Path + _Resolver + "host");
          }
       }
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath Vm {
+      public VirtualInfrastructure.PropertyPath Vm {
          get {
-            return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "vm", typeof(global::Vmomi.Vm.SummaryArray));
+            return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "vm", typeof(global::Vmomi.Vm.SummaryArray));
          }
       }
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath VimAccountNameRequired {
+      public VirtualInfrastructure.PropertyPath VimAccountNameRequired {
          get {
-            return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "vimAccountNameRequired", typeof(Nullable<bool>));
+            return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "vimAccountNameRequired", typeof(Nullable<bool>));
          }
       }
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath ClusterSupported {
+      public VirtualInfrastructure.PropertyPath ClusterSupported {
          get {
-            return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "clusterSupported", typeof(Nullable<bool>));
+            return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "clusterSupported", typeof(Nullable<bool>));
          }
       }
       /// <summary>
       /// A leaf typed as the NetworkInfo array. To select fields inside one element, use the nested
       /// NetworkInfo descriptor below.
       /// </summary>
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath Network {
+      public VirtualInfrastructure.PropertyPath Network {
          get {
-            return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "network", typeof(global::Vmomi.Host.ConnectInfo.NetworkInfoArray));
+            return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "network", typeof(global::Vmomi.Host.ConnectInfo.NetworkInfoArray));
          }
       }
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath Datastore {
+      public VirtualInfrastructure.PropertyPath Datastore {
          get {
-            return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "datastore", typeof(global::Vmomi.Host.ConnectInfo.DatastoreInfoArray));
+            return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "datastore", typeof(global::Vmomi.Host.ConnectInfo.DatastoreInfoArray));
          }
       }
       /// <summary>
@@ -406,9 +406,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
                return new DatastoreExistsInfo(MirroredType, "");
             }
          }
-         public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath NewDatastoreName {
+         public VirtualInfrastructure.PropertyPath NewDatastoreName {
             get {
-               return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "newDatastoreName", typeof(String));
+               return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "newDatastoreName", typeof(String));
             }
          }
          private static Type MirroredType = typeof(global::Vmomi.Host.ConnectInfo.DatastoreExistsInfo);
@@ -424,9 +424,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
                return new DatastoreNameConflictInfo(MirroredType, "");
             }
          }
-         public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath NewDatastoreName {
+         public VirtualInfrastructure.PropertyPath NewDatastoreName {
             get {
-               return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "newDatastoreName", typeof(String));
+               return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "newDatastoreName", typeof(String));
             }
          }
          private static Type MirroredType = typeof(global::Vmomi.Host.ConnectInfo.DatastoreNameConflictInfo);
@@ -515,9 +515,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
       /// Named Path, but it selects the remote "path" field. It does not return this descriptor's
       /// own _Path.
       /// </summary>
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath Path {
+      public VirtualInfrastructure.PropertyPath Path {
          get {
-            return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "path", typeof(String));
+            return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "path", typeof(String));
          }
       }
       private static Type MirroredType = typeof(global::Vmomi.Host.LocalDatastoreInfo);
@@ -551,9 +551,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
       /// A leaf holding an array of partitions, which differs from VmfsDatastoreExpandSpec.Extent,
       /// where the extent is a single nested partition descriptor.
       /// </summary>
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath Extent {
+      public VirtualInfrastructure.PropertyPath Extent {
          get {
-            return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "extent", typeof(global::Vmomi.Host.ScsiDisk.PartitionArray));
+            return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "extent", typeof(global::Vmomi.Host.ScsiDisk.PartitionArray));
          }
       }
       private static Type MirroredType = typeof(global::Vmomi.Host.VmfsDatastoreCreateSpec);
@@ -574,9 +574,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
             return new DiskPartitionInfo.Specification(_Provider, _Path + _Resolver + "partition");
          }
       }
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath Extent {
+      public VirtualInfrastructure.PropertyPath Extent {
          get {
-            return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "extent", typeof(global::Vmomi.Host.ScsiDisk.PartitionArray));
+            return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "extent", typeof(global::Vmomi.Host.ScsiDisk.PartitionArray));
          }
       }
       private static Type MirroredType = typeof(global::Vmomi.Host.VmfsDatastoreExtendSpec);
@@ -627,22 +627,22 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
       /// The member name carries a trailing underscore, but the wire field is still "storageType",
       /// the same as in CreateOption and CreateSpec, whose members have no underscore.
       /// </summary>
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath StorageType_ {
+      public VirtualInfrastructure.PropertyPath StorageType_ {
          get {
-            return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "storageType", typeof(String));
+            return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "storageType", typeof(String));
          }
       }
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath DiagnosticType_ {
+      public VirtualInfrastructure.PropertyPath DiagnosticType_ {
          get {
-            return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "diagnosticType", typeof(String));
+            return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "diagnosticType", typeof(String));
          }
       }
       /// <summary>
       /// Int32 rather than a Nullable type, so this leaf is typed as always present.
       /// </summary>
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath Slots {
+      public VirtualInfrastructure.PropertyPath Slots {
          get {
-            return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "slots", typeof(Int32));
+            return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "slots", typeof(Int32));
          }
       }
       /// <summary>
@@ -666,14 +666,14 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
                return new CreateOption(MirroredType, "");
             }
          }
-         public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath StorageType {
+         public VirtualInfrastructure.PropertyPath StorageType {
             get {
-               return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "storageType", typeof(String));
+               return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "storageType", typeof(String));
             }
          }
-         public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath DiagnosticType {
+         public VirtualInfrastructure.PropertyPath DiagnosticType {
             get {
-               return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "diagnosticType", typeof(String));
+               return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "diagnosticType", typeof(String));
             }
          }
          public ScsiDisk Disk {
@@ -694,14 +694,14 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
                return new CreateSpec(MirroredType, "");
             }
          }
-         public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath StorageType {
+         public VirtualInfrastructure.PropertyPath StorageType {
             get {
-               return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "storageType", typeof(String));
+               return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "storageType", typeof(String));
             }
          }
-         public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath DiagnosticType {
+         public VirtualInfrastructure.PropertyPath DiagnosticType {
             get {
-               return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "diagnosticType", typeof(String));
+               return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "diagnosticType", typeof(String));
             }
          }
          public ScsiDisk.Partition Id {
@@ -717,9 +717,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
          /// <summary>
          /// Optional flag, so a null result means it was not given.
          /// </summary>
-         public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath Active {
+         public VirtualInfrastructure.PropertyPath Active {
             get {
-               return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "active", typeof(Nullable<bool>));
+               return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "active", typeof(Nullable<bool>));
             }
          }
          private static Type MirroredType = typeof(global::Vmomi.Host.DiagnosticPartition.CreateSpec);
@@ -740,9 +740,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
                return new DiskPartitionInfo.Layout(_Provider, _Path + _Resolver + "layout");
             }
          }
-         public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath DiskUuid {
+         public VirtualInfrastructure.PropertyPath DiskUuid {
             get {
-               return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "diskUuid", typeof(String));
+               return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "diskUuid", typeof(String));
             }
          }
          /// <summary>
@@ -775,36 +775,36 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
       /// Leaves typed with enum types declared on HostSystem. Changing the typeof argument changes
       /// the value type that callers expect at this path.
       /// </summary>
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath ConnectionState {
+      public VirtualInfrastructure.PropertyPath ConnectionState {
          get {
-            return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "connectionState", typeof(global::Vmomi.HostSystem.ConnectionState));
+            return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "connectionState", typeof(global::Vmomi.HostSystem.ConnectionState));
          }
       }
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath PowerState {
+      public VirtualInfrastructure.PropertyPath PowerState {
          get {
-            return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "powerState", typeof(global::Vmomi.HostSystem.PowerState));
+            return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "powerState", typeof(global::Vmomi.HostSystem.PowerState));
          }
       }
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath StandbyMode {
+      public VirtualInfrastructure.PropertyPath StandbyMode {
          get {
-            return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "standbyMode", typeof(String));
+            return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "standbyMode", typeof(String));
          }
       }
       /// <summary>
       /// Plain Boolean, unlike the Nullable&lt;bool&gt; fields elsewhere in this file, so the
       /// record is expected to always carry this value.
       /// </summary>
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath InMaintenanceMode {
+      public VirtualInfrastructure.PropertyPath InMaintenanceMode {
          get {
-            return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "inMaintenanceMode", typeof(Boolean));
+            return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "inMaintenanceMode", typeof(Boolean));
          }
       }
       /// <summary>
       /// Nullable DateTime, so a null result means the boot time was not reported.
       /// </summary>
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath BootTime {
+      public VirtualInfrastructure.PropertyPath BootTime {
          get {
-            return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "bootTime", typeof(Nullable<System.DateTime>));
+            return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "bootTime", typeof(Nullable<System.DateTime>));
          }
       }
       public HealthStatusSystem.Runtime HealthSystemRuntime {
@@ -825,9 +825,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
       /// A leaf typed as the whole digest array, so individual entries cannot be selected through
       /// it.
       /// </summary>
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath TpmPcrValues {
+      public VirtualInfrastructure.PropertyPath TpmPcrValues {
          get {
-            return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "tpmPcrValues", typeof(global::Vmomi.Host.TpmDigestInfoArray));
+            return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "tpmPcrValues", typeof(global::Vmomi.Host.TpmDigestInfoArray));
          }
       }
       private static Type MirroredType = typeof(global::Vmomi.Host.RuntimeInfo);

@@ -25,7 +25,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
          protected override Type GetMyType() { return MirroredType; }
          public static   IscsiManager.IscsiStatus PropertyPath { get { return new IscsiManager.IscsiStatus(MirroredType, ""); } }
 
-         public MethodFault Reason { get { return new MethodFault(_Provider, _Path + _Resolver + "reason"); } }
+         public VmomiSupport.MetaTypes.MethodFault Reason { get { return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "reason"); } }
 
          private static Type MirroredType = typeof(global::Vmomi.Host.IscsiManager.IscsiStatus);
       }

@@ -1,6 +1,5 @@
 namespace VmomiSupport.MetaTypes.Vmomi.Host
 {
-	using Annotations = global::VmomiSupport.MetaTypes.Annotations;
 	using System;
 
 	/// <summary>

@@ -19,6 +19,6 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
         /// <summary>
         /// Returns a string-list builder, so each zone name can be addressed individually.
         /// </summary>
-        public StringArray PnicZone { get { return new StringArray(_Provider, _Path + _Resolver + "pnicZone"); } }
+        public VmomiSupport.MetaTypes.StringArray PnicZone { get { return new VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "pnicZone"); } }
     }
 }

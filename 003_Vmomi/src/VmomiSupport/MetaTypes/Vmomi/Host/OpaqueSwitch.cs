@@ -36,7 +36,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
             public static OpaqueSwitch.PhysicalNicZone PropertyPath { get { return new OpaqueSwitch.PhysicalNicZone(MirroredType, ""); }}
 
             public PropertyPath Key { get { return new PropertyPath(_Provider, _Path + _Resolver + "key", typeof(string)); }}
-            public StringArray PnicDevice { get { return new StringArray(_Provider, _Path + _Resolver + "pnicDevice"); } }
+            public VmomiSupport.MetaTypes.StringArray PnicDevice { get { return new VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "pnicDevice"); } }
         }
 
         public class PhysicalNicZoneArray : PropertyContainer

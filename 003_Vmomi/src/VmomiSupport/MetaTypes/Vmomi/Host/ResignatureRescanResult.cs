@@ -33,9 +33,9 @@ public VirtualInfrastructure.PropertyPath Rescan {
 /// <summary>
 /// This returns a full datastore descriptor, so callers can chain into the datastore's own members.
 /// </summary>
-public Vmomi.Host.Datastore Result { 
+public global::VmomiSupport.MetaTypes.Vmomi.Datastore Result { 
             get { 
-                return new Vmomi.Host.Datastore(_Provider, _Path + _Resolver + "result"); 
+                return new global::VmomiSupport.MetaTypes.Vmomi.Datastore(_Provider, _Path + _Resolver + "result"); 
             } 
         } 
 } 

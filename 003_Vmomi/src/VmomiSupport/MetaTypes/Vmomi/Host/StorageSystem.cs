@@ -243,13 +243,13 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
          /// Returns a MethodFault descriptor instead of a plain path, so the fault's own members
          /// can be chained after it.
          /// </summary>
-         public MethodFault Fault { get { return new MethodFault(_Provider,_Path+_Resolver+"fault"); } }
+         public VmomiSupport.MetaTypes.MethodFault Fault { get { return new VmomiSupport.MetaTypes.MethodFault(_Provider,_Path+_Resolver+"fault"); } }
       }
       /// <summary>
       /// Container of per-volume results, where an element is addressed by the key of a real result
       /// object rather than by its position.
       /// </summary>
-      public class VmfsVolumeResultArray : VirtualInfrastructure.PropertyContainer {
+      public class VmfsVolumeResultArray : VmomiSupport.PropertyContainer {
          public              VmfsVolumeResultArray(System.Type pt,string pp):base(pt,pp){}
          /// <summary>
          /// Reads key.Key first, so a null argument throws NullReferenceException before any path
@@ -277,12 +277,12 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
          /// Same typed string key as the volume result, joined to the path with the resolver text.
          /// </summary>
          public VirtualInfrastructure.PropertyPath                   Key { get { return new VirtualInfrastructure.PropertyPath( _Provider,_Path+_Resolver+"key",typeof(string));} }
-         public MethodFault Fault { get { return new MethodFault(_Provider,_Path+_Resolver+"fault"); } }
+         public VmomiSupport.MetaTypes.MethodFault Fault { get { return new VmomiSupport.MetaTypes.MethodFault(_Provider,_Path+_Resolver+"fault"); } }
       }
       /// <summary>
       /// Keyed container of LUN results, built like VmfsVolumeResultArray.
       /// </summary>
-      public class ScsiLunResultArray : VirtualInfrastructure.PropertyContainer {
+      public class ScsiLunResultArray : VmomiSupport.PropertyContainer {
          public              ScsiLunResultArray(System.Type pt,string pp):base(pt,pp){}
          /// <summary>
          /// Dereferences key.Key, so a null argument throws before the path is built. The element
@@ -305,12 +305,12 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
          /// Gives a MethodFault descriptor on the fault member, so it can be chained further like
          /// the other result faults.
          /// </summary>
-         public MethodFault Fault { get { return new MethodFault(_Provider,_Path+_Resolver+"fault"); } }
+         public VmomiSupport.MetaTypes.MethodFault Fault { get { return new VmomiSupport.MetaTypes.MethodFault(_Provider,_Path+_Resolver+"fault"); } }
       }
       /// <summary>
       /// Keyed container of LED results, built like the other two result arrays.
       /// </summary>
-      public class DiskLocatorLedResultArray : VirtualInfrastructure.PropertyContainer {
+      public class DiskLocatorLedResultArray : VmomiSupport.PropertyContainer {
          public              DiskLocatorLedResultArray(System.Type pt,string pp):base(pt,pp){}
          /// <summary>
          /// A null argument throws on reading Key. Otherwise QK of the key string is appended to
@@ -323,7 +323,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
    /// <summary>
    /// Container of storage system descriptors, one per element of a storage system array.
    /// </summary>
-   public class StorageSystemArray : VirtualInfrastructure.PropertyContainer {
+   public class StorageSystemArray : VmomiSupport.PropertyContainer {
       public              StorageSystemArray(System.Type pt,string pp):base(pt,pp){}
       /// <summary>
       /// Unlike the result arrays, this passes the whole Vmomi storage system object to QK rather

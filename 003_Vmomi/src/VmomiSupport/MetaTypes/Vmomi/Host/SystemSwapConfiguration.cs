@@ -1,6 +1,6 @@
 namespace VmomiSupport.MetaTypes.Vmomi.Host
 {
-   using VmomiSupport.MetaTypes.VirtualInfrastructure;
+   using VirtualInfrastructure;
    using VmomiSupport.MetaTypes.Vmomi.Host;
    
    
@@ -90,12 +90,12 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host
          /// This field may be
          ///  - <c>null</c> if the property value was never set.
          /// </remarks>
-         public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath Key
+         public VirtualInfrastructure.PropertyPath Key
          {
             // The key path is typed as int here even though the option keys are described as
             // strings such as "hostcache"; callers reading the value should go by the declared
             // type.
-            get { return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "key", typeof(int)); }
+            get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "key", typeof(int)); }
          }
       }
 
@@ -304,11 +304,11 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host
          /// This field may be
          ///  - <c>null</c> if the property value was never set.
          /// </remarks>
-         public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath Datastore
+         public VirtualInfrastructure.PropertyPath Datastore
          {
             // Typed as string because only the datastore's object id is carried here, not a nested
             // descriptor.
-            get { return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "datastore", typeof(string)); }
+            get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "datastore", typeof(string)); }
          }
       }
 

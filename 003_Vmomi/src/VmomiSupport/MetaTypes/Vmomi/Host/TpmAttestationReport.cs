@@ -1,6 +1,6 @@
 namespace VmomiSupport.MetaTypes.Vmomi.Host
 {
-   using VmomiSupport.MetaTypes.VirtualInfrastructure;
+   using VirtualInfrastructure;
    using VmomiSupport.MetaTypes.Vmomi.Host;
    
    
@@ -37,11 +37,11 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host
       /// This field may be
       ///  - <c>null</c> if the property value was never set.
       /// </remarks>
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath TpmPcrValues
+      public VirtualInfrastructure.PropertyPath TpmPcrValues
       {
          // Typed as a whole digest array, so this path can select the array but cannot index into
          // single digests.
-         get { return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "tpmPcrValues", typeof(global::Vmomi.Host.TpmDigestInfoArray)); }
+         get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "tpmPcrValues", typeof(global::Vmomi.Host.TpmDigestInfoArray)); }
       }
 
       /// <summary>
@@ -51,11 +51,11 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host
       /// This field may be
       ///  - <c>null</c> if the property value was never set.
       /// </remarks>
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath TpmEvents
+      public VirtualInfrastructure.PropertyPath TpmEvents
       {
          // Also typed as a whole array, so single log entries cannot be reached from here with a
          // keyed selector.
-         get { return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "tpmEvents", typeof(global::Vmomi.Host.TpmEventLogEntryArray)); }
+         get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "tpmEvents", typeof(global::Vmomi.Host.TpmEventLogEntryArray)); }
       }
 
       /// <summary>
@@ -65,11 +65,11 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host
       /// This field may be
       ///  - <c>null</c> if the property value was never set.
       /// </remarks>
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath TpmLogReliable
+      public VirtualInfrastructure.PropertyPath TpmLogReliable
       {
          // When this is false the event log may be missing or incomplete even though it passed
          // checks, so events should not be treated as complete.
-         get { return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "tpmLogReliable", typeof(bool)); }
+         get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "tpmLogReliable", typeof(bool)); }
       }
    }
 }

@@ -1,6 +1,6 @@
 namespace VmomiSupport.MetaTypes.Vmomi.Host
 {
-   using VmomiSupport.MetaTypes.VirtualInfrastructure;
+   using VirtualInfrastructure;
    using VmomiSupport.MetaTypes.Vmomi.Host;
    
    
@@ -37,11 +37,11 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host
       /// This field may be
       ///  - <c>null</c> if the property value was never set.
       /// </remarks>
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath DataHash
+      public VirtualInfrastructure.PropertyPath DataHash
       {
          // Typed as a signed byte array, so each hash byte arrives in the range -128 to 127 rather
          // than 0 to 255.
-         get { return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "dataHash", typeof(VmomiSupport.MetaTypes.VirtualInfrastructure.SbyteArray)); }
+         get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "dataHash", typeof(VirtualInfrastructure.SbyteArray)); }
       }
    }
 }

@@ -1,6 +1,6 @@
 namespace VmomiSupport.MetaTypes.Vmomi.Host
 {
-   using VmomiSupport.MetaTypes.VirtualInfrastructure;
+   using VirtualInfrastructure;
    using VmomiSupport.MetaTypes.Vmomi.Host;
    
    
@@ -36,10 +36,10 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host
       /// This field may be
       ///  - <c>null</c> if the property value was never set.
       /// </remarks>
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath PcrIndex
+      public VirtualInfrastructure.PropertyPath PcrIndex
       {
          // Index of the PCR that this event was measured into, typed as int.
-         get { return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "pcrIndex", typeof(int)); }
+         get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "pcrIndex", typeof(int)); }
       }
 
       /// <summary>

@@ -1,6 +1,6 @@
 namespace VmomiSupport.MetaTypes.Vmomi.Host
 {
-   using VmomiSupport.MetaTypes.VirtualInfrastructure;
+   using VirtualInfrastructure;
    using VmomiSupport.MetaTypes.Vmomi.Host;
    
    
@@ -37,10 +37,10 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host
       /// This field may be
       ///  - <c>null</c> if the property value was never set.
       /// </remarks>
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath OptionsFileName
+      public VirtualInfrastructure.PropertyPath OptionsFileName
       {
          // Plain string path to the file holding this option.
-         get { return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "optionsFileName", typeof(string)); }
+         get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "optionsFileName", typeof(string)); }
       }
 
       /// <summary>
@@ -50,11 +50,11 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host
       /// This field may be
       ///  - <c>null</c> if the property value was never set.
       /// </remarks>
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath BootOptions
+      public VirtualInfrastructure.PropertyPath BootOptions
       {
          // Signed byte array like DataHash, so byte values arrive as -128 to 127 and must be
          // converted if unsigned values are needed.
-         get { return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "bootOptions", typeof(VmomiSupport.MetaTypes.VirtualInfrastructure.SbyteArray)); }
+         get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "bootOptions", typeof(VirtualInfrastructure.SbyteArray)); }
       }
    }
 }

@@ -1,6 +1,6 @@
 namespace VmomiSupport.MetaTypes.Vmomi.Host
 {
-   using VmomiSupport.MetaTypes.VirtualInfrastructure;
+   using VirtualInfrastructure;
    using VmomiSupport.MetaTypes.Vmomi.Host;
    
    
@@ -37,11 +37,11 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host
       /// This field may be
       ///  - <c>null</c> if the property value was never set.
       /// </remarks>
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath ComponentName
+      public VirtualInfrastructure.PropertyPath ComponentName
       {
          // The four string members below each append their own name to this descriptor's path;
          // none are nested descriptors, so nothing further can be chained onto them.
-         get { return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "componentName", typeof(string)); }
+         get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "componentName", typeof(string)); }
       }
 
       /// <summary>
@@ -51,10 +51,10 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host
       /// This field may be
       ///  - <c>null</c> if the property value was never set.
       /// </remarks>
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath VibName
+      public VirtualInfrastructure.PropertyPath VibName
       {
          // Package name, kept separate from the component name above.
-         get { return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "vibName", typeof(string)); }
+         get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "vibName", typeof(string)); }
       }
 
       /// <summary>
@@ -64,10 +64,10 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host
       /// This field may be
       ///  - <c>null</c> if the property value was never set.
       /// </remarks>
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath VibVersion
+      public VirtualInfrastructure.PropertyPath VibVersion
       {
          // Version is typed as string, so comparisons are by text, not by numeric order.
-         get { return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "vibVersion", typeof(string)); }
+         get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "vibVersion", typeof(string)); }
       }
 
       /// <summary>
@@ -77,10 +77,10 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host
       /// This field may be
       ///  - <c>null</c> if the property value was never set.
       /// </remarks>
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath VibVendor
+      public VirtualInfrastructure.PropertyPath VibVendor
       {
          // Vendor is a plain string like the other package fields.
-         get { return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "vibVendor", typeof(string)); }
+         get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "vibVendor", typeof(string)); }
       }
    }
 }

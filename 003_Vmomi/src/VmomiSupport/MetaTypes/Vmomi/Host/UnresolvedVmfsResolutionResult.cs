@@ -31,9 +31,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
       /// <summary>
       /// Fault segment continues into a MethodFault builder for error details.
       /// </summary>
-      public MethodFault Fault {
+      public VmomiSupport.MetaTypes.MethodFault Fault {
          get {
-            return new MethodFault(_Provider, _Path + _Resolver + "fault");
+            return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "fault");
          }
       }
    }

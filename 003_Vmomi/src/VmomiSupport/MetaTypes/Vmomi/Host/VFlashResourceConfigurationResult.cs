@@ -1,6 +1,6 @@
 namespace VmomiSupport.MetaTypes.Vmomi.Host
 {
-   using VmomiSupport.MetaTypes.VirtualInfrastructure;
+   using VirtualInfrastructure;
    using VmomiSupport.MetaTypes.Vmomi.Host;
    
    
@@ -36,10 +36,10 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host
       /// This field may be
       ///  - <c>null</c> if the property value was never set.
       /// </remarks>
-      public global::VmomiSupport.MetaTypes.Vmomi.Host.StringArray DevicePath
+      public global::VmomiSupport.MetaTypes.StringArray DevicePath
       {
          // Returns a string array descriptor, so single device paths can be chosen from the array.
-         get { return new global::VmomiSupport.MetaTypes.Vmomi.Host.StringArray(_Provider, _Path + _Resolver + "devicePath"); }
+         get { return new global::VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "devicePath"); }
       }
 
       /// <summary>
@@ -62,11 +62,11 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host
       /// This field may be
       ///  - <c>null</c> if the property value was never set.
       /// </remarks>
-      public VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath DiskConfigurationResult
+      public VirtualInfrastructure.PropertyPath DiskConfigurationResult
       {
          // Typed as a whole result array, so the per-disk results cannot be selected individually
          // from this path.
-         get { return new VmomiSupport.MetaTypes.VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "diskConfigurationResult", typeof(global::Vmomi.Host.DiskConfigurationResultArray)); }
+         get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "diskConfigurationResult", typeof(global::Vmomi.Host.DiskConfigurationResultArray)); }
       }
    }
 }

@@ -32,9 +32,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.Host {
             }
         }
         
-        public MethodFault Fault {
+        public VmomiSupport.MetaTypes.MethodFault Fault {
             get {
-                return new MethodFault(_Provider, (((_Path + _Resolver) 
+                return new VmomiSupport.MetaTypes.MethodFault(_Provider, (((_Path + _Resolver) 
                                 + "fault")));
             }
         }

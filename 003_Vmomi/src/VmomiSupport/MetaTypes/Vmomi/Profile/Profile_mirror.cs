@@ -2,8 +2,6 @@ using System;
 using VirtualInfrastructure;
 using VmomiSupport;
 using global::Vmomi.Profile;
-using global::Vmomi.VcConfigValue;
-using global::Vmomi.VcProfile;
 
 namespace VmomiSupport.MetaTypes.Vmomi.Profile {
     /// <summary>
@@ -31,7 +29,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Profile {
         /// </summary>
         static Type MirroredType = typeof(global::Vmomi.Profile.ApplyProfileElement);
     }
-    public class ApplyProfileElementArray : VirtualInfrastructure.PropertyContainer {
+    public class ApplyProfileElementArray : VmomiSupport.PropertyContainer {
         public ApplyProfileElementArray(Type pt, string pp) : base(pt, pp) { }
 
         /// <summary>
@@ -81,7 +79,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Profile {
     /// <summary>
     /// Holds only operation names and no readable properties.
     /// </summary>
-    public class ComplianceManager : VirtualInfrastructure.PropertyContainer {
+    public class ComplianceManager : VmomiSupport.PropertyContainer {
         /// <summary>
         /// The static constructor below reads this field, so it has to be initialized before that
         /// body runs.
@@ -108,7 +106,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Profile {
             QueryExpressionMetadata = mn["QueryExpressionMetadata", "queryExpressionMetadata"];
         }
     }
-    public class ComplianceManagerArray : VirtualInfrastructure.PropertyContainer {
+    public class ComplianceManagerArray : VmomiSupport.PropertyContainer {
         public ComplianceManagerArray(Type pt, string pp) : base(pt, pp) { }
 
         /// <summary>
@@ -141,7 +139,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Profile {
         /// </summary>
         public Profile Profile { get { return new Profile(_Provider, _Path + _Resolver + "profile"); } }
         public VirtualInfrastructure.PropertyPath ComplianceStatus { get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "complianceStatus", typeof(System.String)); } }
-        public VcProfile.ManagedEntity Entity { get { return new VcProfile.ManagedEntity(_Provider, _Path + _Resolver + "entity"); } }
+        public VmomiSupport.MetaTypes.Vmomi.ManagedEntity Entity { get { return new VmomiSupport.MetaTypes.Vmomi.ManagedEntity(_Provider, _Path + _Resolver + "entity"); } }
         /// <summary>
         /// Nullable because a result may exist before any check has run. Filters on this path must
         /// allow for a missing value.
@@ -160,7 +158,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Profile {
             public static ComplianceFailure PropertyPath { get { return new ComplianceFailure(MirroredType, ""); } }
 
             public VirtualInfrastructure.PropertyPath FailureType { get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "failureType", typeof(System.String)); } }
-            public VcProfile.LocalizableMessage Message { get { return new VcProfile.LocalizableMessage(_Provider, _Path + _Resolver + "message"); } }
+            public VmomiSupport.MetaTypes.Vmomi.LocalizableMessage Message { get { return new VmomiSupport.MetaTypes.Vmomi.LocalizableMessage(_Provider, _Path + _Resolver + "message"); } }
             public VirtualInfrastructure.PropertyPath ExpressionName { get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "expressionName", typeof(System.String)); } }
             static Type MirroredType = typeof(global::Vmomi.Profile.ComplianceResult.ComplianceFailure);
         }
@@ -325,7 +323,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Profile {
     /// Mirrors a managed profile object. It exposes both its readable properties and the names of
     /// its remote operations, so a query can select data or name a call through one type.
     /// </summary>
-    public class Profile : VirtualInfrastructure.PropertyContainer {
+    public class Profile : VmomiSupport.PropertyContainer {
         /// <summary>
         /// Declared ahead of the static constructor that hands it to MethodNameProvider. Field
         /// initializers run in textual order before the constructor body, so the type is set by the
@@ -395,7 +393,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Profile {
                 public static Section PropertyPath { get { return new Section(MirroredType, ""); } }
 
                 public ExtendedElementDescription Description { get { return new ExtendedElementDescription(_Provider, _Path + _Resolver + "description"); } }
-                public VcProfile.LocalizableMessageArray Message { get { return new VcProfile.LocalizableMessageArray(_Provider, _Path + _Resolver + "message"); } }
+                public VmomiSupport.MetaTypes.Vmomi.LocalizableMessageArray Message { get { return new VmomiSupport.MetaTypes.Vmomi.LocalizableMessageArray(_Provider, _Path + _Resolver + "message"); } }
                 static Type MirroredType = typeof(global::Vmomi.Profile.Profile.Description.Section);
             }
         }
@@ -407,7 +405,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Profile {
         public VirtualInfrastructure.PropertyPath Name { get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "name", typeof(System.String)); } }
         public VirtualInfrastructure.PropertyPath CreatedTime { get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "createdTime", typeof(System.DateTime)); } }
         public VirtualInfrastructure.PropertyPath ModifiedTime { get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "modifiedTime", typeof(System.DateTime)); } }
-        public VcProfile.ManagedEntityArray Entity { get { return new VcProfile.ManagedEntityArray(_Provider, _Path + _Resolver + "entity"); } }
+        public VmomiSupport.MetaTypes.Vmomi.ManagedEntityArray Entity { get { return new VmomiSupport.MetaTypes.Vmomi.ManagedEntityArray(_Provider, _Path + _Resolver + "entity"); } }
         public VirtualInfrastructure.PropertyPath ComplianceStatus { get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "complianceStatus", typeof(System.String)); } }
         /// <summary>
         /// These start as null and are filled once by the static constructor. Field initializers
@@ -453,13 +451,13 @@ namespace VmomiSupport.MetaTypes.Vmomi.Profile {
     /// <summary>
     /// Indexed by the profile object, quoted into the path by QK.
     /// </summary>
-    public class ProfileArray : VirtualInfrastructure.PropertyContainer {
+    public class ProfileArray : VmomiSupport.PropertyContainer {
         public ProfileArray(Type pt, string pp) : base(pt, pp) { }
 
         public Profile this[global::Vmomi.Profile.Profile key] { get { return new Profile(_Provider, _Path + PropertyContainer.QK(key)); } }
         public VirtualInfrastructure.PropertyPath Length { get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "length"); } }
     }
-    public class ProfileManager : VirtualInfrastructure.PropertyContainer {
+    public class ProfileManager : VmomiSupport.PropertyContainer {
         /// <summary>
         /// Declared before the static constructor that consumes it.
         /// </summary>
@@ -490,7 +488,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Profile {
             GetProfile = mn["GetProfile", "GetProfile"];
         }
     }
-    public class ProfileManagerArray : VirtualInfrastructure.PropertyContainer {
+    public class ProfileManagerArray : VmomiSupport.PropertyContainer {
         public ProfileManagerArray(Type pt, string pp) : base(pt, pp) { }
 
         public ProfileManager this[global::Vmomi.Profile.ProfileManager key] { get { return new ProfileManager(_Provider, _Path + PropertyContainer.QK(key)); } }

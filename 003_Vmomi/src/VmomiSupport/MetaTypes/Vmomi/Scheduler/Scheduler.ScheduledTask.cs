@@ -54,7 +54,7 @@ public class ScheduledTask : ExtensibleManagedObject {
 public class ScheduledTaskArray : PropertyContainer {
    public ScheduledTaskArray(System.Type pt, string pp) : base(pt, pp) {}
    public global::VmomiSupport.MetaTypes.Vmomi.Scheduler.ScheduledTask this[global::Vmomi.Scheduler.ScheduledTask key] {
-      get { return new global::VmomiSupport.MetaTypes.Vmomi.Scheduler.ScheduledTask(_Provider, _Path+ global::VmomiSupport.MetaTypes.VmomiSupport.PropertyContainer.QK(key)); }
+      get { return new global::VmomiSupport.MetaTypes.Vmomi.Scheduler.ScheduledTask(_Provider, _Path+ global::VmomiSupport.PropertyContainer.QK(key)); }
    }
    public VirtualInfrastructure.PropertyPath Length {
 

@@ -48,7 +48,7 @@ public class ScheduledTaskManager : PropertyContainer {
 public class ScheduledTaskManagerArray : PropertyContainer {
    public ScheduledTaskManagerArray(System.Type pt, string pp) : base(pt, pp) {}
    public global::VmomiSupport.MetaTypes.Vmomi.Scheduler.ScheduledTaskManager this[global::Vmomi.Scheduler.ScheduledTaskManager key] {
-      get { return new global::VmomiSupport.MetaTypes.Vmomi.Scheduler.ScheduledTaskManager(_Provider, _Path+ global::VmomiSupport.MetaTypes.VmomiSupport.PropertyContainer.QK(key)); }
+      get { return new global::VmomiSupport.MetaTypes.Vmomi.Scheduler.ScheduledTaskManager(_Provider, _Path+ global::VmomiSupport.PropertyContainer.QK(key)); }
    }
    public VirtualInfrastructure.PropertyPath Length {
 

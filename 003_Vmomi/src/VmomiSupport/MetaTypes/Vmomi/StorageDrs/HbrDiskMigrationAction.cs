@@ -3,8 +3,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.CompilerServices;
 
-using VimClient = Vim.VimClient;
-using ManagedObjectReference = Vim.ManagedObjectReference;
 
 namespace VmomiSupport.MetaTypes.Vmomi.StorageDrs {
    /// <summary>

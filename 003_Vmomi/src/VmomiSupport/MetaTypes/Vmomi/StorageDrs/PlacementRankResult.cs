@@ -3,8 +3,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.CompilerServices;
 
-using VimClient = Vim.VimClient;
-using ManagedObjectReference = Vim.ManagedObjectReference;
 
 namespace VmomiSupport.MetaTypes.Vmomi.StorageDrs {
    /// <summary>
@@ -71,9 +69,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.StorageDrs {
       /// <summary>
       /// Named as a plural but typed as a single MethodFault path, not an array path.
       /// </summary>
-      public MethodFault Faults {
+      public VmomiSupport.MetaTypes.MethodFault Faults {
          get {
-            return new MethodFault(_Provider, _Path + _Resolver + "faults");
+            return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "faults");
          }
       }
 

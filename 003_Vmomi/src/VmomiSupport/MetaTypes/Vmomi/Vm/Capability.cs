@@ -5,7 +5,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm
     /// fresh path object, so nothing is cached or shared between calls, and each path carries bool
     /// as its value type for typed reads of the result.
     /// </summary>
-    public class Capability : VirtualInfrastructure.DynamicData
+    public class Capability : VmomiSupport.MetaTypes.Vmomi.DynamicData
     {
         /// <summary>
         /// The first argument is the mirrored runtime type and the second the path prefix. The

@@ -4,7 +4,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm
     /// Path builder for the clone specification. Nested records come back as their own builders so
     /// that a path can continue, for example into location or config.
     /// </summary>
-    public class CloneSpec : VirtualInfrastructure.DynamicData
+    public class CloneSpec : VmomiSupport.MetaTypes.Vmomi.DynamicData
     {
         public CloneSpec(System.Type pt,string pp) : base (pt,pp) {}
         protected override System.Type GetMyType() { return MirroredType; }

@@ -89,9 +89,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm
 		/// the path segment tells them apart. Swapping the two strings would silently query the
 		/// other resource.
 		/// </summary>
-		public global::VmomiSupport.MetaTypes.Vmomi.Vm.ResourceAllocationInfo CpuAllocation { get { return new global::VmomiSupport.MetaTypes.Vmomi.Vm.ResourceAllocationInfo(_Provider, _Path + _Resolver + "cpuAllocation"); } }
-		public global::VmomiSupport.MetaTypes.Vmomi.Vm.ResourceAllocationInfo MemoryAllocation { get { return new global::VmomiSupport.MetaTypes.Vmomi.Vm.ResourceAllocationInfo(_Provider, _Path + _Resolver + "memoryAllocation"); } }
-		public global::VmomiSupport.MetaTypes.Vmomi.Vm.LatencySensitivity LatencySensitivity { get { return new global::VmomiSupport.MetaTypes.Vmomi.Vm.LatencySensitivity(_Provider, _Path + _Resolver + "latencySensitivity"); } }
+		public global::VmomiSupport.MetaTypes.Vmomi.ResourceAllocationInfo CpuAllocation { get { return new global::VmomiSupport.MetaTypes.Vmomi.ResourceAllocationInfo(_Provider, _Path + _Resolver + "cpuAllocation"); } }
+		public global::VmomiSupport.MetaTypes.Vmomi.ResourceAllocationInfo MemoryAllocation { get { return new global::VmomiSupport.MetaTypes.Vmomi.ResourceAllocationInfo(_Provider, _Path + _Resolver + "memoryAllocation"); } }
+		public global::VmomiSupport.MetaTypes.Vmomi.LatencySensitivity LatencySensitivity { get { return new global::VmomiSupport.MetaTypes.Vmomi.LatencySensitivity(_Provider, _Path + _Resolver + "latencySensitivity"); } }
 		public global::VirtualInfrastructure.PropertyPath MemoryHotAddEnabled { get { return new global::VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "memoryHotAddEnabled", typeof(bool?)); } }
 		public global::VirtualInfrastructure.PropertyPath CpuHotAddEnabled { get { return new global::VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "cpuHotAddEnabled", typeof(bool?)); } }
 		public global::VirtualInfrastructure.PropertyPath CpuHotRemoveEnabled { get { return new global::VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "cpuHotRemoveEnabled", typeof(bool?)); } }

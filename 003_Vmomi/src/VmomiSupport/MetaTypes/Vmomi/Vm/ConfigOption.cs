@@ -42,8 +42,8 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm
 		/// The monitor-type list and the two OVF transport lists share the StringArray wrapper and
 		/// differ only by their segment names.
 		/// </summary>
-		public global::VmomiSupport.MetaTypes.Vmomi.Vm.StringArray SupportedMonitorType { get { return new global::VmomiSupport.MetaTypes.Vmomi.Vm.StringArray(_Provider, _Path + _Resolver + "supportedMonitorType"); } }
-		public global::VmomiSupport.MetaTypes.Vmomi.Vm.StringArray SupportedOvfEnvironmentTransport { get { return new global::VmomiSupport.MetaTypes.Vmomi.Vm.StringArray(_Provider, _Path + _Resolver + "supportedOvfEnvironmentTransport"); } }
-		public global::VmomiSupport.MetaTypes.Vmomi.Vm.StringArray SupportedOvfInstallTransport { get { return new global::VmomiSupport.MetaTypes.Vmomi.Vm.StringArray(_Provider, _Path + _Resolver + "supportedOvfInstallTransport"); } }
+		public global::VmomiSupport.MetaTypes.StringArray SupportedMonitorType { get { return new global::VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "supportedMonitorType"); } }
+		public global::VmomiSupport.MetaTypes.StringArray SupportedOvfEnvironmentTransport { get { return new global::VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "supportedOvfEnvironmentTransport"); } }
+		public global::VmomiSupport.MetaTypes.StringArray SupportedOvfInstallTransport { get { return new global::VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "supportedOvfInstallTransport"); } }
 	}
 }

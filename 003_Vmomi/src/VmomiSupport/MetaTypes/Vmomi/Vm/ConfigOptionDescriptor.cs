@@ -25,7 +25,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm
 		/// Host is a collection and returns the HostSystemArray wrapper, so further segments can be
 		/// chained after it.
 		/// </summary>
-		public global::VmomiSupport.MetaTypes.Vmomi.Vm.HostSystemArray Host { get { return new global::VmomiSupport.MetaTypes.Vmomi.Vm.HostSystemArray(_Provider, _Path + _Resolver + "host"); } }
+		public global::VmomiSupport.MetaTypes.Vmomi.HostSystemArray Host { get { return new global::VmomiSupport.MetaTypes.Vmomi.HostSystemArray(_Provider, _Path + _Resolver + "host"); } }
 		/// <summary>
 		/// The four support flags record a non-nullable bool, unlike most flags in ConfigInfo.
 		/// </summary>

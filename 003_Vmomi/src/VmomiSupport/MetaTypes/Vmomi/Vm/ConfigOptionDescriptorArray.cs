@@ -3,7 +3,7 @@ using System;
 namespace VmomiSupport.MetaTypes.Vmomi.Vm
 {
 	// This class mirrors _globalns_x1f_Vmomi_x1f_Vm_x1f_ConfigOptionDescriptor_x5b_x5d_.cs, generate new files using ant mki_metatypes
-	public class ConfigOptionDescriptorArray : global::VirtualInfrastructure.PropertyContainer
+	public class ConfigOptionDescriptorArray : global::VmomiSupport.PropertyContainer
 	{
 		public ConfigOptionDescriptorArray(Type pt, string pp) : base(pt, pp) { }
 		/// <summary>

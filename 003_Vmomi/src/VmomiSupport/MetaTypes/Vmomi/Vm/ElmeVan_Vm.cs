@@ -106,11 +106,11 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm {
             }
         }
         
-        public IntArray NumCPU { 
+        public VmomiSupport.MetaTypes.IntArray NumCPU { 
             get { 
                 // numCPU here is a list of allowed values held in an IntArray. On VirtualHardware
                 // the same wire name is a single Int32.
-                return new IntArray(_Provider, _Path + _Resolver + "numCPU");
+                return new VmomiSupport.MetaTypes.IntArray(_Provider, _Path + _Resolver + "numCPU");
             }
         }
         
@@ -385,9 +385,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm {
         /// This returns a StringArray so single tags can be addressed. The wire name has no
         /// trailing underscore.
         /// </summary>
-        public StringArray ConfigurationTag_ { 
+        public VmomiSupport.MetaTypes.StringArray ConfigurationTag_ { 
             get { 
-                return new StringArray(_Provider, _Path + _Resolver + "configurationTag");
+                return new VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "configurationTag");
             }
         }
     }
@@ -432,15 +432,15 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm {
             }
         }
         
-        public StringArray Family_ { 
+        public VmomiSupport.MetaTypes.StringArray Family_ { 
             get { 
-                return new StringArray(_Provider, _Path + _Resolver + "family");
+                return new VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "family");
             }
         }
         
-        public StringArray Speed_ { 
+        public VmomiSupport.MetaTypes.StringArray Speed_ { 
             get { 
-                return new StringArray(_Provider, _Path + _Resolver + "speed");
+                return new VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "speed");
             }
         }
 
@@ -549,11 +549,11 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm {
                 }
             }
             
-            public MethodFault Fault { 
+            public VmomiSupport.MetaTypes.MethodFault Fault { 
                 get { 
                     // The fault is given as a MethodFault descriptor, so queries can go into the
                     // fault's own fields below "fault".
-                    return new MethodFault(_Provider, _Path + _Resolver + "fault");
+                    return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "fault");
                 }
             }
         }
@@ -733,9 +733,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm {
                 }
             }
             
-            public StringArray CapabilitySupportRequired { 
+            public VmomiSupport.MetaTypes.StringArray CapabilitySupportRequired { 
                 get { 
-                    return new StringArray(_Provider, _Path + _Resolver + "capabilitySupportRequired");
+                    return new VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "capabilitySupportRequired");
                 }
             }
             

@@ -1,21 +1,13 @@
 using System;
-using VmomiSupport.MetaTypes.Vmomi.Foundation;
-using VmomiSupport.MetaTypes.Vmomi.Security;
 using VmomiSupport.MetaTypes.Vmomi.Host;
-using VmomiSupport.MetaTypes.Vmomi.Storage;
 using VmomiSupport.MetaTypes.Vmomi.Vm;
 using VmomiSupport.MetaTypes.Vmomi.Net;
 using VmomiSupport.MetaTypes.Vmomi;
-using VmomiSupport.MetaTypes.Vmomi.Vim;
 using VmomiSupport.MetaTypes.Vmomi.Option;
-using VmomiSupport.MetaTypes.Vmomi.Vcenter;
-using VmomiSupport.MetaTypes.Vmomi.Compute;
 using VmomiSupport.MetaTypes.Vmomi.Event;
-using VmomiSupport.MetaTypes.Vmomi.License;
-using VmomiSupport.MetaTypes.Vmomi.Vapp;
 using VmomiSupport.MetaTypes.Vmomi.Fault;
 namespace VmomiSupport.MetaTypes.Vmomi.Vm {
-   public class FileLayoutEx : VirtualInfrastructure.DynamicData {
+   public class FileLayoutEx : VmomiSupport.MetaTypes.Vmomi.DynamicData {
       /// <summary>
       /// Every builder of this type names the same mirrored data type, so one shared static
       /// reference is enough for all path instances.
@@ -73,7 +65,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm {
          }
       }
       public class
-      FileInfo : VirtualInfrastructure.DynamicData {
+      FileInfo : VmomiSupport.MetaTypes.Vmomi.DynamicData {
          private static Type MirroredType = typeof( global::Vmomi.Vm.FileLayoutEx.FileInfo );
          public
          FileInfo(Type pt, string pp) : base(pt, pp) {
@@ -116,7 +108,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm {
       /// Array builder for the file entries; an element is chosen by the key of a known file entry,
       /// not by its position.
       /// </summary>
-      public class FileInfoArray : VirtualInfrastructure.PropertyContainer {
+      public class FileInfoArray : VmomiSupport.PropertyContainer {
          public FileInfoArray(Type pt, string pp) : base(pt, pp) {
          }
          /// <summary>
@@ -139,7 +131,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm {
          }
       }
       public class
-      DiskUnit : VirtualInfrastructure.DynamicData {
+      DiskUnit : VmomiSupport.MetaTypes.Vmomi.DynamicData {
          private static Type MirroredType = typeof( global::Vmomi.Vm.FileLayoutEx.DiskUnit );
          public
          DiskUnit(Type pt, string pp) : base(pt, pp) {
@@ -165,7 +157,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm {
          }
       }
       public class
-      DiskLayout : VirtualInfrastructure.DynamicData {
+      DiskLayout : VmomiSupport.MetaTypes.Vmomi.DynamicData {
          private static Type MirroredType = typeof( global::Vmomi.Vm.FileLayoutEx.DiskLayout );
          public
          DiskLayout(Type pt, string pp) : base(pt, pp) {
@@ -194,7 +186,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm {
             }
          }
       }
-      public class DiskLayoutArray : VirtualInfrastructure.PropertyContainer {
+      public class DiskLayoutArray : VmomiSupport.PropertyContainer {
          public DiskLayoutArray(Type pt, string pp) : base(pt, pp) {
          }
          public FileLayoutEx.DiskLayout this[ global::Vmomi.Vm.FileLayoutEx.DiskLayout key ] {
@@ -210,7 +202,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm {
          }
       }
       public class
-      SnapshotLayout : VirtualInfrastructure.DynamicData {
+      SnapshotLayout : VmomiSupport.MetaTypes.Vmomi.DynamicData {
          private static Type MirroredType = typeof( global::Vmomi.Vm.FileLayoutEx.SnapshotLayout );
          public
          SnapshotLayout(Type pt, string pp) : base(pt, pp) {
@@ -228,10 +220,10 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm {
          /// The key is a snapshot reference, so it gets the snapshot builder rather than a plain
          /// typed path.
          /// </summary>
-         public VirtualInfrastructure.Snapshot
+         public VmomiSupport.MetaTypes.Vmomi.Vm.Snapshot
          Key {
             get {
-               return new VirtualInfrastructure.Snapshot(_Provider,_Path + _Resolver + "key");
+               return new VmomiSupport.MetaTypes.Vmomi.Vm.Snapshot(_Provider,_Path + _Resolver + "key");
             }
          }
          public VirtualInfrastructure.PropertyPath
@@ -251,7 +243,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm {
             }
          }
       }
-      public class SnapshotLayoutArray : VirtualInfrastructure.PropertyContainer {
+      public class SnapshotLayoutArray : VmomiSupport.PropertyContainer {
          public SnapshotLayoutArray(Type pt, string pp) : base(pt, pp) {
          }
          public FileLayoutEx.SnapshotLayout this[ global::Vmomi.Vm.FileLayoutEx.SnapshotLayout key ] {

@@ -1,18 +1,10 @@
 using System;
-using VmomiSupport.MetaTypes.Vmomi.Foundation;
-using VmomiSupport.MetaTypes.Vmomi.Security;
 using VmomiSupport.MetaTypes.Vmomi.Host;
-using VmomiSupport.MetaTypes.Vmomi.Storage;
 using VmomiSupport.MetaTypes.Vmomi.Vm;
 using VmomiSupport.MetaTypes.Vmomi.Net;
 using VmomiSupport.MetaTypes.Vmomi;
-using VmomiSupport.MetaTypes.Vmomi.Vim;
 using VmomiSupport.MetaTypes.Vmomi.Option;
-using VmomiSupport.MetaTypes.Vmomi.Vcenter;
-using VmomiSupport.MetaTypes.Vmomi.Compute;
 using VmomiSupport.MetaTypes.Vmomi.Event;
-using VmomiSupport.MetaTypes.Vmomi.License;
-using VmomiSupport.MetaTypes.Vmomi.Vapp;
 using VmomiSupport.MetaTypes.Vmomi.Fault;
 namespace VmomiSupport.MetaTypes.Vmomi.Vm {
    /// <summary>
@@ -20,7 +12,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm {
    /// be absent, and the absence has to stay distinct from false.
    /// </summary>
    public class
-   FlagInfo : VirtualInfrastructure.DynamicData {
+   FlagInfo : VmomiSupport.MetaTypes.Vmomi.DynamicData {
       /// <summary>
       /// Every instance mirrors the same data type, so a single static reference is shared.
       /// </summary>

@@ -1,25 +1,17 @@
 using System;
-using VmomiSupport.MetaTypes.Vmomi.Foundation;
-using VmomiSupport.MetaTypes.Vmomi.Security;
 using VmomiSupport.MetaTypes.Vmomi.Host;
-using VmomiSupport.MetaTypes.Vmomi.Storage;
 using VmomiSupport.MetaTypes.Vmomi.Vm;
 using VmomiSupport.MetaTypes.Vmomi.Net;
 using VmomiSupport.MetaTypes.Vmomi;
-using VmomiSupport.MetaTypes.Vmomi.Vim;
 using VmomiSupport.MetaTypes.Vmomi.Option;
-using VmomiSupport.MetaTypes.Vmomi.Vcenter;
-using VmomiSupport.MetaTypes.Vmomi.Compute;
 using VmomiSupport.MetaTypes.Vmomi.Event;
-using VmomiSupport.MetaTypes.Vmomi.License;
-using VmomiSupport.MetaTypes.Vmomi.Vapp;
 using VmomiSupport.MetaTypes.Vmomi.Fault;
 namespace VmomiSupport.MetaTypes.Vmomi.Vm {
    /// <summary>
    /// Path builder for guest system and network details; member names become path segments joined
    /// by the resolver.
    /// </summary>
-   public class GuestInfo : VirtualInfrastructure.DynamicData {
+   public class GuestInfo : VmomiSupport.MetaTypes.Vmomi.DynamicData {
       /// <summary>
       /// All instances mirror one data type, so a single static reference is shared.
       /// </summary>
@@ -173,7 +165,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm {
       /// Data about a guest disk; capacity and free space are nullable Int64 so that missing sizes
       /// stay distinct from zero.
       /// </summary>
-      public class DiskInfo : VirtualInfrastructure.DynamicData {
+      public class DiskInfo : VmomiSupport.MetaTypes.Vmomi.DynamicData {
          private static Type MirroredType = typeof( global::Vmomi.Vm.GuestInfo.DiskInfo );
          public DiskInfo(Type pt, string pp) : base(pt, pp) {
          }
@@ -209,7 +201,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm {
       /// Data about a guest network card; its nested configuration members return the builders from
       /// the Net namespace, so deeper paths continue there.
       /// </summary>
-      public class NicInfo : VirtualInfrastructure.DynamicData {
+      public class NicInfo : VmomiSupport.MetaTypes.Vmomi.DynamicData {
          private static Type MirroredType = typeof( global::Vmomi.Vm.GuestInfo.NicInfo );
          public NicInfo(Type pt, string pp) : base(pt, pp) {
          }
@@ -282,7 +274,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm {
       /// Data about an IP stack; each member leads into a nested Net configuration builder or a key
       /// and value array.
       /// </summary>
-      public class StackInfo : VirtualInfrastructure.DynamicData {
+      public class StackInfo : VmomiSupport.MetaTypes.Vmomi.DynamicData {
          private static Type MirroredType = typeof( global::Vmomi.Vm.GuestInfo.StackInfo );
          public StackInfo(Type pt, string pp) : base(pt, pp) {
          }
@@ -328,7 +320,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm {
       /// Screen size in two integer members.
       /// </summary>
       public class
-      ScreenInfo : VirtualInfrastructure.DynamicData {
+      ScreenInfo : VmomiSupport.MetaTypes.Vmomi.DynamicData {
          private static Type MirroredType = typeof( global::Vmomi.Vm.GuestInfo.ScreenInfo );
          public
          ScreenInfo(Type pt, string pp) : base(pt, pp) {

@@ -1,25 +1,17 @@
 using System;
-using VmomiSupport.MetaTypes.Vmomi.Foundation;
-using VmomiSupport.MetaTypes.Vmomi.Security;
 using VmomiSupport.MetaTypes.Vmomi.Host;
-using VmomiSupport.MetaTypes.Vmomi.Storage;
 using VmomiSupport.MetaTypes.Vmomi.Vm;
 using VmomiSupport.MetaTypes.Vmomi.Net;
 using VmomiSupport.MetaTypes.Vmomi;
-using VmomiSupport.MetaTypes.Vmomi.Vim;
 using VmomiSupport.MetaTypes.Vmomi.Option;
-using VmomiSupport.MetaTypes.Vmomi.Vcenter;
-using VmomiSupport.MetaTypes.Vmomi.Compute;
 using VmomiSupport.MetaTypes.Vmomi.Event;
-using VmomiSupport.MetaTypes.Vmomi.License;
-using VmomiSupport.MetaTypes.Vmomi.Vapp;
 using VmomiSupport.MetaTypes.Vmomi.Fault;
 namespace VmomiSupport.MetaTypes.Vmomi.Vm {
    /// <summary>
    /// Path builder for a legacy switch; name is its only member.
    /// </summary>
    public class
-   LegacyNetworkSwitchInfo : VirtualInfrastructure.DynamicData {
+   LegacyNetworkSwitchInfo : VmomiSupport.MetaTypes.Vmomi.DynamicData {
       /// <summary>
       /// All instances share one static reference to the mirrored type.
       /// </summary>

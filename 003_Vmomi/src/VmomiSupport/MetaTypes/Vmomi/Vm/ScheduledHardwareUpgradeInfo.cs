@@ -38,9 +38,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm {
       /// Returns a nested descriptor, not a leaf path, so the fault's own members can be chained
       /// further.
       /// </summary>
-      public MethodFault Fault {
+      public VmomiSupport.MetaTypes.MethodFault Fault {
          get {
-            return new MethodFault(_Provider, _Path + _Resolver + "fault");
+            return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "fault");
          }
       }
       private static Type MirroredType = typeof(global::Vmomi.Vm.ScheduledHardwareUpgradeInfo);

@@ -1,7 +1,6 @@
 #pragma warning disable 108
 using System;
 using VmomiSupport;
-using VimApi;
 
 namespace VmomiSupport.MetaTypes.Vmomi.Profile.Host
 {

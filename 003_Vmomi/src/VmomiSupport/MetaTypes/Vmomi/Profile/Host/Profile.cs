@@ -58,8 +58,8 @@ public class AnswerFileStatusResult : DynamicData {
    public VI.PropertyPath CheckedTime {
       get { return new VI.PropertyPath(_Provider, _Path + _Resolver + "checkedTime", typeof(System.DateTime)); }
    }
-   public VmomiSupport.MetaTypes.Vmomi.Host.HostSystem Host {
-      get { return new VmomiSupport.MetaTypes.Vmomi.Host.HostSystem(_Provider, _Path + _Resolver + "host"); }
+   public global::VmomiSupport.MetaTypes.Vmomi.HostSystem Host {
+      get { return new global::VmomiSupport.MetaTypes.Vmomi.HostSystem(_Provider, _Path + _Resolver + "host"); }
    }
    public VI.PropertyPath Status {
       get { return new VI.PropertyPath(_Provider, _Path + _Resolver + "status", typeof(string)); }
@@ -92,8 +92,8 @@ public class AnswerFileStatusResult : DynamicData {
       public VmomiSupport.MetaTypes.Vmomi.Profile.ProfilePropertyPath UserInputPath {
          get { return new VmomiSupport.MetaTypes.Vmomi.Profile.ProfilePropertyPath(_Provider, _Path + _Resolver + "userInputPath"); }
       }
-      public VmomiSupport.MetaTypes.Vmomi.Event.LocalizableMessage ErrMsg {
-         get { return new VmomiSupport.MetaTypes.Vmomi.Event.LocalizableMessage(_Provider, _Path + _Resolver + "errMsg"); }
+      public global::VmomiSupport.MetaTypes.Vmomi.LocalizableMessage ErrMsg {
+         get { return new global::VmomiSupport.MetaTypes.Vmomi.LocalizableMessage(_Provider, _Path + _Resolver + "errMsg"); }
       }
 
    }
@@ -166,8 +166,8 @@ public class ExecuteResult : DynamicData {
       public VmomiSupport.MetaTypes.Vmomi.Profile.ProfilePropertyPath Path {
          get { return new VmomiSupport.MetaTypes.Vmomi.Profile.ProfilePropertyPath(_Provider, _Path + _Resolver + "path"); }
       }
-      public VmomiSupport.MetaTypes.Vmomi.Event.LocalizableMessage Message {
-         get { return new VmomiSupport.MetaTypes.Vmomi.Event.LocalizableMessage(_Provider, _Path + _Resolver + "message"); }
+      public global::VmomiSupport.MetaTypes.Vmomi.LocalizableMessage Message {
+         get { return new global::VmomiSupport.MetaTypes.Vmomi.LocalizableMessage(_Provider, _Path + _Resolver + "message"); }
       }
 
    }

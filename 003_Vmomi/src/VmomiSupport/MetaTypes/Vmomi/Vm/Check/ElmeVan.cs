@@ -47,40 +47,40 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm.Check
         /// <summary>
         /// Accessor for property <see cref="global::Vmomi.Vm.Check.Result.Vm"/>.
         /// </summary>		
-        public VirtualInfrastructure.VirtualMachine Vm
+        public VmomiSupport.MetaTypes.Vmomi.VirtualMachine Vm
         { 
             // The child gets the same _Provider as this instance, so the whole chain of accessors
             // shares one provider. Its path is this instance's path, then _Resolver, then the
             // field name. From the root PropertyPath, whose path is "", the result is _Resolver
             // followed by "vm".
-            get { return new VirtualInfrastructure.VirtualMachine(_Provider, _Path + _Resolver + "vm"); } 
+            get { return new VmomiSupport.MetaTypes.Vmomi.VirtualMachine(_Provider, _Path + _Resolver + "vm"); } 
         }        
         /// <summary>
         /// Accessor for property <see cref="global::Vmomi.Vm.Check.Result.Host"/>.
         /// </summary>		
-        public VirtualInfrastructure.HostSystem Host
+        public VmomiSupport.MetaTypes.Vmomi.HostSystem Host
         { 
             // The string "host" has to match the field name on the mirrored type exactly, in lower
             // camel case. Renaming the C# property does not change the path that is produced.
-            get { return new VirtualInfrastructure.HostSystem(_Provider, _Path + _Resolver + "host"); } 
+            get { return new VmomiSupport.MetaTypes.Vmomi.HostSystem(_Provider, _Path + _Resolver + "host"); } 
         }        
         /// <summary>
         /// Accessor for property <see cref="global::Vmomi.Vm.Check.Result.Warning"/>.
         /// </summary>		
-        public VirtualInfrastructure.MethodFault Warning
+        public VmomiSupport.MetaTypes.MethodFault Warning
         { 
             // Warning and Error both give a MethodFault path. The only difference between them is
             // the final segment, "warning" or "error".
-            get { return new VirtualInfrastructure.MethodFault(_Provider, _Path + _Resolver + "warning"); } 
+            get { return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "warning"); } 
         }        
         /// <summary>
         /// Accessor for property <see cref="global::Vmomi.Vm.Check.Result.Error"/>.
         /// </summary>		
-        public VirtualInfrastructure.MethodFault Error
+        public VmomiSupport.MetaTypes.MethodFault Error
         { 
             // Each call to this getter builds a new object. Nothing is cached, so two reads of
             // Error give separate instances with equal paths.
-            get { return new VirtualInfrastructure.MethodFault(_Provider, _Path + _Resolver + "error"); } 
+            get { return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "error"); } 
         }        
     }
     #endregion
@@ -178,11 +178,11 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm.Customization
             /// <summary>
             /// Accessor for property <see cref="global::Vmomi.Vm.Customization.IPSettings.IpV6AddressSpec.Gateway"/>.
             /// </summary>		
-            public VirtualInfrastructure.StringArray Gateway
+            public VmomiSupport.MetaTypes.StringArray Gateway
             { 
                 // Gateway uses StringArray, so this path stands for the whole list of strings, not
                 // one entry.
-                get { return new VirtualInfrastructure.StringArray(_Provider, _Path + _Resolver + "gateway"); } 
+                get { return new VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "gateway"); } 
             }            
         }        
         #endregion
@@ -214,11 +214,11 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm.Customization
         /// <summary>
         /// Accessor for property <see cref="global::Vmomi.Vm.Customization.IPSettings.Gateway"/>.
         /// </summary>		
-        public VirtualInfrastructure.StringArray Gateway
+        public VmomiSupport.MetaTypes.StringArray Gateway
         { 
             // This path ends in "gateway", the same field name used inside IpV6AddressSpec. The
             // prefix before it is what tells the two apart.
-            get { return new VirtualInfrastructure.StringArray(_Provider, _Path + _Resolver + "gateway"); } 
+            get { return new VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "gateway"); } 
         }        
         /// <summary>
         /// Accessor for property <see cref="global::Vmomi.Vm.Customization.IPSettings.IpV6Spec"/>.
@@ -231,11 +231,11 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm.Customization
         /// <summary>
         /// Accessor for property <see cref="global::Vmomi.Vm.Customization.IPSettings.DnsServerList"/>.
         /// </summary>		
-        public VirtualInfrastructure.StringArray DnsServerList
+        public VmomiSupport.MetaTypes.StringArray DnsServerList
         { 
             // GlobalIPSettings has a list with the same name. Which one is meant depends on the
             // prefix of the path.
-            get { return new VirtualInfrastructure.StringArray(_Provider, _Path + _Resolver + "dnsServerList"); } 
+            get { return new VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "dnsServerList"); } 
         }        
         /// <summary>
         /// Accessor for property <see cref="global::Vmomi.Vm.Customization.IPSettings.DnsDomain"/>.
@@ -1069,10 +1069,10 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm.Customization
         /// <summary>
         /// Accessor for property <see cref="global::Vmomi.Vm.Customization.GuiRunOnce.CommandList"/>.
         /// </summary>		
-        public VirtualInfrastructure.StringArray CommandList
+        public VmomiSupport.MetaTypes.StringArray CommandList
         { 
             // CommandList is the whole string list, exposed through StringArray.
-            get { return new VirtualInfrastructure.StringArray(_Provider, _Path + _Resolver + "commandList"); } 
+            get { return new VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "commandList"); } 
         }        
     }
     #endregion
@@ -1522,19 +1522,19 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm.Customization
         /// <summary>
         /// Accessor for property <see cref="global::Vmomi.Vm.Customization.GlobalIPSettings.DnsSuffixList"/>.
         /// </summary>		
-        public VirtualInfrastructure.StringArray DnsSuffixList
+        public VmomiSupport.MetaTypes.StringArray DnsSuffixList
         { 
             // DnsSuffixList is a whole string list.
-            get { return new VirtualInfrastructure.StringArray(_Provider, _Path + _Resolver + "dnsSuffixList"); } 
+            get { return new VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "dnsSuffixList"); } 
         }        
         /// <summary>
         /// Accessor for property <see cref="global::Vmomi.Vm.Customization.GlobalIPSettings.DnsServerList"/>.
         /// </summary>		
-        public VirtualInfrastructure.StringArray DnsServerList
+        public VmomiSupport.MetaTypes.StringArray DnsServerList
         { 
             // This has the same name as IPSettings.DnsServerList. The "globalIPSettings" prefix is
             // what separates the two.
-            get { return new VirtualInfrastructure.StringArray(_Provider, _Path + _Resolver + "dnsServerList"); } 
+            get { return new VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "dnsServerList"); } 
         }        
     }
     #endregion

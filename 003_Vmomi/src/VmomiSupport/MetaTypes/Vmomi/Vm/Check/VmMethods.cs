@@ -1,6 +1,4 @@
 using System;
-using InvalidStateFaultMsg = VmomiSupport.MetaTypes.Vmomi.InvalidStateFaultMsg;
-using VimClient = VmomiSupport.MetaTypes.Vmomi.VimClient;
 
 namespace VmomiSupport.MetaTypes.Vmomi.Vm.Check {
 	/// <summary>
@@ -42,7 +40,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm.Check {
 		/// below, which key by the device's Key.
 		/// </summary>
 		public ProvisioningChecker this[global::Vmomi.Vm.Check.ProvisioningChecker key] {
-			get { return new ProvisioningChecker(_Provider, _Path + VmomiSupport.MetaTypes.Vmomi.PropertyContainer.QK(key)); }
+			get { return new ProvisioningChecker(_Provider, _Path + VmomiSupport.PropertyContainer.QK(key)); }
 		}
 		public VirtualInfrastructure.PropertyPath Length {
 			// Path to the array's length, not to an element.

@@ -1,6 +1,4 @@
 using System;
-using InvalidStateFaultMsg = VmomiSupport.MetaTypes.Vmomi.InvalidStateFaultMsg;
-using VimClient = VmomiSupport.MetaTypes.Vmomi.VimClient;
 
 namespace VmomiSupport.MetaTypes.Vmomi.Vm.Device {
 	/// <summary>
@@ -82,7 +80,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm.Device {
 		/// array path, with no resolver in between.
 		/// </summary>
 		public VirtualCdrom this[global::Vmomi.Vm.Device.VirtualCdrom key] {
-			get { return new VirtualCdrom(_Provider, _Path + VmomiSupport.MetaTypes.Vmomi.PropertyContainer.QK(key.Key)); }
+			get { return new VirtualCdrom(_Provider, _Path + VmomiSupport.PropertyContainer.QK(key.Key)); }
 		}
 		public VirtualInfrastructure.PropertyPath Length {
 			get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "length"); }

@@ -1,6 +1,4 @@
 using System;
-using InvalidStateFaultMsg = VmomiSupport.MetaTypes.Vmomi.InvalidStateFaultMsg;
-using VimClient = VmomiSupport.MetaTypes.Vmomi.VimClient;
 
 namespace VmomiSupport.MetaTypes.Vmomi.Vm.Device {
 	public class VirtualController : VirtualDevice {
@@ -27,7 +25,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm.Device {
 	public class VirtualControllerArray : PropertyContainer {
 		public VirtualControllerArray(Type pt, String pp) : base(pt, pp) {}
 		public VirtualController this[global::Vmomi.Vm.Device.VirtualController key] {
-			get { return new VirtualController(_Provider, _Path + VmomiSupport.MetaTypes.Vmomi.PropertyContainer.QK(key.Key)); }
+			get { return new VirtualController(_Provider, _Path + VmomiSupport.PropertyContainer.QK(key.Key)); }
 		}
 		public VirtualInfrastructure.PropertyPath Length {
 			get { return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "length"); }

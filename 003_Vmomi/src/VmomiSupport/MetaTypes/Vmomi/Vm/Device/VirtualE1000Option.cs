@@ -1,6 +1,4 @@
 using System;
-using InvalidStateFaultMsg = VmomiSupport.MetaTypes.Vmomi.InvalidStateFaultMsg;
-using VimClient = VmomiSupport.MetaTypes.Vmomi.VimClient;
 
 namespace VmomiSupport.MetaTypes.Vmomi.Vm.Device {
 	public class VirtualE1000Option : VirtualEthernetCardOption {

@@ -53,6 +53,8 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm.Guest
         public ProcessManager ProcessManager
         { get { return new ProcessManager(_Provider, _Path + _Resolver + "processManager"); } }
 
+       public VmomiSupport.MetaTypes.Vmomi.Vm.Guest.WindowsRegistryManager GuestWindowsRegistryManager { get { return new VmomiSupport.MetaTypes.Vmomi.Vm.Guest.WindowsRegistryManager(_Provider,_Path+_Resolver+"guestWindowsRegistryManager"); } }
+       public VmomiSupport.MetaTypes.Vmomi.Vm.Guest.AliasManager AliasManager { get { return new VmomiSupport.MetaTypes.Vmomi.Vm.Guest.AliasManager(_Provider,_Path+_Resolver+"aliasManager"); } }
     }
     public class GuestOperationsManagerArray : PropertyContainer
     {

@@ -312,11 +312,11 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm.Guest {
             /// <summary>
             /// Provider should implement resolver for this property.
             /// </summary>
-            public MethodFault Fault {
+            public VmomiSupport.MetaTypes.MethodFault Fault {
                 get {
                     // The fault is navigated as a MethodFault, so its own properties can be
                     // chained from here.
-                    return new MethodFault(_Provider, _Path + _Resolver + "fault");
+                    return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "fault");
                 }
             }
             #endregion
@@ -681,11 +681,11 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm.Guest {
             /// Provider should implement resolver for this property.
             /// <para>The multi-string value.</para>
             /// </summary>
-            public StringArray Value {
+            public VmomiSupport.MetaTypes.StringArray Value {
                 get {
                     // Multi-string data is a StringArray path rather than a leaf, so individual
                     // elements can be navigated.
-                    return new StringArray(_Provider, _Path + _Resolver + "value");
+                    return new VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "value");
                 }
             }
             #endregion

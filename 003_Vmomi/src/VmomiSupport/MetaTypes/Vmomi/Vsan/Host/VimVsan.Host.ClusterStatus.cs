@@ -86,11 +86,11 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vsan.Host {
         /// Provider should implement resolver for this property.
         /// <para>List of Node UUIDs currently in the cluster.</para>
         /// </summary>
-        public StringArray MemberUuid {
+        public VmomiSupport.MetaTypes.StringArray MemberUuid {
             get {
                 // The list of members is a StringArray path, so element access goes through that
                 // type.
-                return new StringArray(_Provider, _Path + _Resolver + "memberUuid");
+                return new VmomiSupport.MetaTypes.StringArray(_Provider, _Path + _Resolver + "memberUuid");
             }
         }
         #endregion

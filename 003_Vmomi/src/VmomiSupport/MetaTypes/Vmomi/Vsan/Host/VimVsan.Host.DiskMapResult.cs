@@ -65,11 +65,11 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vsan.Host {
         /// Provider should implement resolver for this property.
         /// <para>Describes disk Mapping level errors.</para>
         /// </summary>
-        public MethodFault Error {
+        public VmomiSupport.MetaTypes.MethodFault Error {
             get {
                 // This is the mapping-level error. Each DiskResult carries its own per-disk error
                 // as well.
-                return new MethodFault(_Provider, _Path + _Resolver + "error");
+                return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "error");
             }
         }
         #endregion

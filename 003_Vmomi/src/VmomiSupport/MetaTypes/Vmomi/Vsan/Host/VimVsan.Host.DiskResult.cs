@@ -72,9 +72,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vsan.Host {
         /// Provider should implement resolver for this property.
         /// <para>Describes disk level errors.</para>
         /// </summary>
-        public MethodFault Error {
+        public VmomiSupport.MetaTypes.MethodFault Error {
             get {
-                return new MethodFault(_Provider, _Path + _Resolver + "error");
+                return new VmomiSupport.MetaTypes.MethodFault(_Provider, _Path + _Resolver + "error");
             }
         }
         /// <summary>

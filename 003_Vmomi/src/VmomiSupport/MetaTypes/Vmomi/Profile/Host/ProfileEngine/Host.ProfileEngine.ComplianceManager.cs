@@ -59,7 +59,7 @@ public class ComplianceManager : PropertyContainer {
 public class ComplianceManagerArray : PropertyContainer {
    public ComplianceManagerArray(System.Type pt, string pp) : base(pt, pp) {}
    public global::VmomiSupport.MetaTypes.Vmomi.Profile.Host.ProfileEngine.ComplianceManager this[global::Vmomi.Profile.Host.ProfileEngine.ComplianceManager key] {
-      get { return new global::VmomiSupport.MetaTypes.Vmomi.Profile.Host.ProfileEngine.ComplianceManager(_Provider, _Path+ global::VmomiSupport.MetaTypes.VmomiSupport.PropertyContainer.QK(key)); }
+      get { return new global::VmomiSupport.MetaTypes.Vmomi.Profile.Host.ProfileEngine.ComplianceManager(_Provider, _Path+ global::VmomiSupport.PropertyContainer.QK(key)); }
    }
    public VirtualInfrastructure.PropertyPath Length {
 
