@@ -551,6 +551,14 @@ namespace AxConverterAxWrapperLib
                 // of the four events is ever raised.
                 if (ocx != null && Marshal.IsComObject(ocx))
                     cookie = new AxHost.ConnectionPointCookie(ocx, eventMulticaster, typeof(IConverterClientGuiAxWrapperAxDialogWrapperEvents));
+                // A managed control (see CreateHandle) takes the sink's methods as .NET events.
+                else if (ocx is IConverterClientGuiAxWrapperAxDialogWrapperEvents_Event events)
+                {
+                    events.add_destroyed_1(eventMulticaster.destroyed_1);
+                    events.add_customContextMenuRequested(eventMulticaster.customContextMenuRequested);
+                    events.add_Accepted(eventMulticaster.Accepted);
+                    events.add_Rejected(eventMulticaster.Rejected);
+                }
             }
             catch (Exception)
             {
@@ -570,6 +578,26 @@ namespace AxConverterAxWrapperLib
             }
         }
  
+        /// <summary>
+        /// Where COM is absent (off Windows) AxHost makes neither the control nor its window. The
+        /// control is then the program's managed stand-in of the name below, if the program has
+        /// it, and the wrapper goes without a native handle.
+        /// </summary>
+        protected override void CreateHandle()
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+            {
+                base.CreateHandle();
+                return;
+            }
+            Type standIn = ocx == null ? Type.GetType("ConverterGui.DialogWrapper, ConverterGui") : null;
+            if (standIn != null)
+            {
+                ocx = (IConverterClientGuiAxWrapperAxDialogWrapper)Activator.CreateInstance(standIn);
+                CreateSink();
+            }
+        }
+
         protected override void AttachInterfaces()
         {
             try

@@ -1,0 +1,55 @@
+// Part of the stand-in for the converter's ActiveX dialog control (an outside program): Finish
+// creates the converter task on the management server, joining the session that Initialize was
+// given (the server's URL and the session cookie), as the converter's own server would, and ends
+// it with success.
+namespace ConverterGui
+{
+   using System;
+   using System.Net;
+   using System.Reflection;
+   using VirtualInfrastructure;
+   using VirtualInfrastructure.Soap;
+   using VmomiSupport;
+
+   public partial class DialogWrapper
+   {
+      partial void CreateTask(string descriptionId, string[] entity)
+      {
+         Uri url = new Uri(_vcServer);
+         ClientSpec clientSpec = ServiceManager.NewClientSpec();
+         clientSpec.ProductName = "Converter";
+         clientSpec.VersionNumber = "4.2.1";
+         clientSpec.SoapServiceInfo = new SoapServiceInfo((Assembly)null);
+         using (VcService service = ServiceManager.NewVcService(clientSpec))
+         {
+            ConnectionSpec connectionSpec = ServiceManager.NewConnectionSpec();
+            connectionSpec.Url = url;
+            connectionSpec.Cookie = SessionCookie(url);
+            service.EstablishConnection(connectionSpec);
+
+            Vmomi.ServiceInstanceContent content = service.ServiceInstance.RetrieveContent();
+            ManagedObject obj = entity != null
+               ? service.ManagedObjects[service.TypeDomainConverter.FromWsdlNameToType(entity[0]), entity[1]]
+               : content.RootFolder;
+            Vmomi.TaskInfo info = content.TaskManager.CreateTask(obj, descriptionId, _userName, false);
+            info.Task.SetState(Vmomi.TaskInfo.State.Success, null, null);
+         }
+      }
+
+      /// <summary>
+      /// The session cookie as Initialize got it ("name=value", maybe with "$" attributes), for the
+      /// server's host.
+      /// </summary>
+      private Cookie SessionCookie(Uri url)
+      {
+         foreach (string part in (_sessionCookie ?? "").Split(';'))
+         {
+            string pair = part.Trim();
+            int eq = pair.IndexOf('=');
+            if (eq > 0 && !pair.StartsWith("$"))
+               return new Cookie(pair.Substring(0, eq), pair.Substring(eq + 1), "/", url.Host);
+         }
+         return null;
+      }
+   }
+}
