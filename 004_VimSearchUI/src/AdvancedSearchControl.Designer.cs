@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using EvteTo.CustomControls;
+using LinkBehavior = System.Windows.Forms.LinkBehavior;
 using EvteTo.SearchControls;
 using EvteTo.SearchControls.Common;
 

@@ -10,6 +10,7 @@ using System.Collections.Generic;
 using VirtualInfrastructure;
 using EvteTo.VimServices;
 using EvteTo.VimServices.Search;
+using OrderingType = EvteTo.VimServices.Search.OrderingType;
 using VimSearchUI.HostedTypes;
 using VimSearchUI;
 using VimSearchUI.Common;

@@ -14,6 +14,7 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using EvteTo.CustomControls;
+using ColumnStyle = EvteTo.CustomControls.ColumnStyle;
 using EvteTo.CustomControls.Util;
 using VimSearchUI.CustomColumnHandlers;
 using VimSearchUI.Views;

@@ -13,6 +13,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using EvteTo.CustomControls;
+using LinkBehavior = System.Windows.Forms.LinkBehavior;
 using EvteTo.SearchControls.Helpers;
 using EvteTo.SearchControls.Results;
 using EvteTo.SearchControls.Views;

@@ -108,9 +108,6 @@ namespace Converter
             // one wrapper is held.
             ReleaseActiveXServer();            
 
-            Log.Trace("Creating ActiveX loader wrapper...", Log.TraceType.INFO);
-            _axLoader = new ConverterClientGuiAxWrapperAxLoaderClass();
-
             if (async)
             {
                // The caller returns at once; ActiveXLoaded or ActiveXFailed is raised later on a
@@ -129,6 +126,13 @@ namespace Converter
       {
          try
          {
+            // Made here, inside the try, so that a loader that cannot be made (no COM) fails the
+            // load. Where COM is absent the loader is the program's managed stand-in, if it has one.
+            Log.Trace("Creating ActiveX loader wrapper...", Log.TraceType.INFO);
+            Type standIn = Environment.OSVersion.Platform == PlatformID.Win32NT ? null : Type.GetType("ConverterGui.Loader, ConverterGui");
+            _axLoader = standIn != null ? (IConverterClientGuiAxWrapperAxLoader)Activator.CreateInstance(standIn)
+                                        : new ConverterClientGuiAxWrapperAxLoaderClass();
+
             Log.Trace("Creating ActiveX server...", Log.TraceType.INFO);
             _axLoader.LoadActiveXServer();
 
@@ -158,7 +162,7 @@ namespace Converter
 
 
       #region AxLoader & state
-      private ConverterClientGuiAxWrapperAxLoaderClass _axLoader = null;
+      private IConverterClientGuiAxWrapperAxLoader _axLoader = null;
       private volatile bool _loadingActiveX = false;
    
       //Singleton class

@@ -13,11 +13,12 @@ namespace Converter
    using VirtualInfrastructure.Soap;
    using System.Collections;
    using EvteTo.VIClient.Plugins2;
-   using EvteTo.Vim.Client.Common.Util;
    using VirtualInfrastructure.Utils;
+   using VpxClientCommon;
    using VpxClientCommon.Util;
-   using EvteTo.HostClient.Common;
    using EvteTo.ViUi.BaseWidgets;
+   using DialogBox = VpxClientCommon.Util.Dialogs;
+   using ManagedObjectReference = EvteTo.VIClient.Plugins2.ManagedObjectReference;
 
    /// <summary>
    /// Registers the Converter menu and toolbar extensions with the client, keeps their enabled and
@@ -815,7 +816,7 @@ namespace Converter
             isTask = task.DescriptionId.StartsWith(GetExtensionKey());
             if (isTask)
             {
-               isActive = task.State_ == Vmomi.TaskInfo.State.queued || task.State_ == Vmomi.TaskInfo.State.running;
+               isActive = task.State_ == Vmomi.TaskInfo.State.Queued || task.State_ == Vmomi.TaskInfo.State.Running;
             }
          }
          else
@@ -850,8 +851,8 @@ namespace Converter
             if (node is VirtualMachineNode)
             {
                VirtualMachineNode vmNode = (VirtualMachineNode) node;
-               result = vmNode.ConnectionState == Vmomi.VirtualMachine.ConnectionState.connected &&
-                        vmNode.PowerState == Vmomi.VirtualMachine.PowerState.poweredOff;
+               result = vmNode.ConnectionState == Vmomi.VirtualMachine.ConnectionState.Connected &&
+                        vmNode.PowerState == Vmomi.VirtualMachine.PowerState.PoweredOff;
             }
          }
 
@@ -901,8 +902,8 @@ namespace Converter
          if (node is HostSystemNode)
          {
             HostSystemNode hostNode = (HostSystemNode)node;
-            result = hostNode.ConnectionState == Vmomi.HostSystem.ConnectionState.connected &&
-                        hostNode.PowerState == Vmomi.HostSystem.PowerState.poweredOn &&
+            result = hostNode.ConnectionState == Vmomi.HostSystem.ConnectionState.Connected &&
+                        hostNode.PowerState == Vmomi.HostSystem.PowerState.PoweredOn &&
                         hostNode.InMaintenanceMode == false;
          }
 

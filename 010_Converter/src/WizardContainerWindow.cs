@@ -5,9 +5,7 @@ using System.Threading;
 using AxConverterAxWrapperLib;
 using ConverterAxWrapperLib;
 using VirtualInfrastructure.Utils;
-using VirtualInfrastructure.Views;
 using VpxClientCommon;
-using EvteTo.Base;
 using EvteTo.CustomControls;
 
 namespace Converter

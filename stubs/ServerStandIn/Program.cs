@@ -9,6 +9,7 @@ using System;
 using System.IO;
 using System.Net;
 using System.Text;
+using System.Threading;
 
 namespace ServerStandIn
 {
@@ -26,7 +27,7 @@ namespace ServerStandIn
             ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "standin-data.xml");
          bool https = Array.IndexOf(args, "--https") >= 0;
 
-         Server server = new Server(ServerState.Load(data));
+         Server server = new Server(ServerState.Load(data), (https ? "https" : "http") + "://127.0.0.1:" + port);
          HttpListener listener = new HttpListener();
          listener.Prefixes.Add((https ? "https" : "http") + "://127.0.0.1:" + port + "/");
          listener.Start();
@@ -34,15 +35,18 @@ namespace ServerStandIn
          while (true)
          {
             HttpListenerContext context = listener.GetContext();
-            try
-            {
-               Serve(server, context);
-            }
-            catch (Exception e)
-            {
-               Console.Error.WriteLine(e);
-               context.Response.Abort();
-            }
+            // Each request on its own thread: a WaitForUpdates may wait for another's change.
+            ThreadPool.QueueUserWorkItem(delegate {
+               try
+               {
+                  Serve(server, context);
+               }
+               catch (Exception e)
+               {
+                  Console.Error.WriteLine(e);
+                  context.Response.Abort();
+               }
+            });
          }
       }
 

@@ -1,11 +1,15 @@
 /*
  * A stand-in for the central management server: its answers. A request is read with the client
  * runtime's own serializer, the operation is computed from the state and the arguments, and the
- * result or fault is written with the same serializer.
+ * result or fault is written with the same serializer. It answers the service content, the
+ * session (login, logout, current session, clone tickets), the property collector (retrieve with
+ * traversal specs, filters and their updates), container views, extensions, the current time, and
+ * renaming and destroying entities (as tasks done at once); anything else is MethodNotFound.
  */
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using System.Xml;
 using VirtualInfrastructure;
 using VirtualInfrastructure.Soap;
@@ -22,10 +26,30 @@ namespace ServerStandIn
       private readonly ServerState mState;
       private readonly SoapServiceInfo mInfo = new SoapServiceInfo(null);
       private readonly SoapSerializer mSerializer;
+      private readonly Dictionary<string, Filter> mFilters = new Dictionary<string, Filter>();
+      private readonly Dictionary<string, TaskInfo> mTasks = new Dictionary<string, TaskInfo>();
+      private readonly Dictionary<string, ManagedObjectArray> mViews = new Dictionary<string, ManagedObjectArray>();
+      private readonly string mBaseUrl;
+      private readonly HashSet<string> mCancelledWaits = new HashSet<string>();
+      private int mCount;
 
-      public Server(ServerState state)
+      /// <summary>
+      /// A property filter of a session, with what its session was last sent of each object.
+      /// </summary>
+      private class Filter
+      {
+         public PC.FilterSpec Spec;
+         public string Session;
+         public Dictionary<string, Dictionary<string, string>> Sent = new Dictionary<string, Dictionary<string, string>>();
+      }
+
+      /// <summary>
+      /// baseUrl: where the stand-in is reached (https://127.0.0.1:PORT), for the extensions' URLs.
+      /// </summary>
+      public Server(ServerState state, string baseUrl)
       {
          mState = state;
+         mBaseUrl = baseUrl;
          mSerializer = new SoapSerializer(mInfo, Mo);
       }
 
@@ -54,7 +78,13 @@ namespace ServerStandIn
             {
                throw new MethodNotFound("The stand-in has no such operation.");
             }
-            object result = Call(method.ToString(), target, args, ref session);
+            object result;
+            // One request at a time changes or reads the state; a waiting WaitForUpdates lets
+            // the others in.
+            lock (mState)
+            {
+               result = Call(method.ToString(), target, args, ref session);
+            }
             fault = false;
             return mSerializer.WriteResponse(method, result);
          }
@@ -103,6 +133,70 @@ namespace ServerStandIn
          {
             case "Vmomi.ServiceInstance.CurrentTime":
                return DateTime.UtcNow;
+            case "Vmomi.Core.PropertyCollector.CreateFilter":
+               lock (mState)
+               {
+                  string id = "session[" + user.Key + "]" + (++mCount);
+                  mFilters[id] = new Filter { Spec = (PC.FilterSpec)args[0], Session = user.Key };
+                  return Mo("PropertyFilter", id);
+               }
+            case "Vmomi.Core.PropertyCollector+Filter.Destroy":
+               lock (mState)
+               {
+                  mFilters.Remove(target.Id);
+               }
+               return null;
+            case "Vmomi.Core.PropertyCollector.WaitForUpdates":
+               return Wait(user, null);
+            case "Vmomi.Core.PropertyCollector.WaitForUpdatesEx":
+               PC.WaitOptions options = (PC.WaitOptions)args[1];
+               return Wait(user, options == null ? null : options.MaxWaitSeconds);
+            case "Vmomi.Core.PropertyCollector.CancelWaitForUpdates":
+               lock (mState)
+               {
+                  mCancelledWaits.Add(user.Key);
+                  Monitor.PulseAll(mState);
+               }
+               return null;
+            case "Vmomi.ExtensionManager.FindExtension":
+               return Extensions().FirstOrDefault(x => x.Key == (string)args[0]);
+            case "Vmomi.View.ViewManager.CreateContainerView":
+               TypeArray types = (TypeArray)args[1];
+               List<ManagedObject> found = new List<ManagedObject>();
+               XmlElement container = Entity((ManagedObject)args[0]);
+               foreach (XmlElement e in container.SelectNodes((bool)args[2] ? "descendant::*" : "*"))
+               {
+                  ManagedObject mo = Mo(e);
+                  if (types == null || types.Count == 0 || types.Cast<Type>().Any(t => t.IsInstanceOfType(mo)))
+                  {
+                     found.Add(mo);
+                  }
+               }
+               string view = "session[" + user.Key + "]" + (++mCount);
+               mViews[view] = new ManagedObjectArray(found.ToArray());
+               return Mo("ContainerView", view);
+            case "Vmomi.View.View.Destroy":
+               mViews.Remove(target.Id);
+               return null;
+            case "Vmomi.ManagedEntity.Rename":
+               lock (mState)
+               {
+                  Entity(target).SetAttribute("name", (string)args[0]);
+                  return Done(target, "Rename");
+               }
+            case "Vmomi.ManagedEntity.Destroy":
+               lock (mState)
+               {
+                  XmlElement e = Entity(target);
+                  Task task = Done(target, "Destroy");
+                  e.ParentNode.RemoveChild(e);
+                  foreach (XmlElement gone in e.SelectNodes("descendant-or-self::*"))
+                  {
+                     mState.Objects.Remove(gone.LocalName + ":" + gone.GetAttribute("id"));
+                     mState.ById.Remove(gone.GetAttribute("id"));
+                  }
+                  return task;
+               }
             case "Vmomi.SessionManager.AcquireCloneTicket":
                return mState.CloneTicket(user);
             case "Vmomi.SessionManager.Logout":
@@ -122,6 +216,8 @@ namespace ServerStandIn
          content.RootFolder = (Folder)Mo(mState.RootFolder);
          content.PropertyCollector = (PC)Mo("PropertyCollector", "propertyCollector");
          content.SessionManager = (SessionManager)Mo("SessionManager", "SessionManager");
+         content.ExtensionManager = (ExtensionManager)Mo("ExtensionManager", "ExtensionManager");
+         content.ViewManager = (Vmomi.View.ViewManager)Mo("ViewManager", "ViewManager");
          return content;
       }
 
@@ -216,6 +312,20 @@ namespace ServerStandIn
             case "SessionManager:SessionManager/currentSession":
                return user;
          }
+         TaskInfo info;
+         if (obj.WsdlTypeName == "Task" && path == "info" && mTasks.TryGetValue(obj.Id, out info))
+         {
+            return info;
+         }
+         ManagedObjectArray view;
+         if (obj.WsdlTypeName == "ContainerView" && path == "view" && mViews.TryGetValue(obj.Id, out view))
+         {
+            return view;
+         }
+         if (obj.WsdlTypeName == "ExtensionManager" && path == "extensionList")
+         {
+            return new ExtensionArray(Extensions().ToArray());
+         }
          XmlElement e;
          if (mState.Objects.TryGetValue(obj.WsdlTypeName + ":" + obj.Id, out e))
          {
@@ -225,28 +335,236 @@ namespace ServerStandIn
       }
 
       /// <summary>
-      /// An inventory object's property: its parent, its children (childEntity), the child that
-      /// has the property's name as its role (a datacenter's hostFolder), or its attribute.
+      /// An inventory object's property, of the type the client declares for it: its parent, its
+      /// children (childEntity), the children whose role is the property (a datacenter's
+      /// hostFolder, a cluster's hosts), or the attribute of that name (for references, the ids).
       /// </summary>
       private object Inventory(XmlElement e, string path)
       {
+         Type type = new PropertyPath(mInfo.TypeOf(e.LocalName), path).PropertyType ?? typeof(string);
          List<ManagedObject> children = new List<ManagedObject>();
+         List<ManagedObject> role = new List<ManagedObject>();
          foreach (XmlElement child in e.ChildNodes.OfType<XmlElement>())
          {
-            if (child.GetAttribute("role") == path)
-            {
-               return Mo(child);
-            }
-            children.Add(Mo(child));
+            (child.GetAttribute("role") == path ? role : children).Add(Mo(child));
          }
-         switch (path)
+         if (path == "parent")
          {
-            case "parent":
-               return e.ParentNode.LocalName == "inventory" ? null : Mo((XmlElement)e.ParentNode);
-            case "childEntity":
-               return new ManagedObjectArray(children.ToArray());
+            return e.ParentNode.LocalName == "inventory" ? null : Mo((XmlElement)e.ParentNode);
          }
-         return e.HasAttribute(path) ? e.GetAttribute(path) : null;
+         if (path == "childEntity")
+         {
+            role = children;
+         }
+         else if (e.HasAttribute(path) && typeof(ManagedObject).IsAssignableFrom(
+            typeof(ArrayObject).IsAssignableFrom(type) ? ArrayObject.GetElementType(type) : type))
+         {
+            foreach (string id in e.GetAttribute(path).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+               role.Add(Mo(mState.ById[id]));
+            }
+         }
+         else if (e.HasAttribute(path))
+         {
+            return mSerializer.FromText(e.GetAttribute(path), Nullable.GetUnderlyingType(type) ?? type);
+         }
+         if (!typeof(ArrayObject).IsAssignableFrom(type))
+         {
+            return role.Count > 0 ? role[0] : null;
+         }
+         return SoapSerializer.ToType(new ManagedObjectArray(role.ToArray()), type);
+      }
+
+      /// <summary>
+      /// The extensions of the data file; a server URL that is a path is one of the stand-in's.
+      /// </summary>
+      private IEnumerable<Extension> Extensions()
+      {
+         foreach (XmlElement e in mState.Extensions)
+         {
+            Extension x = new Extension();
+            x.Key = e.GetAttribute("key");
+            x.Version = e.GetAttribute("version");
+            x.Company = e.GetAttribute("company");
+            x.Description = new Description();
+            x.Description.Label = x.Description.Summary = e.GetAttribute("label");
+            List<Extension.ServerInfo> servers = new List<Extension.ServerInfo>();
+            foreach (XmlElement server in e.SelectNodes("server"))
+            {
+               Extension.ServerInfo info = new Extension.ServerInfo();
+               string url = server.GetAttribute("url");
+               info.Url = url.StartsWith("/") ? mBaseUrl + url : url;
+               info.Type = server.GetAttribute("type");
+               info.Company = x.Company;
+               info.Description = x.Description;
+               servers.Add(info);
+            }
+            x.Server = servers.ToArray();
+            yield return x;
+         }
+      }
+
+      private XmlElement Entity(ManagedObject obj)
+      {
+         XmlElement e;
+         if (!mState.Objects.TryGetValue(obj.WsdlTypeName + ":" + obj.Id, out e))
+         {
+            throw NotFound(obj, "The stand-in has no " + obj.WsdlTypeName + ":" + obj.Id + ".");
+         }
+         return e;
+      }
+
+      /// <summary>
+      /// A task, done at once, for a change made to an entity; the change wakes the waiters.
+      /// </summary>
+      private Task Done(ManagedObject entity, string name)
+      {
+         string id = "task-" + (++mCount);
+         TaskInfo info = new TaskInfo();
+         info.Key = id;
+         info.Task = (Task)Mo("Task", id);
+         info.DescriptionId = entity.WsdlTypeName + "." + name.ToLowerInvariant();
+         info.Entity = (ManagedEntity)entity;
+         info.EntityName = Entity(entity).GetAttribute("name");
+         info.State_ = TaskInfo.State.Success;
+         info.QueueTime = DateTime.UtcNow;
+         info.StartTime = info.CompleteTime = info.QueueTime;
+         mTasks[id] = info;
+         Monitor.PulseAll(mState);
+         return info.Task;
+      }
+
+      /// <summary>
+      /// WaitForUpdates(Ex): what changed, for the session's filters, since it was last sent
+      /// (everything the first time); waits for a change up to maxWait seconds (null: no limit,
+      /// then null is the answer) or until the session cancels the wait.
+      /// </summary>
+      private PC.UpdateSet Wait(UserSession user, int? maxWait)
+      {
+         DateTime until = DateTime.UtcNow.AddSeconds(maxWait ?? int.MaxValue / 2);
+         lock (mState)
+         {
+            while (true)
+            {
+               List<PC.FilterUpdate> updates = new List<PC.FilterUpdate>();
+               foreach (KeyValuePair<string, Filter> f in mFilters)
+               {
+                  if (f.Value.Session == user.Key)
+                  {
+                     PC.FilterUpdate update = Changes(f.Key, f.Value, user);
+                     if (update != null) updates.Add(update);
+                  }
+               }
+               if (updates.Count > 0)
+               {
+                  PC.UpdateSet set = new PC.UpdateSet();
+                  set.Version = (++mCount).ToString();
+                  set.FilterSet = updates.ToArray();
+                  return set;
+               }
+               if (mCancelledWaits.Remove(user.Key))
+               {
+                  throw new RequestCanceled("The wait was cancelled.");
+               }
+               TimeSpan left = until - DateTime.UtcNow;
+               if (left <= TimeSpan.Zero)
+               {
+                  return null;
+               }
+               Monitor.Wait(mState, left < TimeSpan.FromSeconds(60) ? left : TimeSpan.FromSeconds(60));
+            }
+         }
+      }
+
+      private PC.FilterUpdate Changes(string id, Filter filter, UserSession user)
+      {
+         List<PC.ObjectUpdate> objects = new List<PC.ObjectUpdate>();
+         HashSet<string> present = new HashSet<string>();
+         PC.ObjectContentArray contents;
+         try
+         {
+            contents = Retrieve(new[] { filter.Spec }, user);
+         }
+         catch (ManagedObjectNotFound)
+         {
+            contents = new PC.ObjectContentArray();
+         }
+         foreach (PC.ObjectContent content in contents)
+         {
+            string key = content.Obj.WsdlTypeName + ":" + content.Obj.Id;
+            present.Add(key);
+            Dictionary<string, string> sent;
+            bool known = filter.Sent.TryGetValue(key, out sent);
+            Dictionary<string, string> now = new Dictionary<string, string>();
+            List<PC.Change> changes = new List<PC.Change>();
+            foreach (DynamicProperty p in content.PropSet)
+            {
+               string path = p.Name.ToPathString();
+               now[path] = Text(p.Val);
+               string before;
+               if (!known || !sent.TryGetValue(path, out before) || before != now[path])
+               {
+                  PC.Change change = new PC.Change();
+                  change.Name = p.Name;
+                  change.Op_ = PC.Change.Op.Assign;
+                  change.Val = p.Val;
+                  changes.Add(change);
+               }
+            }
+            filter.Sent[key] = now;
+            if (!known || changes.Count > 0)
+            {
+               objects.Add(Update(content.Obj, known ? PC.ObjectUpdate.Kind.Modify : PC.ObjectUpdate.Kind.Enter, changes));
+            }
+         }
+         foreach (string key in new List<string>(filter.Sent.Keys))
+         {
+            if (!present.Contains(key))
+            {
+               filter.Sent.Remove(key);
+               objects.Add(Update(Mo(key.Substring(0, key.IndexOf(':')), key.Substring(key.IndexOf(':') + 1)), PC.ObjectUpdate.Kind.Leave, null));
+            }
+         }
+         if (objects.Count == 0)
+         {
+            return null;
+         }
+         PC.FilterUpdate update = new PC.FilterUpdate();
+         update.Filter = (PC.Filter)Mo("PropertyFilter", id);
+         update.ObjectSet = objects.ToArray();
+         return update;
+      }
+
+      private static PC.ObjectUpdate Update(ManagedObject obj, PC.ObjectUpdate.Kind kind, List<PC.Change> changes)
+      {
+         PC.ObjectUpdate update = new PC.ObjectUpdate();
+         update.Obj = obj;
+         update.Kind_ = kind;
+         if (changes != null)
+         {
+            update.ChangeSet = changes.ToArray();
+         }
+         return update;
+      }
+
+      /// <summary>
+      /// A value as text, to tell whether it changed (references by type and id).
+      /// </summary>
+      private static string Text(object v)
+      {
+         ManagedObject mo = v as ManagedObject;
+         if (mo != null)
+         {
+            return mo.WsdlTypeName + ":" + mo.Id;
+         }
+         ArrayObject array = v as ArrayObject;
+         if (array != null)
+         {
+            List<string> items = new List<string>();
+            foreach (object o in array) items.Add(Text(o));
+            return string.Join(",", items);
+         }
+         return Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture);
       }
 
       private static ManagedObjectNotFound NotFound(ManagedObject obj, string message)

@@ -1,10 +1,11 @@
 /*
  * A stand-in for the central management server: its state. It starts from the data file (the
- * server's about data, the users who may log in, the inventory tree) and keeps the open sessions
- * and the clone tickets handed out.
+ * server's about data, the users who may log in, the extensions, the inventory tree) and keeps
+ * the open sessions and the clone tickets handed out.
  */
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Xml;
 using VirtualInfrastructure;
@@ -22,7 +23,9 @@ namespace ServerStandIn
       /// The inventory's objects by "Type:id"; an element's name is the object's wire type.
       /// </summary>
       public readonly Dictionary<string, XmlElement> Objects = new Dictionary<string, XmlElement>();
+      public readonly Dictionary<string, XmlElement> ById = new Dictionary<string, XmlElement>();
       public XmlElement RootFolder;
+      public readonly List<XmlElement> Extensions = new List<XmlElement>();
 
       public static ServerState Load(string path)
       {
@@ -37,10 +40,12 @@ namespace ServerStandIn
          {
             state.Users[e.GetAttribute("name")] = e;
          }
+         state.Extensions.AddRange(doc.DocumentElement.SelectNodes("extension").OfType<XmlElement>());
          state.RootFolder = (XmlElement)doc.DocumentElement.SelectSingleNode("inventory/*");
          foreach (XmlElement e in doc.DocumentElement.SelectNodes("inventory//*"))
          {
             state.Objects[e.LocalName + ":" + e.GetAttribute("id")] = e;
+            state.ById[e.GetAttribute("id")] = e;
          }
          return state;
       }

@@ -251,6 +251,24 @@ namespace VimSearchUI.Common
          return null;
       }
 
+      /// <summary>
+      /// Describes the column that shows each entity's path on its server: ResultManager adds it to
+      /// every table with the entity's service as provider, and the column handlers are registered
+      /// for it under ServiceInstance.PropertyPath.Content.
+      /// </summary>
+      public static readonly EvteTo.VimServices.Search.PropertyDescriptor VcIdPropertyDescriptor =
+         new VcIdDescriptor();
+
+      private class VcIdDescriptor : EvteTo.VimServices.Search.PropertyDescriptor
+      {
+         public string Name { get { return "content"; } }
+         public Type ProviderType { get { return typeof(global::Vmomi.ServiceInstance); } }
+         public string Title { get { return InternalResource.VCInfo; } }
+         public string FullTitle { get { return InternalResource.VCInfo; } }
+         public Type ValueType { get { return typeof(string); } }
+         public PropertyPath PathSpec { get { return (PropertyPath) vim.ServiceInstance.PropertyPath.Content; } }
+      }
+
       #endregion
 
       /// <summary>
@@ -269,14 +287,14 @@ namespace VimSearchUI.Common
             return name;
          }
 
-         public static vim.VirtualMachine.PowerState GetPowerState(SearchResultRow row)
+         public static global::Vmomi.VirtualMachine.PowerState GetPowerState(SearchResultRow row)
          {
             // Falls back to the PowerState value at zero when the row has no power state.
-            vim.VirtualMachine.PowerState state = default(vim.VirtualMachine.PowerState);
+            global::Vmomi.VirtualMachine.PowerState state = default(global::Vmomi.VirtualMachine.PowerState);
             var powerStatePath = vim.VirtualMachine.PropertyPath.Runtime.PowerState;
             object val = row[powerStatePath];
             if (val != null)
-               return (vim.VirtualMachine.PowerState) val;
+               return (global::Vmomi.VirtualMachine.PowerState) val;
             else
                return state;
          }
@@ -294,13 +312,13 @@ namespace VimSearchUI.Common
             return role;
          }
 
-         public static vim.VirtualMachine.FaultToleranceState GetFTState(SearchResultRow row)
+         public static global::Vmomi.VirtualMachine.FaultToleranceState GetFTState(SearchResultRow row)
          {
-            var state = default(vim.VirtualMachine.FaultToleranceState);
+            var state = default(global::Vmomi.VirtualMachine.FaultToleranceState);
             var ftStatePath = vim.VirtualMachine.PropertyPath.Runtime.FaultToleranceState;
             object val = row[ftStatePath];
             if (val != null)
-               return (vim.VirtualMachine.FaultToleranceState) val;
+               return (global::Vmomi.VirtualMachine.FaultToleranceState) val;
             else
                return state;
          }
@@ -338,24 +356,24 @@ namespace VimSearchUI.Common
             return val != null && (bool) val;
          }
 
-         public static vim.HostSystem.ConnectionState GetConnectionState(SearchResultRow row)
+         public static global::Vmomi.HostSystem.ConnectionState GetConnectionState(SearchResultRow row)
          {
             var connStatePath = vim.HostSystem.PropertyPath.Runtime.ConnectionState;
             object val = row[connStatePath];
             if (val == null)
-               return vim.HostSystem.ConnectionState.notResponding;
+               return global::Vmomi.HostSystem.ConnectionState.NotResponding;
             else
-               return (vim.HostSystem.ConnectionState) val;
+               return (global::Vmomi.HostSystem.ConnectionState) val;
          }
 
-         public static vim.HostSystem.PowerState GetPowerState(SearchResultRow row)
+         public static global::Vmomi.HostSystem.PowerState GetPowerState(SearchResultRow row)
          {
             var powerStatePath = vim.HostSystem.PropertyPath.Runtime.PowerState;
             object val = row[powerStatePath];
             if (val == null)
-               return vim.HostSystem.PowerState.unknown;
+               return global::Vmomi.HostSystem.PowerState.Unknown;
             else
-               return (vim.HostSystem.PowerState) val;
+               return (global::Vmomi.HostSystem.PowerState) val;
          }
       }
    }

@@ -11,7 +11,6 @@ using VimSearchUI.Views;
 using VimSearchUI.Inventory;
 using VimSearchUI.Registry;
 using VimSearchUI.UICommands;
-using EvteToVim;
 using VirtualInfrastructure;
 namespace VimSearchUI.Controllers
 {

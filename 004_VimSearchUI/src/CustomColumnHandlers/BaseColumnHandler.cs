@@ -7,9 +7,6 @@
 using System.Windows.Forms;
 using EvteTo.CustomControls;
 using VpxClientCommon;
-using VpxClientCommon.Framework;
-using VpxClientCommon.Framework.Utilities;
-using Vmomi.Reflection;
 
 namespace VimSearchUI.CustomColumnHandlers 
 {

@@ -8,9 +8,9 @@
  * is being searched.
  */
 using VimSearchUI.Resources;
-using VimSearchUI.Utilities;
 using VirtualInfrastructure;
 using VmomiSupport.MetaTypes.Vmomi;
+using Host = VmomiSupport.MetaTypes.Vmomi.Host;
 using EvteTo.SearchControls.Configuration;
 namespace VimSearchUI.CustomColumnHandlers
 {

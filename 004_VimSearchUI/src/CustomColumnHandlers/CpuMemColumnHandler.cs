@@ -7,6 +7,7 @@ using System;
 using System.Windows.Forms;
 
 using EvteTo.CustomControls;
+using ColumnStyle = EvteTo.CustomControls.ColumnStyle;
 
 using VimSearchUI.Resources;
 using VirtualInfrastructure;

@@ -9,7 +9,6 @@ using EvteTo.CustomControls;
 
 using VimSearchUI.Resources;
 using VimSearchUI.Common;
-using Vmomi = VirtualInfrastructure.Inventory;
 
 namespace VimSearchUI.CustomColumnHandlers
 {
@@ -35,7 +34,7 @@ namespace VimSearchUI.CustomColumnHandlers
                 // For a connected host, the later checks overwrite the earlier ones. Standby wins
                 // over maintenance, and maintenance wins over plain connected, so a host that is
                 // connected, in maintenance and in standby shows StandBy.
-                case Vmomi.HostSystem.ConnectionState.connected:
+                case Vmomi.HostSystem.ConnectionState.Connected:
                     connectionStateString = InternalResource.Connected;
 
                     //if in maintenance mode
@@ -48,16 +47,16 @@ namespace VimSearchUI.CustomColumnHandlers
                     // The power state is read only for connected hosts, so a disconnected host in
                     // standby still shows Disconnected.
                     Vmomi.HostSystem.PowerState powerState = Utils.Host.GetPowerState(row);
-                    if (powerState == Vmomi.HostSystem.PowerState.standBy)
+                    if (powerState == Vmomi.HostSystem.PowerState.StandBy)
                     {
                         connectionStateString = InternalResource.StandBy;
                     }
 
                     break;
-                case Vmomi.HostSystem.ConnectionState.disconnected:
+                case Vmomi.HostSystem.ConnectionState.Disconnected:
                     connectionStateString = InternalResource.Disconnected;
                     break;
-                case Vmomi.HostSystem.ConnectionState.notResponding:
+                case Vmomi.HostSystem.ConnectionState.NotResponding:
                     connectionStateString = InternalResource.NotResponding;
                     break;
                 // Any other connection state leaves the label empty.

@@ -8,6 +8,7 @@ using System;
 using System.Windows.Forms;
 
 using EvteTo.CustomControls;
+using ColumnStyle = EvteTo.CustomControls.ColumnStyle;
 
 using VimSearchUI.Resources;
 

@@ -9,7 +9,6 @@ using EvteTo.CustomControls;
 
 using VimSearchUI.Resources;
 using VimSearchUI.Common;
-using Vmomi = VirtualInfrastructure.Inventory;
 
 namespace VimSearchUI.CustomColumnHandlers
 {
@@ -27,13 +26,13 @@ namespace VimSearchUI.CustomColumnHandlers
         {
             switch (powerState)
             {
-                case Vmomi.HostSystem.PowerState.poweredOn:
+                case Vmomi.HostSystem.PowerState.PoweredOn:
                     return InternalResource.PoweredOn;
-                case Vmomi.HostSystem.PowerState.standBy:
+                case Vmomi.HostSystem.PowerState.StandBy:
                     return InternalResource.StandBy;
-                case Vmomi.HostSystem.PowerState.poweredOff:
+                case Vmomi.HostSystem.PowerState.PoweredOff:
                     return InternalResource.PoweredOff;
-                case Vmomi.HostSystem.PowerState.unknown:
+                case Vmomi.HostSystem.PowerState.Unknown:
                     // The unknown state gets its own label here, unlike the virtual machine state
                     // column, which has no such case.
                     return InternalResource.Unknown;

@@ -10,7 +10,6 @@ using EvteTo.CustomControls;
 
 using VimSearchUI.Resources;
 using Config = EvteTo.SearchControls.Configuration;
-using Vmomi = VirtualInfrastructure.Inventory;
 
 namespace VimSearchUI.CustomColumnHandlers
 {
@@ -42,13 +41,13 @@ namespace VimSearchUI.CustomColumnHandlers
         {
             switch (status)
             {
-                case Vmomi.ManagedEntity.Status.red:
+                case Vmomi.ManagedEntity.Status.Red:
                     return (int)StatusImageIndex.Red;
-                case Vmomi.ManagedEntity.Status.green:
+                case Vmomi.ManagedEntity.Status.Green:
                     return (int)StatusImageIndex.Green;
-                case Vmomi.ManagedEntity.Status.yellow:
+                case Vmomi.ManagedEntity.Status.Yellow:
                     return (int)StatusImageIndex.Yellow;
-                case Vmomi.ManagedEntity.Status.gray:
+                case Vmomi.ManagedEntity.Status.Gray:
                     return (int)StatusImageIndex.Gray;
                 default:
                     // Any status outside the four known values is shown green.

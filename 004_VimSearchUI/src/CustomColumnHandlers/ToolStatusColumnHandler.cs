@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using EvteTo.CustomControls;
 
 using VimSearchUI.Resources;
-using Vmomi = VirtualInfrastructure.Inventory;
 
 namespace VimSearchUI.CustomColumnHandlers
 {
@@ -33,22 +32,22 @@ namespace VimSearchUI.CustomColumnHandlers
             {
                 formattedStr = string.Empty;
             }
-            else if ((toolStatus == Vmomi.Vm.GuestInfo.ToolsStatus.toolsNotInstalled) &&
+            else if ((toolStatus == Vmomi.Vm.GuestInfo.ToolsStatus.ToolsNotInstalled) &&
                      (toolStatus != null))
             {
                 formattedStr = InternalResource.NotInstalled;
             }
-            else if ((toolStatus == Vmomi.Vm.GuestInfo.ToolsStatus.toolsNotRunning) &&
+            else if ((toolStatus == Vmomi.Vm.GuestInfo.ToolsStatus.ToolsNotRunning) &&
                      (toolStatus != null))
             {
                 formattedStr = InternalResource.NotRunning;
             }
-            else if ((toolStatus == Vmomi.Vm.GuestInfo.ToolsStatus.toolsOk) &&
+            else if ((toolStatus == Vmomi.Vm.GuestInfo.ToolsStatus.ToolsOk) &&
                      (toolStatus != null))
             {
                 formattedStr = InternalResource.InstalledAndUptodate;
             }
-            else if ((toolStatus == Vmomi.Vm.GuestInfo.ToolsStatus.toolsOld) &&
+            else if ((toolStatus == Vmomi.Vm.GuestInfo.ToolsStatus.ToolsOld) &&
                      (toolStatus != null))
             {
                 formattedStr = InternalResource.OutOfDate;

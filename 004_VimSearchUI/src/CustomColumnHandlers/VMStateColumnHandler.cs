@@ -11,7 +11,6 @@ using EvteTo.CustomControls;
 
 using VimSearchUI.Resources;
 using VimSearchUI.Common;
-using Vmomi = VirtualInfrastructure.Inventory;
 
 namespace VimSearchUI.CustomColumnHandlers
 {
@@ -43,11 +42,11 @@ namespace VimSearchUI.CustomColumnHandlers
         {
             switch (powerState)
             {
-                case Vmomi.VirtualMachine.PowerState.poweredOn:
+                case Vmomi.VirtualMachine.PowerState.PoweredOn:
                     return (int)VMPowerStateImageIndex.PoweredOn;
-                case Vmomi.VirtualMachine.PowerState.suspended:
+                case Vmomi.VirtualMachine.PowerState.Suspended:
                     return (int)VMPowerStateImageIndex.Suspended;
-                case Vmomi.VirtualMachine.PowerState.poweredOff:
+                case Vmomi.VirtualMachine.PowerState.PoweredOff:
                     return (int)VMPowerStateImageIndex.PoweredOff;
                 default:
                     // Unlisted states fall back to the powered-off icon, which matches the label
@@ -61,11 +60,11 @@ namespace VimSearchUI.CustomColumnHandlers
         {
             switch (powerState)
             {
-                case Vmomi.VirtualMachine.PowerState.poweredOn:
+                case Vmomi.VirtualMachine.PowerState.PoweredOn:
                     return InternalResource.PoweredOn;
-                case Vmomi.VirtualMachine.PowerState.suspended:
+                case Vmomi.VirtualMachine.PowerState.Suspended:
                     return InternalResource.Suspended;
-                case Vmomi.VirtualMachine.PowerState.poweredOff:
+                case Vmomi.VirtualMachine.PowerState.PoweredOff:
                     return InternalResource.PoweredOff;
                 default:
                     // This is the same fallback as in the image mapping, so the label and the icon

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using EvteTo.CustomControls;
 
 using VimSearchUI.Resources;
-using Vmomi = VirtualInfrastructure.Inventory;
 
 namespace VimSearchUI.CustomColumnHandlers
 {

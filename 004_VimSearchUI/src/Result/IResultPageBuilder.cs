@@ -7,6 +7,7 @@ using EvteTo.SearchControls.Configuration;
 using EvteTo.SearchControls.Results;
 using VirtualInfrastructure;
 using EvteTo.VimServices.Search;
+using OrderingCriteria = EvteTo.VimServices.Search.OrderingCriteria;
 
 namespace VimSearchUI.Result
 {

@@ -15,6 +15,7 @@ using EvteTo.SearchControls.Results;
 using EvteTo.VimServices;
 using Search = EvteTo.VimServices.Search;
 using VmomiSupport;
+using ServiceManager = VmomiSupport.ServiceManager;
 using VimSearchUI.Common;
 using VpxClientCommon;
 using VimSearchUI.HostedTypes;

@@ -8,7 +8,7 @@
 using System;
 using System.Collections.Generic;
 using VirtualInfrastructure;
-using Vmomi.Core.PropertyCollector;
+using static Vmomi.Core.PropertyCollector;
 using Vmomi.Fault;
 using VmomiSupport;
 using VimSearchUI.Common;

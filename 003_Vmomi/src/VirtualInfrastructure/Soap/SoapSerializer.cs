@@ -347,7 +347,7 @@ namespace VirtualInfrastructure.Soap
          return v.ToString();
       }
 
-      private object FromText(string s, Type t)
+      public object FromText(string s, Type t)
       {
          if (t == typeof(string) || t == typeof(object)) return s;
          if (t == typeof(bool)) return XmlConvert.ToBoolean(s);

@@ -2,7 +2,8 @@
  * The SOAP settings of one service and its name tables: type <-> wire type name and client method
  * key (MethodName.ToString()) <-> operation name, gathered from the ISoapMappingInitializers. A null
  * assembly gives the management API (core, server objects, reflect, Sms and Sps maps, "vim25"/"5.0");
- * another assembly gives the initializers declared in it (the caller sets the service and version).
+ * another assembly gives the core map and the initializers declared in it (the caller sets the
+ * service and version).
  */
 using System;
 using System.Collections.Generic;
@@ -38,6 +39,9 @@ namespace VirtualInfrastructure.Soap
          }
          else
          {
+            // The core types (dynamic data, the property collector, the common faults) serve
+            // every service.
+            inits.Add(VISoap.Support.SoapNameMapCoreTypes.Instance);
             foreach (Type t in vmodlAssembly.GetTypes())
             {
                if (!t.IsAbstract && typeof(ISoapMappingInitializer).IsAssignableFrom(t))

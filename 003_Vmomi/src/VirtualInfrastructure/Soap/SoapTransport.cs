@@ -184,16 +184,22 @@ namespace VirtualInfrastructure.Soap
             // A fault comes with status 500 and a SOAP body.
             if (e.Response == null)
             {
-               throw new ConnectionError(e.Message, e);
+               throw ConnectionLost(e);
             }
             response = ReadAll(e.Response);
          }
          catch (IOException e)
          {
-            throw new ConnectionError(e.Message, e);
+            throw ConnectionLost(e);
          }
          return mSerializer.ReadResponse(response, inv.ReturnType,
             (type, message) => (Exception)FaultObject.New(mService, inv, type, message, null) ?? new ProtocolError(message));
+      }
+
+      private ConnectionError ConnectionLost(Exception e)
+      {
+         mService.Notify(VmomiSupport.ServiceEventType.ConnectionLost, e.Message, e);
+         return new ConnectionError(e.Message, e);
       }
 
       private bool ValidateCertificate(object sender, System.Security.Cryptography.X509Certificates.X509Certificate certificate,

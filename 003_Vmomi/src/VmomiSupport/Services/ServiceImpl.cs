@@ -182,7 +182,7 @@ namespace VmomiSupport.Services
 
       public event NotifyHandler<ServiceEventArgs> EventListeners;
 
-      protected void Notify(ServiceEventType type, string message, Exception error)
+      protected internal void Notify(ServiceEventType type, string message, Exception error)
       {
          NotifyHandler<ServiceEventArgs> listeners = EventListeners;
          if (listeners != null)

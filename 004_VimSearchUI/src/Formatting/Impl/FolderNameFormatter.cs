@@ -6,8 +6,6 @@
  */
 using System.Collections.Generic;
 using VirtualInfrastructure;
-using VirtualInfrastructure.Inventory;
-using Vmomi = VmomiSupport.MetaTypes.Vmomi;
 
 namespace VimSearchUI.Formatting.Impl
 {

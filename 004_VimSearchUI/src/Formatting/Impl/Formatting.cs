@@ -173,14 +173,14 @@ namespace VimSearchUI.Formatting.Impl
 
             switch (ftState)
             {
-               case VirtualMachine.FaultToleranceState.disabled:
+               case VirtualMachine.FaultToleranceState.Disabled:
                {
                   string suffixMessage = er.GetLocalizedString("VpxClient.VMlist.FtDisabled");
                   sb.Append(suffixMessage);
                }
                break;
 
-               case VirtualMachine.FaultToleranceState.starting:
+               case VirtualMachine.FaultToleranceState.Starting:
                {
                   string suffixMessage = er.GetLocalizedString("ResourceAllocationList.FaultTolerance.Restarting");
                   sb.Append(suffixMessage);
@@ -211,7 +211,7 @@ namespace VimSearchUI.Formatting.Impl
             // (stuck), then the template flag, and only then power state. For example, a
             // powered-on primary with no question that is not a template ends at
             // VirtualMachinePrimaryOn, index 4.
-            if (VmHelper.IsSecondaryVm(role) && ftState == VirtualMachine.FaultToleranceState.starting)
+            if (VmHelper.IsSecondaryVm(role) && ftState == VirtualMachine.FaultToleranceState.Starting)
             {
                imgIndex= VMImageIndex.VirtualMachineSecondaryRestarting;
             }
@@ -229,7 +229,7 @@ namespace VimSearchUI.Formatting.Impl
                VirtualMachine.PowerState powerState= Utils.VM.GetPowerState(row);
                switch (powerState)
                {
-                  case VirtualMachine.PowerState.poweredOn:
+                  case VirtualMachine.PowerState.PoweredOn:
                      if (VmHelper.IsPrimaryVm(role)) imgIndex= VMImageIndex.VirtualMachinePrimaryOn;
                      else if (VmHelper.IsSecondaryVm(role)) imgIndex= VMImageIndex.VirtualMachineSecondaryOn;
                      else imgIndex= VMImageIndex.VirtualMachineOn;
@@ -237,7 +237,7 @@ namespace VimSearchUI.Formatting.Impl
 
                   // Only primaries get the fault tolerance suspended image; a suspended secondary
                   // uses the plain suspended image, index 2.
-                  case VirtualMachine.PowerState.suspended:
+                  case VirtualMachine.PowerState.Suspended:
                      if (VmHelper.IsPrimaryVm(role)) imgIndex= VMImageIndex.VirtualMachineSuspendedFT;
                      else imgIndex= VMImageIndex.VirtualMachineSuspended;
                      break;

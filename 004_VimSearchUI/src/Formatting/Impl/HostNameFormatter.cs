@@ -6,8 +6,6 @@
  */
 using System.Collections.Generic;
 using VirtualInfrastructure;
-using VirtualInfrastructure.Inventory;
-using Vmomi = VmomiSupport.MetaTypes.Vmomi;
 
 namespace VimSearchUI.Formatting.Impl
 {
@@ -22,8 +20,8 @@ namespace VimSearchUI.Formatting.Impl
             // state keeps the plain host icon.
             switch (connState)
             {
-                case Vmomi.HostSystem.ConnectionState.connected:
-                case Vmomi.HostSystem.ConnectionState.notResponding:
+                case Vmomi.HostSystem.ConnectionState.Connected:
+                case Vmomi.HostSystem.ConnectionState.NotResponding:
                     if (Common.Utils.Host.IsHostInMaintenanceMode(row))
                     {
                         imgIndex = HostImageIndex.HostInMaintenanceMode;
@@ -31,12 +29,12 @@ namespace VimSearchUI.Formatting.Impl
                     // Standby is checked after maintenance mode and overwrites it, so a host in
                     // both states shows the standby icon.
                     var powerState = Common.Utils.Host.GetPowerState(row);
-                    if (powerState == Vmomi.HostSystem.PowerState.standBy)
+                    if (powerState == Vmomi.HostSystem.PowerState.StandBy)
                     {
                         imgIndex = HostImageIndex.HostStandby;
                     }
                     break;
-                case Vmomi.HostSystem.ConnectionState.disconnected:
+                case Vmomi.HostSystem.ConnectionState.Disconnected:
                     imgIndex = HostImageIndex.HostDisconnected;
                     break;
             }

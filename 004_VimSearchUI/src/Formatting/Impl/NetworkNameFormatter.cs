@@ -7,8 +7,7 @@
 using System.Collections.Generic;
 using VimSearchUI.Views;
 using VirtualInfrastructure;
-using VirtualInfrastructure.Inventory;
-using Res = VmomiSupport.MetaTypes.Vmomi;
+using Res = Vmomi;
 
 namespace VimSearchUI.Formatting.Impl
 {

@@ -3,9 +3,7 @@ namespace VpxClient.Common
    using System;
    using System.Text;
 
-   using Vmomi.AppUtil;
    using VmomiSupport;
-   using VimClient = EvteTo.Vim.Ui.Framework.VimClient;
    using VirtualInfrastructure;
    using VpxClientCommon;
    using VirtualInfrastructure.Utils;
@@ -150,7 +148,7 @@ namespace VpxClient.Common
                global::Vmomi.PerformanceManager.CounterInfoArray counterArray = ServiceContent.PerfManager.GetPerfCounter();
                foreach (global::Vmomi.PerformanceManager.CounterInfo counter in counterArray)
                {
-                  // The key is "group.name.rollup", for example "cpu.usage.average"; a later
+                  // The key is "group.name.rollup", for example "cpu.usage.Average"; a later
                   // counter with the same key overwrites an earlier one.
                   string combinedIndex = counter.GroupInfo.Key.ToString() + "." + counter.NameInfo.Key.ToString() + "." + counter.RollupType_.ToString();
                   mAlarmCounterInfoDictionary[combinedIndex] = counter;
@@ -166,7 +164,7 @@ namespace VpxClient.Common
          public static int GetAlarmCounterId(string groupName, string counterName)
          {
             // Average is the default rollup when none is given.
-            return GetAlarmCounterId(groupName, counterName, global::Vmomi.PerformanceManager.CounterInfo.RollupType.average);
+            return GetAlarmCounterId(groupName, counterName, global::Vmomi.PerformanceManager.CounterInfo.RollupType.Average);
          }
 
          public static int GetAlarmCounterId(string groupName, string counterName, global::Vmomi.PerformanceManager.CounterInfo.RollupType rollupType)

@@ -22,7 +22,8 @@ namespace VpxClientCommon.Util
          None = 0,
          Unknown,
          UnknownFolder, DatacenterFolder, ComputeResourceFolder, VirtualMachineFolder, DatastoreFolder, NetworkFolder,
-         Datacenter, StandAloneComputeResource, Cluster, HostSystem, VirtualMachine, Template, ResourcePool, VirtualApp, Datastore, Network, DistributedVirtualSwitch, DVPortGroup, NonInventoryManagedObject
+         Datacenter, StandAloneComputeResource, Cluster, HostSystem, VirtualMachine, Template, ResourcePool, VirtualApp, Datastore, Network, DistributedVirtualSwitch, DVPortGroup, NonInventoryManagedObject,
+         Host = HostSystem, HostFolder = ComputeResourceFolder
       }
 
       /// <summary>

@@ -8,8 +8,6 @@ namespace EvteTo.Vim.Ui.Framework
     using VirtualInfrastructure.Utils;
     using VmomiSupport;
 
-    using UIMgmt = Vmomi.AppUtil.UIMgmt;
-    using VimClient = EvteTo.Vim.Ui.Framework.VimClient;
     using VimForm = EvteTo.Vim.Ui.Framework.VimForm;
 
     /// <summary>

@@ -5,7 +5,6 @@ namespace EvteTo.Vim.Ui.Framework
    using System.Drawing;
    using System.Collections.Generic;
 
-   using VpxClient.Home;
    using VmomiSupport;
    using CustomControls = EvteTo.CustomControls;
 

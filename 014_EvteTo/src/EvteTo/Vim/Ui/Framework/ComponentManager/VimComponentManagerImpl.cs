@@ -3,11 +3,6 @@ namespace EvteTo.Vim.Ui.Framework.ComponentManager
     using System;
     using System.Collections.Generic;
 
-    using VirtualInfrastructure.Utils;
-
-    using UIMgmt = Vmomi.AppUtil.UIMgmt;
-
-
     /// <summary>
     /// Maintains the relationship of a child to a parent.
     /// The manager can be used to get components throughout the structure. 
