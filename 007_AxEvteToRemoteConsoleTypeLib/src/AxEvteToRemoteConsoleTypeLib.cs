@@ -77,8 +77,31 @@ namespace AxEvteToRemoteConsoleTypeLib{
 				eventMulticaster = new AxEvteToRemoteConsoleEventMulticaster(this);
 				if (ocx != null && Marshal.IsComObject(ocx))
 					cookie = new AxHost.ConnectionPointCookie(ocx, eventMulticaster, typeof(EvteToRemoteConsoleTypeLib._IVMwareRemoteConsoleEvents));
+				// A managed control (see CreateHandle) takes the sink's methods as .NET events.
+				else if (ocx is EvteToRemoteConsoleTypeLib._IVMwareRemoteConsoleEvents_Event events) {
+					events.add_onMessage(eventMulticaster.onMessage);
+					events.add_onConnectionStateChange(eventMulticaster.onConnectionStateChange);
+					events.add_onDeviceConnectionStateChange(eventMulticaster.onDeviceConnectionStateChange);
+				}
 			} catch(Exception) {}
 
+		}
+
+		/// <summary>
+		/// Where COM is absent (off Windows) AxHost makes neither the control nor its window. The
+		/// control is then the program's managed stand-in of the name below, if the program has it;
+		/// it is given this wrapper, to show itself in its place.
+		/// </summary>
+		protected override void CreateHandle() {
+			if (Environment.OSVersion.Platform == PlatformID.Win32NT) {
+				base.CreateHandle();
+				return;
+			}
+			Type standIn = ocx == null ? Type.GetType("RemoteConsole.ConsoleControl, RemoteConsole") : null;
+			if (standIn != null) {
+				ocx = (EvteToRemoteConsoleTypeLib.IVMwareRemoteConsole)Activator.CreateInstance(standIn, this);
+				CreateSink();
+			}
 		}
 
 		/// <summary>
@@ -349,8 +372,31 @@ namespace AxEvteToRemoteConsoleTypeLib{
 				eventMulticaster = new AxEvteToEmbeddedRemoteConsoleEventMulticaster(this);
 				if (ocx != null && Marshal.IsComObject(ocx))
 					cookie = new AxHost.ConnectionPointCookie(ocx, eventMulticaster, typeof(EvteToRemoteConsoleTypeLib._IVMwareEmbeddedRemoteConsoleEvents));
+				else if (ocx is EvteToRemoteConsoleTypeLib._IVMwareEmbeddedRemoteConsoleEvents_Event events) {
+					events.add_onSizeChange(eventMulticaster.onSizeChange);
+					events.add_onGrabStateChange(eventMulticaster.onGrabStateChange);
+					events.add_onWindowStatechange(eventMulticaster.onWindowStatechange);
+					events.add_onMessage(eventMulticaster.onMessage);
+					events.add_onConnectionStateChange(eventMulticaster.onConnectionStateChange);
+					events.add_onDeviceConnectionStateChange(eventMulticaster.onDeviceConnectionStateChange);
+				}
 			} catch(Exception) {}
 
+		}
+
+		/// <summary>
+		/// Takes the same managed stand-in as the plain wrapper where COM is absent.
+		/// </summary>
+		protected override void CreateHandle() {
+			if (Environment.OSVersion.Platform == PlatformID.Win32NT) {
+				base.CreateHandle();
+				return;
+			}
+			Type standIn = ocx == null ? Type.GetType("RemoteConsole.ConsoleControl, RemoteConsole") : null;
+			if (standIn != null) {
+				ocx = (EvteToRemoteConsoleTypeLib.IVMwareEmbeddedRemoteConsole)Activator.CreateInstance(standIn, this);
+				CreateSink();
+			}
 		}
 
 		/// <summary>
