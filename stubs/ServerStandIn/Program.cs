@@ -52,6 +52,7 @@ namespace ServerStandIn
 
       private static void Serve(Server server, HttpListenerContext context)
       {
+         if (server.ServeQuery(context)) return;
          HttpListenerResponse response = context.Response;
          if (context.Request.HttpMethod != "POST" || context.Request.Url.AbsolutePath != "/sdk")
          {

@@ -4,11 +4,14 @@
  * result or fault is written with the same serializer. It answers the service content, the
  * session (login, logout, current session, clone tickets), the property collector (retrieve with
  * traversal specs, filters and their updates), container views, extensions, the current time, and
- * renaming and destroying entities (as tasks done at once); anything else is MethodNotFound.
+ * renaming and destroying entities (as tasks done at once). The other parts answer in their own
+ * files (Authorization, Tasks, History, Events, Performance), each through a Call and a Property
+ * method that Call and Property below ask in turn; anything else is MethodNotFound.
  */
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text;
 using System.Threading;
 using System.Xml;
 using VirtualInfrastructure;
@@ -19,7 +22,7 @@ using PC = Vmomi.Core.PropertyCollector;
 
 namespace ServerStandIn
 {
-   public class Server
+   public partial class Server
    {
       public const string CookieName = "standin_session";
 
@@ -27,7 +30,6 @@ namespace ServerStandIn
       private readonly SoapServiceInfo mInfo = new SoapServiceInfo(null);
       private readonly SoapSerializer mSerializer;
       private readonly Dictionary<string, Filter> mFilters = new Dictionary<string, Filter>();
-      private readonly Dictionary<string, TaskInfo> mTasks = new Dictionary<string, TaskInfo>();
       private readonly Dictionary<string, ManagedObjectArray> mViews = new Dictionary<string, ManagedObjectArray>();
       private readonly string mBaseUrl;
       private readonly HashSet<string> mCancelledWaits = new HashSet<string>();
@@ -51,6 +53,10 @@ namespace ServerStandIn
          mState = state;
          mBaseUrl = baseUrl;
          mSerializer = new SoapSerializer(mInfo, Mo);
+         lock (mState)
+         {
+            LoadHistory();
+         }
       }
 
       private ManagedObject Mo(XmlElement inventoryObject)
@@ -138,6 +144,7 @@ namespace ServerStandIn
                {
                   string id = "session[" + user.Key + "]" + (++mCount);
                   mFilters[id] = new Filter { Spec = (PC.FilterSpec)args[0], Session = user.Key };
+                  Monitor.PulseAll(mState);
                   return Mo("PropertyFilter", id);
                }
             case "Vmomi.Core.PropertyCollector+Filter.Destroy":
@@ -182,13 +189,13 @@ namespace ServerStandIn
                lock (mState)
                {
                   Entity(target).SetAttribute("name", (string)args[0]);
-                  return Done(target, "Rename");
+                  return Done(target, "Rename", user);
                }
             case "Vmomi.ManagedEntity.Destroy":
                lock (mState)
                {
                   XmlElement e = Entity(target);
-                  Task task = Done(target, "Destroy");
+                  Task task = Done(target, "Destroy", user);
                   e.ParentNode.RemoveChild(e);
                   foreach (XmlElement gone in e.SelectNodes("descendant-or-self::*"))
                   {
@@ -206,6 +213,14 @@ namespace ServerStandIn
                }
                return null;
          }
+         // The other parts of the stand-in, each in its own file.
+         object answer;
+         if (AuthorizationCall(method, target, args, user, out answer) || TaskCall(method, target, args, user, out answer)
+            || HistoryCall(method, target, args, user, out answer) || EventCall(method, target, args, user, out answer)
+            || PerformanceCall(method, args, out answer))
+         {
+            return answer;
+         }
          throw new MethodNotFound("The stand-in does not answer " + method + ".");
       }
 
@@ -218,6 +233,11 @@ namespace ServerStandIn
          content.SessionManager = (SessionManager)Mo("SessionManager", "SessionManager");
          content.ExtensionManager = (ExtensionManager)Mo("ExtensionManager", "ExtensionManager");
          content.ViewManager = (Vmomi.View.ViewManager)Mo("ViewManager", "ViewManager");
+         content.AuthorizationManager = (AuthorizationManager)Mo("AuthorizationManager", "AuthorizationManager");
+         content.TaskManager = (TaskManager)Mo("TaskManager", "TaskManager");
+         content.EventManager = (Vmomi.Event.EventManager)Mo("EventManager", "EventManager");
+         content.ScheduledTaskManager = (Vmomi.Scheduler.ScheduledTaskManager)Mo("ScheduledTaskManager", "ScheduledTaskManager");
+         content.PerfManager = (PerformanceManager)Mo("PerformanceManager", "PerfMgr");
          return content;
       }
 
@@ -312,10 +332,12 @@ namespace ServerStandIn
             case "SessionManager:SessionManager/currentSession":
                return user;
          }
-         TaskInfo info;
-         if (obj.WsdlTypeName == "Task" && path == "info" && mTasks.TryGetValue(obj.Id, out info))
+         object answer;
+         if (AuthorizationProperty(obj, path, user, out answer) || TaskProperty(obj, path, out answer)
+            || HistoryProperty(obj, path, out answer) || EventProperty(obj, path, out answer)
+            || PerformanceProperty(obj, path, out answer))
          {
-            return info;
+            return answer;
          }
          ManagedObjectArray view;
          if (obj.WsdlTypeName == "ContainerView" && path == "view" && mViews.TryGetValue(obj.Id, out view))
@@ -412,26 +434,6 @@ namespace ServerStandIn
             throw NotFound(obj, "The stand-in has no " + obj.WsdlTypeName + ":" + obj.Id + ".");
          }
          return e;
-      }
-
-      /// <summary>
-      /// A task, done at once, for a change made to an entity; the change wakes the waiters.
-      /// </summary>
-      private Task Done(ManagedObject entity, string name)
-      {
-         string id = "task-" + (++mCount);
-         TaskInfo info = new TaskInfo();
-         info.Key = id;
-         info.Task = (Task)Mo("Task", id);
-         info.DescriptionId = entity.WsdlTypeName + "." + name.ToLowerInvariant();
-         info.Entity = (ManagedEntity)entity;
-         info.EntityName = Entity(entity).GetAttribute("name");
-         info.State_ = TaskInfo.State.Success;
-         info.QueueTime = DateTime.UtcNow;
-         info.StartTime = info.CompleteTime = info.QueueTime;
-         mTasks[id] = info;
-         Monitor.PulseAll(mState);
-         return info.Task;
       }
 
       /// <summary>
@@ -548,23 +550,16 @@ namespace ServerStandIn
       }
 
       /// <summary>
-      /// A value as text, to tell whether it changed (references by type and id).
+      /// A value as text, to tell whether it changed: as the serializer writes it.
       /// </summary>
-      private static string Text(object v)
+      private string Text(object v)
       {
-         ManagedObject mo = v as ManagedObject;
-         if (mo != null)
+         StringBuilder text = new StringBuilder();
+         using (XmlWriter w = XmlWriter.Create(text, new XmlWriterSettings { ConformanceLevel = ConformanceLevel.Fragment }))
          {
-            return mo.WsdlTypeName + ":" + mo.Id;
+            mSerializer.WriteValue(w, "val", v, typeof(object));
          }
-         ArrayObject array = v as ArrayObject;
-         if (array != null)
-         {
-            List<string> items = new List<string>();
-            foreach (object o in array) items.Add(Text(o));
-            return string.Join(",", items);
-         }
-         return Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture);
+         return text.ToString();
       }
 
       private static ManagedObjectNotFound NotFound(ManagedObject obj, string message)

@@ -26,12 +26,17 @@ namespace ServerStandIn
       public readonly Dictionary<string, XmlElement> ById = new Dictionary<string, XmlElement>();
       public XmlElement RootFolder;
       public readonly List<XmlElement> Extensions = new List<XmlElement>();
+      /// <summary>
+      /// The data file's top element, whose parts (roles, permissions, tasks...) the answers read.
+      /// </summary>
+      public XmlElement Data;
 
       public static ServerState Load(string path)
       {
          XmlDocument doc = new XmlDocument();
          doc.Load(path);
          ServerState state = new ServerState();
+         state.Data = doc.DocumentElement;
          foreach (XmlElement e in doc.DocumentElement.SelectNodes("about"))
          {
             SetFields(state.About, e);

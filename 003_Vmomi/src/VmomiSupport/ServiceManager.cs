@@ -43,8 +43,19 @@ namespace VmomiSupport
          return new ServiceImpl(clientSpec);
       }
 
+      /// <summary>
+      /// The service's group; a service made here gets a group of its own on first use.
+      /// </summary>
       public static MultiServiceGroup MultiServiceGroupFor(Service service)
       {
+         ServiceImpl impl = service as ServiceImpl;
+         lock (service)
+         {
+            if (impl != null && impl.MultiServiceGroup == null)
+            {
+               impl.MultiServiceGroup = new MultiServiceGroupImpl(service);
+            }
+         }
          return service.MultiServiceGroup;
       }
    }

@@ -3,7 +3,8 @@
  * session cookie), the transport that carries the calls, the headers sent with them, the call
  * timeouts, the service events and the client objects of the server's managed objects.
  * ServiceManager.NewExtensionService gives it as it is; VcServiceImpl adds the management API.
- * The inventory, updates, permissions and other data managers are set up by their own parts.
+ * VcServiceImpl sets its updates manager, inventory and permissions manager; the other data
+ * managers are set by their own parts.
  */
 using System;
 using System.Collections.Generic;

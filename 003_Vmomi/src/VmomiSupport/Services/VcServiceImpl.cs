@@ -2,7 +2,8 @@
  * A session with a management server: on connecting it reads the service content (and, with a
  * session cookie, the current session and the server's clock); it logs in and out through the
  * session manager, in the caller's thread (Login) or in the background (StartLogin, a LoginWorker).
- * The description, custom field and performance data are set by the parts that read them.
+ * Connecting also gives it its updates manager, inventory, permissions manager and descriptions.
+ * The custom field and performance data are set by the parts that read them.
  */
 using System;
 using System.Collections.Generic;
@@ -20,6 +21,7 @@ namespace VmomiSupport.Services
 
       public VcServiceImpl(ClientSpec clientSpec) : base(clientSpec)
       {
+         InventoryFactory = service => new VmomiSupport.Inventory.InventoryDataImpl(service);
       }
 
       public ServiceInstance ServiceInstance
@@ -40,6 +42,14 @@ namespace VmomiSupport.Services
       {
          InitializeTransport(cnxSpec);
          ServiceInstanceContent = ServiceInstance.RetrieveContent();
+         UpdatesManager = new UpdatesManagerImpl(this);
+         Inventory = NewInventoryInstance();
+         PermissionsManagerImpl permissions = new PermissionsManagerImpl(this);
+         permissions.AddDataSource(Inventory);
+         PermissionsManager = permissions;
+         EntityDescriptions = new VimDescriptionsImpl();
+         EntityDescriptions.Initialize(this);
+         TaskMetaData = new TaskMetaDataImpl(this);
          mCurrentSession = null;
          if (cnxSpec.Cookie != null)
          {
@@ -112,6 +122,10 @@ namespace VmomiSupport.Services
          {
             return;
          }
+         if (Inventory != null)
+         {
+            Inventory.Activated = false;
+         }
          ServiceInstanceContent.SessionManager.Logout();
          mCurrentSession = null;
          Notify(ServiceEventType.SessionTerminated, null, null);
@@ -171,7 +185,7 @@ namespace VmomiSupport.Services
       public int AuthDPort { get; set; }
 
       /// <summary>
-      /// Made by the inventory part, which sets this; each call gives a new inventory.
+      /// Makes the inventories (InventoryDataImpl unless set); each call gives a new inventory.
       /// </summary>
       public Func<VcService, InventoryData> InventoryFactory { get; set; }
 
