@@ -2,7 +2,8 @@
  * A stand-in for the central management server; it lets the client run and be tested here.
  * Start: ServerStandIn.exe PORT [DATAFILE] [--https]. It listens on 127.0.0.1:PORT only and answers
  * the management API's SOAP at /sdk from the state read from DATAFILE (standin-data.xml beside the
- * program by default). With --https it serves HTTPS; Mono's HttpListener takes the certificate from
+ * program by default), the query service at /query and the consolidation service at its
+ * extension's server path. With --https it serves HTTPS; Mono's HttpListener takes the certificate from
  * ~/.config/.mono/httplistener/PORT.cer and PORT.pvk (made with openssl, see the README).
  */
 using System;
@@ -53,6 +54,7 @@ namespace ServerStandIn
       private static void Serve(Server server, HttpListenerContext context)
       {
          if (server.ServeQuery(context)) return;
+         if (server.ServeConsolidation(context)) return;
          HttpListenerResponse response = context.Response;
          if (context.Request.HttpMethod != "POST" || context.Request.Url.AbsolutePath != "/sdk")
          {

@@ -1,6 +1,7 @@
 /*
  * A stand-in for the central management server: its state. It starts from the data file (the
- * server's about data, the users who may log in, the extensions, the inventory tree) and keeps
+ * server's about data, the users who may log in, the extensions, the inventory tree; the other
+ * parts, such as roles, tasks and events, are read by the answers of their own files) and keeps
  * the open sessions and the clone tickets handed out.
  */
 using System;

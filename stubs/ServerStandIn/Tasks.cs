@@ -3,7 +3,8 @@
  * the data file are made in the order of their times (minutes before the stand-in started); each
  * task gets a task event that starts its event chain. It answers a task's info, CancelTask and
  * SetTaskState, the task manager's CreateTask, recentTask (tasks not done or done in the last ten
- * minutes) and CreateCollectorForTasks (with History.cs), and the scheduled tasks of the data file:
+ * minutes), description (the task types of the data file) and CreateCollectorForTasks (with
+ * History.cs), and the scheduled tasks of the data file:
  * the scheduled task manager's scheduledTask and RetrieveEntityScheduledTask and their info.
  */
 using System;
@@ -13,6 +14,7 @@ using System.Linq;
 using System.Threading;
 using System.Xml;
 using VirtualInfrastructure;
+using VirtualInfrastructure.Soap;
 using Vmomi;
 using Vmomi.Fault;
 using Vmomi.Scheduler;
@@ -204,6 +206,16 @@ namespace ServerStandIn
                DateTime since = DateTime.UtcNow.AddMinutes(-10);
                result = new TaskArray(mTasks.Values.Where(t => t.CompleteTime == null || t.CompleteTime >= since)
                   .OrderBy(t => t.QueueTime).Select(t => t.Task).ToArray());
+               return true;
+            case "TaskManager/description":
+               TaskDescription description = new TaskDescription();
+               description.MethodInfo = new ElementDescriptionArray(mState.Data.SelectNodes("taskType").OfType<XmlElement>()
+                  .Select(t => new ElementDescription { Key = t.GetAttribute("key"), Label = t.GetAttribute("label"), Summary = t.GetAttribute("summary") }).ToArray());
+               description.State = new ElementDescriptionArray(Enum.GetValues(typeof(TaskInfo.State)).Cast<object>()
+                  .Select(v => new ElementDescription { Key = SoapSerializer.EnumWireName(v), Label = v.ToString(), Summary = v.ToString() }).ToArray());
+               description.Reason = new TypeDescriptionArray(new[] { typeof(TaskReasonUser), typeof(TaskReasonSystem), typeof(TaskReasonSchedule) }
+                  .Select(t => new TypeDescription { Key = t, Label = t.Name, Summary = t.Name }).ToArray());
+               result = description;
                return true;
             case "ScheduledTaskManager/scheduledTask":
                result = new ScheduledTaskArray(mScheduledTasks.Values.Select(s => s.ScheduledTask).ToArray());

@@ -127,11 +127,11 @@ namespace Vmomi.Tests
 
             ManualResetEvent modified = new ManualResetEvent(false);
             inventory.Topology.ChangeListeners += args => {
-               if (args.EntitiesModified != null && args.EntitiesModified.Contains(cluster)) modified.Set();
+               if (args.EntitiesModified != null && args.EntitiesModified.Contains(cluster)
+                   && inventory.Topology.NameOf(cluster) == "Production") modified.Set();
             };
             cluster.Rename("Production");
             Assert.True(modified.WaitOne(30000));
-            Assert.Equal("Production", inventory.Topology.NameOf(cluster));
          }
       }
 
@@ -144,6 +144,18 @@ namespace Vmomi.Tests
             PermissionsManager permissions = service.PermissionsManager;
             Assert.True(permissions.IsPrivilegeGrantedOnEntity(vm, VmomiSupport.PrivilegeIds.VirtualMachine.Interact.PowerOn));
             Assert.False(permissions.IsPrivilegeGrantedOnEntity(vm, VmomiSupport.PrivilegeIds.VirtualMachine.Inventory.Create));
+         }
+      }
+
+      [Fact]
+      public void TaskAndEventLabelsComeFromTheServersDescriptions()
+      {
+         using (VcService service = LoggedIn("admin", "standin"))
+         {
+            Assert.Equal("Power On virtual machine", service.TaskMetaData.GetTaskMetaDataLabel("VirtualMachine.powerOn"));
+            Assert.Equal("no.such.task", service.TaskMetaData.GetTaskMetaDataLabel("no.such.task"));
+            Vmomi.Event.EventDescription.EventDetail detail = service.EntityDescriptions.GetEventDescription(new Vmomi.Event.TaskEvent());
+            Assert.Equal("Task: {info.descriptionId}", detail.FullFormat);
          }
       }
    }

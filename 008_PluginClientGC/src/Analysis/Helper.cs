@@ -562,7 +562,7 @@ namespace PluginClientGC.Analysis
                             // An assembly counts as a plug-in when one of its types implements the
                             // interface with this full name; only then are its assembly-level
                             // attributes read.
-                            if (i.FullName == "EvteTo.VIClient.Plugins.Plugin")
+                            if (i.FullName == "EvteTo.VIClient.Plugins2.Plugin")
                             {
                                 IList<CustomAttributeData> attributeDataCollection = CustomAttributeData.GetCustomAttributes(assembly);
 

@@ -4,6 +4,8 @@ using Vmomi.Cluster;
 using EvteTo.CustomControls;
 using EvteTo.Vim.Ui.Framework;
 using VpxClientCommon;
+using VpxClientCommon.Util;
+using VirtualInfrastructure.Utils;
 using System.Globalization;
 using System.Threading;
 using EvteTo.CustomControls.Win32;

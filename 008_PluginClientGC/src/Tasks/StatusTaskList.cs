@@ -557,7 +557,7 @@ namespace PluginClientGC.Tasks
          {
             // Any failure while building the row is logged and reported as false instead of being
             // thrown.
-            Log.Trace(e, MessageType.Error);
+            Log.Trace(e.ToString(), Log.TraceType.Error);
          }
          return false;
       }

@@ -72,7 +72,7 @@ namespace SiteSurveyPlugin
             // Host and session ticket travel as one last argument, e.g. "vc01:abc" for host vc01
             // and ticket abc.
             sb.Append(QuoteArgument(_host + ":" + _ticket));
-            System.Diagnostics.ProcessStartInfo psi = new System.Diagnostics.ProcessStartInfo(_path + "\\vm-sitesurvey-plugin.exe");
+            System.Diagnostics.ProcessStartInfo psi = new System.Diagnostics.ProcessStartInfo(System.IO.Path.Combine(_path, "vm-sitesurvey-plugin.exe"));
             psi.Arguments = sb.ToString();
             psi.CreateNoWindow = true;
             psi.UseShellExecute = false;

@@ -66,12 +66,25 @@ namespace VmomiSupport.Inventory
       public bool SetProperty(string path, object value)
       {
          object old;
-         if (mProps.TryGetValue(path, out old) && Equals(old, value))
+         if (mProps.TryGetValue(path, out old) && Same(old, value))
          {
             return false;
          }
          mProps[path] = value;
          return true;
+      }
+
+      /// <summary>
+      /// Equal values; arrays are equal when their elements are.
+      /// </summary>
+      private static bool Same(object a, object b)
+      {
+         ArrayObject x = a as ArrayObject, y = b as ArrayObject;
+         if (x != null && y != null)
+         {
+            return x.Cast<object>().SequenceEqual(y.Cast<object>());
+         }
+         return Equals(a, b);
       }
 
       protected T Get<T>(string path)

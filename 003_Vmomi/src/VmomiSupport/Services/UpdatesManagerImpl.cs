@@ -19,6 +19,7 @@ namespace VmomiSupport.Services
       private readonly object mLock = new object();
       private readonly Dictionary<PC.Filter, List<Registration>> mFilters = new Dictionary<PC.Filter, List<Registration>>();
       private readonly List<UpdatesHandler> mPriority = new List<UpdatesHandler>();
+      private readonly Dictionary<PC.Filter, List<PC.FilterUpdate>> mEarly = new Dictionary<PC.Filter, List<PC.FilterUpdate>>();
       private PC mCollector;
       private Thread mLoop;
       private bool mEnabled = true;
@@ -106,6 +107,8 @@ namespace VmomiSupport.Services
                error = e;
             }
             bool destroy = false;
+            // Under the lock, so that updates kept for the filter reach its handler before any
+            // that the loop hands out next.
             lock (mLock)
             {
                if (error != null)
@@ -115,6 +118,7 @@ namespace VmomiSupport.Services
                else if (ticket.State == FilterTicketState.Disposed)
                {
                   destroy = true;
+                  mEarly.Remove(filter);
                }
                else
                {
@@ -126,22 +130,33 @@ namespace VmomiSupport.Services
                   list.Add(registration);
                   ticket.Activate(filter);
                }
+               if (!destroy)
+               {
+                  CreateFilterArgs args = new CreateFilterArgsImpl(spec, partialUpdates, uHandler, ticket);
+                  FilterCreationHandler after = DefaultActionAfterCreateFilter;
+                  Post(context, () => {
+                     if (fcHandler != null) fcHandler(args);
+                     if (after != null) after(args);
+                  });
+               }
+               List<PC.FilterUpdate> early;
+               if (error == null && !destroy && mEarly.TryGetValue(filter, out early))
+               {
+                  mEarly.Remove(filter);
+                  PC.FilterUpdateArray updates = new PC.FilterUpdateArray(early.ToArray());
+                  Post(context, () => {
+                     if (ticket.State == FilterTicketState.Active) uHandler(updates);
+                  });
+               }
             }
             if (destroy)
             {
                Destroy(filter);
-               return;
             }
-            if (error == null)
+            else if (error == null)
             {
                StartLoop();
             }
-            CreateFilterArgs args = new CreateFilterArgsImpl(spec, partialUpdates, uHandler, ticket);
-            FilterCreationHandler after = DefaultActionAfterCreateFilter;
-            Post(context, () => {
-               if (fcHandler != null) fcHandler(args);
-               if (after != null) after(args);
-            });
          });
          return ticket;
       }
@@ -245,11 +260,12 @@ namespace VmomiSupport.Services
       private void Loop()
       {
          string version = null;
+         bool lost = false;
          while (true)
          {
             lock (mLock)
             {
-               if (!mEnabled || mFilters.Count == 0 || mService.IsDisposed)
+               if (lost || !mEnabled || mFilters.Count == 0 || mService.IsDisposed)
                {
                   mLoop = null;
                   if (mService.ConnectionInfo != null && mService.ConnectionInfo.Url != null)
@@ -278,12 +294,10 @@ namespace VmomiSupport.Services
                }
                ErrorHandler onError = OnUpdateRetrievalError;
                if (onError != null) onError(e);
+               // Without a session or a connection the loop ends; the next filter starts it again.
                if (e is Vmomi.Fault.NotAuthenticated || e is ConnectionError)
                {
-                  lock (mLock)
-                  {
-                     mEnabled = false;
-                  }
+                  lost = true;
                }
                else
                {
@@ -305,7 +319,8 @@ namespace VmomiSupport.Services
 
       /// <summary>
       /// Each handler gets the updates of its own filters (null, a timeout, goes to all), the
-      /// priority handlers first.
+      /// priority handlers first. The updates of a filter whose creation has not come back yet are
+      /// kept for it.
       /// </summary>
       private void Deliver(PC.FilterUpdateArray updates)
       {
@@ -313,6 +328,15 @@ namespace VmomiSupport.Services
          List<Registration> order = new List<Registration>();
          lock (mLock)
          {
+            foreach (PC.FilterUpdate u in (System.Collections.IEnumerable)updates ?? new PC.FilterUpdate[0])
+            {
+               if (u.Filter != null && !mFilters.ContainsKey(u.Filter))
+               {
+                  List<PC.FilterUpdate> early;
+                  if (!mEarly.TryGetValue(u.Filter, out early)) mEarly[u.Filter] = early = new List<PC.FilterUpdate>();
+                  early.Add(u);
+               }
+            }
             foreach (KeyValuePair<PC.Filter, List<Registration>> f in mFilters)
             {
                foreach (Registration r in f.Value)

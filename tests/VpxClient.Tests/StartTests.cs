@@ -1,0 +1,214 @@
+// The program's start as a user runs it, against the server stand-in: the window logs in, shows the
+// inventory tree, loads a plug-in from Plugins/ and tells its extension of the selection; a wrong
+// password shows the refusal; the component manager is rooted at the window and carries messages.
+using System;
+using System.CodeDom.Compiler;
+using System.Collections;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using EvteTo.Vim.Ui.Framework;
+using EvteTo.VIClient.Plugins2;
+using VpxClient;
+using VpxClient.Common;
+using Xunit;
+
+/// <summary>
+/// The server stand-in over HTTPS on a free port, with a certificate made here for it.
+/// </summary>
+public class StandIn : IDisposable
+{
+   public readonly string Url;
+   private readonly Process mProcess;
+   private readonly string mCertificates;
+
+   public StandIn()
+   {
+      TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+      probe.Start();
+      int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+      probe.Stop();
+      string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".config", ".mono", "httplistener");
+      Directory.CreateDirectory(dir);
+      mCertificates = Path.Combine(dir, port.ToString());
+      OpenSsl("req -x509 -newkey rsa:2048 -nodes -days 2 -subj /CN=127.0.0.1 -keyout \"" + mCertificates + ".key\" -out \"" + mCertificates + ".pem\"");
+      OpenSsl("x509 -in \"" + mCertificates + ".pem\" -outform DER -out \"" + mCertificates + ".cer\"");
+      OpenSsl("rsa -in \"" + mCertificates + ".key\" -outform PVK -pvk-none -out \"" + mCertificates + ".pvk\"");
+      string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ServerStandIn.exe");
+      mProcess = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + port + " --https")
+         { UseShellExecute = false, RedirectStandardOutput = true });
+      mProcess.StandardOutput.ReadLine();
+      Url = "https://127.0.0.1:" + port + "/sdk";
+   }
+
+   private static void OpenSsl(string args)
+   {
+      using (Process p = Process.Start(new ProcessStartInfo("openssl", args) { UseShellExecute = false, RedirectStandardError = true }))
+      {
+         p.StandardError.ReadToEnd();
+         p.WaitForExit();
+      }
+   }
+
+   public void Dispose()
+   {
+      mProcess.Kill();
+      mProcess.WaitForExit();
+      foreach (string ext in new[] { ".key", ".pem", ".cer", ".pvk" })
+      {
+         File.Delete(mCertificates + ext);
+      }
+   }
+}
+
+public class StartTests : IClassFixture<StandIn>
+{
+   private const string PluginSource = @"
+using System.Collections.Generic;
+using EvteTo.VIClient.Plugins2;
+public class TestPlugin : Plugin
+{
+   public static VIApp App;
+   public static List<object> Contexts = new List<object>();
+   public void Load(VIApp app)
+   {
+      App = app;
+      Extension view = app.NewExtension();
+      view.Name = ""Test view"";
+      view.Content = new System.Windows.Forms.Label();
+      view.ContextChanged += e => Contexts.Add(e.Context.Object);
+      app.AddExtension(ExtensionPoints.Views.Inventory.Host, view);
+   }
+   public void Unload() {}
+}";
+
+   private readonly StandIn mServer;
+
+   public StartTests(StandIn server)
+   {
+      mServer = server;
+      string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Plugins", "TestPlugin");
+      if (!File.Exists(Path.Combine(folder, "TestPlugin.dll")))
+      {
+         Directory.CreateDirectory(folder);
+         CompilerParameters options = new CompilerParameters(new[] {
+            "System.dll", "System.Windows.Forms.dll", typeof(Plugin).Assembly.Location });
+         options.OutputAssembly = Path.Combine(folder, "TestPlugin.dll");
+         CompilerResults results = CodeDomProvider.CreateProvider("CSharp").CompileAssemblyFromSource(options, PluginSource);
+         Assert.False(results.Errors.HasErrors, string.Join("\n", results.Output.Cast<string>()));
+      }
+   }
+
+   /// <summary>
+   /// Starts the program; a login dialog that it shows is read and cancelled.
+   /// </summary>
+   private MainForm Start(string password, out string refusal)
+   {
+      string shown = null;
+      System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+      timer.Tick += delegate
+      {
+         LoginDialog dialog = Application.OpenForms.OfType<LoginDialog>().FirstOrDefault();
+         if (dialog != null)
+         {
+            shown = dialog.Refusal;
+            dialog.DialogResult = DialogResult.Cancel;
+         }
+      };
+      timer.Start();
+      MainForm form = Program.Start(new[] { "--server", mServer.Url, "--user", "admin", "--password", password });
+      timer.Dispose();
+      refusal = shown;
+      return form;
+   }
+
+   private static void Pump(Func<bool> done)
+   {
+      Stopwatch watch = Stopwatch.StartNew();
+      while (!done() && watch.Elapsed < TimeSpan.FromSeconds(30))
+      {
+         Application.DoEvents();
+         Thread.Sleep(20);
+      }
+   }
+
+   private static IEnumerable<TreeNode> Nodes(TreeNodeCollection nodes)
+   {
+      return nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(Nodes(n.Nodes)));
+   }
+
+   [Fact]
+   public void StartLogsInShowsTheTreeAndTellsPluginsOfTheSelection()
+   {
+      string refusal;
+      MainForm form = Start("standin", out refusal);
+      Assert.True(form != null, refusal);
+      try
+      {
+         form.Show();
+         TreeView tree = form.Controls.Cast<Control>().OfType<SplitContainer>().Single().Panel1.Controls.OfType<TreeView>().Single();
+         Pump(() => Nodes(tree.Nodes).Any(n => n.Text == "esx3.standin.local"));
+         List<string> names = Nodes(tree.Nodes).Select(n => n.Text).ToList();
+         Assert.Contains("DC1", names);
+         Assert.Contains("Cluster1", names);
+         Assert.Contains("esx1.standin.local", names);
+         Assert.Contains("esx3.standin.local", names);
+
+         Type plugin = AppDomain.CurrentDomain.GetAssemblies().Single(a => a.GetName().Name == "TestPlugin").GetType("TestPlugin");
+         VIApp app = (VIApp)plugin.GetField("App").GetValue(null);
+         Assert.Same(form.App, app);
+         Assert.Equal(Globals.Vmomi.Service.CurrentSession.Key, app.ServerList[0].UserSession.Key);
+         Assert.Equal(Globals.Vmomi.Service.ConnectionInfo.Url.ToString(), app.ServerList[0].ServiceUrl);
+
+         IList contexts = (IList)plugin.GetField("Contexts").GetValue(null);
+         contexts.Clear();
+         tree.SelectedNode = Nodes(tree.Nodes).Single(n => n.Text == "esx1.standin.local");
+         EvteTo.VIClient.Plugins2.ManagedObjectReference selected = Assert.IsAssignableFrom<EvteTo.VIClient.Plugins2.ManagedObjectReference>(contexts.Cast<object>().Last());
+         Assert.Equal("host-9", selected.Id);
+         Assert.Equal("HostSystem", selected.WsdlTypeName);
+         Assert.Same(((VirtualInfrastructure.ManagedObject)form.GetFirstSelectedObject()), Globals.Vmomi.Service.ManagedObjects[typeof(Vmomi.HostSystem), "host-9"]);
+      }
+      finally
+      {
+         form.Close();
+      }
+   }
+
+   [Fact]
+   public void WrongPasswordShowsTheRefusal()
+   {
+      string refusal;
+      Assert.Null(Start("wrong", out refusal));
+      Assert.Contains("refused", refusal);
+   }
+
+   [Fact]
+   public void ComponentManagerHoldsTheWindowAndCarriesMessages()
+   {
+      string refusal;
+      MainForm form = Start("standin", out refusal);
+      Assert.True(form != null, refusal);
+      try
+      {
+         form.Show();
+         VimComponentManager manager = Globals.ComponentLoaderManager.GetComponentManager(Globals.Vmomi.Service);
+         Assert.Same(form, manager[form.Id]);
+
+         DynamicPropertySetImpl sent = new DynamicPropertySetImpl();
+         DynamicPropertySet received = null;
+         ((MessageManager)manager).MessageSubscribe("Test.Message", (publisher, properties) => received = properties);
+         ((MessageManager)manager).MessagePublish("Test.Message", sent);
+         Assert.Same(sent, received);
+      }
+      finally
+      {
+         form.Close();
+      }
+   }
+}
