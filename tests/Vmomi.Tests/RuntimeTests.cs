@@ -22,7 +22,9 @@ namespace Vmomi.Tests
 
       public StandIn()
       {
-         TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+         // A port below the range that the system hands out to outgoing connections and to port 0,
+         // which the many connections of parallel test runs would otherwise share with the stand-ins.
+         TcpListener probe = new TcpListener(IPAddress.Loopback, new Random(Guid.NewGuid().GetHashCode()).Next(20000, 32000));
          probe.Start();
          int port = ((IPEndPoint)probe.LocalEndpoint).Port;
          probe.Stop();

@@ -87,6 +87,13 @@ namespace Vmomi.Tests
          Assert.Equal("gone", back.Message);
          Assert.Equal("vm-9", back.Obj.Id);
 
+         // A fault held in returned data (a failed task's error) keeps its message too.
+         PC.Change error = new PC.Change { Name = new PropertyPath(null, "error"), Op_ = PC.Change.Op.Assign, Val = new ManagedObjectNotFound("lost") };
+         PC.UpdateSet set = new PC.UpdateSet { Version = "1", FilterSet = new[] { new PC.FilterUpdate { Filter = (PC.Filter)Mo("PropertyFilter", "f-1"),
+            ObjectSet = new[] { new PC.ObjectUpdate { Kind_ = PC.ObjectUpdate.Kind.Modify, Obj = Mo("Task", "task-1"), ChangeSet = new[] { error } } } } } };
+         PC.UpdateSet read = (PC.UpdateSet)S.ReadResponse(S.WriteResponse(Meta.Core.PropertyCollector.WaitForUpdates, set), typeof(PC.UpdateSet), NewFault);
+         Assert.Equal("lost", ((ManagedObjectNotFound)read.FilterSet[0].ObjectSet[0].ChangeSet[0].Val).Message);
+
          Assert.Throws<ProtocolError>(() => S.ReadResponse(S.WriteFault(new InvalidOperationException("x")), typeof(void), NewFault));
          Assert.Throws<ProtocolError>(() => S.ReadResponse("<html>not soap</html>", typeof(void), NewFault));
       }

@@ -273,7 +273,10 @@ namespace VirtualInfrastructure.Soap
          }
          if (typeof(DataObject).IsAssignableFrom(type) || typeof(FaultObject).IsAssignableFrom(type))
          {
-            object o = VIObject.ConstructObject(type);
+            // A fault's message is read-only: it is handed to the fault's constructor.
+            XmlElement msg = typeof(FaultObject).IsAssignableFrom(type) ? Children(e).Find(c => c.LocalName == "msg") : null;
+            ConstructorInfo withMessage = msg == null ? null : type.GetConstructor(new[] { typeof(string) });
+            object o = withMessage != null ? withMessage.Invoke(new object[] { msg.InnerText }) : VIObject.ConstructObject(type);
             ReadFields(e, o);
             return o;
          }
