@@ -104,6 +104,8 @@ namespace PluginClientGC
             MultiServerFarmBuilder.Instance.ClearServerFarm();
 
             mVIApp.ServerAddRemoveEvent -= VCServerAddedRemoved;
+            // The view goes with the plug-in and stops following the farm.
+            mRootTabView?.Dispose();
 
             Helper.VIApp = null;
             mVCServerUrlsWithGCConnected.Clear();

@@ -43,6 +43,8 @@ namespace PluginClientGC
          InitializeComponent();
          mLinkChangeServer.Visible = false;
          MultiServerFarmBuilder.Instance.ConnectedServerChanged += new EventHandler(RootTabView_ConnectedServerChanged);
+         // A closed window's view no longer follows the farm, whose servers outlive it.
+         Disposed += delegate { MultiServerFarmBuilder.Instance.ConnectedServerChanged -= RootTabView_ConnectedServerChanged; };
 
          this.HasHeaderLabel = true;
          this.AutoUpdateHeaderText = false;

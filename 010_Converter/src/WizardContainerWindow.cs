@@ -127,8 +127,10 @@ namespace Converter
          _activeXWrapper.Name = "activeXWrapper";
          Controls.Add(_activeXWrapper);
          // Reading Handle forces the control's window to be created now, on the UI thread, before
-         // InitializeAndRun starts using the control from a pool thread.
+         // InitializeAndRun starts using the control from a pool thread; and the form's, to which
+         // InitializeAndRun marshals back.
          IntPtr temp = _activeXWrapper.Handle; // get the handle as needed
+         temp = Handle;
 
          // set ActiveX wrapper's size to client window since we can't set dock due to its logic
          _activeXWrapper.Location = new Point(0, 0);

@@ -631,13 +631,13 @@ namespace ServerStandIn
 
       /// <summary>
       /// The latest samples (at most max per system) newer than the generation the caller has, of
-      /// the given systems or of all analysed ones.
+      /// the given systems or of all analysed ones, each system's newest first.
       /// </summary>
       private PerformanceSampleArray PerformanceStats(long hasGenNo, IEnumerable<string> keys, int max)
       {
          List<GcSystem> systems = keys.Any() ? keys.Select(SystemOf).ToList() : mGcSystems.Where(s => s.Analyzed).ToList();
          return new PerformanceSampleArray(systems
-            .SelectMany(s => s.Samples.Where(p => p.GenerationNumber > hasGenNo).Reverse().Take(max).Reverse()).ToArray());
+            .SelectMany(s => s.Samples.Where(p => p.GenerationNumber > hasGenNo).Reverse().Take(max)).ToArray());
       }
 
       /// <summary>

@@ -71,6 +71,8 @@ namespace SiteSurveyPlugin
         {
             _viApp = null;
             _loaderSyncContext = null;
+            // The views go with the window that showed them: a later run refreshes only the next load's.
+            GenerateReport.views.Clear();
             // Callbacks that arrive after this are reported by OnAnyCallback.
             _unloaded = true;
         }

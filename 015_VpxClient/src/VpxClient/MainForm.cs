@@ -14,6 +14,7 @@ namespace VpxClient
    using VirtualInfrastructure;
    using VmomiSupport;
    using VpxClient.Plugins;
+   using VpxClient.Search;
 
    using ManagedObjectReference = EvteTo.VIClient.Plugins2.ManagedObjectReference;
 
@@ -37,6 +38,8 @@ namespace VpxClient
       private readonly ContextMenuStrip mTreeMenu = new ContextMenuStrip();
       private readonly ViewArea mViews = new ViewArea();
       private readonly TabPage mHomePage = new TabPage("Home");
+      private readonly SearchPage mSearchPage = new SearchPage();
+      private readonly QuickSearchBox mQuickSearch = new QuickSearchBox();
       private readonly FlowLayoutPanel mApplications = new FlowLayoutPanel();
       private readonly StatusStrip mStatus = new StatusStrip();
       private readonly ToolStripStatusLabel[] mStatusPanels = { new ToolStripStatusLabel(), new ToolStripStatusLabel() };
@@ -89,6 +92,8 @@ namespace VpxClient
          mHomePage.Controls.Add(mApplications);
          mViews.Dock = DockStyle.Fill;
          mViews.TabPages.Add(mHomePage);
+         mViews.TabPages.Add(mSearchPage);
+         mQuickSearch.Dock = DockStyle.Top;
 
          SplitContainer split = new SplitContainer();
          split.Size = ClientSize;
@@ -96,6 +101,7 @@ namespace VpxClient
          split.SplitterDistance = 260;
          split.Dock = DockStyle.Fill;
          split.Panel1.Controls.Add(mTree);
+         split.Panel1.Controls.Add(mQuickSearch);
          split.Panel2.Controls.Add(mViews);
 
          mStatus.Items.AddRange(mStatusPanels);
@@ -141,6 +147,8 @@ namespace VpxClient
             mService.Inventory.InventoryChangeListeners += OnInventoryChange;
          }
          FillTree();
+         mSearchPage.Initialize(mService, this);
+         mQuickSearch.Initialize(mService, mSearchPage);
          mApp.LoadPlugins(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Plugins"));
       }
 
@@ -312,9 +320,14 @@ namespace VpxClient
                }
             }
             object context = references.Count == 1 ? (object)references[0] : references;
-            foreach (List<ExtensionImpl> extensions in mExtensions.Values)
+            foreach (KeyValuePair<string, List<ExtensionImpl>> point in mExtensions)
             {
-               foreach (ExtensionImpl extension in extensions.ToArray())
+               // The Home applications work on the server: they get its root folder on opening.
+               if (point.Key == ExtensionPoints.Views.Home.Applications)
+               {
+                  continue;
+               }
+               foreach (ExtensionImpl extension in point.Value.ToArray())
                {
                   extension.ChangeContext(new ExtensionContext(context, mSelection));
                }
@@ -459,6 +472,7 @@ namespace VpxClient
       {
          extension.Activate();
          mViews.SelectedTab = ShowView(extension);
+         extension.ChangeContext(new ExtensionContext(new ManagedObjectReferenceImpl(mService.ServiceInstanceContent.RootFolder), mSelection));
       }
 
       public override VimChromeView MainView
@@ -608,6 +622,16 @@ namespace VpxClient
       }
 
       /// <summary>
+      /// The menu point of the object's type; a folder of virtual machines has one of its own.
+      /// </summary>
+      private string MenuPoint(ManagedObject selected)
+      {
+         FolderNode folder = mService.Inventory == null ? null : mService.Inventory.GetNode(selected) as FolderNode;
+         return folder != null && folder.FolderType == typeof(Vmomi.VirtualMachine)
+            ? ExtensionPoints.Menus.Inventory.VirtualMachineFolder : "InventoryMenu." + selected.WsdlTypeName;
+      }
+
+      /// <summary>
       /// The selection's toolbar buttons, from the menu extensions of its type.
       /// </summary>
       private void UpdateToolbar(ManagedObject selected)
@@ -617,7 +641,7 @@ namespace VpxClient
          {
             return;
          }
-         foreach (ExtensionImpl extension in ExtensionsAt("InventoryMenu." + selected.WsdlTypeName))
+         foreach (ExtensionImpl extension in ExtensionsAt(MenuPoint(selected)))
          {
             if (!(extension.Content is ToolStripItem) && !(extension.Content is Control) && !extension.Shown)
             {
@@ -643,7 +667,7 @@ namespace VpxClient
          ManagedObject selected = GetFirstSelectedObject() as ManagedObject;
          if (selected != null)
          {
-            foreach (ExtensionImpl extension in ExtensionsAt("InventoryMenu." + selected.WsdlTypeName))
+            foreach (ExtensionImpl extension in ExtensionsAt(MenuPoint(selected)))
             {
                if (extension.Content is Control)
                {

@@ -49,8 +49,9 @@ namespace VpxClient
             }
          }
 
+         // The management service and the services made for extensions alike.
+         VmomiSupport.Services.ServiceImpl.DefaultIgnoreCertificates = ConfigurationManager.AppSettings["IgnoreCertificates"] == "true";
          VcService service = ServiceManager.NewVcService(ServiceManager.NewClientSpec());
-         service.SSLSettings.IgnoreCertificates = ConfigurationManager.AppSettings["IgnoreCertificates"] == "true";
          string refusal = null;
          while (password == null || (refusal = Login(service, server, user, password)) != null)
          {
@@ -69,6 +70,8 @@ namespace VpxClient
 
          Globals.Vmomi.Reset();
          Globals.Vmomi.Initialize(service);
+         // The search screens reach the search service through the service's group.
+         VmomiSupport.Services.MultiServiceGroupImpl.SearchServiceFactory = EvteTo.VimServices.Search.SearchServiceImpl.New;
          MainForm form = new MainForm(service, user);
          Globals.TheApp = form;
          return form;

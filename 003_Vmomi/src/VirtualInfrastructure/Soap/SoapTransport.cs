@@ -73,13 +73,15 @@ namespace VirtualInfrastructure.Soap
       public object InvokeMethod(ManagedObject mo, MethodName methodName, object[] pars)
       {
          SoapInvocation inv = new SoapInvocation(mo, methodName, null, pars);
-         return Call(inv, false);
+         return Call(inv, false, mService.MakeCombinedHeaders());
       }
 
       public MethodInvocation InvokeMethod(MethodInvocationReturnHandler h, ManagedObject mo, MethodName methodName, object[] pars)
       {
          SoapInvocation inv = new SoapInvocation(mo, methodName, null, pars);
-         Start(inv, () => Call(inv, true), () => { if (h != null) h(inv); });
+         // The thread-local headers are the calling thread's, not the pool thread's.
+         Dictionary<string, XmlNode> headers = mService.MakeCombinedHeaders();
+         Start(inv, () => Call(inv, true, headers), () => { if (h != null) h(inv); });
          return inv;
       }
 
@@ -150,9 +152,9 @@ namespace VirtualInfrastructure.Soap
          return content.PropSet != null && content.PropSet.Count > 0 ? SoapSerializer.ToType(content.PropSet[0].Val, pp.PropertyType) : null;
       }
 
-      private object Call(SoapInvocation inv, bool isAsync)
+      private object Call(SoapInvocation inv, bool isAsync, Dictionary<string, XmlNode> headers)
       {
-         string request = mSerializer.WriteRequest(inv.Target, inv.MethodName, inv.Args, mService.MakeCombinedHeaders().Values);
+         string request = mSerializer.WriteRequest(inv.Target, inv.MethodName, inv.Args, headers.Values);
          HttpWebRequest http = (HttpWebRequest)WebRequest.Create(mUrl);
          http.Method = "POST";
          http.ContentType = "text/xml; charset=utf-8";

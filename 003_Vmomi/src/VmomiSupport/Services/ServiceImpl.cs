@@ -27,11 +27,16 @@ namespace VmomiSupport.Services
       private readonly HeaderDictionary mHeaders = new HeaderDictionary();
       private readonly ThreadLocal<HeaderDictionary> mThreadHeaders = new ThreadLocal<HeaderDictionary>(() => new HeaderDictionary());
       private readonly Dictionary<MethodName, int> mMethodTimeouts = new Dictionary<MethodName, int>();
-      private readonly SSLSettingsImpl mSSLSettings = new SSLSettingsImpl();
+      private readonly SSLSettingsImpl mSSLSettings = new SSLSettingsImpl { IgnoreCertificates = DefaultIgnoreCertificates };
       private readonly SoapTypeDomainConverter mConverter;
       private SoapTransport mTransport;
       private ConnectionInfo mConnectionInfo;
       private string mInstanceName;
+
+      /// <summary>
+      /// The certificate setting that every service made from now on starts with (the program's).
+      /// </summary>
+      public static bool DefaultIgnoreCertificates { get; set; }
 
       public ServiceImpl(ClientSpec clientSpec)
       {

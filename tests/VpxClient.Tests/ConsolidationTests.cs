@@ -1,0 +1,254 @@
+// The consolidation plug-in's jobs from the program's start, as a user does them in the window,
+// against the server stand-in and its consolidation service. Dialogs are answered by a timer,
+// which records the text of every message box it closes.
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using VpxClient;
+using Xunit;
+
+public class ConsolidationTests : IClassFixture<StandIn>
+{
+   private const string Entry = "GCPlugin";
+
+   private readonly StandIn mServer;
+   private readonly List<string> mMessages = new List<string>();
+
+   public ConsolidationTests(StandIn server)
+   {
+      mServer = server;
+      // The program's UI thread: replies to calls made on it come back on it.
+      SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+   }
+
+   private MainForm Start(string user, string password)
+   {
+      MainForm form = Program.Start(new[] { "--server", mServer.Url, "--user", user, "--password", password });
+      Assert.NotNull(form);
+      form.Show();
+      return form;
+   }
+
+   private static bool Pump(Func<bool> done, int seconds = 30)
+   {
+      Stopwatch watch = Stopwatch.StartNew();
+      while (!done() && watch.Elapsed < TimeSpan.FromSeconds(seconds))
+      {
+         Application.DoEvents();
+         Thread.Sleep(20);
+      }
+      return done();
+   }
+
+   private static IEnumerable<Control> All(Control control)
+   {
+      return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+   }
+
+   private static T Named<T>(Control parent, string name) where T : Control
+   {
+      return All(parent).OfType<T>().First(c => c.Name == name);
+   }
+
+   private static Form OpenForm(string typeName)
+   {
+      return Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == typeName && f.Visible);
+   }
+
+   /// <summary>
+   /// Closes the message boxes that are up, recording their text.
+   /// </summary>
+   private void CloseMessageBoxes()
+   {
+      foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToArray())
+      {
+         FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+         mMessages.Add(text == null ? box.Text : (string)text.GetValue(box));
+         // Yes to a question; an error box closes with it as well.
+         box.DialogResult = DialogResult.Yes;
+      }
+   }
+
+   private class Step
+   {
+      public Func<bool> When;
+      public Action Then;
+   }
+
+   private static Step When(Func<bool> when, Action then)
+   {
+      return new Step { When = when, Then = then };
+   }
+
+   /// <summary>
+   /// Runs the action that opens a modal dialog while a timer takes the steps in turn, each once
+   /// its condition holds (a step may open a dialog of its own; the timer goes on in it).
+   /// </summary>
+   private void WithDialogs(Action open, params Step[] steps)
+   {
+      int next = 0;
+      Stopwatch watch = Stopwatch.StartNew();
+      System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+      timer.Tick += delegate
+      {
+         CloseMessageBoxes();
+         if (watch.Elapsed > TimeSpan.FromSeconds(30))
+         {
+            // Stuck: the dialogs are cancelled so that the test ends.
+            foreach (Form modal in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+            {
+               modal.DialogResult = DialogResult.Cancel;
+            }
+            return;
+         }
+         if (next < steps.Length && steps[next].When())
+         {
+            // Run outside the tick, which gets no further ticks while a dialog it opened is up.
+            Action then = steps[next++].Then;
+            SynchronizationContext.Current.Post(delegate { then(); }, null);
+         }
+      };
+      timer.Start();
+      try
+      {
+         open();
+         Pump(() => next == steps.Length);
+      }
+      finally
+      {
+         timer.Dispose();
+      }
+      Assert.True(next == steps.Length, "Stopped before step " + next + "; messages: " + string.Join(" / ", mMessages)
+         + "; forms: " + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + (f.Visible ? "" : " (hidden)"))));
+   }
+
+   /// <summary>
+   /// Opens the consolidation application from Home and shows its Analysis tab.
+   /// </summary>
+   private Control OpenAnalysis(MainForm form)
+   {
+      All(form).OfType<Button>().Single(b => b.Text == Entry).PerformClick();
+      Control root = Named<Control>(form, "RootView");
+      Assert.True(root.Visible);
+      Named<Button>(root, "tabAnalysis").PerformClick();
+      return Named<Control>(root, "AnalysisTabViewData");
+   }
+
+   private static ListView AnalysisList(Control analysis)
+   {
+      return Named<ListView>(analysis, "mList");
+   }
+
+   private static ListViewItem Row(ListView list, string name)
+   {
+      return list.Items.Cast<ListViewItem>().FirstOrDefault(i => i.Text == name);
+   }
+
+   /// <summary>
+   /// Fills the authentication dialog with the credentials that open the stand-in's systems.
+   /// </summary>
+   private static void Authenticate(string user, string password)
+   {
+      Form dialog = OpenForm("FormAuthentication");
+      Named<TextBox>(dialog, "mTxtUsername").Text = user;
+      Named<TextBox>(dialog, "mTxtPassword").Text = password;
+      Named<TextBox>(dialog, "mTxtConfirmPassword").Text = password;
+      Named<Button>(dialog, "mBtnOK").PerformClick();
+   }
+
+   [Fact]
+   public void OpeningTheApplicationShowsItsTabsAndTheAnalysedSystemsWithSamples()
+   {
+      MainForm form = Start("admin", "standin");
+      try
+      {
+         Control analysis = OpenAnalysis(form);
+         Control root = Named<Control>(form, "RootView");
+         Assert.Equal(new[] { "Getting Started", "Analysis", "Tasks", "Configuration" },
+            Named<Panel>(root, "mButtonPanel").Controls.Cast<Control>().Where(b => b.Visible).Select(b => b.Text).ToArray());
+
+         ListView list = AnalysisList(analysis);
+         Assert.True(Pump(() => Row(list, "mail01.standin.local") != null && Row(list, "mail01.standin.local").SubItems[6].Text.Length > 0),
+            string.Join(" / ", mMessages));
+         ListViewItem mail = Row(list, "mail01.standin.local");
+         Assert.Equal("192.0.2.12", mail.SubItems[1].Text);
+         Assert.Equal("8192 MB", mail.SubItems[3].Text);
+         // Under analysis for 40 minutes with a sample every 30 s: the full 30 samples.
+         Assert.Equal("Excellent", mail.SubItems[5].Text);
+         Assert.True(int.Parse(mail.SubItems[6].Text) > 0 && int.Parse(mail.SubItems[7].Text) > 0);
+         Assert.NotNull(Row(list, "files01.standin.local"));
+         Assert.Empty(mMessages);
+      }
+      finally
+      {
+         form.Close();
+      }
+   }
+
+   [Fact]
+   public void SystemsAddedFromADomainAndByIpRangeAreAnalysed()
+   {
+      MainForm form = Start("admin", "standin");
+      try
+      {
+         Control analysis = OpenAnalysis(form);
+         ListView list = AnalysisList(analysis);
+         Button add = Named<Button>(analysis, "mBtnAddToAnalysis");
+         Assert.True(Pump(() => add.Enabled && Row(list, "mail01.standin.local") != null));
+
+         Form dialog = null;
+         ListView systems = null;
+         WithDialogs(add.PerformClick,
+            When(() => (dialog = OpenForm("AddToAnalysis")) != null
+               && Named<ComboBox>(dialog, "mComboDomains").Items.Cast<Gcs.Data.Domain>().Any(d => d.DomainName == "STANDIN"),
+               () => {
+                  ComboBox domains = Named<ComboBox>(dialog, "mComboDomains");
+                  domains.SelectedItem = domains.Items.Cast<Gcs.Data.Domain>().Single(d => d.DomainName == "STANDIN");
+               }),
+            When(() => (systems = Named<ListView>(Named<Control>(dialog, "mDomainSystems"), "mList")).Items.Count >= 5,
+               () => {
+                  Row(systems, "web02.standin.local").Selected = true;
+                  Row(systems, "db02.standin.local").Selected = true;
+               }),
+            When(() => Named<Button>(dialog, "mBtnAdd").Enabled, () => Named<Button>(dialog, "mBtnAdd").PerformClick()),
+            When(() => OpenForm("FormAuthentication") != null, () => Authenticate(@"STANDIN\gcadmin", "collect")),
+            When(() => Row(systems, "web02.standin.local").SubItems[1].Text == Row(systems, "files01.standin.local").SubItems[1].Text
+               && Row(systems, "db02.standin.local").SubItems[1].Text == Row(systems, "files01.standin.local").SubItems[1].Text,
+               () => {
+                  Named<RadioButton>(dialog, "mRadioManual").Checked = true;
+                  Named<TextBox>(dialog, "mTxtIPRange").Text = "192.0.2.15-192.0.2.15";
+               }),
+            When(() => Named<Button>(dialog, "mBtnAdd").Enabled, () => Named<Button>(dialog, "mBtnAdd").PerformClick()),
+            When(() => OpenForm("FormAuthentication") != null, () => Authenticate(@"STANDIN\gcadmin", "collect")),
+            When(() => OpenForm("FormAuthentication") == null, () => Named<Button>(dialog, "mBtnClose").PerformClick()));
+
+         // Their samples come with the list's next poll of the statistics (every 15 minutes).
+         Assert.True(Pump(() => new[] { "web02.standin.local", "db02.standin.local", "print01.standin.local" }
+            .All(n => Row(list, n) != null && Row(list, n).SubItems[4].Text == "Analysis is in progress for this system")),
+            string.Join(", ", list.Items.Cast<ListViewItem>().Select(i => i.Text)) + "; messages: " + string.Join(" / ", mMessages));
+         Assert.Empty(mMessages);
+      }
+      finally
+      {
+         form.Close();
+      }
+   }
+
+   [Fact]
+   public void AUserWithoutCapacityPlanningSeesNoEntry()
+   {
+      MainForm form = Start("operator", "operator");
+      try
+      {
+         Assert.DoesNotContain(All(form).OfType<Button>(), b => b.Text == Entry);
+      }
+      finally
+      {
+         form.Close();
+      }
+   }
+}

@@ -1,0 +1,221 @@
+// The converter plug-in's jobs from the program's start, against the server stand-in and the
+// stand-in of the converter's control: its menus appear, Export follows the VM's power state,
+// Import is offered on a VM folder, Import on a host runs the wizard and adds a converter task, a user without the privilege to
+// create scheduled tasks is refused, and the consolidation plug-in's convert reaches the wizard.
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using VpxClient;
+using VpxClient.Common;
+using Xunit;
+
+// The program's window is one per process (Program.Start resets the globals): no two at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+public class ConverterTests : IClassFixture<StandIn>
+{
+   private readonly StandIn mServer;
+
+   public ConverterTests(StandIn server)
+   {
+      mServer = server;
+   }
+
+   /// <summary>
+   /// Starts the program as the user and waits for the converter's Help item.
+   /// </summary>
+   private MainForm Start(string user, string password)
+   {
+      MainForm form = Program.Start(new[] { "--server", mServer.Url, "--user", user, "--password", password });
+      Assert.NotNull(form);
+      form.Show();
+      Pump(() => MenuItem(form, "Help", "Converter Help") != null);
+      return form;
+   }
+
+   private static void Pump(Func<bool> done)
+   {
+      Stopwatch watch = Stopwatch.StartNew();
+      while (!done() && watch.Elapsed < TimeSpan.FromSeconds(30))
+      {
+         Application.DoEvents();
+         Thread.Sleep(20);
+      }
+   }
+
+   private static ToolStripItem MenuItem(MainForm form, params string[] path)
+   {
+      ToolStripItemCollection items = form.MainMenuStrip.Items;
+      ToolStripItem item = null;
+      foreach (string text in path)
+      {
+         item = items.Cast<ToolStripItem>().FirstOrDefault(i => i.Text == text);
+         if (item == null)
+         {
+            return null;
+         }
+         items = ((ToolStripMenuItem)item).DropDownItems;
+      }
+      return item;
+   }
+
+   /// <summary>
+   /// Selects the object in the tree and gives the toolbar's button of that text.
+   /// </summary>
+   private static Button Select(MainForm form, string name, string button)
+   {
+      TreeView tree = form.Controls.OfType<SplitContainer>().Single().Panel1.Controls.OfType<TreeView>().Single();
+      tree.SelectedNode = Nodes(tree.Nodes).Single(n => n.Text == name);
+      Application.DoEvents();
+      return form.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().Single(b => b.Text == button);
+   }
+
+   private static IEnumerable<TreeNode> Nodes(TreeNodeCollection nodes)
+   {
+      return nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(Nodes(n.Nodes)));
+   }
+
+   /// <summary>
+   /// Runs the action while a timer answers the first form of the type name that opens: it
+   /// records the form's text and closes it, or clicks its Finish. Gives that text; a message box
+   /// that was not asked for is closed and its text given instead.
+   /// </summary>
+   private static string Answer(string formType, Func<Form, string> answer, Action action)
+   {
+      string shown = null;
+      System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+      timer.Tick += delegate
+      {
+         Form open = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == formType && f.Visible);
+         Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible);
+         if (open != null && shown == null)
+         {
+            shown = answer(open);
+         }
+         else if (box != null)
+         {
+            shown = MessageBoxText(box);
+            box.Close();
+         }
+      };
+      timer.Start();
+      try
+      {
+         action();
+         Pump(() => shown != null);
+      }
+      finally
+      {
+         timer.Dispose();
+      }
+      return shown;
+   }
+
+   /// <summary>
+   /// A message box's caption and text (Mono's message box keeps its text in this field).
+   /// </summary>
+   private static string MessageBoxText(Form box)
+   {
+      return box.Text + ": " + box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+   }
+
+   private static string Finish(Form wizard)
+   {
+      string text = wizard.Controls["Details"].Text;
+      ((Button)wizard.Controls["Finish"]).PerformClick();
+      return text;
+   }
+
+   /// <summary>
+   /// The server's recent tasks of the description id, read back from it.
+   /// </summary>
+   private static List<Vmomi.TaskInfo> Tasks(string descriptionId)
+   {
+      return Globals.Vmomi.Service.ServiceInstanceContent.TaskManager.GetRecentTask().Cast<Vmomi.Task>()
+         .Select(t => t.GetInfo()).Where(i => i.DescriptionId == descriptionId).ToList();
+   }
+
+   [Fact]
+   public void MenusAppearAndExportFollowsThePowerState()
+   {
+      MainForm form = Start("admin", "standin");
+      try
+      {
+         Assert.NotNull(MenuItem(form, "Administration", "Export Converter Server Logs..."));
+         Assert.NotNull(MenuItem(form, "File", "New Scheduled Task", "Import a machine"));
+         Assert.False(Select(form, "web01", "Export Virtual Machine...").Enabled);
+         Assert.True(Select(form, "db01", "Export Virtual Machine...").Enabled);
+         Assert.True(Select(form, "vm", "Import Machine...").Enabled);
+      }
+      finally
+      {
+         form.Close();
+      }
+   }
+
+   [Fact]
+   public void ImportOnAHostRunsTheWizardAndAddsAConverterTask()
+   {
+      MainForm form = Start("admin", "standin");
+      try
+      {
+         int before = Tasks("com.evteto.converter.Import").Count;
+         Button import = Select(form, "esx1.standin.local", "Import Machine...");
+         Assert.True(import.Enabled);
+         string shown = Answer("WizardForm", Finish, import.PerformClick);
+         Assert.Contains("Destination: esx1.standin.local", shown);
+         Pump(() => Tasks("com.evteto.converter.Import").Count > before);
+         Vmomi.TaskInfo task = Tasks("com.evteto.converter.Import").Last();
+         Assert.Equal("host-9", task.Entity.Id);
+      }
+      finally
+      {
+         form.Close();
+      }
+   }
+
+   [Fact]
+   public void NewScheduledImportIsRefusedWithoutThePrivilege()
+   {
+      MainForm form = Start("operator", "operator");
+      try
+      {
+         ToolStripItem item = MenuItem(form, "File", "New Scheduled Task", "Import a machine");
+         string shown = Answer("MessageBoxForm", box => { box.Close(); return MessageBoxText(box); }, item.PerformClick);
+         Assert.Equal("Permission Denied: You do not have the privilege to create scheduled tasks.", shown);
+      }
+      finally
+      {
+         form.Close();
+      }
+   }
+
+   [Fact]
+   public void ConsolidationConvertReachesTheImportWizard()
+   {
+      MainForm form = Start("admin", "standin");
+      try
+      {
+         Assembly consolidation = AppDomain.CurrentDomain.GetAssemblies().Single(a => a.GetName().Name == "PluginClientGC");
+         Type helper = consolidation.GetType("PluginClientGC.Analysis.Helper");
+         object server = Activator.CreateInstance(consolidation.GetType("PluginClientGC.ServerFacade.ServerDetails"));
+         server.GetType().GetProperty("IsConverterRegistered").SetValue(server, true);
+         Assert.True((bool)helper.GetMethod("IsConverterWizardAvailable").Invoke(null, new[] { server }));
+
+         int before = Tasks("com.evteto.converter.Import.P2V").Count;
+         string shown = Answer("WizardForm", Finish, () => helper.GetMethod("ConvertToVMUsingConverter")
+            .Invoke(null, new object[] { "legacy01", Globals.Vmomi.Service }));
+         Assert.Contains("Source: legacy01:0", shown);
+         Pump(() => Tasks("com.evteto.converter.Import.P2V").Count > before);
+         Assert.True(Tasks("com.evteto.converter.Import.P2V").Count > before);
+      }
+      finally
+      {
+         form.Close();
+      }
+   }
+}

@@ -1,0 +1,321 @@
+// The program's search as a user runs it, against the server stand-in with 45 more virtual machines
+// ("spare-aa" ...): the Search view finds VMs and hosts by a part of their name in two tabs, a
+// property criterion narrows them, a column sorts them, refresh shows a rename made on the server,
+// a double click selects the object in the tree and a search with no match shows the no-results
+// label; the quick search beside the tree lists matches, opens the advanced search and shows all.
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using System.Xml;
+using EvteTo.SearchControls;
+using VimSearchUI;
+using VimSearchUI.SimpleSearch;
+using VpxClient;
+using VpxClient.Common;
+using VpxClient.Search;
+using Xunit;
+
+/// <summary>
+/// The stand-in of StartTests on a copy of its data with the spare virtual machines added.
+/// </summary>
+public class SearchStandIn : IDisposable
+{
+   public readonly string Url;
+   private readonly Process mProcess;
+   private readonly string mFiles;
+
+   public SearchStandIn()
+   {
+      TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+      probe.Start();
+      int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+      probe.Stop();
+      string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".config", ".mono", "httplistener");
+      Directory.CreateDirectory(dir);
+      mFiles = Path.Combine(dir, port.ToString());
+      OpenSsl("req -x509 -newkey rsa:2048 -nodes -days 2 -subj /CN=127.0.0.1 -keyout \"" + mFiles + ".key\" -out \"" + mFiles + ".pem\"");
+      OpenSsl("x509 -in \"" + mFiles + ".pem\" -outform DER -out \"" + mFiles + ".cer\"");
+      OpenSsl("rsa -in \"" + mFiles + ".key\" -outform PVK -pvk-none -out \"" + mFiles + ".pvk\"");
+
+      XmlDocument data = new XmlDocument();
+      data.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "standin-data.xml"));
+      XmlElement vms = (XmlElement)data.SelectSingleNode("//Folder[@id='group-v3']");
+      for (int i = 0; i < 45; i++)
+      {
+         XmlElement vm = (XmlElement)vms.AppendChild(data.CreateElement("VirtualMachine"));
+         vm.SetAttribute("id", "vm-" + (500 + i));
+         vm.SetAttribute("name", "spare-" + (char)('a' + i / 26) + (char)('a' + i % 26));
+         vm.SetAttribute("runtime.powerState", "poweredOff");
+         vm.SetAttribute("runtime.host", "host-10");
+      }
+      data.Save(mFiles + ".xml");
+
+      string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ServerStandIn.exe");
+      mProcess = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + port + " \"" + mFiles + ".xml\" --https")
+         { UseShellExecute = false, RedirectStandardOutput = true });
+      mProcess.StandardOutput.ReadLine();
+      Url = "https://127.0.0.1:" + port + "/sdk";
+   }
+
+   private static void OpenSsl(string args)
+   {
+      using (Process p = Process.Start(new ProcessStartInfo("openssl", args) { UseShellExecute = false, RedirectStandardError = true }))
+      {
+         p.StandardError.ReadToEnd();
+         p.WaitForExit();
+      }
+   }
+
+   public void Dispose()
+   {
+      mProcess.Kill();
+      mProcess.WaitForExit();
+      foreach (string ext in new[] { ".key", ".pem", ".cer", ".pvk", ".xml" })
+      {
+         File.Delete(mFiles + ext);
+      }
+   }
+}
+
+public class SearchTests : IClassFixture<SearchStandIn>
+{
+   private readonly SearchStandIn mServer;
+
+   public SearchTests(SearchStandIn server)
+   {
+      mServer = server;
+   }
+
+   private MainForm Start()
+   {
+      // A login dialog, shown when the login fails, is read and cancelled.
+      string refusal = null;
+      System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+      timer.Tick += delegate
+      {
+         foreach (LoginDialog dialog in Application.OpenForms.OfType<LoginDialog>())
+         {
+            refusal = dialog.Refusal;
+            dialog.DialogResult = DialogResult.Cancel;
+         }
+      };
+      timer.Start();
+      MainForm form = Program.Start(new[] { "--server", mServer.Url, "--user", "admin", "--password", "standin" });
+      timer.Dispose();
+      Assert.True(form != null, refusal);
+      form.Show();
+      return form;
+   }
+
+   private static void Pump(Func<bool> done)
+   {
+      Stopwatch watch = Stopwatch.StartNew();
+      while (!done() && watch.Elapsed < TimeSpan.FromSeconds(30))
+      {
+         Application.DoEvents();
+         Thread.Sleep(20);
+      }
+      Assert.True(done(), "timed out");
+   }
+
+   private static IEnumerable<T> Find<T>(Control root)
+   {
+      foreach (Control child in root.Controls)
+      {
+         if (child is T)
+         {
+            yield return (T)(object)child;
+         }
+         foreach (T inner in Find<T>(child))
+         {
+            yield return inner;
+         }
+      }
+   }
+
+   private static void Invoke(object target, Type type, string method, params object[] args)
+   {
+      type.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
+   }
+
+   private static void Click(LinkLabel link)
+   {
+      Invoke(link, typeof(LinkLabel), "OnLinkClicked", new LinkLabelLinkClickedEventArgs(null));
+   }
+
+   private static ContextMenuStrip Menu(object owner, string field)
+   {
+      return (ContextMenuStrip)owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+   }
+
+   private static void Choose(ContextMenuStrip menu, string text)
+   {
+      menu.Items.Cast<ToolStripItem>().Single(i => i.Text == text).PerformClick();
+   }
+
+   private static TreeView Tree(MainForm form)
+   {
+      return form.Controls.OfType<SplitContainer>().Single().Panel1.Controls.OfType<TreeView>().Single();
+   }
+
+   /// <summary>
+   /// Types the text in the Search view's form, presses Search and waits for the results or the
+   /// no-results label.
+   /// </summary>
+   private static void Search(AdvancedSearchControl view, string text)
+   {
+      SearchFormControl form = Find<SearchFormControl>(view).Single();
+      form.SearchWidgetView.DisplayText = text;
+      Find<Button>(form).Single(b => b.Text == "Search").PerformClick();
+      Pump(() => form.SearchMode == EvteTo.SearchControls.Common.SearchMode.Stopped);
+   }
+
+   private static string[] Tabs(AdvancedSearchControl view)
+   {
+      return Find<TabControlItem>(view).OrderBy(t => t.TabIndex).Select(t => t.DisplayName).ToArray();
+   }
+
+   private static SearchResultListView ActiveList(AdvancedSearchControl view)
+   {
+      return Find<TabControlItem>(view).Single(t => t.IsActive).Result as SearchResultListView;
+   }
+
+   private static string[] Names(SearchResultListView list)
+   {
+      return list.Items.Cast<ListViewItem>().Select(i => i.SubItems[0].Text).ToArray();
+   }
+
+   private static void Select(SearchResultListView list, string name)
+   {
+      IntPtr window = list.Handle;
+      foreach (ListViewItem item in list.Items)
+      {
+         item.Selected = item.SubItems[0].Text == name;
+      }
+   }
+
+   [Fact]
+   public void SearchViewFindsNarrowsSortsRefreshesAndNavigates()
+   {
+      MainForm form = Start();
+      try
+      {
+         TabControl views = Find<TabControl>(form).Single();
+         SearchPage page = views.TabPages.OfType<SearchPage>().Single();
+         views.SelectedTab = page;
+         AdvancedSearchControl view = page.AdvancedSearch;
+
+         Search(view, "1");
+         Assert.Equal(new[] { "Hosts (1)", "Virtual Machines (3)" }, Tabs(view));
+         Assert.Equal(new[] { "esx1.standin.local" }, Names(ActiveList(view)));
+         Click(Find<TabControlItem>(view).Single(t => t.DisplayName == "Virtual Machines (3)"));
+         SearchResultListView vms = ActiveList(view);
+         Assert.Equal(new[] { "build01", "db01", "web01" }, Names(vms).OrderBy(n => n));
+
+         // Sort by name, both ways.
+         Invoke(vms, typeof(ListView), "OnColumnClick", new ColumnClickEventArgs(0));
+         string[] sorted = Names(vms);
+         Invoke(vms, typeof(ListView), "OnColumnClick", new ColumnClickEventArgs(0));
+         Assert.Contains(string.Join(",", sorted), new[] { "build01,db01,web01", "web01,db01,build01" });
+         Assert.Equal(Enumerable.Reverse(sorted), Names(vms));
+
+         // A rename made on the server shows after a refresh from the rows' context menu.
+         Vmomi.ManagedEntity web = (Vmomi.ManagedEntity)Globals.Vmomi.Service.ManagedObjects[typeof(Vmomi.VirtualMachine), "vm-20"];
+         web.Rename("web01-renamed");
+         try
+         {
+            Select(vms, "web01");
+            Invoke(vms, typeof(Control), "OnMouseUp", new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0));
+            ContextMenuStrip menu = Menu(VimSearchUI.Registry.ObjectFactory.GetInstance<VimSearchUI.Inventory.IInventoryFactory>(), "mMenu");
+            Assert.Equal(new[] { "Rename", "Refresh", "Delete" }, menu.Items.Cast<ToolStripItem>().Where(i => i.Enabled).Select(i => i.Text));
+            Choose(menu, "Refresh");
+            Pump(() => Names(vms).Contains("web01-renamed"));
+         }
+         finally
+         {
+            web.Rename("web01");
+         }
+
+         // A double click selects the row's object in the tree.
+         Select(vms, "db01");
+         Invoke(vms, typeof(Control), "OnDoubleClick", EventArgs.Empty);
+         Assert.Equal("db01", Tree(form).SelectedNode.Text);
+
+         // Virtual machines whose name has "1" and that are powered on.
+         views.SelectedTab = page;
+         SearchFormControl searchForm = Find<SearchFormControl>(view).Single();
+         Choose(Menu(Find<SearchWidgetControl>(searchForm).Single(), "mCtxTypes"), "Virtual Machines");
+         Click(Find<LinkLabel>(searchForm).Single(l => l.Text == "Show options"));
+         ContextMenuStrip properties = Menu(Find<SelectPropertyControl>(searchForm).Single(), "mCtxMenu");
+         Choose(properties, "Power state");
+         foreach (ComboBox token in Find<PropertyTokenControl>(searchForm).Select(t => t.Controls.OfType<ComboBox>().Single()))
+         {
+            token.SelectedItem = token.Items.Cast<object>().Single(i => new[] { "is", "poweredon" }.Contains(i.ToString().Replace(" ", "").ToLowerInvariant()));
+         }
+         Search(view, "1");
+         Assert.Equal(new[] { "Virtual Machines (1)" }, Tabs(view));
+         Assert.Equal(new[] { "web01" }, Names(ActiveList(view)));
+
+         // No match: the no-results label.
+         Search(view, "nosuchname");
+         Assert.True(Find<Label>(view).Single(l => l.Name == "mLabelNoResults").Visible);
+         Assert.Empty(Find<TabControlItem>(view));
+      }
+      finally
+      {
+         form.Close();
+      }
+   }
+
+   [Fact]
+   public void QuickSearchListsMatchesOpensTheAdvancedSearchAndShowsAll()
+   {
+      MainForm form = Start();
+      try
+      {
+         QuickSearchBox box = Find<QuickSearchBox>(form).Single();
+         TextBox text = Find<TextBox>(box).Single();
+         SearchPage page = Find<TabControl>(form).Single().TabPages.OfType<SearchPage>().Single();
+         Func<string, SearchResults> quickSearch = delegate(string words)
+         {
+            text.Text = words;
+            Invoke(text, typeof(Control), "OnKeyDown", new KeyEventArgs(Keys.Enter));
+            Pump(() => box.Results != null && box.Results.DoneSearching);
+            return box.Results;
+         };
+         Func<SearchResults, string, SearchResultItem> item = (results, name) => Find<SearchResultItem>(results).Single(i => i.Name == name);
+
+         // The matching VMs, then the advanced search with the text.
+         SearchResults shown = quickSearch("01");
+         Assert.Equal(new[] { "build01", "db01", "web01" },
+            Find<SearchResultItem>(shown).Where(i => i.TargetObject != null).Select(i => i.ResultText).OrderBy(n => n));
+         Assert.NotEqual(page, Find<TabControl>(form).Single().SelectedTab);
+         Invoke(item(shown, "mMoreOptions"), typeof(Control), "OnClick", EventArgs.Empty);
+         Assert.Null(box.Results);
+         Assert.Same(page, Find<TabControl>(form).Single().SelectedTab);
+         Assert.Equal("01", Find<SearchFormControl>(page).Single().SearchWidgetView.DisplayText);
+
+         // 45 spares: the pop-up lists 40, show all finds every one in the Search view.
+         shown = quickSearch("spare");
+         Assert.Equal(40, Find<SearchResultItem>(shown).Count(i => i.TargetObject != null));
+         Invoke(item(shown, "mShowAllResultItem"), typeof(Control), "OnClick", EventArgs.Empty);
+         Pump(() => Find<TabControlItem>(page).Any());
+         Assert.Equal(new[] { "Virtual Machines (45)" }, Find<TabControlItem>(page).Select(t => t.DisplayName));
+
+         // No match.
+         shown = quickSearch("nosuchname");
+         Assert.Single(Find<SearchResultItem>(shown), i => i.Name == "mNoResultsLabel");
+      }
+      finally
+      {
+         form.Close();
+      }
+   }
+}
