@@ -32,7 +32,45 @@ namespace ServerStandIn
          HttpListener listener = new HttpListener();
          listener.Prefixes.Add((https ? "https" : "http") + "://127.0.0.1:" + port + "/");
          listener.Start();
+         new Thread(delegate() { Listen(server, listener); }).Start();
+         if (https)
+         {
+            // One handshake of its own before the first client's, so that the TLS set-up of the
+            // listener is done before clients arrive together.
+            SelfCheck("https://127.0.0.1:" + port + "/sdk");
+         }
          Console.WriteLine("listening on " + (https ? "https" : "http") + "://127.0.0.1:" + port + "/sdk");
+         Thread.Sleep(Timeout.Infinite);
+         return 0;
+      }
+
+      private static void SelfCheck(string url)
+      {
+         for (int attempt = 0; attempt < 10; attempt++)
+         {
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
+            request.KeepAlive = false;
+            request.Timeout = 5000;
+            request.ServerCertificateValidationCallback = delegate { return true; };
+            try
+            {
+               request.GetResponse().Close();
+               return;
+            }
+            catch (WebException e)
+            {
+               if (e.Response != null)
+               {
+                  e.Response.Close();
+                  return;
+               }
+               Thread.Sleep(200);
+            }
+         }
+      }
+
+      private static void Listen(Server server, HttpListener listener)
+      {
          while (true)
          {
             HttpListenerContext context = listener.GetContext();

@@ -17,25 +17,57 @@ namespace Vmomi.Tests
    public class StandIn : IDisposable
    {
       public readonly Uri Url;
-      private readonly Process mProcess;
-      private readonly string mCertificates;
+      private Process mProcess;
+      private string mCertificates;
 
       public StandIn()
       {
-         // A port below the range that the system hands out to outgoing connections and to port 0,
-         // which the many connections of parallel test runs would otherwise share with the stand-ins.
-         TcpListener probe = new TcpListener(IPAddress.Loopback, new Random(Guid.NewGuid().GetHashCode()).Next(20000, 32000));
-         probe.Start();
-         int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-         probe.Stop();
-         mCertificates = MakeCertificate(port);
-         string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ServerStandIn.exe");
-         bool mono = Type.GetType("Mono.Runtime") != null;
-         ProcessStartInfo start = new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + port + " --https")
-            { UseShellExecute = false, RedirectStandardOutput = true };
-         mProcess = Process.Start(start);
-         mProcess.StandardOutput.ReadLine();
-         Url = new Uri("https://127.0.0.1:" + port + "/sdk");
+         // A stand-in whose first TLS handshakes fail (seen now and then under Mono) is replaced by
+         // another on a new port, so that the tests meet a server that answers.
+         for (int attempt = 0; ; attempt++)
+         {
+            // A port below the range that the system hands out to outgoing connections and to port 0,
+            // which the many connections of parallel test runs would otherwise share with the stand-ins.
+            TcpListener probe = new TcpListener(IPAddress.Loopback, new Random(Guid.NewGuid().GetHashCode()).Next(20000, 32000));
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            mCertificates = MakeCertificate(port);
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ServerStandIn.exe");
+            bool mono = Type.GetType("Mono.Runtime") != null;
+            ProcessStartInfo start = new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + port + " --https")
+               { UseShellExecute = false, RedirectStandardOutput = true };
+            mProcess = Process.Start(start);
+            mProcess.StandardOutput.ReadLine();
+            Url = new Uri("https://127.0.0.1:" + port + "/sdk");
+            if (Answers(Url) || attempt == 4)
+            {
+               return;
+            }
+            Dispose();
+         }
+      }
+
+      private static bool Answers(Uri url)
+      {
+         HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
+         request.Method = "GET";
+         request.KeepAlive = false;
+         request.Timeout = 10000;
+         request.ServerCertificateValidationCallback = delegate { return true; };
+         try
+         {
+            request.GetResponse().Close();
+            return true;
+         }
+         catch (WebException e)
+         {
+            if (e.Response != null)
+            {
+               e.Response.Close();
+            }
+            return e.Response != null;
+         }
       }
 
       /// <summary>
