@@ -20,7 +20,14 @@ namespace Vmomi.Tests
       private Process mProcess;
       private string mCertificates;
 
-      public StandIn()
+      public StandIn() : this(null)
+      {
+      }
+
+      /// <summary>
+      /// The stand-in on the data file given, or on its own when that is null.
+      /// </summary>
+      protected StandIn(string dataFile)
       {
          // A stand-in whose first TLS handshakes fail (seen now and then under Mono) is replaced by
          // another on a new port, so that the tests meet a server that answers.
@@ -35,7 +42,8 @@ namespace Vmomi.Tests
             mCertificates = MakeCertificate(port);
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ServerStandIn.exe");
             bool mono = Type.GetType("Mono.Runtime") != null;
-            ProcessStartInfo start = new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + port + " --https")
+            ProcessStartInfo start = new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + port
+               + (dataFile == null ? "" : " \"" + dataFile + "\"") + " --https")
                { UseShellExecute = false, RedirectStandardOutput = true };
             mProcess = Process.Start(start);
             mProcess.StandardOutput.ReadLine();

@@ -8,8 +8,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -25,25 +23,14 @@ using Xunit;
 /// <summary>
 /// The stand-in of StartTests on a copy of its data with the spare virtual machines added.
 /// </summary>
-public class SearchStandIn : IDisposable
+public class SearchStandIn : StandIn
 {
-   public readonly string Url;
-   private readonly Process mProcess;
-   private readonly string mFiles;
-
-   public SearchStandIn()
+   public SearchStandIn() : base(Data())
    {
-      TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-      probe.Start();
-      int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-      probe.Stop();
-      string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".config", ".mono", "httplistener");
-      Directory.CreateDirectory(dir);
-      mFiles = Path.Combine(dir, port.ToString());
-      OpenSsl("req -x509 -newkey rsa:2048 -nodes -days 2 -subj /CN=127.0.0.1 -keyout \"" + mFiles + ".key\" -out \"" + mFiles + ".pem\"");
-      OpenSsl("x509 -in \"" + mFiles + ".pem\" -outform DER -out \"" + mFiles + ".cer\"");
-      OpenSsl("rsa -in \"" + mFiles + ".key\" -outform PVK -pvk-none -out \"" + mFiles + ".pvk\"");
+   }
 
+   private static string Data()
+   {
       XmlDocument data = new XmlDocument();
       data.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "standin-data.xml"));
       XmlElement vms = (XmlElement)data.SelectSingleNode("//Folder[@id='group-v3']");
@@ -55,32 +42,9 @@ public class SearchStandIn : IDisposable
          vm.SetAttribute("runtime.powerState", "poweredOff");
          vm.SetAttribute("runtime.host", "host-10");
       }
-      data.Save(mFiles + ".xml");
-
-      string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ServerStandIn.exe");
-      mProcess = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + port + " \"" + mFiles + ".xml\" --https")
-         { UseShellExecute = false, RedirectStandardOutput = true });
-      mProcess.StandardOutput.ReadLine();
-      Url = "https://127.0.0.1:" + port + "/sdk";
-   }
-
-   private static void OpenSsl(string args)
-   {
-      using (Process p = Process.Start(new ProcessStartInfo("openssl", args) { UseShellExecute = false, RedirectStandardError = true }))
-      {
-         p.StandardError.ReadToEnd();
-         p.WaitForExit();
-      }
-   }
-
-   public void Dispose()
-   {
-      mProcess.Kill();
-      mProcess.WaitForExit();
-      foreach (string ext in new[] { ".key", ".pem", ".cer", ".pvk", ".xml" })
-      {
-         File.Delete(mFiles + ext);
-      }
+      string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "search-data.xml");
+      data.Save(file);
+      return file;
    }
 }
 

@@ -8,8 +8,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -20,50 +18,21 @@ using VpxClient.Common;
 using Xunit;
 
 /// <summary>
-/// The server stand-in over HTTPS on a free port, with a certificate made here for it.
+/// Vmomi.Tests' server stand-in, its address as the program's command line takes it.
 /// </summary>
-public class StandIn : IDisposable
+public class StandIn : Vmomi.Tests.StandIn
 {
-   public readonly string Url;
-   private readonly Process mProcess;
-   private readonly string mCertificates;
-
    public StandIn()
    {
-      TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-      probe.Start();
-      int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-      probe.Stop();
-      string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".config", ".mono", "httplistener");
-      Directory.CreateDirectory(dir);
-      mCertificates = Path.Combine(dir, port.ToString());
-      OpenSsl("req -x509 -newkey rsa:2048 -nodes -days 2 -subj /CN=127.0.0.1 -keyout \"" + mCertificates + ".key\" -out \"" + mCertificates + ".pem\"");
-      OpenSsl("x509 -in \"" + mCertificates + ".pem\" -outform DER -out \"" + mCertificates + ".cer\"");
-      OpenSsl("rsa -in \"" + mCertificates + ".key\" -outform PVK -pvk-none -out \"" + mCertificates + ".pvk\"");
-      string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ServerStandIn.exe");
-      mProcess = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + port + " --https")
-         { UseShellExecute = false, RedirectStandardOutput = true });
-      mProcess.StandardOutput.ReadLine();
-      Url = "https://127.0.0.1:" + port + "/sdk";
    }
 
-   private static void OpenSsl(string args)
+   protected StandIn(string dataFile) : base(dataFile)
    {
-      using (Process p = Process.Start(new ProcessStartInfo("openssl", args) { UseShellExecute = false, RedirectStandardError = true }))
-      {
-         p.StandardError.ReadToEnd();
-         p.WaitForExit();
-      }
    }
 
-   public void Dispose()
+   public new string Url
    {
-      mProcess.Kill();
-      mProcess.WaitForExit();
-      foreach (string ext in new[] { ".key", ".pem", ".cer", ".pvk" })
-      {
-         File.Delete(mCertificates + ext);
-      }
+      get { return base.Url.ToString(); }
    }
 }
 
