@@ -1,7 +1,7 @@
-// Part of the stand-in for the converter's ActiveX dialog control (an outside program): Finish
-// creates the converter task on the management server, joining the session that Initialize was
-// given (the server's URL and the session cookie), as the converter's own server would, and ends
-// it with success.
+// Part of the stand-in for the converter's ActiveX dialog control (an outside program): it reads the
+// tasks and scheduled tasks that the wizards are given, and Finish creates the converter task, on
+// the management server, joining the session that Initialize was given (the server's URL and the
+// session cookie), as the converter's own server would; the created task ends with success.
 namespace ConverterGui
 {
    using System;
@@ -15,18 +15,8 @@ namespace ConverterGui
    {
       partial void CreateTask(string descriptionId, string[] entity)
       {
-         Uri url = new Uri(_vcServer);
-         ClientSpec clientSpec = ServiceManager.NewClientSpec();
-         clientSpec.ProductName = "Converter";
-         clientSpec.VersionNumber = "4.2.1";
-         clientSpec.SoapServiceInfo = new SoapServiceInfo((Assembly)null);
-         using (VcService service = ServiceManager.NewVcService(clientSpec))
+         using (VcService service = Connect())
          {
-            ConnectionSpec connectionSpec = ServiceManager.NewConnectionSpec();
-            connectionSpec.Url = url;
-            connectionSpec.Cookie = SessionCookie(url);
-            service.EstablishConnection(connectionSpec);
-
             Vmomi.ServiceInstanceContent content = service.ServiceInstance.RetrieveContent();
             ManagedObject obj = entity != null
                ? service.ManagedObjects[service.TypeDomainConverter.FromWsdlNameToType(entity[0]), entity[1]]
@@ -34,6 +24,41 @@ namespace ConverterGui
             Vmomi.TaskInfo info = content.TaskManager.CreateTask(obj, descriptionId, _userName, false);
             info.Task.SetState(Vmomi.TaskInfo.State.Success, null, null);
          }
+      }
+
+      /// <summary>
+      /// The task (or scheduled task) of the id, as the server has it: its type id (a scheduled
+      /// task's: that of the task its action creates), its state (a scheduled task's: its name), and
+      /// the wire type and id of the object it works on.
+      /// </summary>
+      private string[] ReadTask(string taskId, bool scheduled)
+      {
+         using (VcService service = Connect())
+         {
+            if (scheduled)
+            {
+               Vmomi.Scheduler.ScheduledTaskInfo info = service.ManagedObjects.GetObject<Vmomi.Scheduler.ScheduledTask>(taskId).GetInfo();
+               Vmomi.Action.CreateTaskAction action = info.Action as Vmomi.Action.CreateTaskAction;
+               return new[] { action == null ? null : action.TaskTypeId, info.Name, info.Entity.WsdlTypeName, info.Entity.Id };
+            }
+            Vmomi.TaskInfo task = service.ManagedObjects.GetObject<Vmomi.Task>(taskId).GetInfo();
+            return new[] { task.DescriptionId, task.State_.ToString(), task.Entity.WsdlTypeName, task.Entity.Id };
+         }
+      }
+
+      private VcService Connect()
+      {
+         Uri url = new Uri(_vcServer);
+         ClientSpec clientSpec = ServiceManager.NewClientSpec();
+         clientSpec.ProductName = "Converter";
+         clientSpec.VersionNumber = "4.2.1";
+         clientSpec.SoapServiceInfo = new SoapServiceInfo((Assembly)null);
+         VcService service = ServiceManager.NewVcService(clientSpec);
+         ConnectionSpec connectionSpec = ServiceManager.NewConnectionSpec();
+         connectionSpec.Url = url;
+         connectionSpec.Cookie = SessionCookie(url);
+         service.EstablishConnection(connectionSpec);
+         return service;
       }
 
       /// <summary>

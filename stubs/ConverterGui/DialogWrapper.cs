@@ -168,28 +168,34 @@ namespace ConverterGui
 
       public void ExportLogs(string p_taskId)
       {
-         RunWizard("Export logs", null, null, "Task", p_taskId ?? "(server logs)");
+         string[] task = p_taskId == null ? new string[4] : ReadTask(p_taskId, false);
+         RunWizard("Export logs", null, null, "Task", p_taskId ?? "(server logs)", "Type", task[0], "State", task[1]);
       }
 
       public void TaskSummary(string p_taskId)
       {
-         RunWizard("Task summary", null, null, "Task", p_taskId);
+         string[] task = ReadTask(p_taskId, false);
+         RunWizard("Task summary", null, null, "Task", p_taskId, "Type", task[0], "State", task[1], "Object", task[3]);
       }
 
       /// <summary>
-      /// The copy gets the copied task's type: the part of its description id after the key.
+      /// The copy gets the copied task's type (the part of its description id after the key) and
+      /// its object.
       /// </summary>
       public void CopyAsNew(string p_taskId, string p_taskDescriptionId, bool p_scheduledTask)
       {
          string taskType = p_taskDescriptionId != null && p_taskDescriptionId.StartsWith(ExtensionKey + ".")
             ? p_taskDescriptionId.Substring(ExtensionKey.Length + 1) : null;
-         RunWizard("Copy as new", taskType, null, "Task", p_taskId, "Type", p_taskDescriptionId,
-                   "Scheduled", p_scheduledTask.ToString());
+         string[] task = ReadTask(p_taskId, p_scheduledTask);
+         RunWizard("Copy as new", taskType, new[] { task[2], task[3] }, "Task", p_taskId, "Type", p_taskDescriptionId,
+                   "Scheduled", p_scheduledTask.ToString(), "Object", task[3]);
       }
 
       public void EditScheduledTask(string p_taskId)
       {
-         RunWizard("Edit scheduled task", null, null, "Scheduled task", p_taskId);
+         string[] task = ReadTask(p_taskId, true);
+         RunWizard("Edit scheduled task", null, null, "Scheduled task", p_taskId, "Name", task[1], "Type", task[0],
+                   "Object", task[3]);
       }
 
       /// <summary>

@@ -1,10 +1,12 @@
 // The converter plug-in's jobs from the program's start, against the server stand-in and the
 // stand-in of the converter's control: its menus appear, Export follows the VM's power state,
 // Import is offered on a VM folder, Import on a host runs the wizard and adds a converter task, a user without the privilege to
-// create scheduled tasks is refused, and the consolidation plug-in's convert reaches the wizard.
+// create scheduled tasks is refused, and the consolidation plug-in's convert reaches the wizard; the task list's converter
+// tasks and scheduled tasks run their wizards, and an open wizard closes when the server goes away.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -28,9 +30,9 @@ public class ConverterTests : IClassFixture<StandIn>
    /// <summary>
    /// Starts the program as the user and waits for the converter's Help item.
    /// </summary>
-   private MainForm Start(string user, string password)
+   private MainForm Start(string user, string password, string url = null)
    {
-      MainForm form = Program.Start(new[] { "--server", mServer.Url, "--user", user, "--password", password });
+      MainForm form = Program.Start(new[] { "--server", url ?? mServer.Url, "--user", user, "--password", password });
       Assert.NotNull(form);
       form.Show();
       Pump(() => MenuItem(form, "Help", "Converter Help") != null);
@@ -72,6 +74,21 @@ public class ConverterTests : IClassFixture<StandIn>
       tree.SelectedNode = Nodes(tree.Nodes).Single(n => n.Text == name);
       Application.DoEvents();
       return form.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().Single(b => b.Text == button);
+   }
+
+   /// <summary>
+   /// Selects the task (or scheduled task) of the id in the task list and opens the list's context
+   /// menu on its row; gives the menu's items by text.
+   /// </summary>
+   private static Dictionary<string, ToolStripItem> TaskMenu(MainForm form, string id)
+   {
+      ListView list = form.Controls.OfType<SplitContainer>().Single().Panel2.Controls.OfType<ListView>().Single();
+      ListViewItem row = list.Items.Cast<ListViewItem>().Single(i => ((VirtualInfrastructure.ManagedObject)i.Tag).Id == id);
+      row.Selected = true;
+      Cursor.Position = list.PointToScreen(new Point(row.Bounds.X + 5, row.Bounds.Y + 5));
+      list.ContextMenuStrip.Show(list, Point.Empty);
+      list.ContextMenuStrip.Close();
+      return list.ContextMenuStrip.Items.Cast<ToolStripItem>().Where(i => !(i is ToolStripSeparator)).ToDictionary(i => i.Text);
    }
 
    private static IEnumerable<TreeNode> Nodes(TreeNodeCollection nodes)
@@ -217,5 +234,85 @@ public class ConverterTests : IClassFixture<StandIn>
       {
          form.Close();
       }
+   }
+
+   [Fact]
+   public void ConverterTasksInTheTaskListRunTheirWizards()
+   {
+      MainForm form = Start("admin", "standin");
+      try
+      {
+         Dictionary<string, ToolStripItem> menu = TaskMenu(form, "task-101");
+         Assert.All(new[] { "Copy As New...", "Task Summary...", "Export Logs..." }, t => Assert.True(menu[t].Available && menu[t].Enabled, t));
+         Assert.Contains("State: Success", Answer("WizardForm", Finish, menu["Task Summary..."].PerformClick));
+         Assert.Contains("Task: task-101", Answer("WizardForm", Finish, menu["Export Logs..."].PerformClick));
+         int before = Tasks("com.evteto.converter.Import").Count;
+         Assert.Contains("Task: task-101", Answer("WizardForm", Finish, menu["Copy As New..."].PerformClick));
+         Pump(() => Tasks("com.evteto.converter.Import").Count > before);
+         Assert.Equal("vm-21", Tasks("com.evteto.converter.Import").Last().Entity.Id);
+
+         menu = TaskMenu(form, "task-104");
+         Assert.True(menu["Task Summary..."].Enabled);
+         Assert.False(menu["Export Logs..."].Enabled);
+         menu = TaskMenu(form, "task-103");
+         Assert.All(new[] { "Copy As New...", "Task Summary...", "Export Logs..." }, t => Assert.False(menu[t].Available, t));
+      }
+      finally
+      {
+         form.Close();
+      }
+   }
+
+   [Fact]
+   public void ScheduledTaskPropertiesOpenTheWizardForIt()
+   {
+      MainForm form = Start("admin", "standin");
+      try
+      {
+         Dictionary<string, ToolStripItem> menu = TaskMenu(form, "schedule-201");
+         Assert.True(menu["Copy As New..."].Available);
+         string shown = Answer("WizardForm", Finish, menu["Properties"].PerformClick);
+         Assert.Contains("Scheduled task: schedule-201", shown);
+         Assert.Contains("Type: com.evteto.converter.Import", shown);
+      }
+      finally
+      {
+         form.Close();
+      }
+   }
+
+   [Fact]
+   public void AnOpenWizardClosesWhenTheServerGoesAway()
+   {
+      StandIn server = new StandIn();
+      MainForm form = Start("admin", "standin", server.Url);
+      VmomiSupport.VcService service = Globals.Vmomi.Service;
+      bool closedByTest = false;
+      try
+      {
+         Button import = Select(form, "esx1.standin.local", "Import Machine...");
+         Answer("WizardForm", wizard =>
+         {
+            server.Dispose();
+            System.Windows.Forms.Timer guard = new System.Windows.Forms.Timer { Interval = 30000 };
+            guard.Tick += delegate
+            {
+               guard.Dispose();
+               if (!wizard.IsDisposed)
+               {
+                  closedByTest = true;
+                  wizard.Close();
+               }
+            };
+            guard.Start();
+            return wizard.Text;
+         }, import.PerformClick);
+         Assert.False(closedByTest);
+      }
+      finally
+      {
+         form.Close();
+      }
+      Assert.DoesNotContain(service, VmomiSupport.VimServiceManager.AllServices);
    }
 }

@@ -3,6 +3,7 @@ namespace VpxClient
    using System;
    using System.Collections;
    using System.Collections.Generic;
+   using System.ComponentModel;
    using System.Drawing;
    using System.IO;
    using System.Reflection;
@@ -12,6 +13,7 @@ namespace VpxClient
    using EvteTo.Vim.Ui.Framework;
    using EvteTo.VIClient.Plugins2;
    using VirtualInfrastructure;
+   using VirtualInfrastructure.Utils;
    using VmomiSupport;
    using VpxClient.Plugins;
    using VpxClient.Search;
@@ -41,6 +43,8 @@ namespace VpxClient
       private readonly SearchPage mSearchPage = new SearchPage();
       private readonly QuickSearchBox mQuickSearch = new QuickSearchBox();
       private readonly FlowLayoutPanel mApplications = new FlowLayoutPanel();
+      private readonly ListView mTaskList = new ListView();
+      private readonly ContextMenuStrip mTaskMenu = new ContextMenuStrip();
       private readonly StatusStrip mStatus = new StatusStrip();
       private readonly ToolStripStatusLabel[] mStatusPanels = { new ToolStripStatusLabel(), new ToolStripStatusLabel() };
 
@@ -95,6 +99,19 @@ namespace VpxClient
          mViews.TabPages.Add(mSearchPage);
          mQuickSearch.Dock = DockStyle.Top;
 
+         mTaskList.Dock = DockStyle.Bottom;
+         mTaskList.Height = 150;
+         mTaskList.View = View.Details;
+         mTaskList.FullRowSelect = true;
+         mTaskList.MultiSelect = false;
+         mTaskList.Columns.Add("Task", 260);
+         mTaskList.Columns.Add("Target", 160);
+         mTaskList.Columns.Add("Status", 120);
+         mTaskList.ContextMenuStrip = mTaskMenu;
+         mTaskList.SelectedIndexChanged += delegate { SelectFromTaskList(); };
+         mTaskList.DoubleClick += delegate { OpenScheduledTask(); };
+         mTaskMenu.Opening += OnTaskMenuOpening;
+
          SplitContainer split = new SplitContainer();
          split.Size = ClientSize;
          split.FixedPanel = FixedPanel.Panel1;
@@ -103,6 +120,7 @@ namespace VpxClient
          split.Panel1.Controls.Add(mTree);
          split.Panel1.Controls.Add(mQuickSearch);
          split.Panel2.Controls.Add(mViews);
+         split.Panel2.Controls.Add(mTaskList);
 
          mStatus.Items.AddRange(mStatusPanels);
          mStatusPanels[0].Spring = true;
@@ -150,6 +168,16 @@ namespace VpxClient
          mSearchPage.Initialize(mService, this);
          mQuickSearch.Initialize(mService, mSearchPage);
          mApp.LoadPlugins(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Plugins"));
+         FillTaskList();
+      }
+
+      /// <summary>
+      /// The task list is read again when the window comes back to the front, as after a wizard.
+      /// </summary>
+      protected override void OnActivated(EventArgs e)
+      {
+         base.OnActivated(e);
+         FillTaskList();
       }
 
       protected override void OnFormClosed(FormClosedEventArgs e)
@@ -160,7 +188,15 @@ namespace VpxClient
          {
             mService.Inventory.InventoryChangeListeners -= OnInventoryChange;
          }
-         mService.Logout();
+         try
+         {
+            mService.Logout();
+         }
+         catch (Exception ex)
+         {
+            // The server is gone or has ended the session: there is nothing left to log out of.
+            Log.Trace("Logout failed", ex);
+         }
          mService.Dispose();
          if (VpxClient.Common.Globals.TheApp == this)
          {
@@ -261,6 +297,92 @@ namespace VpxClient
          foreach (TreeNode child in item.Nodes)
          {
             Forget(child);
+         }
+      }
+
+      #endregion
+
+      #region Task list
+
+      /// <summary>
+      /// The server's latest tasks (a task collector's latest page) and its scheduled tasks; the
+      /// selected row stays selected.
+      /// </summary>
+      private void FillTaskList()
+      {
+         List<ListViewItem> rows = new List<ListViewItem>();
+         try
+         {
+            Vmomi.TaskHistoryCollector collector = mService.ServiceInstanceContent.TaskManager.CreateCollector(new Vmomi.TaskFilterSpec());
+            Vmomi.TaskInfoArray tasks = collector.GetLatestPage();
+            collector.Remove();
+            foreach (Vmomi.TaskInfo info in tasks ?? new Vmomi.TaskInfoArray())
+            {
+               rows.Add(new ListViewItem(new[] { info.DescriptionId, info.EntityName, info.State_.ToString() }) { Tag = info.Task });
+            }
+            foreach (Vmomi.Scheduler.ScheduledTask task in mService.ServiceInstanceContent.ScheduledTaskManager.GetScheduledTask()
+               ?? new Vmomi.Scheduler.ScheduledTaskArray())
+            {
+               Vmomi.Scheduler.ScheduledTaskInfo info = task.GetInfo();
+               InventoryTreeNode node = mService.Inventory == null || info.Entity == null ? null : mService.Inventory.GetNode(info.Entity);
+               rows.Add(new ListViewItem(new[] { info.Name, node == null ? "" : node.Name, "Scheduled" }) { Tag = task });
+            }
+         }
+         catch (Exception e)
+         {
+            Log.Trace("The task list was not read", e);
+            return;
+         }
+         mTaskList.BeginUpdate();
+         mTaskList.Items.Clear();
+         mTaskList.Items.AddRange(rows.ToArray());
+         foreach (ListViewItem row in rows)
+         {
+            row.Selected = mSelection.Contains(row.Tag);
+         }
+         mTaskList.EndUpdate();
+      }
+
+      private void SelectFromTaskList()
+      {
+         object selected = mTaskList.SelectedItems.Count == 1 ? mTaskList.SelectedItems[0].Tag : null;
+         if (selected != null && !(mSelection.Count == 1 && mSelection[0] == selected))
+         {
+            CurrSelectionObject = new ArrayList { selected };
+         }
+      }
+
+      private void OnTaskMenuOpening(object sender, CancelEventArgs e)
+      {
+         // The menu is for the row under the mouse.
+         Point at = mTaskList.PointToClient(Control.MousePosition);
+         ListViewItem under = mTaskList.GetItemAt(at.X, at.Y);
+         if (under != null)
+         {
+            under.Selected = true;
+         }
+         AddMenuExtensions(mTaskMenu);
+         if (GetFirstSelectedObject() is Vmomi.Scheduler.ScheduledTask)
+         {
+            mTaskMenu.Items.Add("Properties", null, delegate { OpenScheduledTask(); });
+         }
+         e.Cancel = mTaskMenu.Items.Count == 0;
+      }
+
+      /// <summary>
+      /// Opens the selected scheduled task's properties: the scheduled-task type extension whose
+      /// Content is the type id of the task its action creates.
+      /// </summary>
+      private void OpenScheduledTask()
+      {
+         Vmomi.Scheduler.ScheduledTask selected = GetFirstSelectedObject() as Vmomi.Scheduler.ScheduledTask;
+         Vmomi.Action.CreateTaskAction action = selected == null ? null : selected.GetInfo().Action as Vmomi.Action.CreateTaskAction;
+         foreach (ExtensionImpl extension in ExtensionsAt(ExtensionPoints.ScheduledTask.EditTask))
+         {
+            if (action != null && Equals(extension.Content, action.TaskTypeId))
+            {
+               extension.Activate();
+            }
          }
       }
 
@@ -655,15 +777,24 @@ namespace VpxClient
          }
       }
 
-      private void OnTreeMenuOpening(object sender, System.ComponentModel.CancelEventArgs e)
+      private void OnTreeMenuOpening(object sender, CancelEventArgs e)
       {
-         mTreeMenu.Items.Clear();
          // The menu is for the object under the mouse.
          TreeNode under = mTree.GetNodeAt(mTree.PointToClient(Control.MousePosition));
          if (under != null)
          {
             mTree.SelectedNode = under;
          }
+         AddMenuExtensions(mTreeMenu);
+         e.Cancel = mTreeMenu.Items.Count == 0;
+      }
+
+      /// <summary>
+      /// The context menu's items: those of the menu extensions of the selection's type.
+      /// </summary>
+      private void AddMenuExtensions(ContextMenuStrip menu)
+      {
+         menu.Items.Clear();
          ManagedObject selected = GetFirstSelectedObject() as ManagedObject;
          if (selected != null)
          {
@@ -676,11 +807,10 @@ namespace VpxClient
                ToolStripItem item = MenuItemOf(extension);
                if (item != null)
                {
-                  mTreeMenu.Items.Add(item);
+                  menu.Items.Add(item);
                }
             }
          }
-         e.Cancel = mTreeMenu.Items.Count == 0;
       }
 
       /// <summary>
