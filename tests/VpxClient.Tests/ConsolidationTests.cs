@@ -9,6 +9,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using VpxClient;
+using VpxClient.Common;
 using Xunit;
 
 public class ConsolidationTests : IClassFixture<StandIn>
@@ -85,6 +86,22 @@ public class ConsolidationTests : IClassFixture<StandIn>
    }
 
    /// <summary>
+   /// A condition that throws (a control not made yet) does not hold yet: under Mono a tick that
+   /// throws stops its timer for good, and the dialogs would then never be answered.
+   /// </summary>
+   private static bool Holds(Func<bool> condition)
+   {
+      try
+      {
+         return condition();
+      }
+      catch (Exception)
+      {
+         return false;
+      }
+   }
+
+   /// <summary>
    /// Runs the action that opens a modal dialog while a timer takes the steps in turn, each once
    /// its condition holds (a step may open a dialog of its own; the timer goes on in it).
    /// </summary>
@@ -105,7 +122,7 @@ public class ConsolidationTests : IClassFixture<StandIn>
             }
             return;
          }
-         if (next < steps.Length && steps[next].When())
+         if (next < steps.Length && Holds(steps[next].When))
          {
             // Run outside the tick, which gets no further ticks while a dialog it opened is up.
             Action then = steps[next++].Then;
@@ -138,6 +155,23 @@ public class ConsolidationTests : IClassFixture<StandIn>
       return Named<Control>(root, "AnalysisTabViewData");
    }
 
+   private static IEnumerable<TreeNode> Nodes(TreeNodeCollection nodes)
+   {
+      return nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(Nodes(n.Nodes)));
+   }
+
+   /// <summary>
+   /// The enabled item of a context menu that is up (the menu is made where it is shown, so it is
+   /// found among the tool strips that Mono's ToolStripManager keeps).
+   /// </summary>
+   private static ToolStripItem MenuItem(string text)
+   {
+      IEnumerable<WeakReference> strips = (IEnumerable<WeakReference>)typeof(ToolStripManager)
+         .GetField("toolstrips", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+      return strips.Select(w => w.Target).OfType<ContextMenuStrip>().Where(m => m.Visible)
+         .SelectMany(m => m.Items.Cast<ToolStripItem>()).FirstOrDefault(i => i.Text == text && i.Enabled);
+   }
+
    private static ListView AnalysisList(Control analysis)
    {
       return Named<ListView>(analysis, "mList");
@@ -149,11 +183,12 @@ public class ConsolidationTests : IClassFixture<StandIn>
    }
 
    /// <summary>
-   /// Fills the authentication dialog with the credentials that open the stand-in's systems.
+   /// Fills the authentication dialog, or another dialog with its fields, with the credentials that
+   /// open the stand-in's systems.
    /// </summary>
-   private static void Authenticate(string user, string password)
+   private static void Authenticate(string user, string password, string dialogType = "FormAuthentication")
    {
-      Form dialog = OpenForm("FormAuthentication");
+      Form dialog = OpenForm(dialogType);
       Named<TextBox>(dialog, "mTxtUsername").Text = user;
       Named<TextBox>(dialog, "mTxtPassword").Text = password;
       Named<TextBox>(dialog, "mTxtConfirmPassword").Text = password;
@@ -231,6 +266,80 @@ public class ConsolidationTests : IClassFixture<StandIn>
             .All(n => Row(list, n) != null && Row(list, n).SubItems[4].Text == "Analysis is in progress for this system")),
             string.Join(", ", list.Items.Cast<ListViewItem>().Select(i => i.Text)) + "; messages: " + string.Join(" / ", mMessages));
          Assert.Empty(mMessages);
+      }
+      finally
+      {
+         form.Close();
+      }
+   }
+
+   [Fact]
+   public void ConsolidatingASystemStartsAConversionTaskThatTheTasksTabCancels()
+   {
+      MainForm form = Start("admin", "standin");
+      try
+      {
+         Control analysis = OpenAnalysis(form);
+         ListView list = AnalysisList(analysis);
+         Assert.True(Pump(() => Row(list, "mail01.standin.local") != null));
+         Row(list, "mail01.standin.local").Selected = true;
+         Button consolidate = Named<Button>(analysis, "mBtnConsolidate");
+         Assert.True(Pump(() => consolidate.Enabled));
+
+         Form wizard = null;
+         Func<string, Button> button = text => All(wizard).OfType<Button>().Single(b => b.Text == text);
+         WithDialogs(consolidate.PerformClick,
+            When(() => (wizard = OpenForm("WzConsolidate")) != null && Named<TreeView>(wizard, "mTree").GetNodeCount(true) > 2,
+               () => {
+                  EvteTo.CustomControls.TreeViewEx hosts = Named<EvteTo.CustomControls.TreeViewEx>(wizard, "mTree");
+                  hosts.SetNodeCheckedState(Nodes(hosts.Nodes).Single(n => n.Text == "esx2.standin.local"), true);
+                  button("Next >").PerformClick();
+               }),
+            When(() => Named<ListView>(wizard, "mList").Items.Count == 1, () => button("Next >").PerformClick()),
+            When(() => Named<ListView>(wizard, "mSummaryList").Items.Cast<ListViewItem>().Any(i => i.SubItems[1].Text == "esx2.standin.local"),
+               () => button("Finish").PerformClick()));
+
+         // The conversion's task on the server, shown in the Tasks tab with its events, is cancelled there.
+         Vmomi.TaskInfo task = null;
+         Assert.True(Pump(() => (task = Globals.Vmomi.Service.ServiceInstanceContent.TaskManager.GetRecentTask().Cast<Vmomi.Task>()
+            .Select(t => t.GetInfo()).FirstOrDefault(i => i.DescriptionId == "com.evteto.converter.Import" && i.State_ == Vmomi.TaskInfo.State.Running)) != null),
+            string.Join(" / ", mMessages));
+         Control root = Named<Control>(form, "RootView");
+         ListView tasks = null;
+         ListViewItem row = null;
+         WithDialogs(Named<Button>(root, "tabTasksTabView").PerformClick,
+            When(() => (row = (tasks = Named<ListView>(root, "m_statusTaskList")).Items.Cast<ListViewItem>()
+               .FirstOrDefault(i => ((Vmomi.TaskInfo)((EvteTo.CustomControls.ItemInfo)i.Tag).Tag).Key == task.Key)) != null,
+               () => row.Selected = true),
+            When(() => All(Named<Control>(root, "_pnlRelatedEvents")).Any(c => c.Text == "Task: Import machine"),
+               () => ((VpxClientCommon.ListViewData)tasks).DoContextMenu(row, tasks.PointToScreen(row.Position))),
+            When(() => MenuItem("Cancel Task") != null, () => MenuItem("Cancel Task").PerformClick()),
+            When(() => task.Task.GetInfo().Cancelled, () => { }));
+         Assert.Equal("esx2.standin.local", task.EntityName);
+         Assert.Equal(Vmomi.TaskInfo.State.Error, task.Task.GetInfo().State_);
+         Assert.Equal(new[] { "Do you really want to cancel this task?" }, mMessages);
+      }
+      finally
+      {
+         form.Close();
+      }
+   }
+
+   [Fact]
+   public void DefaultCredentialsAreSetAndUnsetFromTheConfigurationTab()
+   {
+      MainForm form = Start("admin", "standin");
+      try
+      {
+         OpenAnalysis(form);
+         Control root = Named<Control>(form, "RootView");
+         Button change = null, remove = null;
+         WithDialogs(Named<Button>(root, "tabConfiguration").PerformClick,
+            When(() => (change = Named<Button>(root, "mBtnChangeDefaultCredentials")).Enabled, () => change.PerformClick()),
+            When(() => OpenForm("DefaultCredentials") != null, () => Authenticate(@"STANDIN\gcadmin", "collect", "DefaultCredentials")),
+            When(() => (remove = Named<Button>(root, "mBtnRemoveCredentials")).Enabled, () => remove.PerformClick()),
+            When(() => !remove.Enabled, () => { }));
+         Assert.StartsWith("Original credentials", Assert.Single(mMessages));
       }
       finally
       {

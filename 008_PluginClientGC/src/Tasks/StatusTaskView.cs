@@ -188,6 +188,7 @@ namespace PluginClientGC.Tasks {
                // makes the cast throw, which the catch below reports.
                Vmomi.TaskInfo taskInfo = (Vmomi.TaskInfo) ((ItemInfo) m_statusTaskList.SelectedItems[0].Tag).Tag;
                m_detailsView.Path = m_statusTaskList.ManagedObject;
+               m_detailsView.VimContext = mVimContext;
                m_detailsView.ShowTask(taskInfo, m_statusTaskList.GetColumnText(item, 0), targetName, targetPath, m_statusTaskList.GetColumnProgressTextEx(item, 2), m_statusTaskList.GetColumnText(item, 3), null);
             }
          } catch (Exception ex) {
