@@ -8,7 +8,8 @@
  * holds Global.CapacityPlanning on the root folder, else the answer is Unauthorized. A system
  * under analysis gives a performance sample every sampleSeconds from when its analysis started,
  * computed from its CPU and memory use; placement rates the chosen hosts by their free CPU and
- * memory against a system's peak use; virtualize starts a conversion task
+ * memory against a system's peak use; a system's own credentials, set or unset, do not restart its
+ * stopped analysis, resuming does; virtualize starts a conversion task
  * (com.evteto.converter.Import) in the management stand-in's task list, and a conversion that is
  * not cancelled or failed counts against its host's free capacity.
  */
@@ -253,13 +254,13 @@ namespace ServerStandIn
                GcSystem credited = SystemOf((string)args[0]);
                credited.Credential = (CredentialSpec)args[1];
                credited.Generation = ++mGcGeneration;
-               CheckCredentials(credited, now);
+               KeepCredentials(credited, now);
                return Opens(credited, credited.Credential);
             case "UnsetSystemCredentials":
                GcSystem uncredited = SystemOf((string)args[0]);
                uncredited.Credential = null;
                uncredited.Generation = ++mGcGeneration;
-               CheckCredentials(uncredited, now);
+               KeepCredentials(uncredited, now);
                return null;
             case "ResumeAnalysis":
                GcSystem resumed = SystemOf((string)args[0]);
@@ -454,6 +455,18 @@ namespace ServerStandIn
          s.Generation = ++mGcGeneration;
          Collect(s, now);
          return opens;
+      }
+
+      /// <summary>
+      /// A system's own credentials changed: a running analysis stops when they do not open it; a
+      /// stopped one stays stopped until its analysis is resumed.
+      /// </summary>
+      private void KeepCredentials(GcSystem s, DateTime now)
+      {
+         if (!s.Stopped)
+         {
+            CheckCredentials(s, now);
+         }
       }
 
       private void StartAnalysis(GcSystem s, DateTime since)

@@ -69,8 +69,9 @@ public class ConsolidationTests : IClassFixture<StandIn>
       {
          FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
          mMessages.Add(text == null ? box.Text : (string)text.GetValue(box));
-         // Yes to a question; an error box closes with it as well.
-         box.DialogResult = DialogResult.Yes;
+         // OK where it is offered, else Yes to a question.
+         MessageBoxButtons buttons = (MessageBoxButtons)box.GetType().GetField("msgbox_buttons", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+         box.DialogResult = buttons == MessageBoxButtons.OKCancel ? DialogResult.OK : DialogResult.Yes;
       }
    }
 
@@ -331,15 +332,109 @@ public class ConsolidationTests : IClassFixture<StandIn>
       MainForm form = Start("admin", "standin");
       try
       {
-         OpenAnalysis(form);
+         ListView list = AnalysisList(OpenAnalysis(form));
          Control root = Named<Control>(form, "RootView");
          Button change = null, remove = null;
          WithDialogs(Named<Button>(root, "tabConfiguration").PerformClick,
             When(() => (change = Named<Button>(root, "mBtnChangeDefaultCredentials")).Enabled, () => change.PerformClick()),
             When(() => OpenForm("DefaultCredentials") != null, () => Authenticate(@"STANDIN\gcadmin", "collect", "DefaultCredentials")),
-            When(() => (remove = Named<Button>(root, "mBtnRemoveCredentials")).Enabled, () => remove.PerformClick()),
+            // With default credentials set, a system's own are unset in favour of them.
+            When(() => (remove = Named<Button>(root, "mBtnRemoveCredentials")).Enabled && Row(list, "scan03.lab.local") != null, () => {
+               Named<Button>(root, "tabAnalysis").PerformClick();
+               RowMenu(list, "scan03.lab.local", "Specify Credentials...");
+            }),
+            When(() => Named<RadioButton>(OpenForm("FormAuthentication"), "mRadioUseDefault").Enabled, () => {
+               Named<RadioButton>(OpenForm("FormAuthentication"), "mRadioUseDefault").Checked = true;
+               Named<Button>(OpenForm("FormAuthentication"), "mBtnOK").PerformClick();
+               Named<Button>(root, "tabConfiguration").PerformClick();
+            }),
+            When(() => remove.Visible, () => remove.PerformClick()),
             When(() => !remove.Enabled, () => { }));
          Assert.StartsWith("Original credentials", Assert.Single(mMessages));
+      }
+      finally
+      {
+         form.Close();
+      }
+   }
+
+   /// <summary>
+   /// Selects a system of the analysis list and clicks an item of the list's context menu.
+   /// </summary>
+   private static void RowMenu(ListView list, string system, string item)
+   {
+      list.SelectedItems.Clear();
+      Row(list, system).Selected = true;
+      list.ContextMenuStrip.Show(list, System.Drawing.Point.Empty);
+      MenuItem(item).PerformClick();
+   }
+
+   [Fact]
+   public void ASystemsCredentialsAreSetItsAnalysisResumedAndAnotherRemovedFromTheList()
+   {
+      MainForm form = Start("admin", "standin");
+      try
+      {
+         ListView list = AnalysisList(OpenAnalysis(form));
+         const string Analysing = "Analysis is in progress for this system";
+         // scan01's analysis stopped when its password changed; scan02's runs.
+         Assert.True(Pump(() => Row(list, "scan01.lab.local") != null && Row(list, "scan02.lab.local") != null));
+         Assert.NotEqual(Analysing, Row(list, "scan01.lab.local").SubItems[4].Text);
+         WithDialogs(() => RowMenu(list, "scan01.lab.local", "Specify Credentials..."),
+            When(() => OpenForm("FormAuthentication") != null, () => Authenticate(@"LAB\scan", "current")),
+            When(() => OpenForm("FormAuthentication") == null, () => RowMenu(list, "scan02.lab.local", "Specify Credentials...")),
+            When(() => OpenForm("FormAuthentication") != null, () => Authenticate(@"LAB\scan", "expired")),
+            When(() => mMessages.Count == 1, () => RowMenu(list, "scan01.lab.local", "Resume Analysis")),
+            When(() => true, () => RowMenu(list, "scan02.lab.local", "Remove")),
+            When(() => Row(list, "scan02.lab.local") == null, () => { }));
+         // The removal refreshes the list: scan01 runs again with the credentials it was given.
+         Assert.True(Pump(() => Row(list, "scan01.lab.local").SubItems[4].Text == Analysing));
+         Assert.Equal(new[] { "Supply", "This" }, mMessages.Select(m => m.Split(' ')[0]));
+      }
+      finally
+      {
+         form.Close();
+      }
+   }
+
+   [Fact]
+   public void GettingStartedLinksOpenConfigurationWhereDomainsAreAddedAndRemovedStartAnalysisAndCloseTheTab()
+   {
+      MainForm form = Start("admin", "standin");
+      try
+      {
+         All(form).OfType<Button>().Single(b => b.Text == Entry).PerformClick();
+         Control root = Named<Control>(form, "RootView");
+         LinkLabel page = All(Named<Control>(root, "mHtmlView")).OfType<LinkLabel>().Single();
+         Action<string> follow = url => typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page,
+            new object[] { new LinkLabelLinkClickedEventArgs(page.Links.Cast<LinkLabel.Link>().Single(l => (string)l.LinkData == url)) });
+         follow("http://configure/");
+         Control config = Named<Control>(root, "ConfigurationView");
+         Assert.True(config.Visible);
+         ListView health = Named<ListView>(config, "mListHealthStatus"), domains = Named<ListView>(config, "mDomainsList");
+         Func<string> shown = () => string.Join(",", domains.Items.Cast<ListViewItem>().Select(i => i.Text));
+         Assert.True(Pump(() => health.Items.Count == 3 && health.Items.Cast<ListViewItem>().All(i => i.SubItems[2].Text == "Available") && shown() == "STANDIN"));
+         Assert.Contains(health.Items.Cast<ListViewItem>(), i => i.SubItems[1].Text == mServer.Url);
+
+         Form dialog = null;
+         WithDialogs(Named<Button>(config, "mBtnAdd").PerformClick,
+            When(() => (dialog = OpenForm("DomainsList")) != null && Named<ListView>(dialog, "mDomainsList").Items.Count == 2,
+               () => {
+                  Row(Named<ListView>(dialog, "mDomainsList"), "LAB").Selected = true;
+                  Named<Button>(dialog, "mBtnOK").PerformClick();
+               }),
+            When(() => shown() == "STANDIN,LAB", () => Row(domains, "LAB").Selected = true),
+            When(() => Named<Button>(config, "mBtnRemove").Enabled, () => Named<Button>(config, "mBtnRemove").PerformClick()),
+            When(() => shown() == "STANDIN", () => { }));
+
+         Named<Button>(root, "tabGettingStartedView").PerformClick();
+         WithDialogs(() => follow("http://analyze/"),
+            When(() => OpenForm("AddToAnalysis") != null, () => Named<Button>(OpenForm("AddToAnalysis"), "mBtnClose").PerformClick()));
+         Assert.True(Named<Control>(root, "AnalysisTabViewData").Visible);
+
+         Named<Button>(root, "tabGettingStartedView").PerformClick();
+         WithDialogs(() => follow("http://close/"), When(() => !Named<Button>(root, "tabGettingStartedView").Visible, () => { }));
+         Assert.Equal(new[] { "Remove", "Guided" }, mMessages.Select(m => m.Split(' ')[0]));
       }
       finally
       {
