@@ -390,6 +390,19 @@ namespace ServerStandIn
          {
             return mSerializer.FromText(e.GetAttribute(path), Nullable.GetUnderlyingType(type) ?? type);
          }
+         else if (typeof(DynamicData).IsAssignableFrom(type))
+         {
+            // A data object is made of the attributes under its path ("config.uuid"), when it has any.
+            object data = null;
+            foreach (string name in e.Attributes.Cast<XmlAttribute>().Select(a => a.Name).Where(n => n.StartsWith(path + ".")))
+            {
+               string field = name.Substring(path.Length + 1).Split('.')[0];
+               data = data ?? Activator.CreateInstance(type);
+               type.GetProperties().First(p => p.GetCustomAttributes(typeof(FilteredAsAttribute), true)
+                  .Cast<FilteredAsAttribute>().Any(f => f.Name == field)).SetValue(data, Inventory(e, path + "." + field));
+            }
+            return data;
+         }
          if (!typeof(ArrayObject).IsAssignableFrom(type))
          {
             return role.Count > 0 ? role[0] : null;

@@ -1,6 +1,7 @@
 // The converter plug-in's jobs from the program's start, against the server stand-in and the
 // stand-in of the converter's control: its menus appear, Export follows the VM's power state,
-// Import is offered on a VM folder, Import on a host runs the wizard and adds a converter task, a user without the privilege to
+// Import is offered on a VM folder, Export and Reconfigure on a powered-off VM run their wizards, Import on a host, cluster or resource pool runs the wizard and adds a converter task
+// (for a user who may create VMs there), the server logs, help and new scheduled tasks run theirs, a user without the privilege to
 // create scheduled tasks is refused, and the consolidation plug-in's convert reaches the wizard; the task list's converter
 // tasks and scheduled tasks run their wizards, and an open wizard closes when the server goes away.
 using System;
@@ -66,12 +67,13 @@ public class ConverterTests : IClassFixture<StandIn>
    }
 
    /// <summary>
-   /// Selects the object in the tree and gives the toolbar's button of that text.
+   /// Selects the object in the tree (by its name, or the end of its path where names repeat) and
+   /// gives the toolbar's button of that text.
    /// </summary>
    private static Button Select(MainForm form, string name, string button)
    {
       TreeView tree = form.Controls.OfType<SplitContainer>().Single().Panel1.Controls.OfType<TreeView>().Single();
-      tree.SelectedNode = Nodes(tree.Nodes).Single(n => n.Text == name);
+      tree.SelectedNode = Nodes(tree.Nodes).Single(n => ("\\" + n.FullPath).EndsWith("\\" + name));
       Application.DoEvents();
       return form.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().Single(b => b.Text == button);
    }
@@ -188,6 +190,79 @@ public class ConverterTests : IClassFixture<StandIn>
          Pump(() => Tasks("com.evteto.converter.Import").Count > before);
          Vmomi.TaskInfo task = Tasks("com.evteto.converter.Import").Last();
          Assert.Equal("host-9", task.Entity.Id);
+      }
+      finally
+      {
+         form.Close();
+      }
+   }
+
+   [Fact]
+   public void ImportOnAClusterOrPoolRunsTheWizardForAdminOnly()
+   {
+      MainForm form = Start("admin", "standin");
+      try
+      {
+         foreach (string[] target in new[] { new[] { "Cluster1", "ClusterMachine", "domain-c7" }, new[] { @"Cluster1\Resources", "ResourcePool", "resgroup-8" } })
+         {
+            int before = Tasks("com.evteto.converter.Import").Count;
+            Assert.Contains("Kind: " + target[1], Answer("WizardForm", Finish, Select(form, target[0], "Import Machine...").PerformClick));
+            Pump(() => Tasks("com.evteto.converter.Import").Count > before);
+            Assert.Equal(target[2], Tasks("com.evteto.converter.Import").Last().Entity.Id);
+         }
+      }
+      finally
+      {
+         form.Close();
+      }
+      form = Start("operator", "operator");
+      try
+      {
+         Assert.All(new[] { "Cluster1", @"Cluster1\Resources", "vm" }, n => Assert.False(Select(form, n, "Import Machine...").Enabled, n));
+      }
+      finally
+      {
+         form.Close();
+      }
+   }
+
+   [Fact]
+   public void ExportAndReconfigureOnAPoweredOffVmRunTheirWizards()
+   {
+      MainForm form = Start("admin", "standin");
+      try
+      {
+         foreach (string[] job in new[] { new[] { "Export Virtual Machine...", "Export" }, new[] { "Reconfigure Virtual Machine...", "Reconfigure" } })
+         {
+            int before = Tasks("com.evteto.converter." + job[1]).Count;
+            string shown = Answer("WizardForm", Finish, Select(form, "db01", job[0]).PerformClick);
+            Assert.Contains("db01", shown);
+            Assert.Contains("421e6a7c-0db0-1000-8000-000000000021", shown);
+            Pump(() => Tasks("com.evteto.converter." + job[1]).Count > before);
+            Assert.True(Tasks("com.evteto.converter." + job[1]).Count > before, job[1]);
+         }
+      }
+      finally
+      {
+         form.Close();
+      }
+   }
+
+   [Fact]
+   public void AdminsMenusRunTheirWizards()
+   {
+      MainForm form = Start("admin", "standin");
+      try
+      {
+         Assert.Contains("Task: (server logs)", Answer("WizardForm", Finish, MenuItem(form, "Administration", "Export Converter Server Logs...").PerformClick));
+         Assert.Contains("Task: Help", Answer("WizardForm", Finish, MenuItem(form, "Help", "Converter Help").PerformClick));
+         foreach (string[] type in new[] { new[] { "Import a machine", "Import" }, new[] { "Export a virtual machine", "Export" } })
+         {
+            int before = Tasks("com.evteto.converter." + type[1]).Count;
+            Assert.Contains("Task: Scheduled " + type[1].ToLower(), Answer("WizardForm", Finish, MenuItem(form, "File", "New Scheduled Task", type[0]).PerformClick));
+            Pump(() => Tasks("com.evteto.converter." + type[1]).Count > before);
+            Assert.Equal("group-d1", Tasks("com.evteto.converter." + type[1]).Last().Entity.Id);
+         }
       }
       finally
       {

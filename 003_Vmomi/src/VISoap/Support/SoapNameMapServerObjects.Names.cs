@@ -4,7 +4,9 @@
  * name is its name, a nested type's the names of its outer types and its own joined ("OuterInner",
  * as VirtualMachine.PowerState gives VirtualMachinePowerState). A name already taken by a type of a
  * shallower namespace gets the last namespace segment in front (Vmomi.Host.Capability gives
- * HostCapability). Maps filled earlier keep their own names for the types they list.
+ * HostCapability), and the segments before it while it is still taken (Vmomi.Vm.ConfigInfo, after
+ * Vmomi.StorageDrs.VmConfigInfo, gives VmomiVmConfigInfo). Maps filled earlier keep their own names
+ * for the types they list.
  */
 using System;
 using System.Collections.Generic;
@@ -51,9 +53,8 @@ namespace VISoap.Support
             {
                name = outer.Name + name;
             }
-            if (taken.Contains(name))
+            for (string ns = t.Namespace; taken.Contains(name) && ns.Length > 0; ns = ns.Substring(0, Math.Max(0, ns.LastIndexOf('.'))))
             {
-               string ns = t.Namespace;
                name = ns.Substring(ns.LastIndexOf('.') + 1) + name;
             }
             taken.Add(name);
