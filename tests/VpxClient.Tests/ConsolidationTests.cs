@@ -4,13 +4,38 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using System.Xml;
 using VpxClient;
 using VpxClient.Common;
 using Xunit;
+
+/// <summary>
+/// The stand-in of StartTests on a copy of its data with no system under analysis.
+/// </summary>
+public class IdleConsolidationStandIn : StandIn
+{
+   public IdleConsolidationStandIn() : base(Data())
+   {
+   }
+
+   private static string Data()
+   {
+      XmlDocument data = new XmlDocument();
+      data.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "standin-data.xml"));
+      foreach (XmlElement system in data.SelectNodes("//consolidation/system[@analyzedAgo]"))
+      {
+         system.RemoveAttribute("analyzedAgo");
+      }
+      string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "idle-consolidation-data.xml");
+      data.Save(file);
+      return file;
+   }
+}
 
 public class ConsolidationTests : IClassFixture<StandIn>
 {
@@ -26,9 +51,9 @@ public class ConsolidationTests : IClassFixture<StandIn>
       SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
    }
 
-   private MainForm Start(string user, string password)
+   private MainForm Start(string user, string password, string server = null)
    {
-      MainForm form = Program.Start(new[] { "--server", mServer.Url, "--user", user, "--password", password });
+      MainForm form = Program.Start(new[] { "--server", server ?? mServer.Url, "--user", user, "--password", password });
       Assert.NotNull(form);
       form.Show();
       return form;
@@ -449,6 +474,60 @@ public class ConsolidationTests : IClassFixture<StandIn>
       try
       {
          Assert.DoesNotContain(All(form).OfType<Button>(), b => b.Text == Entry);
+      }
+      finally
+      {
+         form.Close();
+      }
+   }
+
+   [Fact]
+   public void WithNoSystemsAnalysedTheAnalysisTabOffersStartAndAStoppedServiceShowsTheNotAvailableBanner()
+   {
+      IdleConsolidationStandIn server = new IdleConsolidationStandIn();
+      bool stopped = false;
+      MainForm form = Start("admin", "standin", server.Url);
+      try
+      {
+         Control analysis = OpenAnalysis(form);
+         Control empty = Named<Control>(analysis, "mViewWithNoMachines"), banner = Named<Control>(analysis, "mIssuesView");
+         Button start = Named<Button>(empty, "mButtonStart");
+         Assert.True(Pump(() => empty.Visible && !Named<Control>(analysis, "mAnalysisView").Visible && start.Enabled && !banner.Visible));
+
+         // The service goes away with its server: the list's next poll (every minute) fails to connect.
+         server.Dispose();
+         stopped = true;
+         Assert.True(Pump(() => banner.Visible && !start.Enabled, 70));
+         Assert.StartsWith("Guided Consolidation is not running", All(banner).Single(c => c is Label).Text);
+         Assert.Empty(mMessages);
+      }
+      finally
+      {
+         form.Close();
+         if (!stopped)
+         {
+            server.Dispose();
+         }
+      }
+   }
+
+   [Fact]
+   public void ChangeServerOffersTheConnectedServerAndKeepsTheTabsWhenItIsChosen()
+   {
+      MainForm form = Start("admin", "standin");
+      try
+      {
+         OpenAnalysis(form);
+         Control root = Named<Control>(form, "RootView");
+         LinkLabel change = Named<LinkLabel>(root, "mLinkChangeServer");
+         ComboBox servers = null;
+         WithDialogs(() => typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+               .Invoke(change, new object[] { new LinkLabelLinkClickedEventArgs(change.Links[0]) }),
+            When(() => (servers = Named<ComboBox>(OpenForm("ConnectToServer"), "mComboServers")).SelectedItem != null,
+               () => Named<Button>(OpenForm("ConnectToServer"), "mBtnOK").PerformClick()));
+         Assert.Equal(new Uri(mServer.Url).Host, servers.SelectedItem.ToString());
+         Assert.Equal(new[] { "Getting Started", "Analysis", "Tasks", "Configuration" },
+            Named<Panel>(root, "mButtonPanel").Controls.Cast<Control>().Where(b => b.Visible).Select(b => b.Text).ToArray());
       }
       finally
       {

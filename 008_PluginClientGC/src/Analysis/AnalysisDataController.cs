@@ -200,7 +200,9 @@ namespace PluginClientGC.Analysis
                 }
 
                 DiscoveredSystemsReturn dsreturn = mi.ReturnValue as DiscoveredSystemsReturn;
-                PhysicalEntityArray array = dsreturn.Systems;
+                // A page without systems comes back without the array (an empty array is not on
+                // the wire); it still ends the list, so that the tab offers Start.
+                PhysicalEntityArray array = dsreturn.Systems ?? new PhysicalEntityArray(new PhysicalEntity[0]);
                 // An empty or null last id means this reply is the first page, so the list is
                 // replaced rather than extended. For example, a first page of 3 keys clears the
                 // list and then adds 3, and the next page appends its keys to those 3.
