@@ -19,21 +19,16 @@ using Xunit;
 /// </summary>
 public class IdleConsolidationStandIn : StandIn
 {
-   public IdleConsolidationStandIn() : base(Data())
+   public IdleConsolidationStandIn() : base(Data("idle-consolidation-data.xml", StopAnalyses))
    {
    }
 
-   private static string Data()
+   private static void StopAnalyses(XmlDocument data)
    {
-      XmlDocument data = new XmlDocument();
-      data.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "standin-data.xml"));
       foreach (XmlElement system in data.SelectNodes("//consolidation/system[@analyzedAgo]"))
       {
          system.RemoveAttribute("analyzedAgo");
       }
-      string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "idle-consolidation-data.xml");
-      data.Save(file);
-      return file;
    }
 }
 

@@ -25,14 +25,12 @@ using Xunit;
 /// </summary>
 public class SearchStandIn : StandIn
 {
-   public SearchStandIn() : base(Data())
+   public SearchStandIn() : base(Data("search-data.xml", AddSpares))
    {
    }
 
-   private static string Data()
+   private static void AddSpares(XmlDocument data)
    {
-      XmlDocument data = new XmlDocument();
-      data.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "standin-data.xml"));
       XmlElement vms = (XmlElement)data.SelectSingleNode("//Folder[@id='group-v3']");
       for (int i = 0; i < 45; i++)
       {
@@ -42,9 +40,6 @@ public class SearchStandIn : StandIn
          vm.SetAttribute("runtime.powerState", "poweredOff");
          vm.SetAttribute("runtime.host", "host-10");
       }
-      string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "search-data.xml");
-      data.Save(file);
-      return file;
    }
 }
 

@@ -34,6 +34,19 @@ public class StandIn : Vmomi.Tests.StandIn
    {
       get { return base.Url.ToString(); }
    }
+
+   /// <summary>
+   /// A copy of the stand-in's data file under the name, with the change made to it.
+   /// </summary>
+   protected static string Data(string name, Action<System.Xml.XmlDocument> change)
+   {
+      System.Xml.XmlDocument data = new System.Xml.XmlDocument();
+      data.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "standin-data.xml"));
+      change(data);
+      string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name);
+      data.Save(file);
+      return file;
+   }
 }
 
 public class StartTests : IClassFixture<StandIn>
