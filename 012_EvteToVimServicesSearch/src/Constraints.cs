@@ -301,8 +301,8 @@ namespace EvteTo.VimServices.Search
       }
 
       /// <summary>
-      /// The paths of the matched object's own properties that the constraint compares (the name
-      /// for a text search); those of related objects are left out.
+      /// The paths of the matched object's own properties where the search text was found: the
+      /// name, for each text search; a property criterion alone marks none.
       /// </summary>
       public static IEnumerable<string> MatchedPaths(Constraint c)
       {
@@ -311,18 +311,8 @@ namespace EvteTo.VimServices.Search
          {
             return composite.NestedConstraints.SelectMany(MatchedPaths);
          }
-         SimplePropertyConstraint simple = c as SimplePropertyConstraint;
-         if (simple != null)
-         {
-            return new[] { simple.ObjectProperty.ToPathString() };
-         }
          ConstraintImpl constraint = c as ConstraintImpl;
-         if (constraint == null)
-         {
-            return new string[0];
-         }
-         ConstraintDescriptorImpl spec = (ConstraintDescriptorImpl)constraint.Spec;
-         return new[] { spec.Property == null ? "name" : spec.Property.Name };
+         return constraint != null && ((ConstraintDescriptorImpl)constraint.Spec).Property == null ? new[] { "name" } : new string[0];
       }
    }
 }

@@ -1,8 +1,9 @@
 // The program's search as a user runs it, against the server stand-in with 45 more virtual machines
 // ("spare-aa" ...): the Search view finds VMs and hosts by a part of their name in two tabs, a
-// property criterion narrows them, a column sorts them, refresh shows a rename made on the server,
-// a double click selects the object in the tree and a search with no match shows the no-results
-// label; the quick search beside the tree lists matches, opens the advanced search and shows all.
+// property criterion narrows them or finds them alone, a column sorts them, refresh shows a rename
+// made on the server, a double click selects the object in the tree and a search with no match
+// shows the no-results label; the quick search beside the tree lists matches, opens the advanced
+// search and shows all.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -214,13 +215,24 @@ public class SearchTests : IClassFixture<SearchStandIn>
          Click(Find<LinkLabel>(searchForm).Single(l => l.Text == "Show options"));
          ContextMenuStrip properties = Menu(Find<SelectPropertyControl>(searchForm).Single(), "mCtxMenu");
          Choose(properties, "Power state");
-         foreach (ComboBox token in Find<PropertyTokenControl>(searchForm).Select(t => t.Controls.OfType<ComboBox>().Single()))
+         Action<string, string> criterion = delegate(string op, string state)
          {
-            token.SelectedItem = token.Items.Cast<object>().Single(i => new[] { "is", "poweredon" }.Contains(i.ToString().Replace(" ", "").ToLowerInvariant()));
-         }
+            foreach (ComboBox token in Find<PropertyTokenControl>(searchForm).Select(t => t.Controls.OfType<ComboBox>().Single()))
+            {
+               token.SelectedItem = token.Items.Cast<object>().Single(i => new[] { op, state }.Contains(i.ToString().Replace(" ", "").ToLowerInvariant()));
+            }
+         };
+         criterion("is", "poweredon");
          Search(view, "1");
          Assert.Equal(new[] { "Virtual Machines (1)" }, Tabs(view));
          Assert.Equal(new[] { "web01" }, Names(ActiveList(view)));
+
+         // The criterion alone, with no search text: the VMs that are not powered off, painted.
+         criterion("isnot", "poweredoff");
+         Search(view, "");
+         Assert.Equal(new[] { "Virtual Machines (2)" }, Tabs(view));
+         ActiveList(view).Refresh();
+         Assert.Equal(new[] { "build01", "web01" }, Names(ActiveList(view)).OrderBy(n => n));
 
          // No match: the no-results label.
          Search(view, "nosuchname");
