@@ -65,8 +65,12 @@ namespace EvteTo.VimServices.Query {
          Notify(ServiceEventType.Connected);
       }
 
+      /// <summary>
+      /// Keeps the session open; an answered ping raises Connected again.
+      /// </summary>
       public void PingServer() {
          Exchange(NewElement("ping"));
+         Notify(ServiceEventType.Connected);
       }
 
       /// <summary>

@@ -1,5 +1,7 @@
+using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using EvteTo.VimServices.Search;
 using VirtualInfrastructure;
@@ -92,6 +94,23 @@ namespace EvteTo.VimServices.Search.Tests
          Assert.True(arrived.WaitOne(30000));
          Assert.Null(done.Error);
          Assert.Empty(done.ResultsPage.Results);
+      }
+
+      [Fact]
+      public void PingOfTheQueryServiceRearmsItsPinger()
+      {
+         NewSearch(mSearch.Factory.NewConstraint(typeof(Vmomi.VirtualMachine), "web")).Results.RetrievePage(0);
+         ManualResetEvent connected = new ManualResetEvent(false);
+         mSearch.EventListeners += args => { if (args.EventType == ServiceEventType.Connected) connected.Set(); };
+         BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+         object pinger = Assert.Single((IEnumerable)typeof(SearchServiceImpl).GetField("mPingers", own).GetValue(mSearch));
+         Timer timer = (Timer)pinger.GetType().GetField("_timer", own).GetValue(pinger);
+
+         // Nine minutes pass: the tick pings, and the answer arms the timer for nine more.
+         timer.Change(0, Timeout.Infinite);
+         Assert.True(connected.WaitOne(30000));
+         FieldInfo due = typeof(Timer).GetField("due_time_ms", own);
+         Assert.True(SpinWait.SpinUntil(() => (long)due.GetValue(timer) == 9 * 60 * 1000, 5000));
       }
    }
 }
