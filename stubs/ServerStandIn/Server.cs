@@ -197,10 +197,25 @@ namespace ServerStandIn
                   XmlElement e = Entity(target);
                   Task task = Done(target, "Destroy", user);
                   e.ParentNode.RemoveChild(e);
+                  HashSet<string> ids = new HashSet<string>();
                   foreach (XmlElement gone in e.SelectNodes("descendant-or-self::*"))
                   {
                      mState.Objects.Remove(gone.LocalName + ":" + gone.GetAttribute("id"));
                      mState.ById.Remove(gone.GetAttribute("id"));
+                     ids.Add(gone.GetAttribute("id"));
+                  }
+                  // The objects and views that listed what is gone list it no more.
+                  foreach (XmlAttribute a in mState.Objects.Values.SelectMany(o => o.Attributes.Cast<XmlAttribute>()).ToList())
+                  {
+                     string[] listed = a.Value.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                     if (listed.Any(ids.Contains) && References(new PropertyPath(mInfo.TypeOf(a.OwnerElement.LocalName), a.Name).PropertyType))
+                     {
+                        a.Value = string.Join(" ", listed.Where(id => !ids.Contains(id)));
+                     }
+                  }
+                  foreach (string id in mViews.Keys.ToList())
+                  {
+                     mViews[id] = new ManagedObjectArray(mViews[id].Cast<ManagedObject>().Where(mo => !ids.Contains(mo.Id)).ToArray());
                   }
                   return task;
                }
@@ -378,8 +393,7 @@ namespace ServerStandIn
          {
             role = children;
          }
-         else if (e.HasAttribute(path) && typeof(ManagedObject).IsAssignableFrom(
-            typeof(ArrayObject).IsAssignableFrom(type) ? ArrayObject.GetElementType(type) : type))
+         else if (e.HasAttribute(path) && References(type))
          {
             foreach (string id in e.GetAttribute(path).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
             {
@@ -408,6 +422,14 @@ namespace ServerStandIn
             return role.Count > 0 ? role[0] : null;
          }
          return SoapSerializer.ToType(new ManagedObjectArray(role.ToArray()), type);
+      }
+
+      /// <summary>
+      /// A property of the type holds references: its attribute lists the objects' ids.
+      /// </summary>
+      private static bool References(Type type)
+      {
+         return typeof(ManagedObject).IsAssignableFrom(typeof(ArrayObject).IsAssignableFrom(type) ? ArrayObject.GetElementType(type) : type);
       }
 
       /// <summary>

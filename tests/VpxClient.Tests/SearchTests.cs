@@ -3,7 +3,8 @@
 // property criterion narrows them or finds them alone, a column sorts them, refresh shows a rename
 // made on the server, a double click selects the object in the tree and a search with no match
 // shows the no-results label; the quick search beside the tree lists matches, opens the advanced
-// search and shows all.
+// search and shows all; a delete and a rename in the results show in the tree and in a program
+// started after them.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -238,6 +239,59 @@ public class SearchTests : IClassFixture<SearchStandIn>
          Search(view, "nosuchname");
          Assert.True(Find<Label>(view).Single(l => l.Name == "mLabelNoResults").Visible);
          Assert.Empty(Find<TabControlItem>(view));
+      }
+      finally
+      {
+         form.Close();
+      }
+   }
+
+   /// <summary>
+   /// Searches the text and opens the results' context menu on the row of the name.
+   /// </summary>
+   private static SearchResultListView OpenMenu(SearchPage page, string text, string name)
+   {
+      Search(page.AdvancedSearch, text);
+      SearchResultListView list = ActiveList(page.AdvancedSearch);
+      Select(list, name);
+      Invoke(list, typeof(Control), "OnMouseUp", new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0));
+      return list;
+   }
+
+   [Fact]
+   public void DeleteAndRenameInTheResultsShowInTheTree()
+   {
+      MainForm form = Start();
+      try
+      {
+         TabControl views = Find<TabControl>(form).Single();
+         SearchPage page = views.TabPages.OfType<SearchPage>().Single();
+         views.SelectedTab = page;
+         ContextMenuStrip menu = Menu(VimSearchUI.Registry.ObjectFactory.GetInstance<VimSearchUI.Inventory.IInventoryFactory>(), "mMenu");
+
+         OpenMenu(page, "template", "template-linux");
+         Choose(menu, "Delete");
+         Pump(() => !StartTests.Nodes(Tree(form).Nodes).Any(n => n.Text == "template-linux"));
+
+         SearchResultListView vms = OpenMenu(page, "spare-ab", "spare-ab");
+         Choose(menu, "Rename");
+         TextBox editor = vms.Controls.OfType<TextBox>().Single();
+         editor.Text = "spare-ab-renamed";
+         Invoke(editor, typeof(Control), "OnKeyDown", new KeyEventArgs(Keys.Enter));
+         Pump(() => StartTests.Nodes(Tree(form).Nodes).Any(n => n.Text == "spare-ab-renamed"));
+      }
+      finally
+      {
+         form.Close();
+      }
+
+      // A program started now reads the inventory as it is.
+      form = Start();
+      try
+      {
+         List<string> names = StartTests.Nodes(Tree(form).Nodes).Select(n => n.Text).ToList();
+         Assert.Contains("spare-ab-renamed", names);
+         Assert.DoesNotContain("template-linux", names);
       }
       finally
       {

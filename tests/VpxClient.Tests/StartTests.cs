@@ -120,7 +120,7 @@ public class TestPlugin : Plugin
       }
    }
 
-   private static IEnumerable<TreeNode> Nodes(TreeNodeCollection nodes)
+   internal static IEnumerable<TreeNode> Nodes(TreeNodeCollection nodes)
    {
       return nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(Nodes(n.Nodes)));
    }
