@@ -1,6 +1,7 @@
 // The program's start as a user runs it, against the server stand-in: the window logs in, shows the
 // inventory tree, loads a plug-in from Plugins/ and tells its extension of the selection; a wrong
-// password shows the refusal; the component manager is rooted at the window and carries messages.
+// password shows the refusal; the component manager is rooted at the window and carries messages;
+// the task list follows the server's tasks, so an Import wizard's finished task shows in it.
 using System;
 using System.CodeDom.Compiler;
 using System.Collections;
@@ -158,6 +159,44 @@ public class TestPlugin : Plugin
       }
       finally
       {
+         form.Close();
+      }
+   }
+
+   [Fact]
+   public void ImportWizardsTaskShowsInTheTaskList()
+   {
+      string refusal;
+      MainForm form = Start("standin", out refusal);
+      Assert.True(form != null, refusal);
+      System.Windows.Forms.Timer finish = new System.Windows.Forms.Timer { Interval = 100 };
+      finish.Tick += delegate
+      {
+         foreach (Form wizard in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "WizardForm" && f.Visible).ToList())
+         {
+            ((Button)wizard.Controls["Finish"]).PerformClick();
+         }
+      };
+      try
+      {
+         form.Show();
+         // The converter's items come once its control has loaded.
+         ToolStripMenuItem help = form.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Help");
+         Pump(() => help.DropDownItems.Cast<ToolStripItem>().Any(i => i.Text == "Converter Help"));
+         SplitContainer split = form.Controls.OfType<SplitContainer>().Single();
+         TreeView tree = split.Panel1.Controls.OfType<TreeView>().Single();
+         tree.SelectedNode = Nodes(tree.Nodes).Single(n => n.Text == "esx1.standin.local");
+         finish.Start();
+         form.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().Single(b => b.Text == "Import Machine...").PerformClick();
+         ListView list = split.Panel2.Controls.OfType<ListView>().Single();
+         Func<string> imported = () => list.Items.Cast<ListViewItem>().Where(i => i.Text == "com.evteto.converter.Import" && i.SubItems[1].Text == "esx1.standin.local")
+            .Select(i => i.SubItems[2].Text).SingleOrDefault();
+         Pump(() => imported() == "Success");
+         Assert.Equal("Success", imported());
+      }
+      finally
+      {
+         finish.Dispose();
          form.Close();
       }
    }

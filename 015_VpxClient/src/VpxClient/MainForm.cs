@@ -45,6 +45,7 @@ namespace VpxClient
       private readonly FlowLayoutPanel mApplications = new FlowLayoutPanel();
       private readonly ListView mTaskList = new ListView();
       private readonly ContextMenuStrip mTaskMenu = new ContextMenuStrip();
+      private FilterTicket mTaskFilter;
       private readonly StatusStrip mStatus = new StatusStrip();
       private readonly ToolStripStatusLabel[] mStatusPanels = { new ToolStripStatusLabel(), new ToolStripStatusLabel() };
 
@@ -169,6 +170,7 @@ namespace VpxClient
          mQuickSearch.Initialize(mService, mSearchPage);
          mApp.LoadPlugins(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Plugins"));
          FillTaskList();
+         FollowRecentTasks();
       }
 
       /// <summary>
@@ -184,6 +186,7 @@ namespace VpxClient
       {
          base.OnFormClosed(e);
          mApp.UnloadPlugins();
+         mTaskFilter.Dispose();
          if (mService.Inventory != null)
          {
             mService.Inventory.InventoryChangeListeners -= OnInventoryChange;
@@ -341,6 +344,28 @@ namespace VpxClient
             row.Selected = mSelection.Contains(row.Tag);
          }
          mTaskList.EndUpdate();
+      }
+
+      /// <summary>
+      /// The list is read again when the server's recent tasks change: a task is added or leaves
+      /// them, or a task's info changes.
+      /// </summary>
+      private void FollowRecentTasks()
+      {
+         Vmomi.Core.PropertyCollector.ObjectSpec tasks = new Vmomi.Core.PropertyCollector.ObjectSpec();
+         tasks.Obj = mService.ServiceInstanceContent.TaskManager;
+         tasks.SelectSet = VpxClientCommon.Util.PropertyCollectorOps.ToSelectSpecs(VmomiSupport.MetaTypes.Vmomi.TaskManager.PropertyPath.RecentTask);
+         Vmomi.Core.PropertyCollector.FilterSpec spec = new Vmomi.Core.PropertyCollector.FilterSpec();
+         spec.ObjectSet = new Vmomi.Core.PropertyCollector.ObjectSpecArray(new[] { tasks });
+         spec.PropSet = VpxClientCommon.Util.PropertyCollectorOps.ToPropSpecs(VmomiSupport.MetaTypes.Vmomi.Task.PropertyPath.Info);
+         mTaskFilter = mService.UpdatesManager.CreateFilter(spec, false, delegate(Vmomi.Core.PropertyCollector.FilterUpdateArray updates)
+         {
+            // null: the wait ended with no change.
+            if (updates != null)
+            {
+               FillTaskList();
+            }
+         });
       }
 
       private void SelectFromTaskList()
