@@ -1,7 +1,8 @@
 // Part of the stand-in for the converter's ActiveX dialog control (an outside program): it reads the
-// tasks and scheduled tasks that the wizards are given, and Finish creates the converter task, on
-// the management server, joining the session that Initialize was given (the server's URL and the
-// session cookie), as the converter's own server would; the created task ends with success.
+// tasks and scheduled tasks that the wizards are given, and Finish creates the converter task, or a
+// scheduled task whose action creates it, on the management server, joining the session that
+// Initialize was given (the server's URL and the session cookie), as the converter's own server
+// would; the created task ends with success.
 namespace ConverterGui
 {
    using System;
@@ -18,11 +19,57 @@ namespace ConverterGui
          using (VcService service = Connect())
          {
             Vmomi.ServiceInstanceContent content = service.ServiceInstance.RetrieveContent();
-            ManagedObject obj = entity != null
-               ? service.ManagedObjects[service.TypeDomainConverter.FromWsdlNameToType(entity[0]), entity[1]]
-               : content.RootFolder;
+            ManagedObject obj = entity == null ? content.RootFolder
+               : entity[1] != null ? service.ManagedObjects[service.TypeDomainConverter.FromWsdlNameToType(entity[0]), entity[1]]
+               : VirtualMachineOf(content, entity[2]);
             Vmomi.TaskInfo info = content.TaskManager.CreateTask(obj, descriptionId, _userName, false);
             info.Task.SetState(Vmomi.TaskInfo.State.Success, null, null);
+         }
+      }
+
+      /// <summary>
+      /// The virtual machine whose config has the UUID.
+      /// </summary>
+      private static Vmomi.VirtualMachine VirtualMachineOf(Vmomi.ServiceInstanceContent content, string uuid)
+      {
+         Vmomi.View.ContainerView view = content.ViewManager.CreateContainerView(
+            content.RootFolder, new TypeArray(new[] { typeof(Vmomi.VirtualMachine) }), true);
+         try
+         {
+            foreach (Vmomi.VirtualMachine vm in view.GetView())
+            {
+               Vmomi.Vm.ConfigInfo config = vm.GetConfig();
+               if (config != null && config.Uuid == uuid)
+                  return vm;
+            }
+            throw new ArgumentException("No virtual machine has the UUID " + uuid + ".");
+         }
+         finally
+         {
+            view.Destroy();
+         }
+      }
+
+      /// <summary>
+      /// A scheduled task of the name on the root folder, enabled and run once an hour from now,
+      /// whose action creates the converter task of the type id.
+      /// </summary>
+      private void CreateScheduledTask(string name, string taskTypeId)
+      {
+         using (VcService service = Connect())
+         {
+            Vmomi.ServiceInstanceContent content = service.ServiceInstance.RetrieveContent();
+            Vmomi.Scheduler.OnceTaskScheduler scheduler = new Vmomi.Scheduler.OnceTaskScheduler();
+            scheduler.RunAt = DateTime.UtcNow.AddHours(1);
+            Vmomi.Action.CreateTaskAction action = new Vmomi.Action.CreateTaskAction();
+            action.TaskTypeId = taskTypeId;
+            Vmomi.Scheduler.ScheduledTaskSpec spec = new Vmomi.Scheduler.ScheduledTaskSpec();
+            spec.Name = name;
+            spec.Description = "Made by the converter's wizard for " + _userName;
+            spec.Enabled = true;
+            spec.Scheduler = scheduler;
+            spec.Action = action;
+            content.ScheduledTaskManager.Create(content.RootFolder, spec);
          }
       }
 

@@ -2,8 +2,9 @@
 // no COM, so the dialog wrapper of 001 takes this class as its control. The window's properties
 // are plain state; Initialize keeps the session it is given; each wizard call shows a small form
 // on the UI thread naming the task and the objects it was given and returns when the user closes
-// it. Finish raises Accepted and creates the matching converter task on the management server
-// (see DialogWrapper.Tasks.cs), Cancel raises Rejected.
+// it. Finish raises Accepted and creates the matching converter task, or for a new scheduled task
+// a scheduled task whose action creates it, on the management server (see DialogWrapper.Tasks.cs),
+// Cancel raises Rejected.
 namespace ConverterGui
 {
    using System;
@@ -132,12 +133,13 @@ namespace ConverterGui
 
       public void ExportMachine(string p_vmInstanceUuid, string p_vmName)
       {
-         RunWizard("Export", "Export", null, "Virtual machine", p_vmName, "UUID", p_vmInstanceUuid);
+         RunWizard("Export", "Export", new[] { "VirtualMachine", null, p_vmInstanceUuid }, "Virtual machine", p_vmName, "UUID", p_vmInstanceUuid);
       }
 
       public void ScheduleExportMachine()
       {
-         RunWizard("Scheduled export", "Export", null);
+         if (RunWizard("Scheduled export", null, null))
+            CreateScheduledTask("Scheduled export", ExtensionKey + ".Export");
       }
 
       public void ImportMachine(string p_moId, string p_moName, InventoryItemType p_type)
@@ -158,12 +160,13 @@ namespace ConverterGui
 
       public void ScheduleImportMachine()
       {
-         RunWizard("Scheduled import", "Import", null);
+         if (RunWizard("Scheduled import", null, null))
+            CreateScheduledTask("Scheduled import", ExtensionKey + ".Import");
       }
 
       public void ReconfigureMachine(string p_vmInstanceUuid, string p_vmName)
       {
-         RunWizard("Reconfigure", "Reconfigure", null, "Virtual machine", p_vmName, "UUID", p_vmInstanceUuid);
+         RunWizard("Reconfigure", "Reconfigure", new[] { "VirtualMachine", null, p_vmInstanceUuid }, "Virtual machine", p_vmName, "UUID", p_vmInstanceUuid);
       }
 
       public void ExportLogs(string p_taskId)
@@ -212,11 +215,12 @@ namespace ConverterGui
       #endregion
 
       /// <summary>
-      /// Shows the wizard form on the UI thread and waits for it to close. Finish raises Accepted
-      /// and, for a task type, creates the task "ExtensionKey.taskType" on the given entity (type,
-      /// id), or on the root folder; Cancel raises Rejected.
+      /// Shows the wizard form on the UI thread and waits for it to close; true when it finished.
+      /// Finish raises Accepted and, for a task type, creates the task "ExtensionKey.taskType" on
+      /// the given entity (type, id, or type, null and a virtual machine's UUID), or on the root
+      /// folder; Cancel raises Rejected.
       /// </summary>
-      private void RunWizard(string task, string taskType, string[] entity, params string[] objects)
+      private bool RunWizard(string task, string taskType, string[] entity, params string[] objects)
       {
          bool finished = false;
          MethodInvoker run = delegate
@@ -245,6 +249,7 @@ namespace ConverterGui
          {
             CreateTask(ExtensionKey + "." + taskType, entity);
          }
+         return finished;
       }
 
       /// <summary>

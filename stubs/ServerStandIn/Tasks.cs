@@ -5,7 +5,8 @@
  * SetTaskState, the task manager's CreateTask, recentTask (tasks not done or done in the last ten
  * minutes), description (the task types of the data file) and CreateCollectorForTasks (with
  * History.cs), and the scheduled tasks of the data file:
- * the scheduled task manager's scheduledTask and RetrieveEntityScheduledTask and their info.
+ * the scheduled task manager's scheduledTask, RetrieveEntityScheduledTask and Create (a scheduled
+ * task of the spec it is sent) and their info.
  */
 using System;
 using System.Collections.Generic;
@@ -107,14 +108,14 @@ namespace ServerStandIn
          return info;
       }
 
-      private string NewTaskId()
+      private string NewTaskId(string prefix = "task-")
       {
          string id;
          do
          {
-            id = "task-" + (++mCount);
+            id = prefix + (++mCount);
          }
-         while (mTasks.ContainsKey(id));
+         while (mTasks.ContainsKey(id) || mScheduledTasks.ContainsKey(id));
          return id;
       }
 
@@ -189,6 +190,10 @@ namespace ServerStandIn
                result = new ScheduledTaskArray(mScheduledTasks.Values
                   .Where(s => on == null || s.Entity.Id == on.Id && s.Entity.WsdlTypeName == on.WsdlTypeName)
                   .Select(s => s.ScheduledTask).ToArray());
+               return true;
+            case "Vmomi.Scheduler.ScheduledTaskManager.Create":
+               Entity((ManagedObject)args[0]);
+               result = NewScheduledTask(NewTaskId("schedule-"), (ManagedEntity)args[0], (ScheduledTaskSpec)args[1], user.UserName, DateTime.UtcNow);
                return true;
          }
          return false;
@@ -302,26 +307,43 @@ namespace ServerStandIn
       /// </summary>
       private void LoadScheduledTask(XmlElement e, DateTime started)
       {
-         ScheduledTaskInfo info = new ScheduledTaskInfo();
-         string id = e.GetAttribute("id");
-         info.ScheduledTask = (ScheduledTask)Mo("ScheduledTask", id);
-         info.Entity = (ManagedEntity)Mo(mState.ById[e.GetAttribute("entity")]);
-         info.TaskObject = info.Entity;
-         info.Name = e.GetAttribute("name");
-         info.Description = e.GetAttribute("description");
-         info.Enabled = e.GetAttribute("enabled") == "true";
+         ScheduledTaskSpec spec = new ScheduledTaskSpec();
+         spec.Name = e.GetAttribute("name");
+         spec.Description = e.GetAttribute("description");
+         spec.Enabled = e.GetAttribute("enabled") == "true";
          OnceTaskScheduler scheduler = new OnceTaskScheduler();
          scheduler.RunAt = started.AddMinutes(double.Parse(e.GetAttribute("runIn"), CultureInfo.InvariantCulture));
-         info.Scheduler = scheduler;
+         spec.Scheduler = scheduler;
          Vmomi.Action.CreateTaskAction action = new Vmomi.Action.CreateTaskAction();
          action.TaskTypeId = e.GetAttribute("taskTypeId");
          action.Cancelable = e.GetAttribute("cancelable") == "true";
-         info.Action = action;
-         info.LastModifiedTime = started;
-         info.LastModifiedUser = e.GetAttribute("user");
-         info.NextRunTime = info.Enabled ? scheduler.RunAt : null;
+         spec.Action = action;
+         NewScheduledTask(e.GetAttribute("id"), (ManagedEntity)Mo(mState.ById[e.GetAttribute("entity")]), spec, e.GetAttribute("user"), started);
+      }
+
+      /// <summary>
+      /// A scheduled task of the spec on an entity, last changed by a user at a time; an enabled
+      /// one that runs once next runs at that time.
+      /// </summary>
+      private ScheduledTask NewScheduledTask(string id, ManagedEntity entity, ScheduledTaskSpec spec, string userName, DateTime at)
+      {
+         ScheduledTaskInfo info = new ScheduledTaskInfo();
+         info.ScheduledTask = (ScheduledTask)Mo("ScheduledTask", id);
+         info.Entity = entity;
+         info.TaskObject = entity;
+         info.Name = spec.Name;
+         info.Description = spec.Description;
+         info.Enabled = spec.Enabled;
+         info.Scheduler = spec.Scheduler;
+         info.Action = spec.Action;
+         info.Notification = spec.Notification;
+         info.LastModifiedTime = at;
+         info.LastModifiedUser = userName;
+         OnceTaskScheduler once = spec.Scheduler as OnceTaskScheduler;
+         info.NextRunTime = info.Enabled && once != null ? once.RunAt : null;
          info.State = TaskInfo.State.Queued;
          mScheduledTasks[id] = info;
+         return info.ScheduledTask;
       }
    }
 }

@@ -1,9 +1,9 @@
 // The converter plug-in's jobs from the program's start, against the server stand-in and the
 // stand-in of the converter's control: its menus appear, Export follows the VM's power state,
-// Import is offered on a VM folder, Export and Reconfigure on a powered-off VM run their wizards, Import on a host, cluster or resource pool runs the wizard and adds a converter task
-// (for a user who may create VMs there), the server logs, help and new scheduled tasks run theirs, a user without the privilege to
+// Import is offered on a VM folder, Export and Reconfigure on a powered-off VM run their wizards and add their task on the VM, Import on a host, cluster or resource pool runs the wizard and adds a converter task
+// (for a user who may create VMs there), the server logs, help and new scheduled tasks run theirs, a new scheduled import shows in the task list, a user without the privilege to
 // create scheduled tasks is refused, and the consolidation plug-in's convert reaches the wizard; the task list's converter
-// tasks and scheduled tasks run their wizards, and an open wizard closes when the server goes away.
+// tasks and scheduled tasks run their wizards, selecting after a scheduled task's menu leaves the program running, and an open wizard closes when the server goes away.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -239,7 +239,7 @@ public class ConverterTests : IClassFixture<StandIn>
             Assert.Contains("db01", shown);
             Assert.Contains("421e6a7c-0db0-1000-8000-000000000021", shown);
             Pump(() => Tasks("com.evteto.converter." + job[1]).Count > before);
-            Assert.True(Tasks("com.evteto.converter." + job[1]).Count > before, job[1]);
+            Assert.Equal("vm-21", Tasks("com.evteto.converter." + job[1]).Skip(before).Single().Entity.Id);
          }
       }
       finally
@@ -256,13 +256,30 @@ public class ConverterTests : IClassFixture<StandIn>
       {
          Assert.Contains("Task: (server logs)", Answer("WizardForm", Finish, MenuItem(form, "Administration", "Export Converter Server Logs...").PerformClick));
          Assert.Contains("Task: Help", Answer("WizardForm", Finish, MenuItem(form, "Help", "Converter Help").PerformClick));
-         foreach (string[] type in new[] { new[] { "Import a machine", "Import" }, new[] { "Export a virtual machine", "Export" } })
-         {
-            int before = Tasks("com.evteto.converter." + type[1]).Count;
-            Assert.Contains("Task: Scheduled " + type[1].ToLower(), Answer("WizardForm", Finish, MenuItem(form, "File", "New Scheduled Task", type[0]).PerformClick));
-            Pump(() => Tasks("com.evteto.converter." + type[1]).Count > before);
-            Assert.Equal("group-d1", Tasks("com.evteto.converter." + type[1]).Last().Entity.Id);
-         }
+         Assert.Contains("Task: Scheduled export", Answer("WizardForm", Finish, MenuItem(form, "File", "New Scheduled Task", "Export a virtual machine").PerformClick));
+      }
+      finally
+      {
+         form.Close();
+      }
+   }
+
+   [Fact]
+   public void ANewScheduledImportShowsAsScheduledAndItsPropertiesOpenIt()
+   {
+      MainForm form = Start("admin", "standin");
+      try
+      {
+         ListView list = form.Controls.OfType<SplitContainer>().Single().Panel2.Controls.OfType<ListView>().Single();
+         Func<ListViewItem> added = () => list.Items.Cast<ListViewItem>().SingleOrDefault(i => i.Text == "Scheduled import");
+         Assert.Null(added());
+         Assert.Contains("Task: Scheduled import", Answer("WizardForm", Finish, MenuItem(form, "File", "New Scheduled Task", "Import a machine").PerformClick));
+         // The window reads its task list again when it comes back to the front.
+         typeof(Form).GetMethod("OnActivated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { EventArgs.Empty });
+         Assert.Equal("Scheduled", added().SubItems[2].Text);
+         string shown = Answer("WizardForm", Finish, TaskMenu(form, ((VirtualInfrastructure.ManagedObject)added().Tag).Id)["Properties"].PerformClick);
+         Assert.Contains("Name: Scheduled import", shown);
+         Assert.Contains("Type: com.evteto.converter.Import", shown);
       }
       finally
       {
@@ -349,6 +366,21 @@ public class ConverterTests : IClassFixture<StandIn>
          string shown = Answer("WizardForm", Finish, menu["Properties"].PerformClick);
          Assert.Contains("Scheduled task: schedule-201", shown);
          Assert.Contains("Type: com.evteto.converter.Import", shown);
+      }
+      finally
+      {
+         form.Close();
+      }
+   }
+
+   [Fact]
+   public void SelectingAfterAScheduledTasksMenuKeepsTheProgramRunning()
+   {
+      MainForm form = Start("admin", "standin");
+      try
+      {
+         Assert.True(TaskMenu(form, "schedule-201")["Copy As New..."].Available);
+         Assert.True(Select(form, "db01", "Export Virtual Machine...").Enabled);
       }
       finally
       {

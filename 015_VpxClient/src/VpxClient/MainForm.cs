@@ -748,9 +748,12 @@ namespace VpxClient
          }
          else if (point == ExtensionPoints.ScheduledTask.NewTask)
          {
+            // The plug-in opens a new task's wizard when its extension is activated, so the window
+            // makes the item; the item is the extension's content, where the plug-in looks for it.
             ToolStripMenuItem item = new ToolStripMenuItem(extension.Name, extension.SmallImage);
             item.Tag = extension;
             item.Click += delegate { extension.Activate(); };
+            extension.Content = item;
             mNewTaskMenu.DropDownItems.Add(item);
          }
       }
