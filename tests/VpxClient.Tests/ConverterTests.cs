@@ -87,6 +87,7 @@ public class ConverterTests : IClassFixture<StandIn>
       ListView list = form.Controls.OfType<SplitContainer>().Single().Panel2.Controls.OfType<ListView>().Single();
       ListViewItem row = list.Items.Cast<ListViewItem>().Single(i => ((VirtualInfrastructure.ManagedObject)i.Tag).Id == id);
       row.Selected = true;
+      row.EnsureVisible();
       Cursor.Position = list.PointToScreen(new Point(row.Bounds.X + 5, row.Bounds.Y + 5));
       list.ContextMenuStrip.Show(list, Point.Empty);
       list.ContextMenuStrip.Close();
