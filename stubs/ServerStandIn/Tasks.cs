@@ -194,6 +194,7 @@ namespace ServerStandIn
             case "Vmomi.Scheduler.ScheduledTaskManager.Create":
                Entity((ManagedObject)args[0]);
                result = NewScheduledTask(NewTaskId("schedule-"), (ManagedEntity)args[0], (ScheduledTaskSpec)args[1], user.UserName, DateTime.UtcNow);
+               Monitor.PulseAll(mState);
                return true;
          }
          return false;

@@ -275,8 +275,7 @@ public class ConverterTests : IClassFixture<StandIn>
          Func<ListViewItem> added = () => list.Items.Cast<ListViewItem>().SingleOrDefault(i => i.Text == "Scheduled import");
          Assert.Null(added());
          Assert.Contains("Task: Scheduled import", Answer("WizardForm", Finish, MenuItem(form, "File", "New Scheduled Task", "Import a machine").PerformClick));
-         // The window reads its task list again when it comes back to the front.
-         typeof(Form).GetMethod("OnActivated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { EventArgs.Empty });
+         Pump(() => added() != null);
          Assert.Equal("Scheduled", added().SubItems[2].Text);
          string shown = Answer("WizardForm", Finish, TaskMenu(form, ((VirtualInfrastructure.ManagedObject)added().Tag).Id)["Properties"].PerformClick);
          Assert.Contains("Name: Scheduled import", shown);

@@ -347,17 +347,21 @@ namespace VpxClient
       }
 
       /// <summary>
-      /// The list is read again when the server's recent tasks change: a task is added or leaves
-      /// them, or a task's info changes.
+      /// The list is read again when the server's recent tasks or scheduled tasks change: a task is
+      /// added or leaves them, or a task's info changes.
       /// </summary>
       private void FollowRecentTasks()
       {
          Vmomi.Core.PropertyCollector.ObjectSpec tasks = new Vmomi.Core.PropertyCollector.ObjectSpec();
          tasks.Obj = mService.ServiceInstanceContent.TaskManager;
          tasks.SelectSet = VpxClientCommon.Util.PropertyCollectorOps.ToSelectSpecs(VmomiSupport.MetaTypes.Vmomi.TaskManager.PropertyPath.RecentTask);
+         Vmomi.Core.PropertyCollector.ObjectSpec scheduled = new Vmomi.Core.PropertyCollector.ObjectSpec();
+         scheduled.Obj = mService.ServiceInstanceContent.ScheduledTaskManager;
+         scheduled.SelectSet = VpxClientCommon.Util.PropertyCollectorOps.ToSelectSpecs(VmomiSupport.MetaTypes.Vmomi.Scheduler.ScheduledTaskManager.PropertyPath.ScheduledTask);
          Vmomi.Core.PropertyCollector.FilterSpec spec = new Vmomi.Core.PropertyCollector.FilterSpec();
-         spec.ObjectSet = new Vmomi.Core.PropertyCollector.ObjectSpecArray(new[] { tasks });
-         spec.PropSet = VpxClientCommon.Util.PropertyCollectorOps.ToPropSpecs(VmomiSupport.MetaTypes.Vmomi.Task.PropertyPath.Info);
+         spec.ObjectSet = new Vmomi.Core.PropertyCollector.ObjectSpecArray(new[] { tasks, scheduled });
+         spec.PropSet = VpxClientCommon.Util.PropertyCollectorOps.ToPropSpecs(VmomiSupport.MetaTypes.Vmomi.Task.PropertyPath.Info,
+            VmomiSupport.MetaTypes.Vmomi.Scheduler.ScheduledTask.PropertyPath.Info);
          mTaskFilter = mService.UpdatesManager.CreateFilter(spec, false, delegate(Vmomi.Core.PropertyCollector.FilterUpdateArray updates)
          {
             // null: the wait ended with no change.
