@@ -204,6 +204,14 @@ public class ConsolidationTests : IClassFixture<StandIn>
    }
 
    /// <summary>
+   /// Whether the systems are listed with their samples.
+   /// </summary>
+   private static bool Sampled(ListView list, params string[] systems)
+   {
+      return systems.All(n => Row(list, n) != null && Row(list, n).SubItems[6].Text.Length > 0);
+   }
+
+   /// <summary>
    /// Fills the authentication dialog, or another dialog with its fields, with the credentials that
    /// open the stand-in's systems.
    /// </summary>
@@ -228,7 +236,7 @@ public class ConsolidationTests : IClassFixture<StandIn>
             Named<Panel>(root, "mButtonPanel").Controls.Cast<Control>().Where(b => b.Visible).Select(b => b.Text).ToArray());
 
          ListView list = AnalysisList(analysis);
-         Assert.True(Pump(() => Row(list, "mail01.standin.local") != null && Row(list, "mail01.standin.local").SubItems[6].Text.Length > 0),
+         Assert.True(Pump(() => Sampled(list, "mail01.standin.local")),
             string.Join(" / ", mMessages));
          ListViewItem mail = Row(list, "mail01.standin.local");
          Assert.Equal("192.0.2.12", mail.SubItems[1].Text);
@@ -238,6 +246,51 @@ public class ConsolidationTests : IClassFixture<StandIn>
          Assert.True(int.Parse(mail.SubItems[6].Text) > 0 && int.Parse(mail.SubItems[7].Text) > 0);
          Assert.NotNull(Row(list, "files01.standin.local"));
          Assert.Empty(mMessages);
+      }
+      finally
+      {
+         form.Close();
+      }
+   }
+
+   /// <summary>
+   /// The colours of a cell's pixels as the list draws the cell.
+   /// </summary>
+   private static int[] Drawn(ListView list, ListViewItem row, string column)
+   {
+      ColumnHeader header = list.Columns.Cast<ColumnHeader>().Single(c => c.Text == column);
+      System.Drawing.Rectangle cell = row.SubItems[header.Index].Bounds;
+      using (System.Drawing.Bitmap canvas = new System.Drawing.Bitmap(cell.Right, cell.Bottom))
+      {
+         using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(canvas))
+         {
+            typeof(ListView).GetMethod("OnDrawSubItem", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] {
+               new DrawListViewSubItemEventArgs(g, cell, row, row.SubItems[header.Index], row.Index, header.Index, header, 0) });
+         }
+         return (from x in Enumerable.Range(cell.X, cell.Width) from y in Enumerable.Range(cell.Y, cell.Height)
+                 select canvas.GetPixel(x, y).ToArgb()).ToArray();
+      }
+   }
+
+   [Fact]
+   public void TheUsageColumnsDrawEachSystemsSamplesAsSparklines()
+   {
+      MainForm form = Start("admin", "standin");
+      try
+      {
+         ListView list = AnalysisList(OpenAnalysis(form));
+         string[] systems = { "mail01.standin.local", "files01.standin.local" };
+         Assert.True(Pump(() => Sampled(list, systems)));
+         foreach (string system in systems)
+         {
+            foreach (string column in new[] { "CPU Usage", "Memory Usage" })
+            {
+               // A grey line through the samples and a red mark at the last one.
+               int[] pixels = Drawn(list, Row(list, system), column);
+               Assert.Contains(System.Drawing.Color.Gray.ToArgb(), pixels);
+               Assert.Contains(System.Drawing.Color.Red.ToArgb(), pixels);
+            }
+         }
       }
       finally
       {

@@ -531,6 +531,7 @@ namespace PluginClientGC.Analysis
          this.mColCPUUsage.RadioButtonTransparentColor = System.Drawing.Color.Empty;
          this.mColCPUUsage.SortOrder = System.Windows.Forms.SortOrder.None;
          this.mColCPUUsage.TagEx = null;
+         this.mColCPUUsage.Tag = AnalysisListConstants.CPU_USAGE_COL_TAG;
          resources.ApplyResources(this.mColCPUUsage, "mColCPUUsage");
          this.mColCPUUsage.TextBoxType = EvteTo.CustomControls.TextBoxType.Normal;
          this.mColCPUUsage.TextEx = "";
@@ -583,6 +584,7 @@ namespace PluginClientGC.Analysis
          this.mColMemoryUsage.RadioButtonTransparentColor = System.Drawing.Color.Empty;
          this.mColMemoryUsage.SortOrder = System.Windows.Forms.SortOrder.None;
          this.mColMemoryUsage.TagEx = null;
+         this.mColMemoryUsage.Tag = AnalysisListConstants.MEMORY_USAGE_COL_TAG;
          resources.ApplyResources(this.mColMemoryUsage, "mColMemoryUsage");
          this.mColMemoryUsage.TextBoxType = EvteTo.CustomControls.TextBoxType.Normal;
          this.mColMemoryUsage.TextEx = "";
