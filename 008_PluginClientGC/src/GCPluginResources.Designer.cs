@@ -138,7 +138,7 @@ namespace PluginClientGC {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to {0} MHz on {1}.
+        ///   Looks up a localized string similar to {0} x {1} GHz.
         /// </summary>
         internal static string Analysis_ComputerCpu {
             get {
@@ -273,7 +273,7 @@ namespace PluginClientGC {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Analysis has not started yet for this system.
+        ///   Looks up a localized string similar to Collecting hardware information for this system.
         /// </summary>
         internal static string Analysis_Status0 {
             get {
@@ -282,7 +282,7 @@ namespace PluginClientGC {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Analysis is in progress for this system.
+        ///   Looks up a localized string similar to Waiting for performance data from this system.
         /// </summary>
         internal static string Analysis_Status1 {
             get {
@@ -291,7 +291,7 @@ namespace PluginClientGC {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Analysis for this system is complete.
+        ///   Looks up a localized string similar to Analysis is in progress for this system.
         /// </summary>
         internal static string Analysis_Status2 {
             get {
@@ -300,7 +300,7 @@ namespace PluginClientGC {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Analysis for this system was interrupted. Retry analysis twice.
+        ///   Looks up a localized string similar to Analysis for this system is complete.
         /// </summary>
         internal static string Analysis_Status3 {
             get {
@@ -510,7 +510,7 @@ namespace PluginClientGC {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Confirm Password:.
+        ///   Looks up a localized string similar to Confirm the password.
         /// </summary>
         internal static string ConfigurationView_ConfirmPass {
             get {
@@ -519,7 +519,7 @@ namespace PluginClientGC {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Password:.
+        ///   Looks up a localized string similar to Enter a password.
         /// </summary>
         internal static string ConfigurationView_EnterPass {
             get {
@@ -528,7 +528,7 @@ namespace PluginClientGC {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Username:.
+        ///   Looks up a localized string similar to Enter a user name.
         /// </summary>
         internal static string ConfigurationView_EnterUser {
             get {
@@ -564,7 +564,7 @@ namespace PluginClientGC {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Original credentials &apos;{0}&apos; will be deleted from the configuration files. Guided Consolidation will then try to find another set of credentials that match this domain.
+        ///   Looks up a localized string similar to The default credentials will be deleted from the configuration files. Guided Consolidation will then try to find another set of credentials that match this domain.
         ///
         ///Do you want to continue?.
         /// </summary>
@@ -903,7 +903,7 @@ namespace PluginClientGC {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Username contains at least one \ or @.
+        ///   Looks up a localized string similar to Enter the user name after the domain, as domain\user.
         /// </summary>
         internal static string FormAuthentication_EnterValidUserName {
             get {
@@ -921,7 +921,7 @@ namespace PluginClientGC {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to user.
+        ///   Looks up a localized string similar to The user name cannot contain @. Enter it as user or domain\user.
         /// </summary>
         internal static string FormAuthentication_ValidUsername1 {
             get {
@@ -930,7 +930,7 @@ namespace PluginClientGC {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to domain\user.
+        ///   Looks up a localized string similar to The user name cannot start with \. Enter it as user or domain\user.
         /// </summary>
         internal static string FormAuthentication_ValidUsername2 {
             get {
@@ -939,7 +939,7 @@ namespace PluginClientGC {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to user@domain.
+        ///   Looks up a localized string similar to The user name can contain only one \. Enter it as user or domain\user.
         /// </summary>
         internal static string FormAuthentication_ValidUsername3 {
             get {
@@ -1381,7 +1381,7 @@ namespace PluginClientGC {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Introduction.
+        ///   Looks up a localized string similar to Consolidation on {0}.
         /// </summary>
         internal static string RootView_HeaderText {
             get {

@@ -32,6 +32,17 @@ public class IdleConsolidationStandIn : StandIn
    }
 }
 
+/// <summary>
+/// The stand-in of StartTests on a copy of its data where files01's analysis began three minutes ago.
+/// </summary>
+public class FreshAnalysisStandIn : StandIn
+{
+   public FreshAnalysisStandIn() : base(Data("fresh-analysis-data.xml", data =>
+      ((XmlElement)data.SelectSingleNode("//consolidation/system[@name='files01.standin.local']")).SetAttribute("analyzedAgo", "3")))
+   {
+   }
+}
+
 public class ConsolidationTests : IClassFixture<StandIn>
 {
    private const string Entry = "GCPlugin";
@@ -299,6 +310,29 @@ public class ConsolidationTests : IClassFixture<StandIn>
    }
 
    [Fact]
+   public void TheAnalysisTabReadsEachSystemsProcessorsSpeedAndStatusAndTheHeaderNamesTheServer()
+   {
+      FreshAnalysisStandIn server = new FreshAnalysisStandIn();
+      MainForm form = Start("admin", "standin", server.Url);
+      try
+      {
+         ListView list = AnalysisList(OpenAnalysis(form));
+         Func<string, string[]> texts = n => new[] { Row(list, n).SubItems[2].Text, Row(list, n).SubItems[4].Text };
+         Assert.True(Pump(() => Sampled(list, "mail01.standin.local", "files01.standin.local")));
+         // mail01: 4 threads at 3000 MHz, 40 minutes of samples; files01: 2 threads at 2333 MHz, 3 minutes.
+         Assert.Equal(new[] { "4 x 3.00 GHz", "Analysis for this system is complete" }, texts("mail01.standin.local"));
+         Assert.Equal(new[] { "2 x 2.33 GHz", "Analysis is in progress for this system" }, texts("files01.standin.local"));
+         Assert.Equal("Consolidation on 127.0.0.1", ((VpxClientCommon.PropViewBase)Named<Control>(form, "RootView")).HeaderText);
+         Assert.Empty(mMessages);
+      }
+      finally
+      {
+         form.Close();
+         server.Dispose();
+      }
+   }
+
+   [Fact]
    public void SystemsAddedFromADomainAndByIpRangeAreAnalysed()
    {
       MainForm form = Start("admin", "standin");
@@ -337,7 +371,7 @@ public class ConsolidationTests : IClassFixture<StandIn>
 
          // Their samples come with the list's next poll of the statistics (every 15 minutes).
          Assert.True(Pump(() => new[] { "web02.standin.local", "db02.standin.local", "print01.standin.local" }
-            .All(n => Row(list, n) != null && Row(list, n).SubItems[4].Text == "Analysis is in progress for this system")),
+            .All(n => Row(list, n) != null && Row(list, n).SubItems[4].Text == "Waiting for performance data from this system")),
             string.Join(", ", list.Items.Cast<ListViewItem>().Select(i => i.Text)) + "; messages: " + string.Join(" / ", mMessages));
          Assert.Empty(mMessages);
       }
@@ -410,7 +444,9 @@ public class ConsolidationTests : IClassFixture<StandIn>
          Button change = null, remove = null;
          WithDialogs(Named<Button>(root, "tabConfiguration").PerformClick,
             When(() => (change = Named<Button>(root, "mBtnChangeDefaultCredentials")).Enabled, () => change.PerformClick()),
-            When(() => OpenForm("DefaultCredentials") != null, () => Authenticate(@"STANDIN\gcadmin", "collect", "DefaultCredentials")),
+            // Without a user name the dialog says so and stays.
+            When(() => OpenForm("DefaultCredentials") != null, () => Named<Button>(OpenForm("DefaultCredentials"), "mBtnOK").PerformClick()),
+            When(() => mMessages.Count == 1, () => Authenticate(@"STANDIN\gcadmin", "collect", "DefaultCredentials")),
             // With default credentials set, a system's own are unset in favour of them.
             When(() => (remove = Named<Button>(root, "mBtnRemoveCredentials")).Enabled && Row(list, "scan03.lab.local") != null, () => {
                Named<Button>(root, "tabAnalysis").PerformClick();
@@ -423,7 +459,8 @@ public class ConsolidationTests : IClassFixture<StandIn>
             }),
             When(() => remove.Visible, () => remove.PerformClick()),
             When(() => !remove.Enabled, () => { }));
-         Assert.StartsWith("Original credentials", Assert.Single(mMessages));
+         Assert.Equal(new[] { "Enter a user name", "The default credentials will be deleted from the configuration files" },
+            mMessages.Select(m => m.Split('.')[0]));
       }
       finally
       {
@@ -449,7 +486,7 @@ public class ConsolidationTests : IClassFixture<StandIn>
       try
       {
          ListView list = AnalysisList(OpenAnalysis(form));
-         const string Analysing = "Analysis is in progress for this system";
+         const string Analysing = "Waiting for performance data from this system";
          // scan01's analysis stopped when its password changed; scan02's runs.
          Assert.True(Pump(() => Row(list, "scan01.lab.local") != null && Row(list, "scan02.lab.local") != null));
          Assert.NotEqual(Analysing, Row(list, "scan01.lab.local").SubItems[4].Text);
@@ -479,6 +516,7 @@ public class ConsolidationTests : IClassFixture<StandIn>
          All(form).OfType<Button>().Single(b => b.Text == Entry).PerformClick();
          Control root = Named<Control>(form, "RootView");
          LinkLabel page = All(Named<Control>(root, "mHtmlView")).OfType<LinkLabel>().Single();
+         Assert.StartsWith("Close tab\n\nGuided Consolidation\n\n", page.Text);
          Action<string> follow = url => typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page,
             new object[] { new LinkLabelLinkClickedEventArgs(page.Links.Cast<LinkLabel.Link>().Single(l => (string)l.LinkData == url)) });
          follow("http://configure/");

@@ -23,7 +23,7 @@ namespace EvteTo.CustomControls
       private const int MARGIN = 6;
 
       private static readonly Regex HiddenBlocks = new Regex(
-         @"<!--.*?-->|<(script|style|head)\b[^>]*>.*?</\1\s*>",
+         @"<!--.*?-->|<![^>]*>|<(script|style|head)\b[^>]*>.*?</\1\s*>",
          RegexOptions.IgnoreCase | RegexOptions.Singleline);
       private static readonly Regex Tags = new Regex(
          @"<(/?)([a-zA-Z][a-zA-Z0-9]*)([^>]*)>", RegexOptions.Singleline);
