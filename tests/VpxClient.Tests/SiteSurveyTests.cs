@@ -1,11 +1,12 @@
 // The site survey plug-in's jobs from the program's start, against the server stand-in and the
 // report generator's stand-in: the SiteSurvey view of a host in the tree runs the report on that
-// host and on all hosts; a session that the server has ended shows the failure in the view.
+// host and on all hosts and opens it; a session that the server has ended shows the failure in the view.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -111,6 +112,41 @@ public class SiteSurveyTests : IClassFixture<StandIn>
       finally
       {
          form.Close();
+      }
+   }
+
+   /// <summary>
+   /// "Open the report" after the README's install step (the report kept executable, .html files run by
+   /// xdg-open): the opener gets the report and hands it to the browser that BROWSER names, here one
+   /// that writes down what it is given; the program goes on.
+   /// </summary>
+   [Fact]
+   public void OpenTheReportStartsTheOpener()
+   {
+      string report = Path.Combine(Plugins, "SiteSurvey", "sitesurvey.html");
+      string opened = Path.GetTempFileName();
+      string browser = opened + ".sh";
+      File.WriteAllText(browser, "#!/bin/sh\necho \"$1\" > " + opened + "\n");
+      Process.Start(new ProcessStartInfo("install", "-m 755 /dev/null \"" + report + "\"") { UseShellExecute = false }).WaitForExit();
+      Process.Start(new ProcessStartInfo("chmod", "755 \"" + browser + "\"") { UseShellExecute = false }).WaitForExit();
+      Environment.SetEnvironmentVariable("BROWSER", browser);
+      Control view;
+      MainForm form = Open("esx1.standin.local", out view);
+      try
+      {
+         Assert.Equal("The report is ready: " + report, Run(view, "runSelected"));
+         LinkLabel link = (LinkLabel)Find(view, "openReport");
+         typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+            .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+         Pump(() => File.ReadAllText(opened) != "");
+         Assert.Equal(report + "\n", File.ReadAllText(opened));
+      }
+      finally
+      {
+         Environment.SetEnvironmentVariable("BROWSER", null);
+         form.Close();
+         File.Delete(browser);
+         File.Delete(opened);
       }
    }
 
