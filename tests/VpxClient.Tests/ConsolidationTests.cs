@@ -323,6 +323,10 @@ public class ConsolidationTests : IClassFixture<StandIn>
          Assert.Equal(new[] { "4 x 3.00 GHz", "Analysis for this system is complete" }, texts("mail01.standin.local"));
          Assert.Equal(new[] { "2 x 2.33 GHz", "Analysis is in progress for this system" }, texts("files01.standin.local"));
          Assert.Equal("Consolidation on 127.0.0.1", ((VpxClientCommon.PropViewBase)Named<Control>(form, "RootView")).HeaderText);
+         // Each of CalculateStatus's texts shows whole beside the status image (16 pixels and margins).
+         Type resources = list.GetType().Assembly.GetType("PluginClientGC.GCPluginResources");
+         foreach (string status in Enumerable.Range(0, 4).Select(i => (string)resources.GetProperty("Analysis_Status" + i, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)))
+            Assert.True(TextRenderer.MeasureText(status, list.Font).Width + 24 <= list.Columns[4].Width, status);
          Assert.Empty(mMessages);
       }
       finally
@@ -345,15 +349,28 @@ public class ConsolidationTests : IClassFixture<StandIn>
 
          Form dialog = null;
          ListView systems = null;
+         List<string> warnings = new List<string>();
+         // The stale-domain warning of the domain shown, if it shows whole.
+         Action warn = () => {
+            Label stale = Named<Label>(dialog, "mLblDomainStatus");
+            warnings.Add(stale.Visible && stale.Right <= stale.Parent.ClientSize.Width ? stale.Text : null);
+         };
+         Action<string> choose = name => {
+            ComboBox domains = Named<ComboBox>(dialog, "mComboDomains");
+            domains.SelectedItem = domains.Items.Cast<Gcs.Data.Domain>().Single(d => d.DomainName == name);
+         };
          WithDialogs(add.PerformClick,
             When(() => (dialog = OpenForm("AddToAnalysis")) != null
                && Named<ComboBox>(dialog, "mComboDomains").Items.Cast<Gcs.Data.Domain>().Any(d => d.DomainName == "STANDIN"),
+               () => choose("LAB")),
+            When(() => Row(systems = Named<ListView>(Named<Control>(dialog, "mDomainSystems"), "mList"), "build02.lab.local") != null,
                () => {
-                  ComboBox domains = Named<ComboBox>(dialog, "mComboDomains");
-                  domains.SelectedItem = domains.Items.Cast<Gcs.Data.Domain>().Single(d => d.DomainName == "STANDIN");
+                  warn();
+                  choose("STANDIN");
                }),
-            When(() => (systems = Named<ListView>(Named<Control>(dialog, "mDomainSystems"), "mList")).Items.Count >= 5,
+            When(() => Row(systems, "web02.standin.local") != null && Row(systems, "db02.standin.local") != null,
                () => {
+                  warn();
                   Row(systems, "web02.standin.local").Selected = true;
                   Row(systems, "db02.standin.local").Selected = true;
                }),
@@ -368,6 +385,8 @@ public class ConsolidationTests : IClassFixture<StandIn>
             When(() => Named<Button>(dialog, "mBtnAdd").Enabled, () => Named<Button>(dialog, "mBtnAdd").PerformClick()),
             When(() => OpenForm("FormAuthentication") != null, () => Authenticate(@"STANDIN\gcadmin", "collect")),
             When(() => OpenForm("FormAuthentication") == null, () => Named<Button>(dialog, "mBtnClose").PerformClick()));
+         // LAB is not refreshed, STANDIN is.
+         Assert.Equal(new[] { "The list of systems in this domain may be out of date.", null }, warnings);
 
          // Their samples come with the list's next poll of the statistics (every 15 minutes).
          Assert.True(Pump(() => new[] { "web02.standin.local", "db02.standin.local", "print01.standin.local" }
