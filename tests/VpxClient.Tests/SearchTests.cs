@@ -1,11 +1,12 @@
 // The program's search as a user runs it, against the server stand-in with 45 more virtual machines
 // ("spare-aa" ...): the Search view finds VMs and hosts by a part of their name in two tabs, a
-// property criterion narrows them or finds them alone, a column sorts them, refresh shows a rename
-// made on the server, a double click selects the object in the tree and a search with no match
-// shows the no-results label; the quick search beside the tree lists matches, opens the advanced
-// search and shows all; a delete and a rename in the results show in the tree and in a program
-// started after them.
+// property criterion narrows them or finds them alone, a column sorts them, a refresh of two rows
+// shows their renames made on the server, once and cleanly, a double click selects the object in
+// the tree and a search with no match shows the no-results label; the quick search beside the tree
+// lists matches, opens the advanced search and shows all; a delete and a rename in the results show
+// in the tree and in a program started after them.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
@@ -153,12 +154,26 @@ public class SearchTests : IClassFixture<SearchStandIn>
       return list.Items.Cast<ListViewItem>().Select(i => i.SubItems[0].Text).ToArray();
    }
 
-   private static void Select(SearchResultListView list, string name)
+   /// <summary>
+   /// The UI thread's context, keeping what the callbacks posted through it throw.
+   /// </summary>
+   private class Recorder : SynchronizationContext
+   {
+      public readonly SynchronizationContext UI = Current;
+      public readonly List<Exception> Thrown = new List<Exception>();
+
+      public override void Post(SendOrPostCallback d, object state)
+      {
+         UI.Post(delegate { try { d(state); } catch (Exception e) { Thrown.Add(e); throw; } }, null);
+      }
+   }
+
+   private static void Select(SearchResultListView list, params string[] names)
    {
       IntPtr window = list.Handle;
       foreach (ListViewItem item in list.Items)
       {
-         item.Selected = item.SubItems[0].Text == name;
+         item.Selected = names.Contains(item.SubItems[0].Text);
       }
    }
 
@@ -187,21 +202,32 @@ public class SearchTests : IClassFixture<SearchStandIn>
          Assert.Contains(string.Join(",", sorted), new[] { "build01,db01,web01", "web01,db01,build01" });
          Assert.Equal(Enumerable.Reverse(sorted), Names(vms));
 
-         // A rename made on the server shows after a refresh from the rows' context menu.
+         // Renames made on the server show after a refresh of the two rows from their context menu,
+         // with no exception on the way; the refresh's one-time filter leaves with its reply.
          Vmomi.ManagedEntity web = (Vmomi.ManagedEntity)Globals.Vmomi.Service.ManagedObjects[typeof(Vmomi.VirtualMachine), "vm-20"];
+         Vmomi.ManagedEntity build = (Vmomi.ManagedEntity)Globals.Vmomi.Service.ManagedObjects[typeof(Vmomi.VirtualMachine), "vm-23"];
          web.Rename("web01-renamed");
+         build.Rename("build01-renamed");
+         IDictionary filters = (IDictionary)typeof(VmomiSupport.Services.UpdatesManagerImpl).GetField("mFilters", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Globals.Vmomi.Service.UpdatesManager);
+         int before = filters.Count;
+         Recorder recorder = new Recorder();
+         SynchronizationContext.SetSynchronizationContext(recorder);
          try
          {
-            Select(vms, "web01");
+            Select(vms, "web01", "build01");
             Invoke(vms, typeof(Control), "OnMouseUp", new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0));
             ContextMenuStrip menu = Menu(VimSearchUI.Registry.ObjectFactory.GetInstance<VimSearchUI.Inventory.IInventoryFactory>(), "mMenu");
-            Assert.Equal(new[] { "Rename", "Refresh", "Delete" }, menu.Items.Cast<ToolStripItem>().Where(i => i.Enabled).Select(i => i.Text));
+            Assert.Equal(new[] { "Refresh", "Delete" }, menu.Items.Cast<ToolStripItem>().Where(i => i.Enabled).Select(i => i.Text));
             Choose(menu, "Refresh");
-            Pump(() => Names(vms).Contains("web01-renamed"));
+            Pump(() => Names(vms).Contains("web01-renamed") && Names(vms).Contains("build01-renamed"));
+            Assert.Equal(before, filters.Count);
+            Assert.Empty(recorder.Thrown);
          }
          finally
          {
+            SynchronizationContext.SetSynchronizationContext(recorder.UI);
             web.Rename("web01");
+            build.Rename("build01");
          }
 
          // A double click selects the row's object in the tree.

@@ -57,7 +57,7 @@ namespace VimSearchUI.UICommands
                 filterSpec.PropSet.Append(propertySpec);
 
                 // The callback, created here on first use, removes the filters associated with
-                // ReloadAffectedItems before applying the updates, so a reply is processed once.
+                // itself before applying the updates, so a reply is processed once.
                 try
                 {
                     //  create one time filter and wait for the response
@@ -66,7 +66,7 @@ namespace VimSearchUI.UICommands
                         (handler = fUpdates =>
                         {
                             //  filter should be removed here because it can be tied with current service instance
-                            service.UpdatesManager.RemoveAssociatedFilters(ReloadAffectedItems);
+                            service.UpdatesManager.RemoveAssociatedFilters(handler);
                             ReloadAffectedItems(fUpdates);
                         }));
                 }

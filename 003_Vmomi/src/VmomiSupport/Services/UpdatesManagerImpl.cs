@@ -330,6 +330,10 @@ namespace VmomiSupport.Services
          {
             foreach (PC.FilterUpdate u in (System.Collections.IEnumerable)updates ?? new PC.FilterUpdate[0])
             {
+               // The handlers iterate the sets that the wire leaves out when empty.
+               u.ObjectSet = u.ObjectSet ?? new PC.ObjectUpdateArray();
+               u.MissingSet = u.MissingSet ?? new PC.MissingObjectArray();
+               foreach (PC.ObjectUpdate o in u.ObjectSet) o.ChangeSet = o.ChangeSet ?? new PC.ChangeArray();
                if (u.Filter != null && !mFilters.ContainsKey(u.Filter))
                {
                   List<PC.FilterUpdate> early;
