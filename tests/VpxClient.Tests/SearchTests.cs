@@ -1,6 +1,6 @@
 // The program's search as a user runs it, against the server stand-in with 45 more virtual machines
-// ("spare-aa" ...): the Search view finds VMs and hosts by a part of their name in two tabs, a
-// property criterion narrows them or finds them alone, a column sorts them, refresh shows a rename
+// ("spare-aa" ...): the Search view finds VMs and hosts by a part of their name in two tabs,
+// property criteria narrow them or find them alone, a column sorts them, refresh shows a rename
 // made on the server, a double click selects the object in the tree and a search with no match
 // shows the no-results label; the quick search beside the tree lists matches, opens the advanced
 // search and shows all; a delete and a rename in the results show in the tree and in a program
@@ -214,26 +214,35 @@ public class SearchTests : IClassFixture<SearchStandIn>
          SearchFormControl searchForm = Find<SearchFormControl>(view).Single();
          Choose(Menu(Find<SearchWidgetControl>(searchForm).Single(), "mCtxTypes"), "Virtual Machines");
          Click(Find<LinkLabel>(searchForm).Single(l => l.Text == "Show options"));
-         ContextMenuStrip properties = Menu(Find<SelectPropertyControl>(searchForm).Single(), "mCtxMenu");
-         Choose(properties, "Power state");
-         Action<string, string> criterion = delegate(string op, string state)
+         Action<int, string, string> criterion = delegate(int row, string op, string state)
          {
-            foreach (ComboBox token in Find<PropertyTokenControl>(searchForm).Select(t => t.Controls.OfType<ComboBox>().Single()))
+            SearchPropertyControl line = Find<SearchPropertyControl>(searchForm).ElementAt(row);
+            Choose(Menu(Find<SelectPropertyControl>(line).Single(), "mCtxMenu"), "Power state");
+            foreach (ComboBox token in Find<PropertyTokenControl>(line).Select(t => t.Controls.OfType<ComboBox>().Single()))
             {
                token.SelectedItem = token.Items.Cast<object>().Single(i => new[] { op, state }.Contains(i.ToString().Replace(" ", "").ToLowerInvariant()));
             }
          };
-         criterion("is", "poweredon");
+         criterion(0, "is", "poweredon");
          Search(view, "1");
          Assert.Equal(new[] { "Virtual Machines (1)" }, Tabs(view));
          Assert.Equal(new[] { "web01" }, Names(ActiveList(view)));
 
          // The criterion alone, with no search text: the VMs that are not powered off, painted.
-         criterion("isnot", "poweredoff");
+         criterion(0, "isnot", "poweredoff");
          Search(view, "");
          Assert.Equal(new[] { "Virtual Machines (2)" }, Tabs(view));
          ActiveList(view).Refresh();
          Assert.Equal(new[] { "build01", "web01" }, Names(ActiveList(view)).OrderBy(n => n));
+
+         // A second criterion: the options grow to show the add link, and the VMs match all criteria.
+         LinkLabel add = Find<LinkLabel>(searchForm).Single(l => l.Text == "Add criterion");
+         Click(add);
+         Panel options = Find<Panel>(view).Single(p => p.Name == "mPanelCriteria");
+         Assert.True(options.RectangleToScreen(options.ClientRectangle).Contains(add.RectangleToScreen(add.ClientRectangle)));
+         criterion(1, "isnot", "suspended");
+         Search(view, "");
+         Assert.Equal(new[] { "web01" }, Names(ActiveList(view)));
 
          // No match: the no-results label.
          Search(view, "nosuchname");
