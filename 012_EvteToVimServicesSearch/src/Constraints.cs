@@ -302,17 +302,20 @@ namespace EvteTo.VimServices.Search
 
       /// <summary>
       /// The paths of the matched object's own properties where the search text was found: the
-      /// name, for each text search; a property criterion alone marks none.
+      /// name, where it holds each word of a text search (as the query service matches, ignoring
+      /// case); a property criterion marks none.
       /// </summary>
-      public static IEnumerable<string> MatchedPaths(Constraint c)
+      public static IEnumerable<string> MatchedPaths(Constraint c, string name)
       {
          CompositeConstraint composite = c as CompositeConstraint;
          if (composite != null)
          {
-            return composite.NestedConstraints.SelectMany(MatchedPaths);
+            return composite.NestedConstraints.SelectMany(nested => MatchedPaths(nested, name));
          }
          ConstraintImpl constraint = c as ConstraintImpl;
-         return constraint != null && ((ConstraintDescriptorImpl)constraint.Spec).Property == null ? new[] { "name" } : new string[0];
+         return constraint != null && ((ConstraintDescriptorImpl)constraint.Spec).Property == null
+            && ((string)constraint.Value("text") ?? "").Split((char[])null, StringSplitOptions.RemoveEmptyEntries)
+               .All(word => (name ?? "").IndexOf(word, StringComparison.OrdinalIgnoreCase) >= 0) ? new[] { "name" } : new string[0];
       }
    }
 }

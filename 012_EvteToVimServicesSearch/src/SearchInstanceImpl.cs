@@ -197,7 +197,6 @@ namespace EvteTo.VimServices.Search
                contents[content.Obj.WsdlTypeName + ":" + content.Obj.Id] = content;
             }
          }
-         HashSet<string> matchedPaths = new HashSet<string>(QueryWriter.MatchedPaths(mSearch.QuerySpec.Constraint));
          List<ResultItem> items = new List<ResultItem>();
          foreach (ManagedObject mo in objects)
          {
@@ -211,6 +210,8 @@ namespace EvteTo.VimServices.Search
                   values.Add(new PropValue(mo, d, SoapSerializer.ToType(p.Val, d.PathSpec.PropertyType)));
                }
             }
+            HashSet<string> matchedPaths = new HashSet<string>(QueryWriter.MatchedPaths(mSearch.QuerySpec.Constraint,
+               values.Where(v => v.Descriptor.Name == "name").Select(v => v.Value as string).FirstOrDefault()));
             items.Add(new Item(mo, values, values.Select(v => v.Descriptor).Where(d => matchedPaths.Contains(d.Name)).ToArray()));
          }
          return items.ToArray();

@@ -1,10 +1,10 @@
 // The program's search as a user runs it, against the server stand-in with 45 more virtual machines
 // ("spare-aa" ...): the Search view finds VMs and hosts by a part of their name in two tabs, a
-// property criterion narrows them or finds them alone, a column sorts them, refresh shows a rename
-// made on the server, a double click selects the object in the tree and a search with no match
-// shows the no-results label; the quick search beside the tree lists matches, opens the advanced
-// search and shows all; a delete and a rename in the results show in the tree and in a program
-// started after them.
+// property criterion narrows them, finds them alone or with "any" of the text (the name matched only
+// where it holds the text), a column sorts them, refresh shows a rename made on the server, a double
+// click selects the object in the tree and a search with no match shows the no-results label; the
+// quick search beside the tree lists matches, opens the advanced search and shows all; a delete and
+// a rename in the results show in the tree and in a program started after them.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -239,6 +239,13 @@ public class SearchTests : IClassFixture<SearchStandIn>
          Search(view, "nosuchname");
          Assert.True(Find<Label>(view).Single(l => l.Name == "mLabelNoResults").Visible);
          Assert.Empty(Find<TabControlItem>(view));
+
+         // "Any" of a text and the criterion: only the row whose name holds the text has it matched.
+         Find<AdvancedViewControl>(searchForm).Single().Expression = EvteTo.SearchControls.Results.PropertyCriteriaExpression.OrExpression;
+         Search(view, "DB");
+         Assert.Equal(new[] { "build01", "db01", "web01" }, Names(ActiveList(view)).OrderBy(n => n));
+         Assert.Equal(new[] { "db01" }, ActiveList(view).Items.Cast<ListViewItem>()
+            .Where(i => ((SearchResultRow)((EvteTo.CustomControls.ItemInfo)i.Tag).Tag).MatchedProperties.Any()).Select(i => i.SubItems[0].Text));
       }
       finally
       {
