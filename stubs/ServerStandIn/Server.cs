@@ -43,6 +43,7 @@ namespace ServerStandIn
          public PC.FilterSpec Spec;
          public string Session;
          public Dictionary<string, Dictionary<string, string>> Sent = new Dictionary<string, Dictionary<string, string>>();
+         public HashSet<string> Missing = new HashSet<string>();
       }
 
       /// <summary>
@@ -516,6 +517,7 @@ namespace ServerStandIn
       private PC.FilterUpdate Changes(string id, Filter filter, UserSession user)
       {
          List<PC.ObjectUpdate> objects = new List<PC.ObjectUpdate>();
+         List<PC.MissingObject> missing = new List<PC.MissingObject>();
          HashSet<string> present = new HashSet<string>();
          PC.ObjectContentArray contents;
          try
@@ -524,7 +526,29 @@ namespace ServerStandIn
          }
          catch (ManagedObjectNotFound)
          {
-            contents = new PC.ObjectContentArray();
+            // Each object spec alone: an object that is gone is reported missing, once.
+            List<PC.ObjectContent> found = new List<PC.ObjectContent>();
+            foreach (PC.ObjectSpec os in filter.Spec.ObjectSet)
+            {
+               PC.FilterSpec one = new PC.FilterSpec();
+               one.PropSet = filter.Spec.PropSet;
+               one.ObjectSet = new[] { os };
+               try
+               {
+                  found.AddRange(Retrieve(new[] { one }, user).Cast<PC.ObjectContent>());
+               }
+               catch (ManagedObjectNotFound e)
+               {
+                  if (filter.Missing.Add(os.Obj.WsdlTypeName + ":" + os.Obj.Id))
+                  {
+                     PC.MissingObject gone = new PC.MissingObject();
+                     gone.Obj = os.Obj;
+                     gone.Fault = e;
+                     missing.Add(gone);
+                  }
+               }
+            }
+            contents = found.ToArray();
          }
          foreach (PC.ObjectContent content in contents)
          {
@@ -562,13 +586,14 @@ namespace ServerStandIn
                objects.Add(Update(Mo(key.Substring(0, key.IndexOf(':')), key.Substring(key.IndexOf(':') + 1)), PC.ObjectUpdate.Kind.Leave, null));
             }
          }
-         if (objects.Count == 0)
+         if (objects.Count == 0 && missing.Count == 0)
          {
             return null;
          }
          PC.FilterUpdate update = new PC.FilterUpdate();
          update.Filter = (PC.Filter)Mo("PropertyFilter", id);
          update.ObjectSet = objects.ToArray();
+         update.MissingSet = missing.ToArray();
          return update;
       }
 

@@ -5,12 +5,13 @@
 // the server, once and cleanly, a double click selects the object in the tree and a search with no
 // match shows the no-results label; the quick search beside the tree lists matches, opens the
 // advanced search and shows all; a delete and a rename in the results show in the tree and in a
-// program started after them.
+// program started after them, and a refresh deletes the row of a VM destroyed on the server.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -25,7 +26,7 @@ using VpxClient.Search;
 using Xunit;
 
 /// <summary>
-/// The stand-in of StartTests on a copy of its data with the spare virtual machines added.
+/// The stand-in of StartTests on a copy of its data with the spare virtual machines and one to retire added.
 /// </summary>
 public class SearchStandIn : StandIn
 {
@@ -44,6 +45,10 @@ public class SearchStandIn : StandIn
          vm.SetAttribute("runtime.powerState", "poweredOff");
          vm.SetAttribute("runtime.host", "host-10");
       }
+      XmlElement retired = (XmlElement)vms.AppendChild(data.CreateElement("VirtualMachine"));
+      retired.SetAttribute("id", "vm-600");
+      retired.SetAttribute("name", "retired");
+      retired.SetAttribute("runtime.powerState", "poweredOff");
    }
 }
 
@@ -192,6 +197,9 @@ public class SearchTests : IClassFixture<SearchStandIn>
          Search(view, "1");
          Assert.Equal(new[] { "Hosts (1)", "Virtual Machines (3)" }, Tabs(view));
          Assert.Equal(new[] { "esx1.standin.local" }, Names(ActiveList(view)));
+         Label count = Find<Label>(view).Single(l => l.Name == "mLabelResultsCount");
+         Rectangle refresh = Find<LinkLabel>(view).Single(l => l.Name == "mBtnRefresh").Bounds;
+         Assert.True(TextRenderer.MeasureText(count.Text, count.Font).Width <= count.Width && !count.Bounds.IntersectsWith(refresh), count.Text);
          Click(Find<TabControlItem>(view).Single(t => t.DisplayName == "Virtual Machines (3)"));
          SearchResultListView vms = ActiveList(view);
          Assert.Equal(new[] { "build01", "db01", "web01" }, Names(vms).OrderBy(n => n));
@@ -271,6 +279,11 @@ public class SearchTests : IClassFixture<SearchStandIn>
          Search(view, "");
          Assert.Equal(new[] { "web01" }, Names(ActiveList(view)));
 
+         // Removing the second criterion shrinks the options again.
+         int grown = options.Height;
+         Find<SearchPropertyControl>(searchForm).ElementAt(1).Controls.OfType<Button>().Single().PerformClick();
+         Assert.True(options.Height < grown);
+
          // No match: the no-results label.
          Search(view, "nosuchname");
          Assert.True(Find<Label>(view).Single(l => l.Name == "mLabelNoResults").Visible);
@@ -322,6 +335,14 @@ public class SearchTests : IClassFixture<SearchStandIn>
          editor.Text = "spare-ab-renamed";
          Invoke(editor, typeof(Control), "OnKeyDown", new KeyEventArgs(Keys.Enter));
          Pump(() => StartTests.Nodes(Tree(form).Nodes).Any(n => n.Text == "spare-ab-renamed"));
+
+         // A VM destroyed on the server is reported missing to a refresh, which deletes its row.
+         vms = OpenMenu(page, "retired", "retired");
+         bool deleted = false;
+         ((SearchResultRow)((EvteTo.CustomControls.ItemInfo)vms.SelectedItems[0].Tag).Tag).Deleted += delegate { deleted = true; };
+         ((Vmomi.ManagedEntity)Globals.Vmomi.Service.ManagedObjects[typeof(Vmomi.VirtualMachine), "vm-600"]).Destroy();
+         Choose(menu, "Refresh");
+         Pump(() => deleted);
       }
       finally
       {

@@ -175,7 +175,7 @@ namespace EvteTo.CustomControls
          {
             color = Color.Blue;
          }
-         else if (mItem.Selected)
+         else if (mItem.Selected && (mList.FullRowSelect || mCol == 0))
          {
             color = SystemColors.HighlightText;
          }
