@@ -286,6 +286,9 @@ namespace EvteTo.VimServices.Search
       }
 
       public string Label { get { return mLabel; } }
+
+      // The search's summary text shows a criterion's values as text.
+      public override string ToString() { return mLabel; }
    }
 
    internal class TypeRelationDescriptorImpl : TypeRelationDescriptor

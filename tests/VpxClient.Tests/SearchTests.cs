@@ -278,6 +278,7 @@ public class SearchTests : IClassFixture<SearchStandIn>
          criterion(1, "isnot", "suspended");
          Search(view, "");
          Assert.Equal(new[] { "web01" }, Names(ActiveList(view)));
+         Assert.Contains("where Power state is not poweredOff and Power state is not suspended at", count.Text);
 
          // Removing the second criterion shrinks the options again.
          int grown = options.Height;
