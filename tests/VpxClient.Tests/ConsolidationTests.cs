@@ -350,10 +350,10 @@ public class ConsolidationTests : IClassFixture<StandIn>
          Form dialog = null;
          ListView systems = null;
          List<string> warnings = new List<string>();
-         // The stale-domain warning of the domain shown, if it shows whole.
+         // The stale-domain warning of the domain shown, if it shows whole where the list makes room.
          Action warn = () => {
             Label stale = Named<Label>(dialog, "mLblDomainStatus");
-            warnings.Add(stale.Visible && stale.Right <= stale.Parent.ClientSize.Width ? stale.Text : null);
+            warnings.Add(stale.Visible && stale.Right <= stale.Parent.ClientSize.Width && stale.Bottom <= systems.Top ? stale.Text : null);
          };
          Action<string> choose = name => {
             ComboBox domains = Named<ComboBox>(dialog, "mComboDomains");
