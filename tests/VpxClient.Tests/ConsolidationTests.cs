@@ -350,10 +350,14 @@ public class ConsolidationTests : IClassFixture<StandIn>
          Form dialog = null;
          ListView systems = null;
          List<string> warnings = new List<string>();
-         // The stale-domain warning of the domain shown, if it shows whole where the list makes room.
+         // The stale-domain warning of the domain shown, if it shows whole above the list's filter
+         // box, and whether the box shows whole between the warning (or the domain box) and the list.
          Action warn = () => {
             Label stale = Named<Label>(dialog, "mLblDomainStatus");
-            warnings.Add(stale.Visible && stale.Right <= stale.Parent.ClientSize.Width && stale.Bottom <= systems.Top ? stale.Text : null);
+            Control filter = ((EvteTo.CustomControls.ListViewEx)systems).FilterControl;
+            Control above = stale.Visible ? stale : (Control)Named<ComboBox>(dialog, "mComboDomains");
+            warnings.Add(stale.Visible && stale.Right <= stale.Parent.ClientSize.Width && stale.Bottom <= filter.Top ? stale.Text : null);
+            warnings.Add((filter.Visible && filter.Parent == systems.Parent && filter.Top >= above.Bottom && filter.Bottom <= systems.Top).ToString());
          };
          Action<string> choose = name => {
             ComboBox domains = Named<ComboBox>(dialog, "mComboDomains");
@@ -386,7 +390,7 @@ public class ConsolidationTests : IClassFixture<StandIn>
             When(() => OpenForm("FormAuthentication") != null, () => Authenticate(@"STANDIN\gcadmin", "collect")),
             When(() => OpenForm("FormAuthentication") == null, () => Named<Button>(dialog, "mBtnClose").PerformClick()));
          // LAB is not refreshed, STANDIN is.
-         Assert.Equal(new[] { "The list of systems in this domain may be out of date.", null }, warnings);
+         Assert.Equal(new[] { "The list of systems in this domain may be out of date.", "True", null, "True" }, warnings);
 
          // Their samples come with the list's next poll of the statistics (every 15 minutes).
          Assert.True(Pump(() => new[] { "web02.standin.local", "db02.standin.local", "print01.standin.local" }

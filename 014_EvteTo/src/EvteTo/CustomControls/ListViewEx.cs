@@ -788,6 +788,18 @@ namespace EvteTo.CustomControls
       }
 
       /// <summary>
+      /// A filter box that the list put above itself keeps its place there when the list moves.
+      /// </summary>
+      protected override void OnLocationChanged(EventArgs e)
+      {
+         base.OnLocationChanged(e);
+         if (HasFilterControl && mFilterControl != null && mFilterControl.Dock == DockStyle.None && mFilterControl.Parent == Parent)
+         {
+            mFilterControl.Top = Top - mFilterControl.Height;
+         }
+      }
+
+      /// <summary>
       /// True when text is empty or when the item's text in one of columns (every column when
       /// columns is null or empty) contains it, ignoring case.
       /// </summary>
