@@ -33,7 +33,7 @@ public class StringArray : ArrayObject
 
    public void Insert(int index, long val)
    {
-      Insert(index, (object)val);
+      base.Insert(index, val.ToString());
    }
 }
 
