@@ -274,6 +274,7 @@ namespace VirtualInfrastructure {
        }
    }
 
+   [Serializable]
    public class MethodFault : FaultObject
    {
       /// <summary>
@@ -289,6 +290,7 @@ namespace VirtualInfrastructure {
       protected MethodFault(SerializationInfo info, StreamingContext context) : base(info, context) { }
    }
 
+   [Serializable]
    public class RuntimeFault : MethodFault
    {
       protected internal RuntimeFault() { }
