@@ -248,7 +248,7 @@ namespace VirtualInfrastructure {
 
 		    if (this.Service != null && this.Service == mo.Service)
 		    {
-                return false;
+                return String.Equals(Guid, mo.Guid, StringComparison.Ordinal);
 		    }
 		    
             // Ordinal comparison, so the guid must match exactly, including case.
