@@ -102,15 +102,14 @@ namespace VirtualInfrastructure
 
 		public override int GetHashCode()
 		{
-			if (mProvider == null)
-				return mPath.GetHashCode();
-			return mPath.GetHashCode() + mProvider.GetHashCode();
+			return mPath.GetHashCode();
 		}
 
 		public bool IsSubPropertyOf(PropertyPath other)
 		{
 			bool provEqual = mProvider == other.mProvider || mProvider == null || other.mProvider == null || mProvider.IsSubclassOf(other.Provider);
-			return provEqual && mPath.StartsWith(other.mPath);
+			return provEqual && mPath.StartsWith(other.mPath)
+			       && (mPath.Length == other.mPath.Length || mPath[other.mPath.Length] == '.' || mPath[other.mPath.Length] == '[');
 		}
 
 		public PropertyPath Super
