@@ -155,14 +155,12 @@ public class PropertyPath : IVmodlVisitable
 
    public override bool Equals(object obj)
    {
-      return (this == (PropertyPath) obj);
+      return (this == (obj as PropertyPath));
    }
 
    public override int GetHashCode()
    {
-      return mProvider == null
-                ? mPath.GetHashCode()
-                : mPath.GetHashCode() + mProvider.GetHashCode();
+      return mPath.GetHashCode();
    }
 
    public bool IsSubPropertyOf(PropertyPath other)
@@ -173,8 +171,9 @@ public class PropertyPath : IVmodlVisitable
                            || mProvider == null
                            || other.mProvider == null
                            || mProvider.IsSubclassOf(other.Provider);
-      // The prefix test is textual, so "config" also counts as a prefix of "configuration".
-      return providerMatch && mPath.StartsWith(other.mPath);
+      // The prefix must end at a segment boundary, so "config" is no prefix of "configuration".
+      return providerMatch && mPath.StartsWith(other.mPath)
+             && (mPath.Length == other.mPath.Length || mPath[other.mPath.Length] == '.' || mPath[other.mPath.Length] == '[');
    }
 
    public PropertyPath Super
