@@ -53,7 +53,7 @@ namespace VirtualInfrastructure
          base.Append( item );
       }
       public void Insert( int index, long val ) {
-         Insert( index, (object)val );
+         Insert( index, (object)val.ToString() );
       }
       #endregion
 
