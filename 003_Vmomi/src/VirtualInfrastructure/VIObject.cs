@@ -112,7 +112,7 @@ namespace VirtualInfrastructure {
       }
       /// <summary>
       /// Member-wise value comparison over public properties, not reference equality; a null other
-      /// throws on GetType.
+      /// is not equivalent.
       /// </summary>
       public bool IsEquivalent(object other)
       {
@@ -122,7 +122,7 @@ namespace VirtualInfrastructure {
          }
          // An instance of a subclass is never equivalent to one of its base type, even with equal
          // shared members.
-         if (this.GetType() != other.GetType())
+         if (other == null || this.GetType() != other.GetType())
          {
             return false;
          }
