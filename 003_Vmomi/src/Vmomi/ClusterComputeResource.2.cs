@@ -254,7 +254,7 @@ public class ClusterComputeResource: ComputeResource
 	// This three-argument overload passes a null license to the four-argument form, so both
 	// overloads go through one invocation path.
 	return AddHost(spec, asConnected,
-		resourcePool, null);
+		resourcePool, (string)null);
     }
     /// <summary>
     /// The license parameter is the only difference from the three-argument overload above.
@@ -324,7 +324,7 @@ public class ClusterComputeResource: ComputeResource
 	// This forwards a null license, like AddHost. Both overloads end in one invocation of
 	// AddHostWithAdminDisabled.
 	return AddHostWithAdminDisabled(spec, asConnected,
-		resourcePool, null);
+		resourcePool, (string)null);
     }
     /// <summary>
     /// Requires privilege: Host.Inventory.AddHostToCluster
