@@ -5,12 +5,13 @@ namespace Vmomi.Event {
    using ManagedObject = VirtualInfrastructure.ManagedObject;
 
    /// <summary>
-   /// This is the only event class here with no factory of its own, so NewInstance called on it
-   /// resolves to the inherited one.
+   /// Like the other event classes here, it has a factory of its own, so NewInstance called on it
+   /// returns this type.
    /// </summary>
    [Serializable]
    [VmodlVersion("vim.version.version1")]
    public class VmUpgradeCompleteEvent : VmEvent {
+      new public static VmUpgradeCompleteEvent NewInstance() { return (VmUpgradeCompleteEvent) DataObject.New(typeof(VmUpgradeCompleteEvent)); }
       /// <summary>
       /// Has no fields of its own, so the parameterless constructor is all that is needed to create
       /// and deserialize it.
