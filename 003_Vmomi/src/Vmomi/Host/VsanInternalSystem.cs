@@ -1139,7 +1139,7 @@ namespace Vmomi.Host {
       /// Deletes the listed objects and returns one result per uuid. When force is null, no value
       /// is sent for it.
       /// </summary>
-      [VirtualInfrastructure.RequiresPrivilegeAttribute("System.Read")]
+      [VirtualInfrastructure.RequiresPrivilegeAttribute("Host.Config.Storage")]
       public VsanInternalSystem.DeleteVsanObjectsResultArray DeleteVsanObjects(VirtualInfrastructure.StringArray uuids, [Optional] System.Nullable<bool> force) {
          // The argument order is uuids, then force.
          object[] _args = new object[] {uuids, force};
@@ -1147,7 +1147,7 @@ namespace Vmomi.Host {
          return (VsanInternalSystem.DeleteVsanObjectsResultArray)_retval;
       }
 
-      [VirtualInfrastructure.RequiresPrivilegeAttribute("System.Read")]
+      [VirtualInfrastructure.RequiresPrivilegeAttribute("Host.Config.Storage")]
       [VirtualInfrastructure.Async]
       public VirtualInfrastructure.MethodInvocation DeleteVsanObjects(VirtualInfrastructure.StringArray uuids, [Optional] System.Nullable<bool> force, VirtualInfrastructure.MethodInvocationReturnHandler h) {
          object[] _args = new object[] {uuids, force};
