@@ -275,7 +275,7 @@ namespace Vmomi
       public   Vmomi.Cluster.ActionHistoryArray GetActionHistory()
       {
          object       returnValue;
-         returnValue = InvokePropertyGet(VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.PropertyPath.ActionHistory);
+         returnValue = InvokePropertyGet((VirtualInfrastructure.PropertyPath)VmomiSupport.MetaTypes.Vmomi.ClusterComputeResource.PropertyPath.ActionHistory);
          return (Vmomi.Cluster.ActionHistoryArray)returnValue;
       }
       [AsyncAttribute]
