@@ -285,12 +285,11 @@ namespace Vmomi.Vm.Device {
             return (DeltaDiskFormatsSupported) DataObject.New(typeof(DeltaDiskFormatsSupported));
          }
          /// <summary>
-         /// The key of the pair. It is declared with the bare name Type, which resolves against the
-         /// imported namespaces of this file.
+         /// The key of the pair. It holds the datastore type name as a string.
          /// </summary>
-         protected Type mDatastoreType;
+         protected string mDatastoreType;
          [FilteredAs("datastoreType")]
-         public Type DatastoreType { get { return mDatastoreType; } set { mDatastoreType = value; } }
+         public string DatastoreType { get { return mDatastoreType; } set { mDatastoreType = value; } }
          protected ChoiceOption mDeltaDiskFormat;
          [FilteredAs("deltaDiskFormat")]
          public ChoiceOption DeltaDiskFormat { get { return mDeltaDiskFormat; } set { mDeltaDiskFormat = value; } }
