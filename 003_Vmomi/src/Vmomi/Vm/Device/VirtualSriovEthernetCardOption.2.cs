@@ -11,7 +11,7 @@ namespace Vmomi.Vm.Device {
     /// </summary>
     [Serializable()]
     [VmodlVersionAttribute("vim.version.version9")]
-    public class VirtualSriovEthernetCardOption : VirtualEthernetCardOption {
+    public partial class VirtualSriovEthernetCardOption : VirtualEthernetCardOption {
         public static VirtualSriovEthernetCardOption NewInstance() {
             return ((VirtualSriovEthernetCardOption)(VirtualSriovEthernetCardOption.New(typeof(VirtualSriovEthernetCardOption))));
         }
