@@ -33,10 +33,10 @@ public class RuntimeInfo : DynamicData
    protected int? mMaxCpuUsage = default(int?);
    protected int? mMaxMemoryUsage = default(int?);
    /// <summary>
-   /// Starts at -1, so a fresh object reads -1 rather than 0 connections; the field is a plain int
+   /// Starts at 0, so a fresh object reads 0 connections; the field is a plain int
    /// and has no null state.
    /// </summary>
-   protected int mNumMksConnections = -1;
+   protected int mNumMksConnections = 0;
    protected bool? mCleanPowerOff = default(bool?);
    protected long? mVFlashCacheAllocation = default(long?);
    protected bool? mPaused = default(bool?);
