@@ -43,9 +43,9 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event {
 			                                "retrieveArgumentDescription"];
 			CreateCollector = c["CreateCollector", "createCollector"];
 			LogUserEvent    = c["LogUserEvent",    "logUserEvent"];
-			// Here the wire name keeps a leading capital, unlike most methods above; keep the
+			// Here the wire name uses a lower-case first letter, like the methods above; keep the
 			// casing as written.
-			QueryEvent      = c["QueryEvent",      "QueryEvent"];
+			QueryEvent      = c["QueryEvent",      "queryEvent"];
 			QueryEventsById = c["QueryEventsById", "queryEventsById"];
 			PostEvent       = c["PostEvent",       "postEvent"];
 			QueryLastEvent  = c["QueryLastEvent",  "queryLastEvent"];
