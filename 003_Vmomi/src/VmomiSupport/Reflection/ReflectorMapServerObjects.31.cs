@@ -612,12 +612,11 @@ public partial class ReflectorMapServerObjects : IReflectorDefinition {
       return ((Vmomi.Host.VMotionManager.ReparentSpec)src).Transform;
    }
    /// <summary>
-   /// This setter differs from the other nullable setters: it unboxes to Transformation first and
-   /// then wraps the result in a new Nullable. It therefore expects a boxed Transformation, and
-   /// after it succeeds Transform always holds a value.
+   /// Like the other nullable setters, this accepts null, which clears Transform, or a boxed
+   /// Transformation.
    /// </summary>
    private static void Set3149__Transform(object dst, object fieldValue) {
-      ((Vmomi.Host.VMotionManager.ReparentSpec)dst).Transform = new System.Nullable<Vmomi.Vm.RelocateSpec.Transformation>((Vmomi.Vm.RelocateSpec.Transformation)fieldValue);
+      ((Vmomi.Host.VMotionManager.ReparentSpec)dst).Transform = (System.Nullable<Vmomi.Vm.RelocateSpec.Transformation>)fieldValue;
    }
    private static object Get3149__DiskBackingInfo(object src) {
       return ((Vmomi.Host.VMotionManager.ReparentSpec)src).DiskBackingInfo;
