@@ -775,7 +775,7 @@ namespace VmomiSupport.Reflection
       }
       private static void Set2678__Priority(Object dst, Object fieldValue)
       {
-         ((Vmomi.StorageDrs.StoragePlacementSpec)dst).Priority = (Vmomi.VirtualMachine.MovePriority)fieldValue;
+         ((Vmomi.StorageDrs.StoragePlacementSpec)dst).Priority = (System.Nullable<Vmomi.VirtualMachine.MovePriority>)fieldValue;
       }
       private static Object Get2678__Vm(Object src)
       {
