@@ -29,10 +29,13 @@ namespace VimSearchUI.Controllers.Impl
          View.SearchFormView.SearchSpec = CreateSearchSpec();
 
          // A Windows Forms timer, so Tick runs on the UI thread; it keeps firing each interval
-         // until ExecuteSearch stops it.
+         // until ExecuteSearch stops it or the view is disposed.
          mTimerWarning= new Timer();
          mTimerWarning.Interval= WARNING_INTERVAL;
          mTimerWarning.Tick+= TimerWarning_Tick;
+         var viewComponent= view as System.ComponentModel.Component;
+         if (viewComponent != null)
+            viewComponent.Disposed+= (sender, e) => mTimerWarning.Dispose();
       }
 
       public AdvancedSearchControllerImpl(IAdvancedSearchView view, VmomiSupport.Service service)
