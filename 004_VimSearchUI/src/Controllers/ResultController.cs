@@ -42,6 +42,7 @@ namespace VimSearchUI.Controllers
          // Columns are added in AsSorted order and hidden ones are skipped. If there are several
          // visible key columns, the last one sets the inline edit index.
          var columns = table.Columns.AsSorted();
+         var visibleIndex = 0;
          for (var i = 0; i < columns.Count; ++i)
          {
             var column = columns[i];
@@ -50,8 +51,9 @@ namespace VimSearchUI.Controllers
                resultList.AddColumn(column);
                if (column.IsKeyColumn)
                {
-                  resultList.DefaultInlineEditColumnIndex = i;
+                  resultList.DefaultInlineEditColumnIndex = visibleIndex;
                }
+               ++visibleIndex;
             }
          }
       }
