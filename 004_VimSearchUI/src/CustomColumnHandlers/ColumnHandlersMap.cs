@@ -55,7 +55,7 @@ namespace VimSearchUI.CustomColumnHandlers
             // one row.
             mFormatterSpec.ForType(SearchableType.Vm).ForColumn(VirtualMachine.PropertyPath.Summary.QuickStats_.GuestMemoryUsage).ApplyFormatter(new CpuMemColumnHandler(InternalResource.GuestMemory, VirtualMachine.PropertyPath.Summary.QuickStats_.GuestMemoryUsage, VirtualMachine.PropertyPath.Summary.Config.MemorySizeMB));
             mFormatterSpec.ForType(SearchableType.Vm).ForColumn(VirtualMachine.PropertyPath.Summary.QuickStats_.OverallCpuUsage).ApplyFormatter(new HostCpuMemColumnHandler((InternalResource.VMHostCpu)));
-            mFormatterSpec.ForType(SearchableType.Vm).ForColumn(VirtualMachine.PropertyPath.Summary.QuickStats_.HostMemoryUsage).ApplyFormatter(new UpTimeColumnHandler(InternalResource.Uptime));
+            mFormatterSpec.ForType(SearchableType.Vm).ForColumn(VirtualMachine.PropertyPath.Summary.QuickStats_.UptimeSeconds).ApplyFormatter(new UpTimeColumnHandler(InternalResource.Uptime));
             mFormatterSpec.ForType(SearchableType.Vm).ForColumn(VirtualMachine.PropertyPath.Guest.ToolsStatus_).ApplyFormatter(new ToolStatusColumnHandler(InternalResource.VMToolsStatus));
             mFormatterSpec.ForType(SearchableType.Vm).ForColumn(VirtualMachine.PropertyPath.Summary.Guest.ToolsStatus).ApplyFormatter(new ToolStatusColumnHandler(InternalResource.VMToolsStatus));
             mFormatterSpec.ForType(SearchableType.Vm).ForColumn(VirtualMachine.PropertyPath.Config.GuestFullName).ApplyFormatter(new GuestOsColumnHandler(InternalResource.GuestOS));

@@ -1,7 +1,7 @@
 /*
  * Shows how long an entity has been up, computed as the seconds elapsed since a boot time stored
- * in the row. New and refreshed cells share the same formatting, so each refresh recomputes the
- * span against the current clock.
+ * in the row, or taken as is when the row stores the seconds. New and refreshed cells share the
+ * same formatting, so each refresh recomputes the span against the current clock.
  */
 using System;
 using System.Windows.Forms;
@@ -26,8 +26,13 @@ namespace VimSearchUI.CustomColumnHandlers
             DateTime? boodTimeUTC = null;
             object columnValue = row[column];
             // A boxed nullable DateTime that has a value boxes as a plain DateTime, so both checks
-            // accept the same values. Null or any other type leaves the time unset and the cell
-            // blank.
+            // accept the same values. An int is the uptime in seconds. Null or any other type
+            // leaves the time unset and the cell blank.
+            if (columnValue is int)
+            {
+                formattedTime = Format.Time((int)columnValue);
+            }
+
             if (columnValue is DateTime)
             {
                 boodTimeUTC = new DateTime?((DateTime)columnValue);
