@@ -70,6 +70,10 @@ namespace VimSearchUI.CustomColumnHandlers
                 }
 
             }
+            else
+            {
+                meterObject.Level = 0;
+            }
         }
 
 
