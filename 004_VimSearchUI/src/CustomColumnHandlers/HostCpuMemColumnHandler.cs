@@ -1,7 +1,7 @@
 /*
  * Draws a host usage meter from a single integer column value. Add creates a meter subitem and
- * update finds the existing one, and both pass the row value to SetLevel. SetLevel sets both the
- * level and the range from that same number. A missing or non-integer value leaves the meter as it
+ * update finds the existing one, and both pass the row value to SetLevel. SetLevel sets the level
+ * from that number against a range of 100 percent. A missing or non-integer value leaves the meter as it
  * was.
  */
 using System;
@@ -46,11 +46,11 @@ namespace VimSearchUI.CustomColumnHandlers
                 }
             }
 
-            // For example, a value of 40 sets Level to 40 and TotalRange to 40.
+            // For example, a value of 40 sets Level to 40 and TotalRange to 100.
             if (columnValue != -1)
             {
                 meterObject.Level = columnValue;
-                meterObject.TotalRange = columnValue;
+                meterObject.TotalRange = 100;
             }
 
         }
