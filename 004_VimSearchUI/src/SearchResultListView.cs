@@ -139,6 +139,11 @@ namespace VimSearchUI
 
                   g.FillRectangle(System.Drawing.Brushes.LightSteelBlue, rectRegion);
                }
+               foreach (Region region in stringRegions)
+               {
+                  region.Dispose();
+               }
+               stringFormat.Dispose();
             }
          } while (indexOf > -1);
       }
