@@ -180,25 +180,24 @@ namespace VimSearchUI.Services
               object userState = searchRequest.AsyncOperation.UserSuppliedState;
               AsyncSearchCompletedEventArgs eventArgs;
 
-              // An error is reported at once, with no result attached.
-              if (request.Error != null)
+              // An error with no partial results is reported at once, with no result attached.
+              if (request.Error != null && (request.ResultsPage == null || request.ResultsPage.Results.Length == 0))
               {
                   eventArgs = new AsyncSearchCompletedEventArgs(null, request.Error, isSearchCanceled, userState);
                   searchRequest.AsyncOperation.PostOperationCompleted(OnSearchFinished, eventArgs);
               }
-
-              var resultsPage = request.ResultsPage;
-              if (request.Error == null || resultsPage.Results.Length > 0)
+              else
               {
                   //Processing only if:
                   //there is no Error or
                   //there is Error but Results are processed partially.
+                  var resultsPage = request.ResultsPage;
 
                   var iconList = Common.Utils.CreateIconList(mSearchSpec.Factory);
                   var resultTables = ResultManager.CreateResult(searchRequest.Criteria, resultsPage, iconList, searchRequest.SearhType);
                   var searchResult = new SearchResult(resultTables, resultsPage.Results.Length, searchRequest.SearhType);
 
-                  eventArgs = new AsyncSearchCompletedEventArgs(searchResult, null, isSearchCanceled, userState);
+                  eventArgs = new AsyncSearchCompletedEventArgs(searchResult, request.Error, isSearchCanceled, userState);
 
                   searchRequest.AsyncOperation.PostOperationCompleted(OnSearchFinished, eventArgs);
               }
