@@ -2,7 +2,7 @@
  * One clickable entry in the quick-result list, made of an icon and a name label. Pointer entry or
  * focus on the item or either child calls Highlight. Highlight colors the item when enabled and
  * always raises Highlighted, so the owning list can clear the others; leaving calls DeHighlight. A
- * click on any part, or a key press, raises Chosen. EnableItem grays the text and blocks highlight
+ * click on any part, or the Enter key, raises Chosen. EnableItem grays the text and blocks highlight
  * colors, but Chosen is raised either way, so the owner decides whether to act.
  */
 using System;
@@ -251,7 +251,8 @@ namespace VimSearchUI.SimpleSearch
         /// <param name="e"></param>
         private void SearchResultItem_KeyDown(object sender, KeyEventArgs e)
         {
-            OnChosen();
+            if (e.KeyCode == Keys.Enter)
+                OnChosen();
         }
 
         #endregion // Event Handlers
