@@ -91,6 +91,17 @@ namespace EvteTo.SearchControls{
          return mMenu;
       }
 
+      private static void DisposeMenu(ToolStrip menu){
+         // A dropdown set on an item is not disposed with the item, so nested menus go first.
+         foreach(ToolStripItem lItem in menu.Items){
+            ToolStripMenuItem lMenuItem = lItem as ToolStripMenuItem;
+            if(lMenuItem != null && lMenuItem.HasDropDownItems){
+               DisposeMenu(lMenuItem.DropDown);
+            }
+         }
+         menu.Dispose();
+      }
+
       protected override void OnPaint(PaintEventArgs e){
          base.OnPaint(e);
          // In flat mode, the 1-pixel Padding set by Flat keeps the docked combo inside this
@@ -173,7 +184,11 @@ namespace EvteTo.SearchControls{
          // Only the first object type's properties are used; with no object types the previous
          // menu stays, so ShowDropDown still has one to open.
          if(spec.ObjectTypes.Count > 0){
+            ContextMenuStrip lOldMenu = mCtxMenu;
             mCtxMenu = CreateSubMenu(spec.ObjectTypes[0]);
+            if(lOldMenu != null){
+               DisposeMenu(lOldMenu);
+            }
          }
       }
 
