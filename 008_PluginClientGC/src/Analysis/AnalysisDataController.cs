@@ -48,7 +48,10 @@ namespace PluginClientGC.Analysis
                 {
                     StopTimers();
                     mServer = value;
-                    mSystemIds.Clear();
+                    lock (mSystemIds)
+                    {
+                        mSystemIds.Clear();
+                    }
                     if (mServer != null)
                     {
                         StartGetSystemsThread();
@@ -138,7 +141,10 @@ namespace PluginClientGC.Analysis
             // State is made consistent before listeners are told: timers stop, keys are dropped
             // and the flag is cleared.
             StopTimers();
-            mSystemIds.Clear();
+            lock (mSystemIds)
+            {
+                mSystemIds.Clear();
+            }
             mServer.PermissionGranted = false;
             if (PermissionsRevoked != null)
             {
@@ -323,7 +329,8 @@ namespace PluginClientGC.Analysis
         {
             // This uses the same stale-server check as the systems reply, but every error is only
             // logged, so availability and permission are tracked solely by the systems poll.
-            if (mi.Target != mServer.GCServer)
+            ServerDetails server = mServer;
+            if (server == null || mi.Target != server.GCServer)
             {
                 return;
             }
