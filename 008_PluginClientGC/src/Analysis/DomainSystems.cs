@@ -303,7 +303,7 @@ namespace PluginClientGC.Analysis
 
             // If the requested domain's name no longer matches the combo selection, the reply is
             // ignored.
-            if (domains[0].DomainName != (mComboDomains.SelectedItem as Gcs.Data.Domain).DomainName)
+            if (mComboDomains.SelectedItem == null || domains[0].DomainName != (mComboDomains.SelectedItem as Gcs.Data.Domain).DomainName)
             {
                 // Old Domain-- Ignore!
                 UpdateControls(true);
