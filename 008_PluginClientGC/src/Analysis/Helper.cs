@@ -102,6 +102,7 @@ namespace PluginClientGC.Analysis
                 // Only a Cancel result gets an explicit Close call.
                 dlgAddSystems.Close();   
             }
+            dlgAddSystems.Dispose();
         }
         #endregion
 
