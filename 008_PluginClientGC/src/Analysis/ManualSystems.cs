@@ -62,6 +62,7 @@ namespace PluginClientGC.Analysis
          // trimming actually changed a box.
          mTxtFileName.Text = mTxtFileName.Text.Trim();
          mTxtIPRange.Text = mTxtIPRange.Text.Trim();
+         mComputersFromFile.Clear();
 
          // first check if no input has been specified
          if (mTxtComputerList.Text.Length == 0 &&
