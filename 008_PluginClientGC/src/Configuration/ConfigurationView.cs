@@ -134,7 +134,7 @@ namespace PluginClientGC.Configuration
       private void OnDomainsDiscovered(MethodInvocation mi)
       {
          mGetDomainsCallInProgress = false;
-         if(IsDisposed || mi.Target != mConnectedServer.GCServer)
+         if(IsDisposed || mConnectedServer == null || mi.Target != mConnectedServer.GCServer)
             return;
 
          SetListLoadingStatus(mDomainsList, false);
@@ -222,7 +222,7 @@ namespace PluginClientGC.Configuration
       private void OnIsDefaultCredentialsSet(MethodInvocation mi)
       {
          mIsDefaultCredentialsCallInProgress = false;
-         if(IsDisposed || mi.Target != mConnectedServer.GCServer)
+         if(IsDisposed || mConnectedServer == null || mi.Target != mConnectedServer.GCServer)
             return;
 
          if(mi.Error != null)
@@ -921,7 +921,7 @@ namespace PluginClientGC.Configuration
       /// </summary>
       private void OnSetDefaultSytemCredentials(MethodInvocation mi)
       {
-         if(IsDisposed || mi.Target != mConnectedServer.GCServer)
+         if(IsDisposed || mConnectedServer == null || mi.Target != mConnectedServer.GCServer)
             return;
 
          if(mi.Error != null)
@@ -1081,7 +1081,7 @@ namespace PluginClientGC.Configuration
       /// </summary>
       private void OnUnsetDefaultCredentials(MethodInvocation mi)
       {
-         if(IsDisposed || mi.Target != mConnectedServer.GCServer)
+         if(IsDisposed || mConnectedServer == null || mi.Target != mConnectedServer.GCServer)
             return;
 
          if(mi.Error != null)
@@ -1125,6 +1125,12 @@ namespace PluginClientGC.Configuration
       /// </summary>
       private void AddHealthComponents()
       {
+         if (InvokeRequired)
+         {
+            BeginInvoke(new RefreshDelegate(AddHealthComponents));
+            return;
+         }
+
          AddHealth(COMPO_COLLECTOR);
          AddHealth(COMPO_CONVERTER);
          AddHealth(COMPO_VC);
@@ -1206,7 +1212,7 @@ namespace PluginClientGC.Configuration
       private void OnHealthStatusReceived(MethodInvocation mi)
       {
          mIsHealthStatusCallInProgress = false;
-         if (IsDisposed || mi.Target != mConnectedServer.GCServer)
+         if (IsDisposed || mConnectedServer == null || mi.Target != mConnectedServer.GCServer)
             return;
 
          SetListLoadingStatus(mListHealthStatus, false);
