@@ -124,7 +124,7 @@ namespace PluginClientGC.Controls
                     if (lookup.IndexOf("ManagedEntity.Status") >= 0)
                     {
                         LazyInitEntityStatus(service);
-                        _managedEntityStatus.GetByIndex(_managedEntityStatus.IndexOfKey(name));
+                        name = (String)_managedEntityStatus.GetByIndex(_managedEntityStatus.IndexOfKey(name));
                     }
                 }
                 else if (value is Boolean)
@@ -177,12 +177,13 @@ namespace PluginClientGC.Controls
             // Filled once from the first service it is given, then reused for every later service.
             if (_managedEntityStatus == null)
             {
-                _managedEntityStatus = new SortedList(10);
+                SortedList statuses = new SortedList(10);
                 AlarmDescription description = s.ServiceInstanceContent.AlarmManager.GetDescription();
                 foreach (ElementDescription ed in description.EntityStatus)
                 {
-                    _managedEntityStatus.Add(ed.Key, ed.Label);
+                    statuses.Add(ed.Key, ed.Label);
                 }
+                _managedEntityStatus = statuses;
             }
         }
 
