@@ -255,7 +255,7 @@ namespace PluginClientGC.Controls
             try
             {
                 // Initialize values
-                if (mStep < 0)
+                if (mStep < 0 && data.Length > 0)
                 {
                     // Example: a width of 100 with 25 points gives a step of 4, so x runs from
                     // loc.X to loc.X+96.
@@ -367,17 +367,16 @@ namespace PluginClientGC.Controls
 
         private void PlotError(Graphics g, Rectangle rect)
         {
-            // The Graphics passed in is disposed when this block ends, so the caller cannot draw
-            // on it after an error box.
-            using (g)
+            // The Graphics passed in stays owned by the caller, which can keep drawing on it
+            // after an error box.
             {
                 using (SolidBrush sb = new SolidBrush(Color.White))
                     g.FillRectangle(sb, rect);
 
                 using (Pen p = new Pen(Color.Red))
                 {
-                    g.DrawLine(p, 0, 0, rect.Width, rect.Height);
-                    g.DrawLine(p, 0, rect.Height, rect.Width, 0);
+                    g.DrawLine(p, rect.Left, rect.Top, rect.Right, rect.Bottom);
+                    g.DrawLine(p, rect.Left, rect.Bottom, rect.Right, rect.Top);
                 }
             }
         }
