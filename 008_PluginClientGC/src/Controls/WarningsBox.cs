@@ -30,7 +30,13 @@ namespace PluginClientGC.Controls
         {
             // Existing rows are cleared before the null or empty check, so passing null or an
             // empty list empties the box.
+            Control[] oldControls = new Control[mTableLayoutPanel.Controls.Count];
+            mTableLayoutPanel.Controls.CopyTo(oldControls, 0);
             mTableLayoutPanel.Controls.Clear();
+            foreach (Control oldControl in oldControls)
+            {
+                oldControl.Dispose();
+            }
             if (warnings == null || warnings.Count == 0)
             {
                 return;
