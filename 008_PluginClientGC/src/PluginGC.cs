@@ -155,6 +155,8 @@ namespace PluginClientGC
                 return;
             }
             // Step 2.2 : Get notified if VC server is added or a VC server is removed.
+            if (serverEventArgs.Added)
+                AddtoVCServiceUrls(serverEventArgs.ServerList);
             if (!mPluginUICreated && serverEventArgs.Added && IsGCExtensionAndPrivilegeGrantedOnAtleastOneVCService())
             {
                 // VC server added
@@ -164,7 +166,6 @@ namespace PluginClientGC
             // Remove events change neither the URL list nor the farm.
             if (serverEventArgs.Added)
             {
-                AddtoVCServiceUrls(serverEventArgs.ServerList);
                 List<string> vcServiceUrls = GetVCServiceUrlsWithGCConnected();
                 // Rebuilt with the full recorded list, not only the newly added servers. The
                 // fourth argument is false here and true on activation.
