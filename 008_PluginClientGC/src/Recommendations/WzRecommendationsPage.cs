@@ -495,6 +495,7 @@ namespace PluginClientGC.Recommendations {
          } catch (Exception e) {
             // Any exception while building specs is shown to the user in a dialog.
             Dialogs.ShowException(e);
+            return PageValidationResult.Stay;
          }
 
          WzConsolidate wizard = (WzConsolidate) mWizard;
