@@ -218,7 +218,14 @@ namespace PluginClientGC
 
          // Display the server connection path on information pane
          if (MultiServerFarmBuilder.Instance.ConnectedServer == null)
+         {
+            this.HeaderText = "";
+            if (mTaskView != null)
+            {
+               mTaskView.VimContext = null;
+            }
             return;
+         }
          // Only the host part of the URL is shown, without scheme, port or path.
          string serverName = MultiServerFarmBuilder.Instance.ConnectedServer.VCServer.ConnectionInfo.Url.Host;
          this.HeaderText = string.Format(GCPluginResources.RootView_HeaderText, serverName);
@@ -257,6 +264,7 @@ namespace PluginClientGC
                }
             }
          }
+         connS.Dispose();
       }
 
       public void CheckPermissionsAndShowUI()
