@@ -948,6 +948,11 @@ namespace PluginClientGC.Tasks
                                      // newer load owns _loading and will finish it.
                                      if (loadId != _loadID)
                                      {
+                                        Vmomi.Event.EventHistoryCollector staleCollector = mi.Error == null ? mi.ReturnValue as Vmomi.Event.EventHistoryCollector : null;
+                                        if (staleCollector != null)
+                                        {
+                                           staleCollector.Remove(null);
+                                        }
                                         return;
                                      }
 
@@ -970,6 +975,7 @@ namespace PluginClientGC.Tasks
                                         {
                                            if (loadId != _loadID)
                                            {
+                                              historyCollector.Remove(null);
                                               return;
                                            }
 
