@@ -96,7 +96,7 @@ namespace PluginClientGC.Tasks {
          this.m_columnTarget.AddColumnImage(GCPluginResources.datacenter);
          this.m_columnTarget.AddColumnImage(GCPluginResources.folder);
          this.m_columnTarget.AddColumnImage(GCPluginResources.VAppIcon);
-         this.m_columnTarget.ColumnImageCount = 6;
+         this.m_columnTarget.ColumnImageCount = 7;
       }
 
       public StatusTaskList StatusTaskList { get { return m_statusTaskList; } }
