@@ -82,7 +82,10 @@ namespace Converter
       {
          try
          {
+            IConverterClientGuiAxWrapperAxLoader axLoader = _axLoader;
             _axLoader = null;
+            if (axLoader != null && System.Runtime.InteropServices.Marshal.IsComObject(axLoader))
+               System.Runtime.InteropServices.Marshal.ReleaseComObject(axLoader);
          }
          catch(System.Exception ex)
          {
@@ -124,6 +127,7 @@ namespace Converter
 
       private void DelayLoadActiveXServer()
       {
+         bool loaded = false;
          try
          {
             // Made here, inside the try, so that a loader that cannot be made (no COM) fails the
@@ -135,6 +139,7 @@ namespace Converter
 
             Log.Trace("Creating ActiveX server...", Log.TraceType.INFO);
             _axLoader.LoadActiveXServer();
+            loaded = true;
 
             // Raised on the loading thread: the caller's thread for a synchronous load, a pool
             // thread otherwise.
@@ -143,6 +148,13 @@ namespace Converter
          }
          catch(System.Exception ex)
          {
+            if (loaded)
+            {
+               Log.Trace("ActiveXLoaded handler threw an exception.", Log.TraceType.ERROR);
+               Log.Trace(ex);
+               return;
+            }
+
             Log.Trace("Failed to create Converter ActiveX server.", Log.TraceType.ERROR);
             Log.Trace(ex);
             
