@@ -298,6 +298,14 @@ namespace Converter
 
          _viApp = viApp;
 
+         if (!_initializationComplete)
+         {
+            ActiveXLoader.Instance.ActiveXLoaded -= OnActiveXLoaded;
+            ActiveXLoader.Instance.ActiveXLoaded += OnActiveXLoaded;
+         }
+         ActiveXLoader.Instance.ActiveXFailed -= OnActiveXFailed;
+         ActiveXLoader.Instance.ActiveXFailed += OnActiveXFailed;
+
          PrivilegeIds.Init(_viApp);
 
          // Exactly one server is expected. In release builds an empty list just skips loading, and
@@ -322,6 +330,8 @@ namespace Converter
          _hookedMenus.Clear();
 
          ActiveXLoader.Instance.ReleaseActiveXServer();
+         ActiveXLoader.Instance.ActiveXLoaded -= OnActiveXLoaded;
+         ActiveXLoader.Instance.ActiveXFailed -= OnActiveXFailed;
 
          if(_vcService != null)
          {
