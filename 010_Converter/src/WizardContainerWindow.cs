@@ -465,6 +465,10 @@ namespace Converter
          {
             components.Dispose();
          }
+         if (disposing)
+         {
+            _formHidden.Close();
+         }
          base.Dispose(disposing);
       }
       #endregion
