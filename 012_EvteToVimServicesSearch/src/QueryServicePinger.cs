@@ -56,7 +56,7 @@ namespace EvteTo.VimServices.Search
 
       private void OnQueryServiceEvent(ServiceEventArgs args)
       {
-         if (args.EventType == ServiceEventType.Connected)
+         if (args.EventType == ServiceEventType.Connected && _enabled)
          {
             RestartTimer();
          }
@@ -90,6 +90,7 @@ namespace EvteTo.VimServices.Search
 
       public void Dispose()
       {
+         _queryService.EventListeners -= OnQueryServiceEvent;
          if (_timer != null)
          {
             _timer.Dispose();
