@@ -85,6 +85,7 @@ namespace SiteSurveyPlugin
             // Stored before generating is cleared, so a view refreshed afterwards already sees
             // this run's exit code.
             _result = process.ExitCode;
+            process.Dispose();
             _generating = false;
             foreach (View loaderView in views)
             {
