@@ -34,11 +34,7 @@ namespace Vmomi.Vm
      protected Int64? mMemoryOverhead = null;
      protected Int32? mMaxCpuUsage = null;
      protected Int32? mMaxMemoryUsage = null;
-     /// <summary>
-     /// The Int16 cast does not change the value. The count starts at -1, not 0, which no real
-     /// connection count can be.
-     /// </summary>
-     protected Int32 mNumMksConnections = (Int16)(-1);
+     protected Int32 mNumMksConnections = 0;
      protected VirtualMachine.RecordReplayState mRecordReplayState;
      protected Boolean? mCleanPowerOff = null;
      protected String mNeedSecondaryReason;
