@@ -21,7 +21,7 @@ namespace Vmomi.Vm {
       /// <returns>Returns an initialized instance of this class.</returns>
       public new static RuntimeInfo NewInstance()
       {
-         // Created through the factory; NumMksConnections then starts at -1 and the optional
+         // Created through the factory; NumMksConnections then starts at 0 and the optional
          // fields start as null.
          return (RuntimeInfo)DataObject.New(typeof(RuntimeInfo));
       }
@@ -485,11 +485,7 @@ namespace Vmomi.Vm {
       protected Nullable<Int64> mMemoryOverhead = null;
       protected Nullable<Int32> mMaxCpuUsage = null;
       protected Nullable<Int32> mMaxMemoryUsage = null;
-      /// <summary>
-      /// A value of -1 marks a connection count that has not been filled in, as opposed to a real
-      /// count of zero connections.
-      /// </summary>
-      protected Int32 mNumMksConnections = -1;
+      protected Int32 mNumMksConnections = 0;
       protected Nullable<Boolean> mCleanPowerOff = null;
       #region Nested Class DasProtectionState
       /// <summary>
