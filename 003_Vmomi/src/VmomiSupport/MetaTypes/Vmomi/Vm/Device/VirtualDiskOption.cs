@@ -306,7 +306,7 @@ namespace VmomiSupport.MetaTypes.Vmomi.Vm.Device
          {
             get
             {
-               return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "datastoreType", typeof(System.Type));
+               return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "datastoreType", typeof(string));
             }
          }
          public VmomiSupport.MetaTypes.Vmomi.Option.ChoiceOption DeltaDiskFormat
