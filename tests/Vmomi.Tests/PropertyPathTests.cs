@@ -31,6 +31,15 @@ namespace Vmomi.Tests
          PropertyPath path = new PropertyPath(null, "config.hardware.device");
          Assert.Equal("device", path.GetNestedProperty(new PropertyPath(null, "config.hardware")).Value);
          Assert.Null(path.GetNestedProperty(new PropertyPath(null, "summary")));
+         Assert.Null(new PropertyPath(null, "configuration.name").GetNestedProperty(new PropertyPath(null, "config")));
+      }
+
+      [Fact]
+      public void EqualPathsHashAlikeAndOtherObjectsAreUnequal()
+      {
+         PropertyPath typed = new PropertyPath(typeof(VirtualMachine), "name");
+         Assert.Contains(new PropertyPath(null, "name"), new System.Collections.Generic.HashSet<PropertyPath> { typed });
+         Assert.False(typed.Equals("name"));
       }
 
       [Fact]
