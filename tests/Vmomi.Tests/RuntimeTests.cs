@@ -176,6 +176,10 @@ namespace Vmomi.Tests
             ManagedEntityArray children = root.GetChildEntity();
             Datacenter dc = Assert.IsType<Datacenter>(children[0]);
             Assert.Same(dc, service.ManagedObjects.GetObject<Datacenter>("datacenter-2"));
+            // The same datacenter reached by its guid with the server uuid is another instance of one session.
+            ManagedObject byUuid = service.ManagedObjects[service.ServiceInstanceContent.About.InstanceUuid, typeof(Datacenter), "datacenter-2"];
+            Assert.NotSame(dc, byUuid);
+            Assert.Equal(dc, byUuid);
             Assert.Equal("group-v3", dc.GetVmFolder().Id);
 
             string ticket = service.ServiceInstanceContent.SessionManager.AcquireCloneTicket();
