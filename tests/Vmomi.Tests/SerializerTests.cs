@@ -79,6 +79,20 @@ namespace Vmomi.Tests
       }
 
       [Fact]
+      public void DiskFormatsKeepTheirDatastoreTypeAndCompareByValue()
+      {
+         Vm.Device.VirtualDiskOption.DeltaDiskFormatsSupported formats = new Vm.Device.VirtualDiskOption.DeltaDiskFormatsSupported { DatastoreType = "VMFS", DeltaDiskFormat = new Option.ChoiceOption() };
+         PC.Change change = new PC.Change { Name = new PropertyPath(null, "formats"), Op_ = PC.Change.Op.Assign, Val = formats };
+         PC.UpdateSet set = new PC.UpdateSet { Version = "1", FilterSet = new[] { new PC.FilterUpdate { Filter = (PC.Filter)Mo("PropertyFilter", "f-1"),
+            ObjectSet = new[] { new PC.ObjectUpdate { Kind_ = PC.ObjectUpdate.Kind.Modify, Obj = Mo("VirtualMachine", "vm-1"), ChangeSet = new[] { change } } } } } };
+         PC.UpdateSet read = (PC.UpdateSet)S.ReadResponse(S.WriteResponse(Meta.Core.PropertyCollector.WaitForUpdates, set), typeof(PC.UpdateSet), NewFault);
+         Assert.Equal("VMFS", ((Vm.Device.VirtualDiskOption.DeltaDiskFormatsSupported)read.FilterSet[0].ObjectSet[0].ChangeSet[0].Val).DatastoreType);
+
+         // A nested data object set on one side only makes the two unequal.
+         Assert.False(formats.IsEquivalent(new Vm.Device.VirtualDiskOption.DeltaDiskFormatsSupported { DatastoreType = "VMFS" }));
+      }
+
+      [Fact]
       public void FaultComesBackAsItsExceptionWithItsFields()
       {
          ManagedObjectNotFound fault = new ManagedObjectNotFound("gone");
