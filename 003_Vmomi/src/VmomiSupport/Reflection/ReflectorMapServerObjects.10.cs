@@ -156,7 +156,7 @@ namespace VmomiSupport.Reflection {
       /// </summary>
       private static void Set2714__FtLatencyStatus(object dst, object fieldValue)
       {
-         ((Vmomi.Vm.Summary.QuickStats) (dst)).FtLatencyStatus = ((Vmomi.ManagedEntity.Status) (fieldValue));
+         ((Vmomi.Vm.Summary.QuickStats) (dst)).FtLatencyStatus = ((Vmomi.ManagedEntity.Status?) (fieldValue));
       }
       /// <summary>
       /// Unlike the neighbouring memory fields, CompressedMemory is long?. Passing a boxed int such
@@ -289,7 +289,7 @@ namespace VmomiSupport.Reflection {
       /// </summary>
       private static void Set2715__ToolsStatus(object dst, object fieldValue)
       {
-         ((Vmomi.Vm.Summary.GuestSummary) (dst)).ToolsStatus = ((Vmomi.Vm.GuestInfo.ToolsStatus) (fieldValue));
+         ((Vmomi.Vm.Summary.GuestSummary) (dst)).ToolsStatus = ((Vmomi.Vm.GuestInfo.ToolsStatus?) (fieldValue));
       }
       private static object Get2715__ToolsVersionStatus(object src)
       {
