@@ -500,7 +500,7 @@ namespace VmomiSupport.Reflection
 
 		private static void Set3006__RequestedState(object dst, object fieldValue)
 		{
-			((Vmomi.Fault.InvalidPowerState)dst).RequestedState = (Vmomi.VirtualMachine.PowerState)fieldValue;
+			((Vmomi.Fault.InvalidPowerState)dst).RequestedState = (Vmomi.VirtualMachine.PowerState?)fieldValue;
 		}
 
 		private static object Get3006__ExistingState(object src)
