@@ -682,7 +682,7 @@ namespace VmomiSupport.Reflection
 
       private static void Set3108__LockdownMode(object dst, object fieldValue)
       {
-         ((Vmomi.Host.ConfigInfo)dst).LockdownMode = (Vmomi.Host.HostAccessManager.LockdownMode)fieldValue;
+         ((Vmomi.Host.ConfigInfo)dst).LockdownMode = (Vmomi.Host.HostAccessManager.LockdownMode?)fieldValue;
       }
 
       private static object Get3108__Ipmi(object src)
