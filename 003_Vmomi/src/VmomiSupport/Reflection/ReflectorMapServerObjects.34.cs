@@ -1347,14 +1347,15 @@ namespace VmomiSupport.Reflection {
       }
 
       /// <summary>
-      /// Casts fieldValue to VirtualDeviceSpec.Operation, so only a value of that type is accepted.
+      /// Casts fieldValue to a nullable VirtualDeviceSpec.Operation, so only null or a value of that
+      /// type is accepted.
       /// </summary>
       static void
       Set3197__BadOp(
          object dst,
          object fieldValue
       ) {
-         ((Vmomi.Fault.InvalidDeviceOperation)dst).BadOp = (Vmomi.Vm.Device.VirtualDeviceSpec.Operation)fieldValue;
+         ((Vmomi.Fault.InvalidDeviceOperation)dst).BadOp = (Vmomi.Vm.Device.VirtualDeviceSpec.Operation?)fieldValue;
       }
 
       static object
@@ -1373,7 +1374,7 @@ namespace VmomiSupport.Reflection {
          object dst,
          object fieldValue
       ) {
-         ((Vmomi.Fault.InvalidDeviceOperation)dst).BadFileOp = (Vmomi.Vm.Device.VirtualDeviceSpec.FileOperation)fieldValue;
+         ((Vmomi.Fault.InvalidDeviceOperation)dst).BadFileOp = (Vmomi.Vm.Device.VirtualDeviceSpec.FileOperation?)fieldValue;
       }
 
       static object
