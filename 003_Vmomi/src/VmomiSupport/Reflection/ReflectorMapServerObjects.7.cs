@@ -453,11 +453,11 @@ namespace VmomiSupport.Reflection
          return ((Vmomi.Vm.RelocateSpec)src).Transform;
       }
       /// <summary>
-      /// The property is typed Transformation. Define2700 registers only an array factory for
-      /// TransformationArray and no single-value factory.
+      /// The property is a nullable Transformation, so null clears it. Define2700 registers only an
+      /// array factory for TransformationArray and no single-value factory.
       /// </summary>
       static void Set2699__Transform(object dst, object fieldValue) {
-         ((Vmomi.Vm.RelocateSpec)dst).Transform = (Vmomi.Vm.RelocateSpec.Transformation)fieldValue;
+         ((Vmomi.Vm.RelocateSpec)dst).Transform = (Vmomi.Vm.RelocateSpec.Transformation?)fieldValue;
       }
       static object Get2699__DeviceChange(object src) {
          return ((Vmomi.Vm.RelocateSpec)src).DeviceChange;
