@@ -27,6 +27,7 @@ namespace SiteSurveyPlugin
                         System.Threading.Thread.Sleep(1000);
                     }
                     System.Windows.Forms.MessageBox.Show(process.ExitCode.ToString());
+                    process.Dispose();
 
         }
     }
