@@ -112,5 +112,21 @@ namespace EvteTo.VimServices.Search.Tests
          FieldInfo due = typeof(Timer).GetField("due_time_ms", own);
          Assert.True(SpinWait.SpinUntil(() => (long)due.GetValue(timer) == 9 * 60 * 1000, 5000));
       }
+
+      [Fact]
+      public void AnsweredPingLeavesADisabledPingerStopped()
+      {
+         NewSearch(mSearch.Factory.NewConstraint(typeof(Vmomi.VirtualMachine), "web")).Results.RetrievePage(0);
+         BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+         object pinger = Assert.Single((IEnumerable)typeof(SearchServiceImpl).GetField("mPingers", own).GetValue(mSearch));
+         Timer timer = (Timer)pinger.GetType().GetField("_timer", own).GetValue(pinger);
+         EvteTo.VimServices.Query.QueryService query = ((IDictionary)typeof(SearchServiceImpl).GetField("mQueries", own).GetValue(mSearch))
+            .Values.Cast<EvteTo.VimServices.Query.QueryService>().Single();
+
+         // Disabled, the answer of another ping does not arm the timer again.
+         pinger.GetType().GetProperty("Enabled").SetValue(pinger, false);
+         query.PingServer();
+         Assert.Equal(-1L, (long)typeof(Timer).GetField("due_time_ms", own).GetValue(timer));
+      }
    }
 }
