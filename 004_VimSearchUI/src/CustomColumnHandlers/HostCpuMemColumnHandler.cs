@@ -1,8 +1,8 @@
 /*
  * Draws a host usage meter from a single integer column value. Add creates a meter subitem and
  * update finds the existing one, and both pass the row value to SetLevel. SetLevel sets the level
- * from that number against a range of 100 percent. A missing or non-integer value leaves the meter as it
- * was.
+ * from that number against a range of 100 percent. A missing or non-integer value empties the
+ * meter.
  */
 using System;
 using System.Windows.Forms;
@@ -51,6 +51,10 @@ namespace VimSearchUI.CustomColumnHandlers
             {
                 meterObject.Level = columnValue;
                 meterObject.TotalRange = 100;
+            }
+            else
+            {
+                meterObject.Level = 0;
             }
 
         }
