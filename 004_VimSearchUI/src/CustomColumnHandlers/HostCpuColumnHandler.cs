@@ -44,8 +44,8 @@ namespace VimSearchUI.CustomColumnHandlers
             if ((row[mCpuUsagePath] != null) && (row[mNumCpuCoresPath] != null) &&
                         (row[mCpuMhzPath] != null))
             {
-                // This runs only when all three values are present; otherwise the meter keeps its
-                // previous level. Convert.ToInt32 lets the core count and MHz arrive as any
+                // This runs only when all three values are present; otherwise the meter is
+                // emptied. Convert.ToInt32 lets the core count and MHz arrive as any
                 // numeric type.
                 int cpuUsage = ((int?)row[mCpuUsagePath]) ?? 0;
                 int numCores = System.Convert.ToInt32(row[mNumCpuCoresPath]);
@@ -61,6 +61,10 @@ namespace VimSearchUI.CustomColumnHandlers
                     level = (cpuUsage * 100) / (numCores * cpuMhz);
                 }
                 meterObject.Level = level;
+            }
+            else
+            {
+                meterObject.Level = 0;
             }
         }
         #endregion Private methods ---------------------------------------------
