@@ -100,10 +100,10 @@ public class SearchScreensTests
       return new Criteria { ObjectType = type, SearchText = text };
    }
 
-   static SearchResultColumn AddColumn(SearchResultTable table, object path, int weight, bool key = false)
+   static SearchResultColumn AddColumn(SearchResultTable table, object path, int weight, bool key = false, bool hidden = false)
    {
       SearchResultColumn column = new SearchResultColumn(path.ToString(), weight, table.TargetType,
-         new Descriptor((PropertyPath)path), null, key, false, true, true);
+         new Descriptor((PropertyPath)path), null, key, hidden, true, true);
       table.Columns.Add(column);
       return column;
    }
@@ -175,6 +175,58 @@ public class SearchScreensTests
       Assert.Equal(new[] { "Name", "Power State", "IP Address" }, list.Columns.Cast<ColumnHeader>().Select(c => c.Text).ToArray());
       Assert.Equal(new[] { "web02", "Powered On", "10.0.0.2" }, Cells(list.Items[0]));
       Assert.Equal(new[] { "web01", "Suspended", "10.0.0.1" }, Cells(list.Items[1]));
+   }
+
+   [Fact]
+   public void VmStatsShowUptimeMemoryAndMeters()
+   {
+      SearchResultTable vms = new SearchResultTable(NewCriteria("web"), SearchableType.VM, "Virtual Machines", null);
+      AddColumn(vms, Meta.VirtualMachine.PropertyPath.Name, int.MinValue, true);
+      AddColumn(vms, Meta.VirtualMachine.PropertyPath.Summary.QuickStats_.UptimeSeconds, 1);
+      AddColumn(vms, Meta.VirtualMachine.PropertyPath.Summary.QuickStats_.HostMemoryUsage, 2);
+      AddColumn(vms, Meta.VirtualMachine.PropertyPath.Summary.QuickStats_.GuestMemoryUsage, 3);
+      AddColumn(vms, Meta.VirtualMachine.PropertyPath.Summary.Config.MemorySizeMB, 4);
+      AddColumn(vms, Meta.VirtualMachine.PropertyPath.Summary.QuickStats_.OverallCpuUsage, 5);
+      SearchResultRow row = AddRow(vms, Detached(typeof(Vmomi.VirtualMachine), "VirtualMachine", "vm-1"), "web01", 7200, 300, 512, 2048, 40);
+      SearchResultListView list = ActiveList(Show(vms));
+      EvteTo.CustomControls.MeterObject guest = (EvteTo.CustomControls.MeterObject)list.GetObject(list.Items[0].SubItems[3]);
+      EvteTo.CustomControls.MeterObject cpu = (EvteTo.CustomControls.MeterObject)list.GetObject(list.Items[0].SubItems[5]);
+
+      Assert.Equal(new[] { "02:00:00", "300" }, Cells(list.Items[0]).Skip(1).Take(2).ToArray());
+      Assert.Equal(new[] { 25, 40, 100 }, new[] { guest.Level, cpu.Level, cpu.TotalRange });
+
+      // Usage no longer reported empties the meters.
+      row[vms.Columns[3]] = null;
+      row[vms.Columns[5]] = null;
+      Assert.Equal(new[] { 0, 0 }, new[] { guest.Level, cpu.Level });
+   }
+
+   [Fact]
+   public void InlineEditIndexCountsShownColumnsOnly()
+   {
+      SearchResultTable vms = new SearchResultTable(NewCriteria("web"), SearchableType.VM, "Virtual Machines", null);
+      AddColumn(vms, Meta.VirtualMachine.PropertyPath.Config.Template, -2, hidden: true);
+      AddColumn(vms, Meta.VirtualMachine.PropertyPath.Runtime.PowerState, -1);
+      AddColumn(vms, Meta.VirtualMachine.PropertyPath.Name, 0, true);
+      AddRow(vms, Detached(typeof(Vmomi.VirtualMachine), "VirtualMachine", "vm-1"), false, Vmomi.VirtualMachine.PowerState.PoweredOn, "web01");
+
+      SearchResultListView list = ActiveList(Show(vms));
+
+      Assert.Equal("Name", list.Columns[list.DefaultInlineEditColumnIndex].Text);
+   }
+
+   [Fact]
+   public void OnlyEnterChoosesAQuickResult()
+   {
+      VimSearchUI.SimpleSearch.SearchResultItem item = new VimSearchUI.SimpleSearch.SearchResultItem();
+      int chosen = 0;
+      item.Chosen += (s, e) => chosen++;
+      MethodInfo keyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
+
+      keyDown.Invoke(item, new object[] { new KeyEventArgs(Keys.Down) });
+      Assert.Equal(0, chosen);
+      keyDown.Invoke(item, new object[] { new KeyEventArgs(Keys.Enter) });
+      Assert.Equal(1, chosen);
    }
 
    [Fact]
