@@ -177,6 +177,13 @@ namespace EvteTo.SearchControls.Tests
             Assert.Equal("MEMORYMB", picker.DisplayText);
             PropertyCriterion criterion = new ResultFactoryImpl().NewPropertyCriterion(vm, memory, new TokenCriterion[0]);
             Assert.Equal("config.memoryMB", criterion.PropertyPath);
+
+            // Binding again releases the menu built before, its nested menus too.
+            ContextMenuStrip old = Menu(picker);
+            ((ISelectPropertyView)picker).BindDropDown(spec);
+            Assert.NotSame(old, Menu(picker));
+            Assert.True(old.IsDisposed);
+            Assert.True(nested.DropDown.IsDisposed);
          }
       }
    }
