@@ -131,8 +131,7 @@ namespace EvteTo.Vim.Ui.Framework
         /// </remarks>
         public void AddProperty(object property, string descriptor)
         {
-            // Force a valid descriptor. Doing this(or an equivalent) avoids the 
-            // problem described in IPvM 102036.
+            // Force a valid descriptor.
             if (descriptor == null)
 			{
                 descriptor = "";
