@@ -149,9 +149,9 @@ namespace EvteTo.Vim.Ui.Framework.ComponentManager
                     }
                 }
 
-                foreach (KeyValuePair<string, ManagedComponentInfo> pair2 in pendingToBeRemoved)
+                foreach (KeyValuePair<string, ManagedComponentInfo> pair in pendingToBeRemoved)
                 {
-                    _pendingChildComponents.Remove(pair2);
+                    _pendingChildComponents.Remove(pair);
                 }
             }
             catch
