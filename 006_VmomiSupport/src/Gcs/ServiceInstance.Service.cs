@@ -846,7 +846,7 @@ namespace Gcs
 			/// </summary>
 			public static implicit operator IncludedSystemAnalysisStatusArray(IncludedSystemAnalysisStatus[] rhs)
 			{
-				return new IncludedSystemAnalysisStatusArray((ServiceInstance.IncludedSystemAnalysisStatus [])rhs);
+				return new IncludedSystemAnalysisStatusArray(rhs);
 			}
 
 			/// <summary>
@@ -903,7 +903,7 @@ namespace Gcs
 
 		public static implicit operator ServiceInstanceArray(ServiceInstance[] rhs)
 		{
-			return new ServiceInstanceArray((ServiceInstance [])rhs);
+			return new ServiceInstanceArray(rhs);
 		}
 
 		/// <summary>
@@ -977,7 +977,7 @@ namespace Gcs
       /// </summary>
       public static implicit operator TaskArray(Task[] rhs)
       {
-         return new TaskArray((Task[])rhs);
+         return new TaskArray(rhs);
       }
 
       /// <summary>

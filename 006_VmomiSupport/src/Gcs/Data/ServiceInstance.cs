@@ -270,7 +270,7 @@ namespace Gcs.Data
          /// </summary>
          public static implicit operator ComponentsArray(AboutInfo.Components[] rhs)
          {
-            return new ComponentsArray((AboutInfo.Components[])rhs);
+            return new ComponentsArray(rhs);
          }
 
          /// <summary>
@@ -331,7 +331,7 @@ namespace Gcs.Data
          /// </summary>
          public static implicit operator ComponentLocationArray(AboutInfo.ComponentLocation[] rhs)
          {
-            return new ComponentLocationArray((AboutInfo.ComponentLocation[])rhs);
+            return new ComponentLocationArray(rhs);
          }
 
          /// <summary>
@@ -390,7 +390,7 @@ namespace Gcs.Data
 
       public static implicit operator AboutInfoArray(AboutInfo[] rhs)
       {
-         return new AboutInfoArray((AboutInfo[])rhs);
+         return new AboutInfoArray(rhs);
       }
 
       /// <summary>
