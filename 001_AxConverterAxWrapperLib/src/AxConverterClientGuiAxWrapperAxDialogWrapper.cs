@@ -49,71 +49,71 @@ namespace AxConverterAxWrapperLib
         [DispId(1)]
         public virtual bool modal
         {
-            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("modal", AxHost.ActiveXInvokeKind.PropertyGet); return (bool)ocx.modal; }
+            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("modal", AxHost.ActiveXInvokeKind.PropertyGet); return ocx.modal; }
         }
         [DispId(3)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual bool Ctlenabled
         {
-            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("Ctlenabled", AxHost.ActiveXInvokeKind.PropertyGet); return (bool)ocx.enabled; }
+            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("Ctlenabled", AxHost.ActiveXInvokeKind.PropertyGet); return ocx.enabled; }
             set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("Ctlenabled", AxHost.ActiveXInvokeKind.PropertySet); ocx.enabled = value; }
         }
         [DispId(4)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual QRect normalGeometry
         {
-            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("normalGeometry", AxHost.ActiveXInvokeKind.PropertyGet); return (QRect)ocx.normalGeometry; }
+            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("normalGeometry", AxHost.ActiveXInvokeKind.PropertyGet); return ocx.normalGeometry; }
         }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [DispId(5)]
         public virtual int x
         {
-            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("x", AxHost.ActiveXInvokeKind.PropertyGet); return (int)ocx.x; }
+            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("x", AxHost.ActiveXInvokeKind.PropertyGet); return ocx.x; }
         }
         [DispId(6)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual int y
         {
-            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("y", AxHost.ActiveXInvokeKind.PropertyGet); return (int)ocx.y; }
+            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("y", AxHost.ActiveXInvokeKind.PropertyGet); return ocx.y; }
         }
         [DispId(7)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual int Ctlwidth
         {
-            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("Ctlwidth", AxHost.ActiveXInvokeKind.PropertyGet); return (int)ocx.width; }
+            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("Ctlwidth", AxHost.ActiveXInvokeKind.PropertyGet); return ocx.width; }
         }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [DispId(8)]
         public virtual int Ctlheight
         {
-            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("Ctlheight", AxHost.ActiveXInvokeKind.PropertyGet); return (int)ocx.height; }
+            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("Ctlheight", AxHost.ActiveXInvokeKind.PropertyGet); return ocx.height; }
         }
         [DispId(10)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual int minimumWidth
         {
-            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("minimumWidth", AxHost.ActiveXInvokeKind.PropertyGet); return (int)ocx.minimumWidth; }
+            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("minimumWidth", AxHost.ActiveXInvokeKind.PropertyGet); return ocx.minimumWidth; }
             set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("minimumWidth", AxHost.ActiveXInvokeKind.PropertySet); ocx.minimumWidth = value; }
         }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [DispId(11)]
         public virtual int minimumHeight
         {
-            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("minimumHeight", AxHost.ActiveXInvokeKind.PropertyGet); return (int)ocx.minimumHeight; }
+            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("minimumHeight", AxHost.ActiveXInvokeKind.PropertyGet); return ocx.minimumHeight; }
             set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("minimumHeight", AxHost.ActiveXInvokeKind.PropertySet); ocx.minimumHeight = value; }
         }
         [DispId(12)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual int maximumWidth
         {
-            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("maximumWidth", AxHost.ActiveXInvokeKind.PropertyGet); return (int)ocx.maximumWidth; }
+            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("maximumWidth", AxHost.ActiveXInvokeKind.PropertyGet); return ocx.maximumWidth; }
             set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("maximumWidth", AxHost.ActiveXInvokeKind.PropertySet); ocx.maximumWidth = value; }
         }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [DispId(13)]
         public virtual int maximumHeight
         {
-            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("maximumHeight", AxHost.ActiveXInvokeKind.PropertyGet); return (int)ocx.maximumHeight; }
+            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("maximumHeight", AxHost.ActiveXInvokeKind.PropertyGet); return ocx.maximumHeight; }
             set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("maximumHeight", AxHost.ActiveXInvokeKind.PropertySet); ocx.maximumHeight = value; }
         }
         [DispId(15)]
@@ -138,75 +138,75 @@ namespace AxConverterAxWrapperLib
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual MousePointer Ctlcursor
         {
-            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("Ctlcursor", AxHost.ActiveXInvokeKind.PropertyGet); return (MousePointer)ocx.cursor; }
+            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("Ctlcursor", AxHost.ActiveXInvokeKind.PropertyGet); return ocx.cursor; }
             set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("Ctlcursor", AxHost.ActiveXInvokeKind.PropertySet); ocx.cursor = value; }
         }
         [DispId(17)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual bool mouseTracking
         {
-            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("mouseTracking", AxHost.ActiveXInvokeKind.PropertyGet); return (bool)ocx.mouseTracking; }
+            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("mouseTracking", AxHost.ActiveXInvokeKind.PropertyGet); return ocx.mouseTracking; }
             set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("mouseTracking", AxHost.ActiveXInvokeKind.PropertySet); ocx.mouseTracking = value; }
         }
         [DispId(18)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual FocusPolicy FocusPolicy
         {
-            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("FocusPolicy", AxHost.ActiveXInvokeKind.PropertyGet); return (FocusPolicy)ocx.FocusPolicy; }
+            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("FocusPolicy", AxHost.ActiveXInvokeKind.PropertyGet); return ocx.FocusPolicy; }
             set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("FocusPolicy", AxHost.ActiveXInvokeKind.PropertySet); ocx.FocusPolicy = value; }
         }
         [DispId(20)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual bool updatesEnabled
         {
-            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("updatesEnabled", AxHost.ActiveXInvokeKind.PropertyGet); return (bool)ocx.updatesEnabled; }
+            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("updatesEnabled", AxHost.ActiveXInvokeKind.PropertyGet); return ocx.updatesEnabled; }
             set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("updatesEnabled", AxHost.ActiveXInvokeKind.PropertySet); ocx.updatesEnabled = value; }
         }
         [DispId(21)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual bool maximized
         {
-            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("maximized", AxHost.ActiveXInvokeKind.PropertyGet); return (bool)ocx.maximized; }
+            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("maximized", AxHost.ActiveXInvokeKind.PropertyGet); return ocx.maximized; }
         }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [DispId(22)]
         public virtual bool fullScreen
         {
-            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("fullScreen", AxHost.ActiveXInvokeKind.PropertyGet); return (bool)ocx.fullScreen; }
+            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("fullScreen", AxHost.ActiveXInvokeKind.PropertyGet); return ocx.fullScreen; }
         }
         [DispId(23)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual bool acceptDrops
         {
-            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("acceptDrops", AxHost.ActiveXInvokeKind.PropertyGet); return (bool)ocx.acceptDrops; }
+            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("acceptDrops", AxHost.ActiveXInvokeKind.PropertyGet); return ocx.acceptDrops; }
             set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("acceptDrops", AxHost.ActiveXInvokeKind.PropertySet); ocx.acceptDrops = value; }
         }
         [DispId(24)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string windowTitle
         {
-            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("windowTitle", AxHost.ActiveXInvokeKind.PropertyGet); return (string)ocx.windowTitle; }
+            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("windowTitle", AxHost.ActiveXInvokeKind.PropertyGet); return ocx.windowTitle; }
             set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("windowTitle", AxHost.ActiveXInvokeKind.PropertySet); ocx.windowTitle = value; }
         }
         [DispId(26)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string windowIconText
         {
-            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("windowIconText", AxHost.ActiveXInvokeKind.PropertyGet); return (string)ocx.windowIconText; }
+            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("windowIconText", AxHost.ActiveXInvokeKind.PropertyGet); return ocx.windowIconText; }
             set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("windowIconText", AxHost.ActiveXInvokeKind.PropertySet); ocx.windowIconText = value; }
         }
         [DispId(27)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual bool windowModified
         {
-            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("windowModified", AxHost.ActiveXInvokeKind.PropertyGet); return (bool)ocx.windowModified; }
+            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("windowModified", AxHost.ActiveXInvokeKind.PropertyGet); return ocx.windowModified; }
             set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("windowModified", AxHost.ActiveXInvokeKind.PropertySet); ocx.windowModified = value; }
         }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [DispId(28)]
         public virtual string toolTip
         {
-            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("toolTip", AxHost.ActiveXInvokeKind.PropertyGet); return (string)ocx.toolTip; }
+            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("toolTip", AxHost.ActiveXInvokeKind.PropertyGet); return ocx.toolTip; }
             set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("toolTip", AxHost.ActiveXInvokeKind.PropertySet); ocx.toolTip = value; }
         }
 
@@ -226,56 +226,56 @@ namespace AxConverterAxWrapperLib
         [DispId(29)]
         public virtual string statusTip
         {
-            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("statusTip", AxHost.ActiveXInvokeKind.PropertyGet); return (string)ocx.statusTip; }
+            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("statusTip", AxHost.ActiveXInvokeKind.PropertyGet); return ocx.statusTip; }
             set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("statusTip", AxHost.ActiveXInvokeKind.PropertySet); ocx.statusTip = value; }
         }
         [DispId(30)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string whatsThis
         {
-            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("whatsThis", AxHost.ActiveXInvokeKind.PropertyGet); return (string)ocx.whatsThis; }
+            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("whatsThis", AxHost.ActiveXInvokeKind.PropertyGet); return ocx.whatsThis; }
             set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("whatsThis", AxHost.ActiveXInvokeKind.PropertySet); ocx.whatsThis = value; }
         }
         [DispId(31)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string CtlaccessibleName
         {
-            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("CtlaccessibleName", AxHost.ActiveXInvokeKind.PropertyGet); return (string)ocx.accessibleName; }
+            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("CtlaccessibleName", AxHost.ActiveXInvokeKind.PropertyGet); return ocx.accessibleName; }
             set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("CtlaccessibleName", AxHost.ActiveXInvokeKind.PropertySet); ocx.accessibleName = value; }
         }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [DispId(32)]
         public virtual string CtlaccessibleDescription
         {
-            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("CtlaccessibleDescription", AxHost.ActiveXInvokeKind.PropertyGet); return (string)ocx.accessibleDescription; }
+            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("CtlaccessibleDescription", AxHost.ActiveXInvokeKind.PropertyGet); return ocx.accessibleDescription; }
             set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("CtlaccessibleDescription", AxHost.ActiveXInvokeKind.PropertySet); ocx.accessibleDescription = value; }
         }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [DispId(34)]
         public virtual bool autoFillBackground
         {
-            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("autoFillBackground", AxHost.ActiveXInvokeKind.PropertyGet); return (bool)ocx.autoFillBackground; }
+            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("autoFillBackground", AxHost.ActiveXInvokeKind.PropertyGet); return ocx.autoFillBackground; }
             set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("autoFillBackground", AxHost.ActiveXInvokeKind.PropertySet); ocx.autoFillBackground = value; }
         }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [DispId(35)]
         public virtual string styleSheet
         {
-            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("styleSheet", AxHost.ActiveXInvokeKind.PropertyGet); return (string)ocx.styleSheet; }
+            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("styleSheet", AxHost.ActiveXInvokeKind.PropertyGet); return ocx.styleSheet; }
             set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("styleSheet", AxHost.ActiveXInvokeKind.PropertySet); ocx.styleSheet = value; }
         }
         [DispId(37)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string windowFilePath
         {
-            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("windowFilePath", AxHost.ActiveXInvokeKind.PropertyGet); return (string)ocx.windowFilePath; }
+            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("windowFilePath", AxHost.ActiveXInvokeKind.PropertyGet); return ocx.windowFilePath; }
             set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("windowFilePath", AxHost.ActiveXInvokeKind.PropertySet); ocx.windowFilePath = value; }
         }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [DispId(38)]
         public virtual string control
         {
-            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("control", AxHost.ActiveXInvokeKind.PropertyGet); return (string)ocx.control; }
+            get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("control", AxHost.ActiveXInvokeKind.PropertyGet); return ocx.control; }
             set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("control", AxHost.ActiveXInvokeKind.PropertySet); ocx.control = value; }
         }
 

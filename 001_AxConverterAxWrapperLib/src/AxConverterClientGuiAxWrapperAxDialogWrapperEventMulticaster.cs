@@ -28,28 +28,28 @@ namespace AxConverterAxWrapperLib
 			EventArgs e = new EventArgs();
 			// The wrapper control is passed as sender, not this sink, so form handlers see their
 			// own control.
-			parent.RaiseOndestroyed_1((object)parent, e);
+			parent.RaiseOndestroyed_1(parent, e);
 			
 		}
 		virtual public void customContextMenuRequested(ConverterAxWrapperLib.QPoint p_pos)
 		{
 			
 			IConverterClientGuiAxWrapperAxDialogWrapperEvents_customContextMenuRequestedEvent e = new IConverterClientGuiAxWrapperAxDialogWrapperEvents_customContextMenuRequestedEvent(p_pos);
-			parent.RaiseOncustomContextMenuRequested((object)parent, e);
+			parent.RaiseOncustomContextMenuRequested(parent, e);
 			
 		}
 		virtual public void Accepted()
 		{
 			
 			EventArgs e = new EventArgs();
-			parent.RaiseOnAccepted((object)parent, e);
+			parent.RaiseOnAccepted(parent, e);
 			
 		}
 		virtual public void Rejected()
 		{
 			
 			EventArgs e = new EventArgs();
-			parent.RaiseOnRejected((object)parent, e);
+			parent.RaiseOnRejected(parent, e);
 			
 		}
 	}
