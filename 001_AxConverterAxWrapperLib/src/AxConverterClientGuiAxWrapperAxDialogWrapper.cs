@@ -318,9 +318,7 @@ namespace AxConverterAxWrapperLib
         public virtual  Boolean close() 
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("close", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool RetVal = ocx.close();
-
-            return RetVal;
+            return ocx.close();
 
 
         }
@@ -355,9 +353,7 @@ namespace AxConverterAxWrapperLib
         public virtual Boolean Initialize(string p_vcServer, string p_converterServer, string p_username, string p_sessionKey, string p_sessionCookie, string p_locale, string p_sslThumbprint)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("Initialize", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool RetVal = ocx.Initialize(p_vcServer, p_converterServer, p_username, p_sessionKey, p_sessionCookie, p_locale, p_sslThumbprint);
-
-            return RetVal;
+            return ocx.Initialize(p_vcServer, p_converterServer, p_username, p_sessionKey, p_sessionCookie, p_locale, p_sslThumbprint);
 
         }
         public virtual void LaunchHelp(string p_helpLocale, string p_helpTopicId)

@@ -156,8 +156,7 @@ namespace AxEvteToRemoteConsoleTypeLib{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("connect", AxHost.ActiveXInvokeKind.MethodInvoke);
 			// The control's boolean result is passed back unchanged; this wrapper adds no retry or
 			// validation.
-			bool returnValue = ocx.connect(hostname, username, password, dataCenter, vmDataStorePath, consoleFlags);
-			return returnValue;
+			return ocx.connect(hostname, username, password, dataCenter, vmDataStorePath, consoleFlags);
 		}
 
 		// Summary:
@@ -166,8 +165,7 @@ namespace AxEvteToRemoteConsoleTypeLib{
 			// The ticket and moid are passed to the control as given; nothing here checks them for
 			// null or empty.
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("connectWithSession", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.connectWithSession(hostname, ticket, moid, consoleFlags);
-			return returnValue;
+			return ocx.connectWithSession(hostname, ticket, moid, consoleFlags);
 		}
 
 		// Summary:
@@ -177,8 +175,7 @@ namespace AxEvteToRemoteConsoleTypeLib{
 			// Any resulting connection change reaches callers through onConnectionStateChange only
 			// if CreateSink succeeded.
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("disconnect", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.disconnect();
-			return returnValue;
+			return ocx.disconnect();
 		}
 
 		// Summary:
@@ -187,8 +184,7 @@ namespace AxEvteToRemoteConsoleTypeLib{
 			// Forwards all four strings unchanged; the shortcut is made by the control, not by
 			// this code.
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("createShortcut", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.createShortcut(hostname, username, moid, shortcutName);
-			return returnValue;
+			return ocx.createShortcut(hostname, username, moid, shortcutName);
 		}
 
 		// Summary:
@@ -198,8 +194,7 @@ namespace AxEvteToRemoteConsoleTypeLib{
 			// Asks the control rather than the current process, so the answer is whatever the
 			// control reports.
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("isLowIntegrityProcess", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.isLowIntegrityProcess();
-			return returnValue;
+			return ocx.isLowIntegrityProcess();
 		}
 
 		// Summary:
@@ -209,8 +204,7 @@ namespace AxEvteToRemoteConsoleTypeLib{
 			// A live query each time; handlers of onConnectionStateChange get the same fact pushed
 			// to them instead.
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("isConnected", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.isConnected();
-			return returnValue;
+			return ocx.isConnected();
 		}
 
 		// Summary:
@@ -222,8 +216,7 @@ namespace AxEvteToRemoteConsoleTypeLib{
 			// Returns the control's COM object as is; a caller holding it keeps it alive
 			// separately from this wrapper.
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("getRemoteDeviceMgr", AxHost.ActiveXInvokeKind.MethodInvoke);
-			EvteToRemoteConsoleTypeLib.IVMwareRemoteDeviceMgr returnValue = ocx.getRemoteDeviceMgr();
-			return returnValue;
+			return ocx.getRemoteDeviceMgr();
 		}
 	}
 	/// <summary>
@@ -482,8 +475,7 @@ namespace AxEvteToRemoteConsoleTypeLib{
 			// Same signature and pass-through as the plain wrapper, but sent to the embedded
 			// interface.
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("connect", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.connect(hostname, username, password, dataCenter, vmDataStorePath, consoleFlags);
-			return returnValue;
+			return ocx.connect(hostname, username, password, dataCenter, vmDataStorePath, consoleFlags);
 		}
 
 		// Summary:
@@ -491,8 +483,7 @@ namespace AxEvteToRemoteConsoleTypeLib{
 		public virtual bool connectWithSession(string hostname, string ticket, string moid, EvteToRemoteConsoleTypeLib.ConsoleFlag consoleFlags) {
 			// The ticket is handed over as is; this code neither stores nor logs it.
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("connectWithSession", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.connectWithSession(hostname, ticket, moid, consoleFlags);
-			return returnValue;
+			return ocx.connectWithSession(hostname, ticket, moid, consoleFlags);
 		}
 
 		// Summary:
@@ -501,8 +492,7 @@ namespace AxEvteToRemoteConsoleTypeLib{
 		public virtual bool disconnect() {
 			// The result is the control's own success flag.
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("disconnect", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.disconnect();
-			return returnValue;
+			return ocx.disconnect();
 		}
 
 		// Summary:
@@ -526,8 +516,7 @@ namespace AxEvteToRemoteConsoleTypeLib{
 		public virtual EvteToRemoteConsoleTypeLib.IVMwareRemoteDeviceMgr getRemoteDeviceMgr() {
 			// Same device-manager interface type as the plain wrapper returns.
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("getRemoteDeviceMgr", AxHost.ActiveXInvokeKind.MethodInvoke);
-			EvteToRemoteConsoleTypeLib.IVMwareRemoteDeviceMgr returnValue = ocx.getRemoteDeviceMgr();
-			return returnValue;
+			return ocx.getRemoteDeviceMgr();
 		}
 
 		// Summary:
@@ -536,8 +525,7 @@ namespace AxEvteToRemoteConsoleTypeLib{
 		public virtual bool isConnected() {
 			// Live query each time, as in the plain wrapper.
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("isConnected", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.isConnected();
-			return returnValue;
+			return ocx.isConnected();
 		}
 
 		// Summary:
@@ -547,8 +535,7 @@ namespace AxEvteToRemoteConsoleTypeLib{
 			// A raw pixel count from the control with no scaling by this wrapper, for example 1024
 			// for a 1024x768 guest.
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("screenWidth", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int returnValue = ocx.screenWidth();
-			return returnValue;
+			return ocx.screenWidth();
 		}
 
 		// Summary:
@@ -558,8 +545,7 @@ namespace AxEvteToRemoteConsoleTypeLib{
 			// Pairs with screenWidth; a caller sizing the host to the guest reads both and may see
 			// them change between calls if the guest resizes.
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("screenHeight", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int returnValue = ocx.screenHeight();
-			return returnValue;
+			return ocx.screenHeight();
 		}
 
 		// Summary:
@@ -568,8 +554,7 @@ namespace AxEvteToRemoteConsoleTypeLib{
 		public virtual bool sendCAD() {
 			// Returns false where the control reports the key sequence could not be sent.
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("sendCAD", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.sendCAD();
-			return returnValue;
+			return ocx.sendCAD();
 		}
 
 		// Summary:
@@ -591,8 +576,7 @@ namespace AxEvteToRemoteConsoleTypeLib{
 			// A live query that agrees with the most recent onGrabStateChange only if no change is
 			// still pending.
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("isInputGrabbed", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.isInputGrabbed();
-			return returnValue;
+			return ocx.isInputGrabbed();
 		}
 	}
 	/// <summary>
