@@ -77,7 +77,7 @@ namespace EvteTo.VimServices.Query {
       /// Sends a query element and gives its matches.
       /// </summary>
       public ResultSet Query(XmlElement query) {
-         return new MockupResultSetImpl(Exchange(query));
+         return new ResultSetImpl(Exchange(query));
       }
 
       private static XmlElement NewElement(string name) {

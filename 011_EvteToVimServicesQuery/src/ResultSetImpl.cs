@@ -2,12 +2,12 @@ using System;
 using System.Xml;
 
 namespace EvteTo.VimServices.Query {
-   internal class MockupResultSetImpl : ResultSet {
+   internal class ResultSetImpl : ResultSet {
 
       private XmlElement _resultSet;
       private System.Collections.Generic.List<Match> _itemList;
 
-      internal MockupResultSetImpl(XmlElement resultSet) {
+      internal ResultSetImpl(XmlElement resultSet) {
          this._resultSet = resultSet;
          this._itemList = ExtractItemList(resultSet);
       }
