@@ -103,7 +103,7 @@ namespace VimSearchUI {
       #region implementation of ICompositeView
       public void AddChild(IControlView control) {
          // A view that is not a Control throws InvalidCastException here.
-         AddChildControl((Control)(object)control);
+         AddChildControl((Control)control);
       }
 
       public void ClearChildren() {
@@ -133,7 +133,7 @@ namespace VimSearchUI {
             }
          }
          if (controlView is Control) {
-            var control = (Control)(object)controlView;
+            var control = (Control)controlView;
             Controls.Remove(control);
             // The removed control is disposed, so the caller cannot add it again.
             control.Dispose();

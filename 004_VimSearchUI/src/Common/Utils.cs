@@ -328,7 +328,7 @@ namespace VimSearchUI.Common
          /// </summary>
          public static object GetQuestion(SearchResultRow row)
          {
-            var path = (PropertyPath) vim.VirtualMachine.PropertyPath.Runtime.Question;
+            var path = vim.VirtualMachine.PropertyPath.Runtime.Question;
             return row[path];
          }
 
