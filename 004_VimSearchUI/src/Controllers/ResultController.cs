@@ -32,8 +32,7 @@ namespace VimSearchUI.Controllers
       private static string CreateTabName(SearchResultTable resultTable)
       {
          // E.g. a table named Hosts with 12 rows gives Hosts (12).
-         var tabName = string.Format("{0} ({1})", resultTable.TargetTypeName, resultTable.Rows.Count);
-         return tabName;
+         return string.Format("{0} ({1})", resultTable.TargetTypeName, resultTable.Rows.Count);
       }
 
       private static void SetMetadata(ResultList resultList)

@@ -46,8 +46,7 @@ namespace VimSearchUI.CustomColumnHandlers
         private static string GetFormattedValue(SearchResultRow row)
         {
             Vmomi.HostSystem.PowerState powerState = Utils.Host.GetPowerState(row);
-            string stateString = GetStateString(powerState);
-            return stateString;
+            return GetStateString(powerState);
         }
         #endregion Private methods ---------------------------------------------
 

@@ -14,8 +14,7 @@ namespace VimSearchUI.Result.Impl
       {
          VirtualInfrastructure.PropertyPath path = propDescriptor.PathSpec;
          // A predefined title from the hosted type still replaces this header in CreateColumn.
-         string headerName = path != null ? path.ToString() : propDescriptor.FullTitle;
-         return headerName;
+         return path != null ? path.ToString() : propDescriptor.FullTitle;
       }
    }
 }

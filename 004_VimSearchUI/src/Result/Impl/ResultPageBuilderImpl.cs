@@ -78,8 +78,7 @@ namespace VimSearchUI.Result.Impl
          // else.
          IResultColumnCreator creator = SearchResultUtil.NewResultColumnCreator(propertyProvider.GetType());
 
-         SearchResultColumn column = creator.CreateColumn(table, propDescriptor, propertyProvider, weight);
-         return column;
+         return creator.CreateColumn(table, propDescriptor, propertyProvider, weight);
       }
 
       public void SetOrder(SearchResultTable table, OrderingCriteria orderingCriteria)
