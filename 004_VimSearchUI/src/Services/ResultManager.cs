@@ -40,9 +40,9 @@ namespace VimSearchUI.Services
                 case SearchType.Full:
                     return resultsPage.Results.Length;
                 case SearchType.Quick:
-                    return Math.Min(resultsPage.Results.Length, 40);
+                    return Math.Min(resultsPage.Results.Length, Utils.MaxQuickSearchResultsCount);
                 default:
-                    return Math.Min(resultsPage.Results.Length, 1000);
+                    return Math.Min(resultsPage.Results.Length, Utils.MaxDefaultSearchResultsCount);
             }
         }
 
