@@ -305,8 +305,8 @@ namespace VimSearchUI.Common
          public static int GetRole(SearchResultRow row)
          {
             int role = default(int);
-            var powerStatePath = vim.VirtualMachine.PropertyPath.Config.FtInfo.Role;
-            object val = row[powerStatePath];
+            var rolePath = vim.VirtualMachine.PropertyPath.Config.FtInfo.Role;
+            object val = row[rolePath];
             if (val != null)
                role = (int) val;
             return role;

@@ -23,7 +23,7 @@ namespace VimSearchUI.CustomColumnHandlers
         private static string GetFormattedTime(SearchResultRow row, SearchResultColumn column)
         {
             string formattedTime = string.Empty;
-            DateTime? boodTimeUTC = null;
+            DateTime? bootTimeUTC = null;
             object columnValue = row[column];
             // A boxed nullable DateTime that has a value boxes as a plain DateTime, so both checks
             // accept the same values. An int is the uptime in seconds. Null or any other type
@@ -35,22 +35,22 @@ namespace VimSearchUI.CustomColumnHandlers
 
             if (columnValue is DateTime)
             {
-                boodTimeUTC = new DateTime?((DateTime)columnValue);
+                bootTimeUTC = new DateTime?((DateTime)columnValue);
             }
 
             if (columnValue is DateTime?)
             {
-                boodTimeUTC = (DateTime?)columnValue;
+                bootTimeUTC = (DateTime?)columnValue;
             }
 
-            if (boodTimeUTC.HasValue)
+            if (bootTimeUTC.HasValue)
             {
                 // Both times are in UTC before subtracting. A boot time whose Kind is Utc is kept
                 // as is, while local or unspecified values are converted, so the stored kind does
                 // not skew the span.
-                boodTimeUTC = new DateTime?(boodTimeUTC.Value.ToUniversalTime());
+                bootTimeUTC = new DateTime?(bootTimeUTC.Value.ToUniversalTime());
 
-                TimeSpan uptime = DateTime.Now.ToUniversalTime() - boodTimeUTC.Value;
+                TimeSpan uptime = DateTime.Now.ToUniversalTime() - bootTimeUTC.Value;
                 // The seconds are truncated to an int. A boot two hours and half a second ago
                 // passes 7200 to Format.Time.
                 formattedTime = Format.Time((int)uptime.TotalSeconds);
