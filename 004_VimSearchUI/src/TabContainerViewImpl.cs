@@ -183,7 +183,7 @@ namespace VimSearchUI {
                   BorderStyle = BorderStyle.Fixed3D;
                }
                foreach (var tab in _tabs) {
-                  ((IFlatView)tab).Flat = value;
+                  tab.Flat = value;
                }
             }
          }

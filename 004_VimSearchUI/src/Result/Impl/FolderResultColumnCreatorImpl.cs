@@ -36,7 +36,7 @@ namespace VimSearchUI.Result.Impl
          Vmomi.Folder folder = (Vmomi.Folder)propertyProvider;
          // ChildTypeOf comes from the topology of the folder's own service, so the folder must
          // already be bound to a service.
-         System.Type type = folder.Service.Inventory.Topology.ChildTypeOf((Vmomi.Folder)folder);
+         System.Type type = folder.Service.Inventory.Topology.ChildTypeOf(folder);
          // Any child type other than VirtualMachine, including null, gets the host label. For a
          // title "Name" this gives the VM label followed by "Name", or the host label followed by
          // "Name".
