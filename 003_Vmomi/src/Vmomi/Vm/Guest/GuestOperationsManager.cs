@@ -13,7 +13,7 @@ namespace Vmomi.Vm.Guest
       [VmodlVersion("vim.version.version7")]
       public class GuestOperationsManager : ManagedObject
       {
-#region WellemexProperties
+#region VmomiProperties
 
 /// <summary>
 /// Marked optional, so the cast below can yield null when the server does not supply this manager;

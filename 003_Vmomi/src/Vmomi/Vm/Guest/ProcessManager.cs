@@ -12,7 +12,7 @@ namespace Vmomi.Vm.Guest
       [VmodlVersion("vim.version.version7")]
       public class ProcessManager : ManagedObject
       {
-#region WellemexMethods
+#region VmomiMethods
 
 /// <summary>
 /// Returns the guest process id of the started program; that id is what TerminateProcess and
