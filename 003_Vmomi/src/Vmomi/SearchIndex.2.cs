@@ -843,7 +843,7 @@ namespace Vmomi {
 
          ///<summary>
          /// <para>The unique internal vCenter Server instance ID. This value is only
-         /// used to workaround bug #517607 and should be ignored. It is not
+         /// used as a workaround and should be ignored. It is not
          /// usable for any other purpose.</para>
          ///</summary>
          [FilteredAs(@"vcInstanceId")]
