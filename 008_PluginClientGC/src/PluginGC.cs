@@ -66,10 +66,10 @@ namespace PluginClientGC
             
             GCLogger.Logger.Trace("GC logging started");
 
-          // Step 1 : Get the viApp object and store it.
+          // Get the viApp object and store it.
             mVIApp = viApp;
             Helper.VIApp = viApp;
-          // Step 2 : Register the event handler to VIApp to handle add/remove VC server events. 
+          // Register the event handler to VIApp to handle add/remove VC server events. 
             mVIApp.ServerAddRemoveEvent += VCServerAddedRemoved;
 
             // The URLs must be recorded before IsGCPluginToBeLoaded runs, because that check only
@@ -144,7 +144,7 @@ namespace PluginClientGC
         private void VCServerAddedRemoved(object args)
         {
             GCLogger.Logger.Trace("***GC*** VC server added or removed event");
-            // Step 2.1 : Get the arguments passed to this handler
+            // Get the arguments passed to this handler
             EvteTo.VIClient.Plugins2.ServerEventArgs serverEventArgs =
                 args as EvteTo.VIClient.Plugins2.ServerEventArgs;
             // Any argument that is not a ServerEventArgs is ignored, apart from the debug
@@ -154,7 +154,7 @@ namespace PluginClientGC
                 VpxDebug.Assert(false, "ServerEventArgs is NULL!!!");
                 return;
             }
-            // Step 2.2 : Get notified if VC server is added or a VC server is removed.
+            // Get notified if VC server is added or a VC server is removed.
             if (serverEventArgs.Added)
                 AddtoVCServiceUrls(serverEventArgs.ServerList);
             if (!mPluginUICreated && serverEventArgs.Added && IsGCExtensionAndPrivilegeGrantedOnAtleastOneVCService())
@@ -196,9 +196,9 @@ namespace PluginClientGC
         /// </summary>
         private bool IsGCExtensionAndPrivilegeGrantedOnAtleastOneVCService()
         {
-            // Step 2.2 : get list of VC service url
+            // get list of VC service url
             List<string> vcServiceUrls = GetVCServiceUrlsWithGCConnected();
-            // Step 2.4 : Parse all service urls and see if GC extension is supported on it
+            // Parse all service urls and see if GC extension is supported on it
             foreach (String vcServiceUrl in vcServiceUrls)
             {
                 foreach (VcService vcService in VimServiceManager.AllServices)
@@ -223,21 +223,21 @@ namespace PluginClientGC
          private void CreatePluginUI()
         {
  
-            // Step 3 : Create a new extension
+            // Create a new extension
             Extension rootExtension = mVIApp.NewExtension();
-            // Step 4 : Set the plugin name
+            // Set the plugin name
             rootExtension.Name = GCPluginResources.GCPluginName;
-            // Step 5 : Set the plugin icon
+            // Set the plugin icon
             rootExtension.Image = GCPluginResources.guided_consolidation_32x;
             // The large image and this small image are set separately for the two icon sizes the
             // extension exposes.
             rootExtension.SmallImage = GCPluginResources.guided_consolidation_16x;
 
-            // Step 6: Register the event handlers
+            // Register the event handlers
             rootExtension.Activated += GCExtension_Activated;
             rootExtension.ContextChanged += GCExtension_ContextChanged;
 
-            // Step 7 : Prepare the Customizations and add these to the extension.
+            // Prepare the Customizations and add these to the extension.
             List<KeyValuePair<string, object>> customizations = new List<KeyValuePair<string, object>>();
             customizations.Add(new KeyValuePair<string, object>(
                                 EvteTo.VIClient.Plugins2.ExtensionPoints.Views.Home.Customization.MULTI_VC_AWARE,
@@ -245,7 +245,7 @@ namespace PluginClientGC
             // The only customization set is MULTI_VC_AWARE with the value false.
             rootExtension.Customizations = customizations;
             
-            // Step 8 : Creates the RootView which is decorated with all the VIClient's necessary
+            // Creates the RootView which is decorated with all the VIClient's necessary
             // caching details and then add to the extension.
             mRootTabView = new RootView();
             // The root view is initialised with null arguments and zero before it becomes the
@@ -257,7 +257,7 @@ namespace PluginClientGC
             // The flag is set before AddExtension, so it stays true even if that call throws, and
             // no later event tries again.
             mPluginUICreated = true;
-            // Step 9 : Add the extension to the Applciations section of the VI client
+            // Add the extension to the Applciations section of the VI client
             mVIApp.AddExtension(EvteTo.VIClient.Plugins2.ExtensionPoints.Views.Home.Applications, rootExtension);
         }
 
@@ -283,7 +283,7 @@ namespace PluginClientGC
         private void GCExtension_Activated(EvteTo.VIClient.Plugins2.Extension sender)
         {
             MultiServerFarmBuilder multiServerFarmBuilder = MultiServerFarmBuilder.Instance;
-            // Step 4 : Create a list of VC services from the above VC Server Urls
+            // Create a list of VC services from the above VC Server Urls
             List<string> vcServiceUrls = GetVCServiceUrlsWithGCConnected();
             GCLogger.Logger.Trace("Start building the server farm");
             // Builds from a copy of the recorded URLs, so servers added during the build do not
