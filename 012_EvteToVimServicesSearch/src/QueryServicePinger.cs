@@ -13,7 +13,7 @@ namespace EvteTo.VimServices.Search
       /// <summary>
       /// 60 * 9000 ms = 540,000 ms, which is nine minutes, used as the due time.
       /// </summary>
-      private const uint TICK_INTERVAL = (uint)(60 * 9000); // 9 minutes for now!!
+      private const uint TICK_INTERVAL = 60 * 9000; // 9 minutes for now!!
       private Timer _timer;
       private QueryService _queryService;
       private bool _enabled = false;

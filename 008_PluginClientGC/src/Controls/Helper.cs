@@ -82,7 +82,7 @@ namespace PluginClientGC.Controls
                 text = text.Replace(marker, linkName);
                 if (moid.Length > 0)
                 {
-                    ManagedObject mo = (ManagedObject)service.ManagedObjects[moid];
+                    ManagedObject mo = service.ManagedObjects[moid];
                     if (IsInventoryObject(mo))
                     {
                         LinkLabel.Link link = linkLabel.Links.Add(i, linkName.Length, moid);

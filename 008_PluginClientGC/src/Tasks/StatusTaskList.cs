@@ -242,7 +242,7 @@ namespace PluginClientGC.Tasks
             // spaces so it fits one cell.
             if (ti.State_ == TaskInfo.State.Error && ti.Error != null)
             {
-               status = ((Exception)ti.Error).Message;
+               status = ti.Error.Message;
                Helper.ReplaceNewLine(ref status, ' ');
             }
             p.TextList[0] = status;
@@ -357,8 +357,7 @@ namespace PluginClientGC.Tasks
          if (entity != null && NavViewUtils.IsMasked(entity))
          {
             var inv = entity.Service.Inventory;
-            ManagedObject parent = inv.GetParent(entity);
-            return parent;
+            return inv.GetParent(entity);
          }
          return entity;
       }
@@ -489,7 +488,7 @@ namespace PluginClientGC.Tasks
                p.ImageIndex = GetTaskStatusImageIndex(ti.State_);
                if (ti.State_ == TaskInfo.State.Error && ti.Error != null)
                {
-                  status = ((Exception)ti.Error).Message;
+                  status = ti.Error.Message;
                   Helper.ReplaceNewLine(ref status, ' ');
                }
                p.TextList[0] = status;

@@ -75,7 +75,7 @@ namespace PluginClientGC.Tasks
                 // The root folder is the only data property, so the context refers to the top of
                 // the server's inventory.
                 dataObj.AddProperty(vcSvc.ServiceInstanceContent.RootFolder);
-                context.Data = (DynamicPropertySet)dataObj;
+                context.Data = dataObj;
                 base.VimContext = context;
             }
         }
