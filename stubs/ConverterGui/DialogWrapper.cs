@@ -1,5 +1,5 @@
 // A stand-in for the converter's ActiveX dialog control, an outside program. Under Mono there is
-// no COM, so the dialog wrapper of 001 takes this class as its control. The window's properties
+// no COM, so the dialog wrapper of AxConverterAxWrapperLib takes this class as its control. The window's properties
 // are plain state; Initialize keeps the session it is given; each wizard call shows a small form
 // on the UI thread naming the task and the objects it was given and returns when the user closes
 // it. Finish raises Accepted and creates the matching converter task, or for a new scheduled task

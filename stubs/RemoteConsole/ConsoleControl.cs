@@ -1,5 +1,5 @@
 // A stand-in for the remote-console ActiveX control, plain and embedded (an outside program). Under
-// Mono there is no COM, so the console wrappers of 007 take this class as their control; as such a
+// Mono there is no COM, so the console wrappers of AxEvteToRemoteConsoleTypeLib take this class as their control; as such a
 // wrapper gets no window, this control shows itself in the wrapper's place: a blank console area
 // naming the VM it is connected to. connect logs in to the management server with a user name and
 // password, connectWithSession joins a session by its clone ticket; either then reads the VM's name

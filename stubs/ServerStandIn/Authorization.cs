@@ -1,7 +1,7 @@
 /*
  * A stand-in for the central management server: authorisation. The roles and the permissions
  * (a principal's role on an entity, propagating or not) come from the data file; the privileges
- * the server knows are those the API names (003's VmomiSupport.PrivilegeIds). It answers the
+ * the server knows are those the API names (Vmomi's VmomiSupport.PrivilegeIds). It answers the
  * authorisation manager's roleList, privilegeList and description, the entities' effectiveRole and
  * permission, RetrieveEntityPermissions/RetrieveAllPermissions/RetrieveRolePermissions and
  * HasPrivilegeOnEntity/HasPrivilegeOnEntities, each computed from those.

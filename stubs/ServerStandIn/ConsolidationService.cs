@@ -1,7 +1,7 @@
 /*
  * A stand-in for the consolidation service that the consolidation extension's server URL reaches
  * (a path of the stand-in, /gc/sdk in the data file). It answers the service's root object
- * GcServiceInstance over SOAP with 006's types and name maps ("gc1"/"1.0"), from the state of the
+ * GcServiceInstance over SOAP with Gcs's types and name maps ("gc1"/"1.0"), from the state of the
  * data file's consolidation section: discovered domains and physical systems, default
  * credentials, and the hosts' CPU and memory capacity and use. Each call must carry the headers
  * CookieIdentifier, SessionKey, LoginUser (and Locale) of a live management session whose user
@@ -137,7 +137,7 @@ namespace ServerStandIn
       }
 
       /// <summary>
-      /// The serializer of 006's maps and the state of the data file's consolidation section, made
+      /// The serializer of Gcs's maps and the state of the data file's consolidation section, made
       /// on the first request.
       /// </summary>
       private void LoadConsolidation()
@@ -291,7 +291,7 @@ namespace ServerStandIn
       }
 
       /// <summary>
-      /// An enum value's wire name, from 006's name maps.
+      /// An enum value's wire name, from Gcs's name maps.
       /// </summary>
       private string Wire(Enum value)
       {

@@ -1,6 +1,6 @@
 /*
  * A stand-in for the central management server: its query service, at /query (the wire form is
- * described in 011's QueryService). A clone ticket of a session logs in to a session of its own;
+ * described in EvteTo.VimServices.Query's QueryService). A clone ticket of a session logs in to a session of its own;
  * a query is evaluated over the inventory (words in the name, property comparisons, AND/OR, and
  * relations through reference properties) and answered with the matched objects in tree order.
  */

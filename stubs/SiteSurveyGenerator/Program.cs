@@ -1,5 +1,5 @@
 /*
- * A stand-in for the site survey report generator, the outside program that 013_SiteSurveyPlugin starts:
+ * A stand-in for the site survey report generator, the outside program that SiteSurveyPlugin starts:
  *    vm-sitesurvey-plugin -o FOLDER [-c CLUSTERID | -e HOSTID] "HOST[:PORT]:TICKET"
  * It joins the user's session on https://HOST[:PORT]/sdk with the clone ticket, reads the hosts in the
  * scope (a cluster's hosts, one host, or every host) with their VMs, datastores and networks (Survey.cs)

@@ -1,5 +1,5 @@
 // The consolidation service of the server stand-in, reached as the consolidation plug-in reaches
-// it: through the extension's server URL, 006's GCServiceConnection and the management session's
+// it: through the extension's server URL, Gcs's GCServiceConnection and the management session's
 // cookie and headers.
 using System.Linq;
 using Gcs.Data;

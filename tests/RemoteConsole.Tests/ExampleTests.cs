@@ -9,7 +9,7 @@ namespace RemoteConsole.Tests
 {
    public class ExampleTests
    {
-      // The example logs in and connects its embedded console (the 007 wrapper, which takes the
+      // The example logs in and connects its embedded console (the AxEvteToRemoteConsoleTypeLib wrapper, which takes the
       // managed stand-in here) to a VM with the session; the console reports it connected.
       [Fact]
       public void ExampleConnectsItsConsoleToTheVmWithTheSession()

@@ -1,4 +1,4 @@
-// The rules the search screens rest on, through 004's own classes: a result page becomes one tab
+// The rules the search screens rest on, through VimSearchUI's own classes: a result page becomes one tab
 // per object type with its row count, columns in weight order and cells from the column handlers;
 // a column sorts the rows; the query summary reads the counts, the search text and the types; a
 // rename and a delete reach the server through the row's result object and the commands.

@@ -1,6 +1,6 @@
 /*
  * The constraints, the query and response specs that the factory makes, and how a constraint is
- * written for the query service (the wire form is described in 011's QueryService).
+ * written for the query service (the wire form is described in EvteTo.VimServices.Query's QueryService).
  */
 using System;
 using System.Collections.Generic;

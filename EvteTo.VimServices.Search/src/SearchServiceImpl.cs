@@ -1,6 +1,6 @@
 /*
  * The search service of a management-server service: it sends the query to the server's query
- * service (011's QueryService at /query of the server, logged in with a clone ticket of the
+ * service (EvteTo.VimServices.Query's QueryService at /query of the server, logged in with a clone ticket of the
  * server's session and kept open by the QueryServicePinger), reads the matched objects back and
  * fetches the properties to show through the server's property collector. 003 reaches it through
  * VmomiSupport.Services.MultiServiceGroupImpl.SearchServiceFactory, which the program sets to New.
