@@ -369,15 +369,13 @@ namespace PluginClientGC.Controls
         {
             // The Graphics passed in stays owned by the caller, which can keep drawing on it
             // after an error box.
-            {
-                using (SolidBrush sb = new SolidBrush(Color.White))
-                    g.FillRectangle(sb, rect);
+            using (SolidBrush sb = new SolidBrush(Color.White))
+                g.FillRectangle(sb, rect);
 
-                using (Pen p = new Pen(Color.Red))
-                {
-                    g.DrawLine(p, rect.Left, rect.Top, rect.Right, rect.Bottom);
-                    g.DrawLine(p, rect.Left, rect.Bottom, rect.Right, rect.Top);
-                }
+            using (Pen p = new Pen(Color.Red))
+            {
+                g.DrawLine(p, rect.Left, rect.Top, rect.Right, rect.Bottom);
+                g.DrawLine(p, rect.Left, rect.Bottom, rect.Right, rect.Top);
             }
         }
 

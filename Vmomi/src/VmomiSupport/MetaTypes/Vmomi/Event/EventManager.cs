@@ -43,8 +43,6 @@ namespace VmomiSupport.MetaTypes.Vmomi.Event {
 			                                "retrieveArgumentDescription"];
 			CreateCollector = c["CreateCollector", "createCollector"];
 			LogUserEvent    = c["LogUserEvent",    "logUserEvent"];
-			// Here the wire name uses a lower-case first letter, like the methods above; keep the
-			// casing as written.
 			QueryEvent      = c["QueryEvent",      "queryEvent"];
 			QueryEventsById = c["QueryEventsById", "queryEventsById"];
 			PostEvent       = c["PostEvent",       "postEvent"];
